@@ -1,0 +1,16 @@
+using Game.Battle.UI;
+using Game.ScriptableObjecs;
+using Game.UI.BattleUI;
+using Game.UI.DamageTextUI;
+using MyBox;
+using UnityEngine;
+
+namespace Game.Battle
+{
+    /// <summary>
+    /// Carries no data, so the type alone marks a defend plan.
+    /// </summary>
+    public class DefenseIntention : IRoleIntention
+    {
+    }
+}

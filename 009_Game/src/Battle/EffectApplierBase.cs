@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using Game.Tool.BattleFrame;
+using Game.Tool.SkillExcel;
+
+
+namespace Game.Battle;
+
+public abstract class EffectApplierBase
+{
+    private string _animationName;
+
+    public EffectApplierBase(int effectId, int[] values, SkillTarget target, string animationName)
+    {
+        EffectId = effectId;
+        Values = values;
+        Target = target;
+        _animationName = animationName;
+    }
+
+    /// <summary>
+    /// Leaves Values null and EffectId zero until a subclass sets them.
+    /// </summary>
+    public EffectApplierBase()
+    {
+    }
+
+    public abstract IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input);
+
+	public SkillTarget Target
+	{
+		get;
+		protected set;
+	}
+
+	public virtual EffectApplierBase Clone()
+	{
+		// MemberwiseClone is shallow, so the copy shares the same Values array; writing into one
+		// effect's array changes the other's.
+		return (EffectApplierBase)this.MemberwiseClone();
+	}
+
+    public int EffectId { get; protected set; }
+    public int[] Values { get; protected set; }
+}

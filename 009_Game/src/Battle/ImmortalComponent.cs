@@ -1,0 +1,10 @@
+namespace Game.Battle
+{
+	/// <summary>
+	/// 不屈
+	/// </summary>
+	public class ImmortalComponent : BuffComponentBase
+	{
+
+	}
+}

@@ -1,0 +1,22 @@
+using UnityEngine;
+
+namespace Game.Battle
+{
+    public class MouseEventSenderBase : MonoBehaviour
+    {
+        /// <summary>
+        /// Outside code can only read the unit; only this class or subclasses assign it.
+        /// </summary>
+        public RoleBehavior RoleBehavior
+        {
+            get => _roleBehavior;
+        }
+
+        protected RoleBehavior _roleBehavior;
+
+        public virtual async System.Threading.Tasks.Task SetData(RoleBehavior roleBehavior)
+        {
+              
+        }
+    }
+}

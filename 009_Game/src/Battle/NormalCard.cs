@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using Game.Tool.BattleFrame;
+using Game.Tool;
+using Game.Res;
+namespace Game.Battle
+{
+	public class NormalCard : AbstractCardBase
+	{
+		public override IReadOnlyList<Type> RequireInputComponents
+		{
+			get
+			{
+				return this._requireInputComponents;
+			}
+		}
+
+		public override GameActionResult Check(BattleModel model, SkillInput input)
+		{
+			// CheckCommandOnly fills this target list by ref, but Check discards it and returns
+			// only the result.
+			List<ActionTarget> list = default(List<ActionTarget>);
+			return this.Skill.CheckCommandOnly(model, input, ref list);
+		}
+
+		public void SetFinalTarget(BattleModel model, SkillInput input)
+		{
+			input.Set<TargetSelection>(this.Skill.FinalTarget);
+		}
+
+		public override AbstractCardBase Clone()
+		{
+			// Clone shares the same Skill instance and leaves _requireInputComponents null, so the
+			// copy reports no required inputs.
+			return new NormalCard
+			{
+				Skill = this.Skill
+			};
+		}
+
+		public bool HasAnimation()
+		{
+			return !this.Skill.IsNonDisplay();
+		}
+
+		public List<Type> _requireInputComponents;
+
+		public SkillExecutor Skill;
+	}
+}

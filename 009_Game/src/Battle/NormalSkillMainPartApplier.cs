@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using Game.Battle.Buff;
+using Game.Data;
+using Game.Battle.Unit;
+using Game.Tool.BattleFrame;
+
+namespace Game.Battle
+{
+    public class NormalSkillMainPartApplier : SkillMainPartApplierBase
+    {
+        public NormalSkillMainPartApplier(List<EffectApplierBase> afterEffects, AttackApplier attackApplier) : base(afterEffects)
+        {
+            AttackApplier = attackApplier;
+        }
+
+        public AttackApplier AttackApplier;
+
+        /// <summary>
+        /// Lazy iterator: nothing executes until enumerated.
+        /// </summary>
+        public override IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input)
+        {
+            foreach (var item in AttackApplier.Execute(model, input))
+            {
+                yield return item;
+            }
+            // After-effects run only once the caller has pulled every attack action; if
+            // enumeration stops early, they never run.
+            foreach (var sbe in AfterEffects)
+            {
+                sbe.Execute(model, input);
+            }
+        }
+    }
+}

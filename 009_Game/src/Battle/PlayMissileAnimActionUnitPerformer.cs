@@ -1,0 +1,15 @@
+using System.Threading.Tasks;
+using UnityEngine;
+
+namespace Game.Battle;
+
+public class PlayMissileAnimActionUnitPerformer : ActionUnitPerformerBase<PlayMissileAnimActionUnit>
+{
+    /// <summary>
+    /// Missile animations currently finish immediately without playing anything.
+    /// </summary>
+    protected override Task PlayInner(PlayMissileAnimActionUnit action, RoguelikeBattleControl control)
+    {
+        return Task.CompletedTask;
+    }
+}

@@ -1,0 +1,33 @@
+using UnityEngine;
+using ConfigData;
+using Game.BattleMap;
+using MoreMountains.Feedbacks;
+using MoreMountains.Tools;
+using UnityEngine.Timeline;
+using DG.Tweening;
+using Game.UI;
+using UnityEngine.Audio;
+using Il2CppSystem.Collections.Generic;
+using min.BFrame;
+using Game.BattleDiorama;
+using UnityEngine.SceneManagement;
+using Game.TowerPanel;
+using Game.MirrorOfTruth;
+using Game.LinkGame;
+using Game.TowerMapInfo;
+using Game.TVMToy;
+using UnityEngine.Assertions;
+
+/// <summary>
+/// Unity component that exposes the battle map's stele, chest and shop through public fields, so
+/// each one is assigned in the Inspector.
+/// </summary>
+public class BattleMapArchitectureManager : MonoBehaviour
+{
+    public BattleMapStele _stele;
+    /// <summary>
+    /// The chest is stored in a field named _box.
+    /// </summary>
+    public BattleMapChest _box;
+    public BattleMapShop _shop;
+}

@@ -1,0 +1,27 @@
+using System;
+using DG.Tweening;
+using Framework.Actor.Components;
+using Game;
+using Game.BlackSmith;
+using Game.EventComponent;
+using Game.EventComponent.Input;
+using MoreMountains.Tools;
+using Newtonsoft.Json;
+using TMPro;
+using UnityEngine;
+using UnityEngine.Assertions;
+using UnityEngine.EventSystems;
+using UnityEngine.Rendering.Universal;
+using UnityEngine.UI;
+using UnityEngine.UI.Extensions;
+using RotaryHeart.Lib.SerializableDictionary;
+using Framework.Actor;
+using Spine.Unity;
+
+
+/// <summary>
+/// Il2CppSystem.Object base makes this an Il2CppInterop wrapper over an IL2CPP runtime object.
+/// </summary>
+public class BlackSmithHelper : Il2CppSystem.Object
+{
+}

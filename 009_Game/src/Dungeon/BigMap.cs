@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using Game.Tool;
+
+namespace Game.Dungeon
+{
+    public class BigMap
+    {
+        /// <summary>
+        /// Holds at most one SingleSectMap per SectType; stays null until assigned.
+        /// </summary>
+        public Dictionary<SectType, SingleSectMap> SectTable;
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using UnityEngine;
+using Game.Battle;
+using Game.Tool;
+using System.Runtime.CompilerServices;
+using ArchitectureFramework.CatLib;
+using Il2CppSystem.Collections.Generic;
+using RotaryHeart.Lib.SerializableDictionary;
+using Game.Cage;
+using Player;
+using Game.Tool.Extensions;
+using Cinemachine;
+using Spine.Unity.AttachmentTools;
+using Spine.Unity;
+using Spine;
+using ArchitectureFramework;
+using Game.Data;
+
+namespace Game.Dungeon
+{
+	/// <summary>
+	/// Pool of candidate rooms for a dungeon run; CurrentItemList holds the rooms still available
+	/// to pick from.
+	/// </summary>
+	public class DungeonRoomPocket : Il2CppSystem.Object
+	{
+		public List<SingleDungeonRoomItem> CurrentItemList;
+
+		public static readonly int _fixOneExitLevel;
+	}
+}

@@ -1,0 +1,9 @@
+namespace Game.Dungeon;
+
+/// <summary>
+/// Carries no fields; its type alone signals leaving the dungeon by retreat.
+/// </summary>
+public class LeaveDungeonByRetreatEv
+{
+    
+}

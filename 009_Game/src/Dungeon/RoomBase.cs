@@ -1,0 +1,95 @@
+#nullable disable
+
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using Cinemachine;
+using Cysharp.Threading.Tasks;
+using DG.Tweening;
+using Game.Audio;
+using Game.Battle;
+using Game.Boss;
+using Game.Cache;
+using Game.Data;
+using Game.Dialog;
+using Game.DropItem;
+using Game.Global;
+using Game.Gui.MainGui;
+using Game.Gui.Touch;
+using Game.Map.Pixel;
+using Game.Npc;
+using Game.PickMap;
+using Game.Player;
+using Game.Server;
+using Game.Shop;
+using Game.Snipe;
+using Game.Tool;
+using Game.Track;
+using Game.Track.Event;
+using Game.Utils;
+using Game.Utils.Extension;
+using Game.Utils.Log;
+using Game.Utils.Mail;
+using Game.Utils.MD5;
+using Game.Utils.MVC;
+using Game.View;
+using Gui.Chest;
+using Gui.Cook;
+using MiniTaiwu.Cook;
+using Pb;
+using Spine;
+using TKResourceManager;
+using UnityEngine;
+using UnityEngine.AddressableAssets;
+using UnityEngine.UI;
+using UnityEngine.UI.Extensions;
+using UnityEngine.UIElements;
+using Vector2 = UnityEngine.Vector2;
+using XGame.Utils;
+
+namespace Game.Dungeon
+{
+    public abstract class RoomBase
+    {
+        public enum RoomResult
+        {
+            Fail,
+            Pass
+        }
+        
+        public DungeonData Data;
+        public virtual Task Preload(DungeonData data) => Task.CompletedTask;
+        public async Task<RoomResult> Start(DungeonData data, CancellationToken token)
+        {
+            // storyEvent
+            var storyEvent = new CheckAndPreLoadEvent()
+            {
+                Type = CheckAndPreLoadEvent.EventType.Story,
+                Param = JsonTool.ToJson(GameSettings.CurSceneConfigId)
+            };
+            EventSystem.Dispatch(EventGroup.CheckAndPreLoad, storyEvent);
+            // ResultList must hold at least one entry once Dispatch returns, or indexing it
+            // throws; the story preload is awaited only when that entry is true.
+            if (storyEvent.ResultList[0] == true)
+            {
+                await storyEvent.PreLoadTask;
+            }
+
+            // Data is set after the preload wait and before StartInner, so the room's own logic
+            // can read it.
+            Data = data;
+            var result = await StartInner(data, token);
+            // Follow-up dialogue plays only on Pass; Fail returns at once.
+            if(result == RoomResult.Pass) await PlayAfterPlot(data, token);
+
+            return result;
+        }
+        public abstract Task<RoomResult> StartInner(DungeonData data, CancellationToken token);
+        public virtual Task PlayAfterPlot(DungeonData data, CancellationToken token)
+        {
+            // PlotTool gets the same plot before the dialog shows it.
+            PlotTool.Init(data.plotData.plot);
+            return DialogGui.ShowDialog(data.plotData.plot);
+        }
+    }
+}

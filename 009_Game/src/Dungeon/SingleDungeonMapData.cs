@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using Game.Item;
+
+namespace Game.Dungeon
+{
+    public class SingleDungeonMapData
+    {
+        public int DungeonId;
+        /// <summary>
+        /// Has no initializer, so it stays null until a list is assigned.
+        /// </summary>
+        public List<RewardData> Rewards;
+    }
+}

@@ -1,0 +1,111 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Game.GameFlow
+{
+    /// <summary>
+    /// Managed proxy over a native object; every member forwards to the native runtime, so
+    /// overriding here does not change native behaviour.
+    /// </summary>
+    public class StateBase : Il2CppSystem.Object
+    {
+        public unsafe virtual GameFlowManager.State State
+        {
+            [CallerCount(0)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // The method is looked up on the object's runtime class each call, so a native
+                // subclass's override is invoked rather than this base version.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(
+                    IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
+                        NativeMethodInfoPtr_get_State_Public_Abstract_Virtual_New_get_State_0),
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                // Converts a native exception into a managed one before the result is touched;
+                // without it a failed call would return an invalid pointer.
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                // The property returns a value type, so the native result is a boxed object that
+                // must be unboxed before reading.
+                return *(GameFlowManager.State*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        [CallerCount(0)]
+        public virtual unsafe Il2CppSystem.Threading.Tasks.Task OnEnter()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr result = IL2CPP
+                .il2cpp_runtime_invoke(
+                    IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
+                        NativeMethodInfoPtr_OnEnter_Public_Abstract_Virtual_New_Task_0),
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            // A native null task comes back as a zero pointer and maps to null; callers awaiting
+            // the task must handle that.
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(result);
+        }
+
+        [CallerCount(0)]
+        public virtual unsafe Il2CppSystem.Threading.Tasks.Task OnExit()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr result =
+                IL2CPP.il2cpp_runtime_invoke(
+                    IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
+                        NativeMethodInfoPtr_OnExit_Public_Abstract_Virtual_New_Task_0),
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(result);
+        }
+
+        [CallerCount(2964)]
+        [CachedScanResults(RefRangeStart = 2261, RefRangeEnd = 5225, XrefRangeStart = 2261, XrefRangeEnd = 5225, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe StateBase() :
+            this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StateBase>.NativeClassPtr))
+        {
+            // Allocating the object does not run its constructor, so the native constructor is
+            // invoked explicitly on the new instance.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0,
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
+        /// Wraps an existing native object without running any native constructor.
+        /// </summary>
+        public StateBase(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        private static readonly nint NativeMethodInfoPtr_get_State_Public_Abstract_Virtual_New_get_State_0;
+
+        private static readonly nint NativeMethodInfoPtr_OnEnter_Public_Abstract_Virtual_New_Task_0;
+
+        private static readonly nint NativeMethodInfoPtr_OnExit_Public_Abstract_Virtual_New_Task_0;
+
+        private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_0;
+
+        static StateBase()
+        {
+            // The class pointer must be resolved and the class initialized before any method
+            // lookup below, since each lookup is made against this pointer.
+            Il2CppClassPointerStore<StateBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.dll", "Game.GameFlow",
+                "StateBase");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StateBase>.NativeClassPtr);
+            NativeMethodInfoPtr_get_State_Public_Abstract_Virtual_New_get_State_0 =
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StateBase>.NativeClassPtr, 100665201);
+            NativeMethodInfoPtr_OnEnter_Public_Abstract_Virtual_New_Task_0 =
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StateBase>.NativeClassPtr, 100665202);
+            NativeMethodInfoPtr_OnExit_Public_Abstract_Virtual_New_Task_0 =
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StateBase>.NativeClassPtr, 100665203);
+            NativeMethodInfoPtr__ctor_Protected_Void_0 =
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StateBase>.NativeClassPtr, 100665204);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Game.Tool;
+using MoreMountains.Tools;
+using Game.UI;
+
+namespace Game.Manager
+{
+    /// <summary>
+    /// Event payload: isShow false closes the box; a null or empty opentips falls back to the
+    /// configured text for the event type.
+    /// </summary>
+    public class MessageUIEvent : IUIEvent
+    {
+        public UIStorer.UIType type { get; }
+        public string opentips;
+        public bool isShow;
+    }
+}

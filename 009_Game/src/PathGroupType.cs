@@ -1,0 +1,10 @@
+/// <summary>
+/// Implicit values 0 to 3 follow declaration order; appending keeps existing numbers stable.
+/// </summary>
+public enum PathGroupType
+{
+    SmallWander,
+    Talk,
+    IdleThink,
+    LargeWander
+}

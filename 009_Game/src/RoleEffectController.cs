@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Subclasses decide how a named effect is applied to the character.
+/// </summary>
+public abstract class RoleEffectController : MonoBehaviour
+{
+    public abstract void UpdateEffect(string effectName);
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using Game.Manager;
+using UensorExtensions;
+using UnityEngine;
+
+[System.Serializable]
+public class SmallWanderPathGroup : PathGroupBase
+{
+    public Transform StartPoint;
+
+    public List<PathPoint> Points;
+
+    public override async Task Execute(List<Game.Battle.RoleBehavior> roles)
+    {
+        for (int i = 0; i < roles.Count; i++)
+        {
+            var ent = roles[i];
+            var startPoint = ent.transform.GetCompo<GridMovementController>().CurrentGridPosition;
+            var start = Points.FirstOrDefault(p => p.Position == startPoint);
+            if (start == null)
+            {
+                // Returning here ends the whole method, so every later role in the list is left
+                // unmoved, not only this one.
+                return;
+            }
+            var nearPoint = FindNearPoints(ent.transform.position);
+
+            var path = new List<Vector3>();
+
+            while (nearPoint != null)
+            {
+                path.Add(nearPoint.Position);
+
+                // Only the first linked point is followed, and the chain ends at a point with no
+                // links.
+                nearPoint = nearPoint.PathPoints.FirstOrDefault();
+            }
+
+
+            var param = new UEMovementController_MoveAlongPathsByStepParams();
+            param.pathPoints = path;
+            param.gridMovementController = ent.transform.GetCompo<GridMovementController>();
+            // Awaiting here makes the roles move one after another, each finishing before the next
+            // starts.
+            await UEMovementController_MoveAlongPathsByStep.OnExecuteWait(param);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using Game.Play;
+using MoreMountains.Tools;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+namespace Game.Tool;
+
+/// <summary>
+/// Has no members, so attaching it to an object adds no behaviour.
+/// </summary>
+public class ChangeSceneTool : MonoBehaviour
+{
+}

@@ -1,0 +1,10 @@
+namespace Game.Tool
+{
+    /// <summary>
+    /// Swappable source of random integers.
+    /// </summary>
+    public interface IRandom
+    {
+        int Next();
+    }
+}

@@ -1,0 +1,30 @@
+using Cysharp.Threading.Tasks;
+using Game.DataCenter;
+using Game.Tools;
+using Game;
+using Game.Config;
+using MyBox;
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.Timeline;
+using Random = UnityEngine.Random;
+using Game.UI;
+using DG.Tweening;
+using I2.Loc;
+using Game.TimeLine;
+using Game.Scene;
+using Game.Puzzle;
+using Game.Story;
+
+namespace Game.Tool
+{
+    /// <summary>
+    /// 剧情事件管理器（单例类）
+    /// </summary>
+    public partial class StoryEventManager : Singleton<StoryEventManager>
+    {
+        // AddressableAssets资源加载器（用于异步加载剧情资源）
+        private AddressableAssetLoader<ScriptableObject> _checkLoader;
+    }
+}

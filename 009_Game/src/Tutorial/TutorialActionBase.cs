@@ -1,0 +1,30 @@
+using System;
+using UnityEngine;
+#if ENABLE_IL2CPP
+using Il2CppSystem.Threading;
+using Il2CppSystem.Threading.Tasks;
+using Task = Il2CppSystem.Threading.Tasks.Task;
+#else
+using System.Threading;
+using System.Threading.Tasks;
+#endif
+
+
+namespace Game.Tutorial
+{
+    /// <summary>
+    /// 教程操作抽象类
+    /// </summary>
+    public abstract class TutorialActionBase : IDisposable
+    {
+        public TutorialActionData _data;
+        public TutorialActionBase(TutorialActionData data)
+        {
+            _data = data;
+        }
+        public abstract Task Execute(CancellationToken token);
+        public virtual void Dispose()
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using Game.Tool;
+using System.Threading.Tasks;
+using Game.DataConfBase;
+using Game.Utils;
+using TMPro;
+using UnityEngine.UI;
+namespace Game.UI
+{
+    public partial class AttributeUnitPrefab
+    {
+        /// <summary>
+        /// Sets the icon, name, value and final value in the same order as the overload without
+        /// compareInfo.
+        /// </summary>
+        public async Task SetData(int key, int value, string finalStatValue, CompareAttributeHelper.AttributeCompareInfo compareInfo)
+        {
+            _iconImg.sprite = await GetSpriteByKeyId(key);
+            ApplyValueString(((StatAttributeType)key).ToString());
+            _value.text = GetValueString(key, value);
+            _finalStatValue.text = finalStatValue;
+        }     
+    }
+}

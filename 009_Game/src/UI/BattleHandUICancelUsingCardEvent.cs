@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+#nullable disable
+
+namespace Game.UI
+{
+    /// <summary>
+    /// Proxy over a native event with no fields; only its parameterless constructor is exposed.
+    /// </summary>
+    public class BattleHandUICancelUsingCardEvent : Il2CppSystem.Object
+    {
+        static BattleHandUICancelUsingCardEvent()
+        {
+            // The class pointer is needed by both the initialization and the token lookup that
+            // follow.
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<Game.UI.BattleHandUICancelUsingCardEvent>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Game.dll", "Game.UI", "BattleHandUICancelUsingCardEvent");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Game.UI.BattleHandUICancelUsingCardEvent>.NativeClassPtr);
+            BattleHandUICancelUsingCardEvent.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Game.UI.BattleHandUICancelUsingCardEvent>.NativeClassPtr, 100666046);
+        }
+        
+        public BattleHandUICancelUsingCardEvent(IntPtr pointer):base(pointer){}
+        [CallerCount(2964)]
+        [CachedScanResults(RefRangeStart = 2261, RefRangeEnd = 5225, XrefRangeStart = 2261, XrefRangeEnd = 5225, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe BattleHandUICancelUsingCardEvent() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Game.UI.BattleHandUICancelUsingCardEvent>.NativeClassPtr))
+        {
+            // A zero-length argument block, since the native constructor takes no parameters.
+            IntPtr* __args = stackalloc IntPtr[0];
+            // Runs the native constructor on the object allocated by the chained constructor.
+            IntPtr __objectPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out IntPtr __exception);
+            // A native exception thrown during construction is rethrown here as a managed one.
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+            return;
+        }
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    }
+}

@@ -1,0 +1,22 @@
+using Game.Data;
+using Game.Map;
+using Game.UI;
+using Game.UIData;
+using MEC;
+using Panthea.DataManager;
+using Panthea.FileEx;
+using Panthea.Framework;
+using Panthea.Framework.MVC;
+using UniFramework.Event;
+using UnityEngine;
+using Newtonsoft.Json.Linq;
+
+namespace Game.UI {
+    /// <summary>
+    /// Cutscene event asking listeners to show or hide the fortune-teller; IsOpen carries the
+    /// requested state.
+    /// </summary>
+    public class CutSceneOpenFortunerEvent : CutSceneEvent {
+        public bool IsOpen;
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using DG.Tweening;
+using Game.Define;
+using Game.Tool;
+using Game.Tool.Asset;
+using Game.Tool.Audio;
+using Game.Tool.EventCenter;
+using Game.Tool.UIStorer;
+using Game.UI.BattleHUD;
+using Il2CppSystem.Threading.Tasks;
+using TMPro;
+using UnityEngine;
+using UnityEngine.U2D;
+using UnityEngine.UI;
+
+namespace Game.UI;
+
+public class DemoEndUIControl : GameUIControlBase<DemoEndUIView>
+{
+    /// <summary>
+    /// Name used to look up this screen, so it has to match the name the screen manager expects.
+    /// </summary>
+    public override string UIName => "DemoEndUI";
+
+    public override UIType UIType => UIType.First;
+
+    /// <summary>
+    /// Adds no entries to the table, so this controller is not mapped to any event type here.
+    /// </summary>
+    public override void Register(Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, IUIController> eventTable)
+    {
+    }
+
+    public override Task HandleEvent(IUIEvent ev)
+    {
+        return default;
+    }
+
+    /// <summary>
+    /// Passes the link unchanged to Unity, which hands it to the system's default handler.
+    /// </summary>
+    private void OpenExternalLink(string link)
+    {
+        Application.OpenURL(link);
+    }
+}

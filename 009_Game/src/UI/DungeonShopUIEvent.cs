@@ -1,0 +1,35 @@
+using System.Threading;
+
+namespace Game.UI
+{
+    public class DungeonShopUIEvent
+    {
+        /// <summary>
+        /// Handlers read Token to cancel work when the shop closes.
+        /// </summary>
+        public DungeonShopUIEvent(CancellationToken token)
+        {
+            Token = token;
+        }
+
+        public readonly CancellationToken Token;
+    }
+
+    public class DungeonShopUIRefreshEvent
+    {
+        public int CostGold;
+    }
+
+    public class DungeonShopEvent
+    {
+    }
+
+    /// <summary>
+    /// Carries the id of the blessing that was bought.
+    /// </summary>
+    public class DungeonBoughtEvent : DungeonShopEvent
+    {
+        public int BlessingId;
+    }
+
+}

@@ -1,0 +1,14 @@
+using Game;
+using Game.Item;
+using Game.Role;
+using Game.Tool;
+using UnityEngine;
+
+namespace Game.UI;
+
+/// <summary>
+/// Abstract with no members, so it serves only as a shared base.
+/// </summary>
+public abstract class HeroItemUIHelper : Il2CppSystem.Object
+{
+}

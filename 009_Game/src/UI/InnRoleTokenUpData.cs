@@ -1,0 +1,10 @@
+namespace Game.UI
+{
+    /// <summary>
+    /// Carries no fields; its arrival alone signals the character token update.
+    /// </summary>
+    public class InnRoleTokenUpData
+    {
+        public InnRoleTokenUpData() { }
+    }
+}

@@ -1,0 +1,11 @@
+#nullable enable
+namespace Game.UI
+{
+    /// <summary>
+    /// Carries no data; receiving it is the request to refresh.
+    /// </summary>
+    public class InnUIRefreshEvent
+    {
+        public InnUIRefreshEvent() { }
+    }
+}

@@ -1,0 +1,11 @@
+#nullable enable
+namespace Game.UI
+{
+    /// <summary>
+    /// Carries no data; its arrival alone asks for the screen's removal.
+    /// </summary>
+    public class InnUIRemoveEvent
+    {
+        public InnUIRemoveEvent() { }
+    }
+}

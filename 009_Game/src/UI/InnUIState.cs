@@ -1,0 +1,32 @@
+#nullable  enable
+using System.Threading.Tasks;
+
+namespace Game.UI
+{
+    /// <summary>
+    /// Base for inn screen states; Enter and Exit are asynchronous, so callers await each.
+    /// </summary>
+    public abstract class InnUIState
+    {
+
+        public abstract string Title { get; }
+        public abstract State StateType { get; }
+        public abstract Task Enter();
+
+        public abstract Task Exit();
+
+        protected InnUIState() { }
+
+        public enum State
+        {
+            /// <summary>
+            /// Zero, so a default or unassigned State reads as Empty.
+            /// </summary>
+            Empty = 0,
+
+            HeroList = 1,
+
+            Trigram = 2,
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Game.UI;
+
+/// <summary>
+/// Wrapper for the open-all event, holding one open flag stored in the native object.
+/// </summary>
+public class MainTownOpenAllEvent : Il2CppSystem.Object
+{
+	private static readonly nint NativeFieldInfoPtr_IsOpen;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Boolean_0;
+	static MainTownOpenAllEvent()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<MainTownOpenAllEvent>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Game.dll", "Game.UI", "MainTownOpenAllEvent");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainTownOpenAllEvent>.NativeClassPtr);
+		NativeFieldInfoPtr_IsOpen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainTownOpenAllEvent>.NativeClassPtr, "IsOpen");
+		NativeMethodInfoPtr__ctor_Public_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainTownOpenAllEvent>.NativeClassPtr, 100668825);
+	}
+
+	public unsafe bool IsOpen
+	{
+		get
+		{
+			// Plain bool read at the field offset; a value type needs no write barrier on set.
+			return *(bool*)((nint)((byte*)base.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsOpen)));
+		}
+		set
+		{
+			*(bool*)((byte*)base.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsOpen)) = value;
+		}
+	}
+
+	/// <summary>
+	/// Only the pointer constructor exists here; the cached Boolean constructor handle is never
+	/// invoked.
+	/// </summary>
+	public MainTownOpenAllEvent(nint pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,10 @@
+using UIFramework;
+
+namespace Game.UI;
+
+/// <summary>
+/// Carries no fields; the event type itself is the whole message.
+/// </summary>
+public class SkillInformationUICloseEvent
+{
+}

@@ -1,0 +1,13 @@
+using UIFramework;
+
+namespace Game.UI;
+
+/// <summary>
+/// Each id defaults to 0 when left unset.
+/// </summary>
+public class SkillInformationUIEvent
+{
+    public int PlayerId { get; set; }
+    public int RoleId { get; set; }
+    public int SkillId { get; set; }
+}

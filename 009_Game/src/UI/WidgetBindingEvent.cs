@@ -1,0 +1,23 @@
+using BattleFrame;
+
+namespace Game.UI;
+/// <summary>
+/// Shows or hides a role's skill hint between two ticks.
+/// </summary>
+public class RoleStateSkillHintShowEvent
+{
+	public int RoleId { get; set; }
+	public bool Show { get; set; }
+	public int StartTick { get; set; }
+	public int EndTick { get; set; }
+}
+
+public class RoleStateSkillEnergyShowEvent
+{
+	public int RoleId { get; set; }
+	/// <summary>
+	/// Skill energy fullness as a fraction.
+	/// </summary>
+	public float Ratio { get; set; }
+
+}

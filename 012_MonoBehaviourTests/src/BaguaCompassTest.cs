@@ -1,0 +1,32 @@
+using Game;
+using Game.UI;
+using MyBox;
+using Skill;
+using UnityEngine;
+using UnityEngine.UI;
+using static UnityEngine.UI.GridLayoutGroup;
+
+//八卦罗盘的测试模块
+public class BaguaCompassTest : MonoBehaviour
+{
+    private void Awake()
+    {
+        // Subscribed in Awake so the compass reopens each time the interface reloads; nothing
+        // unsubscribes, so the handler outlives this object.
+        SystemManager.Instance.UIController.OnReload += OpenBaguaCompass;
+        OpenBaguaCompass();
+    }
+
+    private void Start()
+    {
+        // Init runs in Start, after the compass already opened in Awake.
+        PlayerInfoManager.Instance.BaGua_Init();
+    }
+
+    //打开八卦罗盘
+    private void OpenBaguaCompass()
+    {
+        var baGuaInfo = PlayerInfoManager.Instance.GetBaGuaInfo;
+        SystemManager.Instance.UIController.OpenUI(UIType.BaGua, baGuaInfo);
+    }
+}
