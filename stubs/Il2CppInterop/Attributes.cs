@@ -1,0 +1,34 @@
+// Stand-in for Il2CppInterop's marker attributes: they only carry the generator's notes.
+using System;
+
+namespace Il2CppInterop.Common.Attributes
+{
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class CallerCountAttribute : Attribute
+    {
+        public CallerCountAttribute(int count) { }
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class CachedScanResultsAttribute : Attribute
+    {
+        public int RefRangeStart;
+        public int RefRangeEnd;
+        public int XrefRangeStart;
+        public int XrefRangeEnd;
+        public long MetadataInitTokenRva;
+        public long MetadataInitFlagRva;
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class ObfuscatedNameAttribute : Attribute
+    {
+        public ObfuscatedNameAttribute(string obfuscatedName) { }
+    }
+}
+
+namespace Il2CppInterop.Runtime.Attributes
+{
+    [AttributeUsage(AttributeTargets.All)]
+    public class HideFromIl2CppAttribute : Attribute { }
+}

@@ -1,0 +1,67 @@
+// Stand-in for Il2CppSystem's delegate wrappers: each holds the managed delegate it was made from.
+using System;
+
+namespace Il2CppSystem
+{
+    public class Delegate : Object
+    {
+        public System.Delegate Managed;
+        public Delegate(IntPtr pointer) : base(pointer) { }
+        protected Delegate(System.Delegate managed) : base() => Managed = managed;
+        public object DynamicInvoke(params object[] args) => Managed?.DynamicInvoke(args);
+    }
+
+    public class MulticastDelegate : Delegate
+    {
+        public MulticastDelegate(IntPtr pointer) : base(pointer) { }
+        protected MulticastDelegate(System.Delegate managed) : base(managed) { }
+    }
+
+    public class Action : MulticastDelegate
+    {
+        public Action(IntPtr pointer) : base(pointer) { }
+        Action(System.Action managed) : base(managed) { }
+        public virtual void Invoke() => ((System.Action)Managed)?.Invoke();
+        public static implicit operator Action(System.Action a) => a == null ? null : new Action(a);
+    }
+
+    public class Action<T> : MulticastDelegate
+    {
+        public Action(IntPtr pointer) : base(pointer) { }
+        Action(System.Action<T> managed) : base(managed) { }
+        public virtual void Invoke(T obj) => ((System.Action<T>)Managed)?.Invoke(obj);
+        public static implicit operator Action<T>(System.Action<T> a) => a == null ? null : new Action<T>(a);
+    }
+
+    public class Action<T1, T2> : MulticastDelegate
+    {
+        public Action(IntPtr pointer) : base(pointer) { }
+        Action(System.Action<T1, T2> managed) : base(managed) { }
+        public virtual void Invoke(T1 arg1, T2 arg2) => ((System.Action<T1, T2>)Managed)?.Invoke(arg1, arg2);
+        public static implicit operator Action<T1, T2>(System.Action<T1, T2> a) => a == null ? null : new Action<T1, T2>(a);
+    }
+
+    public class Func<TResult> : MulticastDelegate
+    {
+        public Func(IntPtr pointer) : base(pointer) { }
+        Func(System.Func<TResult> managed) : base(managed) { }
+        public virtual TResult Invoke() => Managed == null ? default : ((System.Func<TResult>)Managed)();
+        public static implicit operator Func<TResult>(System.Func<TResult> f) => f == null ? null : new Func<TResult>(f);
+    }
+
+    public class Func<T, TResult> : MulticastDelegate
+    {
+        public Func(IntPtr pointer) : base(pointer) { }
+        Func(System.Func<T, TResult> managed) : base(managed) { }
+        public virtual TResult Invoke(T arg) => Managed == null ? default : ((System.Func<T, TResult>)Managed)(arg);
+        public static implicit operator Func<T, TResult>(System.Func<T, TResult> f) => f == null ? null : new Func<T, TResult>(f);
+    }
+
+    public class Func<T1, T2, TResult> : MulticastDelegate
+    {
+        public Func(IntPtr pointer) : base(pointer) { }
+        Func(System.Func<T1, T2, TResult> managed) : base(managed) { }
+        public virtual TResult Invoke(T1 arg1, T2 arg2) => Managed == null ? default : ((System.Func<T1, T2, TResult>)Managed)(arg1, arg2);
+        public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> f) => f == null ? null : new Func<T1, T2, TResult>(f);
+    }
+}

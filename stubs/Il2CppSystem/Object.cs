@@ -1,0 +1,76 @@
+// Stand-in for Il2CppSystem, the game's corlib as seen through Il2CppInterop: managed wrappers of
+// native corlib objects. Here they keep managed state of their own (see README).
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppSystem
+{
+    public class Object : Il2CppObjectBase
+    {
+        public Object(IntPtr pointer) : base(pointer) { }
+        public Object() : base() { }
+
+        public virtual new string ToString() => base.ToString();
+        public virtual bool Equals(Object obj) => ReferenceEquals(this, obj) || (obj != null && obj.Pointer == Pointer);
+        public virtual new int GetHashCode() => Pointer.GetHashCode();
+
+        public static implicit operator Object(string value) => value == null ? null : new String(value);
+    }
+
+    public class String : Object
+    {
+        public readonly string Value;
+        public String(IntPtr pointer) : base(pointer) => Value = IL2CPP.Il2CppStringToManaged(pointer);
+        public String(string value) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<string>.NativeClassPtr)) => Value = value;
+        public override string ToString() => Value;
+        public static implicit operator string(String s) => s?.Value;
+    }
+
+    public class ValueType : Object
+    {
+        public ValueType(IntPtr pointer) : base(pointer) { }
+        public ValueType() : base() { }
+    }
+
+    public class Enum : ValueType
+    {
+        public Enum(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Attribute : Object
+    {
+        public Attribute(IntPtr pointer) : base(pointer) { }
+        public Attribute() : base() { }
+    }
+
+    public class Exception : Object
+    {
+        public Exception(IntPtr pointer) : base(pointer) { }
+        public Exception() : base() { }
+    }
+
+    /// <summary>A native class seen as a reflection type; one object per class.</summary>
+    public class Type : Object
+    {
+        static readonly System.Collections.Generic.Dictionary<IntPtr, Type> ByClass = new System.Collections.Generic.Dictionary<IntPtr, Type>();
+
+        public Type(IntPtr pointer) : base(pointer) { }
+
+        public IntPtr ClassPointer { get; private set; }
+
+        public static Type ForClass(IntPtr klass)
+        {
+            lock (ByClass)
+            {
+                if (!ByClass.TryGetValue(klass, out var type))
+                    ByClass[klass] = type = new Type(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Type>.NativeClassPtr)) { ClassPointer = klass };
+                return type;
+            }
+        }
+
+        public static Type internal_from_handle(IntPtr handle) => ForClass(IL2CPP.il2cpp_class_from_type(handle));
+
+        public override string ToString() => IL2CPP.ManagedTypeOf(ClassPointer)?.Name ?? "Type";
+    }
+}
