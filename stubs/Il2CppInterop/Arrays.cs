@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 {
-    public abstract class Il2CppArrayBase<T> : Il2CppObjectBase, IEnumerable<T>
+    public abstract partial class Il2CppArrayBase<T> : Il2CppObjectBase, IEnumerable<T>
     {
         protected T[] items;
 
@@ -31,7 +31,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public static implicit operator T[](Il2CppArrayBase<T> array) => array?.items;
     }
 
-    public class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
+    public partial class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
     {
         public Il2CppStructArray(IntPtr pointer) : base(pointer) { }
         public Il2CppStructArray(long size) : base(new T[size]) { }
@@ -40,7 +40,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public static implicit operator Il2CppStructArray<T>(T[] arr) => arr == null ? null : new Il2CppStructArray<T>(arr);
     }
 
-    public class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
+    public partial class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
     {
         public Il2CppReferenceArray(IntPtr pointer) : base(pointer) { }
         public Il2CppReferenceArray(long size) : base(new T[size]) { }
@@ -49,7 +49,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public static implicit operator Il2CppReferenceArray<T>(T[] arr) => arr == null ? null : new Il2CppReferenceArray<T>(arr);
     }
 
-    public class Il2CppStringArray : Il2CppArrayBase<string>
+    public partial class Il2CppStringArray : Il2CppArrayBase<string>
     {
         public Il2CppStringArray(IntPtr pointer) : base(pointer) { }
         public Il2CppStringArray(long size) : base(new string[size]) { }

@@ -4,13 +4,13 @@ using System;
 namespace Il2CppInterop.Common.Attributes
 {
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-    public class CallerCountAttribute : Attribute
+    public partial class CallerCountAttribute : Attribute
     {
         public CallerCountAttribute(int count) { }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-    public class CachedScanResultsAttribute : Attribute
+    public partial class CachedScanResultsAttribute : Attribute
     {
         public int RefRangeStart;
         public int RefRangeEnd;
@@ -21,7 +21,7 @@ namespace Il2CppInterop.Common.Attributes
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-    public class ObfuscatedNameAttribute : Attribute
+    public partial class ObfuscatedNameAttribute : Attribute
     {
         public ObfuscatedNameAttribute(string obfuscatedName) { }
     }
@@ -30,5 +30,5 @@ namespace Il2CppInterop.Common.Attributes
 namespace Il2CppInterop.Runtime.Attributes
 {
     [AttributeUsage(AttributeTargets.All)]
-    public class HideFromIl2CppAttribute : Attribute { }
+    public partial class HideFromIl2CppAttribute : Attribute { }
 }

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 namespace Il2CppInterop.Runtime.InteropTypes
 {
     /// <summary>A managed object that wraps one native object pointer.</summary>
-    public class Il2CppObjectBase
+    public partial class Il2CppObjectBase
     {
         IntPtr pointer;
 
@@ -50,7 +50,7 @@ namespace Il2CppInterop.Runtime.InteropTypes
 namespace Il2CppInterop.Runtime.Runtime
 {
     /// <summary>Gives back the same managed object for the same native pointer.</summary>
-    public static class Il2CppObjectPool
+    public static partial class Il2CppObjectPool
     {
         static readonly Dictionary<IntPtr, object> Objects = new Dictionary<IntPtr, object>();
 
@@ -82,7 +82,7 @@ namespace Il2CppInterop.Runtime.Runtime
 namespace Il2CppInterop.Runtime.Injection
 {
     /// <summary>Managed classes that derive from a proxy: their native object is made for the class itself.</summary>
-    public static class ClassInjector
+    public static partial class ClassInjector
     {
         public static IntPtr DerivedConstructorPointer<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 

@@ -297,7 +297,7 @@ namespace Il2CppInterop.Runtime
     }
 
     /// <summary>One native class pointer per proxy type; reading it before it is set runs the proxy's static constructor.</summary>
-    public static class Il2CppClassPointerStore<T>
+    public static partial class Il2CppClassPointerStore<T>
     {
         static IntPtr ptr;
 
@@ -317,7 +317,7 @@ namespace Il2CppInterop.Runtime
         }
     }
 
-    public class Il2CppException : Exception
+    public partial class Il2CppException : Exception
     {
         public IntPtr Pointer { get; }
 
@@ -329,7 +329,7 @@ namespace Il2CppInterop.Runtime
         }
     }
 
-    public static class Il2CppType
+    public static partial class Il2CppType
     {
         public static Il2CppSystem.Type Of<T>() => Il2CppSystem.Type.ForClass(Il2CppClassPointerStore<T>.NativeClassPtr);
     }

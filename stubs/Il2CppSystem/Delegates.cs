@@ -3,7 +3,7 @@ using System;
 
 namespace Il2CppSystem
 {
-    public class Delegate : Object
+    public partial class Delegate : Object
     {
         public System.Delegate Managed;
         public Delegate(IntPtr pointer) : base(pointer) { }
@@ -11,13 +11,13 @@ namespace Il2CppSystem
         public object DynamicInvoke(params object[] args) => Managed?.DynamicInvoke(args);
     }
 
-    public class MulticastDelegate : Delegate
+    public partial class MulticastDelegate : Delegate
     {
         public MulticastDelegate(IntPtr pointer) : base(pointer) { }
         protected MulticastDelegate(System.Delegate managed) : base(managed) { }
     }
 
-    public class Action : MulticastDelegate
+    public partial class Action : MulticastDelegate
     {
         public Action(IntPtr pointer) : base(pointer) { }
         Action(System.Action managed) : base(managed) { }
@@ -25,7 +25,7 @@ namespace Il2CppSystem
         public static implicit operator Action(System.Action a) => a == null ? null : new Action(a);
     }
 
-    public class Action<T> : MulticastDelegate
+    public partial class Action<T> : MulticastDelegate
     {
         public Action(IntPtr pointer) : base(pointer) { }
         Action(System.Action<T> managed) : base(managed) { }
@@ -33,7 +33,7 @@ namespace Il2CppSystem
         public static implicit operator Action<T>(System.Action<T> a) => a == null ? null : new Action<T>(a);
     }
 
-    public class Action<T1, T2> : MulticastDelegate
+    public partial class Action<T1, T2> : MulticastDelegate
     {
         public Action(IntPtr pointer) : base(pointer) { }
         Action(System.Action<T1, T2> managed) : base(managed) { }
@@ -41,7 +41,7 @@ namespace Il2CppSystem
         public static implicit operator Action<T1, T2>(System.Action<T1, T2> a) => a == null ? null : new Action<T1, T2>(a);
     }
 
-    public class Func<TResult> : MulticastDelegate
+    public partial class Func<TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
         Func(System.Func<TResult> managed) : base(managed) { }
@@ -49,7 +49,7 @@ namespace Il2CppSystem
         public static implicit operator Func<TResult>(System.Func<TResult> f) => f == null ? null : new Func<TResult>(f);
     }
 
-    public class Func<T, TResult> : MulticastDelegate
+    public partial class Func<T, TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
         Func(System.Func<T, TResult> managed) : base(managed) { }
@@ -57,7 +57,7 @@ namespace Il2CppSystem
         public static implicit operator Func<T, TResult>(System.Func<T, TResult> f) => f == null ? null : new Func<T, TResult>(f);
     }
 
-    public class Func<T1, T2, TResult> : MulticastDelegate
+    public partial class Func<T1, T2, TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
         Func(System.Func<T1, T2, TResult> managed) : base(managed) { }

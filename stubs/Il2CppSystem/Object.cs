@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppSystem
 {
-    public class Object : Il2CppObjectBase
+    public partial class Object : Il2CppObjectBase
     {
         public Object(IntPtr pointer) : base(pointer) { }
         public Object() : base() { }
@@ -18,7 +18,7 @@ namespace Il2CppSystem
         public static implicit operator Object(string value) => value == null ? null : new String(value);
     }
 
-    public class String : Object
+    public partial class String : Object
     {
         public readonly string Value;
         public String(IntPtr pointer) : base(pointer) => Value = IL2CPP.Il2CppStringToManaged(pointer);
@@ -27,31 +27,31 @@ namespace Il2CppSystem
         public static implicit operator string(String s) => s?.Value;
     }
 
-    public class ValueType : Object
+    public partial class ValueType : Object
     {
         public ValueType(IntPtr pointer) : base(pointer) { }
         public ValueType() : base() { }
     }
 
-    public class Enum : ValueType
+    public partial class Enum : ValueType
     {
         public Enum(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Attribute : Object
+    public partial class Attribute : Object
     {
         public Attribute(IntPtr pointer) : base(pointer) { }
         public Attribute() : base() { }
     }
 
-    public class Exception : Object
+    public partial class Exception : Object
     {
         public Exception(IntPtr pointer) : base(pointer) { }
         public Exception() : base() { }
     }
 
     /// <summary>A native class seen as a reflection type; one object per class.</summary>
-    public class Type : Object
+    public partial class Type : Object
     {
         static readonly System.Collections.Generic.Dictionary<IntPtr, Type> ByClass = new System.Collections.Generic.Dictionary<IntPtr, Type>();
 

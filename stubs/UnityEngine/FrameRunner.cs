@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
-    public static class FrameRunner
+    public static partial class FrameRunner
     {
         sealed class Routine
         {
@@ -136,14 +136,14 @@ namespace UnityEngine
         }
     }
 
-    public class YieldInstruction { }
+    public partial class YieldInstruction { }
 
-    public sealed class Coroutine : YieldInstruction
+    public sealed partial class Coroutine : YieldInstruction
     {
         internal bool done;
     }
 
-    public sealed class WaitForSeconds : YieldInstruction, IEnumerator
+    public sealed partial class WaitForSeconds : YieldInstruction, IEnumerator
     {
         readonly float seconds;
         float until;

@@ -9,7 +9,7 @@ using System.Reflection;
 
 namespace UnityEngine
 {
-    public class Object : Il2CppSystem.Object
+    public partial class Object : Il2CppSystem.Object
     {
         string objectName;
 
@@ -69,7 +69,7 @@ namespace UnityEngine
         public override string ToString() => name;
     }
 
-    public class GameObject : Object
+    public partial class GameObject : Object
     {
         internal static readonly List<GameObject> All = new List<GameObject>();
         internal readonly List<Component> components = new List<Component>();
@@ -184,7 +184,7 @@ namespace UnityEngine
         }
     }
 
-    public class Component : Object
+    public partial class Component : Object
     {
         public Component(IntPtr pointer) : base(pointer) { }
         public Component() : base() { }
@@ -205,7 +205,7 @@ namespace UnityEngine
         public bool CompareTag(string value) => gameObject.CompareTag(value);
     }
 
-    public class Behaviour : Component
+    public partial class Behaviour : Component
     {
         public Behaviour(IntPtr pointer) : base(pointer) { }
         public Behaviour() : base() { }
@@ -226,7 +226,7 @@ namespace UnityEngine
         public bool isActiveAndEnabled => enabledSelf && gameObject != null && gameObject.activeInHierarchy;
     }
 
-    public class MonoBehaviour : Behaviour
+    public partial class MonoBehaviour : Behaviour
     {
         public MonoBehaviour(IntPtr pointer) : base(pointer) { }
         public MonoBehaviour() : base() { }

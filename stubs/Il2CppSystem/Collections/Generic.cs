@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class List<T> : Object, IEnumerable<T>
+    public partial class List<T> : Object, IEnumerable<T>
     {
         readonly System.Collections.Generic.List<T> items = new System.Collections.Generic.List<T>();
 
@@ -26,7 +26,7 @@ namespace Il2CppSystem.Collections.Generic
         IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
     }
 
-    public class Dictionary<TKey, TValue> : Object, IEnumerable<System.Collections.Generic.KeyValuePair<TKey, TValue>>
+    public partial class Dictionary<TKey, TValue> : Object, IEnumerable<System.Collections.Generic.KeyValuePair<TKey, TValue>>
     {
         readonly System.Collections.Generic.Dictionary<TKey, TValue> items = new System.Collections.Generic.Dictionary<TKey, TValue>();
 
@@ -46,7 +46,7 @@ namespace Il2CppSystem.Collections.Generic
         IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
     }
 
-    public class HashSet<T> : Object, IEnumerable<T>
+    public partial class HashSet<T> : Object, IEnumerable<T>
     {
         readonly System.Collections.Generic.HashSet<T> items = new System.Collections.Generic.HashSet<T>();
 

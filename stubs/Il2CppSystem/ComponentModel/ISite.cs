@@ -3,7 +3,7 @@ using System;
 
 namespace Il2CppSystem.ComponentModel
 {
-    public class ISite : Object
+    public partial class ISite : Object
     {
         public ISite(IntPtr pointer) : base(pointer) { }
     }

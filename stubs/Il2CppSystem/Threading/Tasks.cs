@@ -4,7 +4,7 @@ using System;
 
 namespace Il2CppSystem.Threading.Tasks
 {
-    public class Task : Object
+    public partial class Task : Object
     {
         public Task(IntPtr pointer) : base(pointer) { }
         public Task() : base() { }
@@ -14,7 +14,7 @@ namespace Il2CppSystem.Threading.Tasks
         public System.Runtime.CompilerServices.TaskAwaiter GetAwaiter() => System.Threading.Tasks.Task.CompletedTask.GetAwaiter();
     }
 
-    public class Task<TResult> : Task
+    public partial class Task<TResult> : Task
     {
         public Task(IntPtr pointer) : base(pointer) { }
         public Task() : base() { }
