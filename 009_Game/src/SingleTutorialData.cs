@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using Game;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 namespace Game;

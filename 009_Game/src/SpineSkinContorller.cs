@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using Game.Tool;
 using Game.UI;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Steamworks;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Startup;
 
 /// <summary>
 /// Managed proxy over a native object of the same class: every method and field accessor resolves a

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Game.Battle;
 using Game.UI;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

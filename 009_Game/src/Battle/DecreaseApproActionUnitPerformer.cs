@@ -1,7 +1,6 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 
 namespace Game.Battle;

@@ -6,11 +6,6 @@ namespace Game.Battle
     using Il2CppInterop.Runtime;
     using Il2CppInterop.Runtime.Runtime;
     using Il2CppInterop.Runtime.InteropTypes;
-    using Il2CppInterop.Runtime.InteropTypes.Fields;
-    using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-    using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-    using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
-    using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
 
     /// <summary>
     /// This is the managed wrapper for the native effect that raises a role's chosen stats after a

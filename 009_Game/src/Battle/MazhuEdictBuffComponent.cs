@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Common;
 using Il2CppInterop.Runtime;
 
 namespace Game.Battle;

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop;
 using UnityEngine;
 
 namespace Game.Battle

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Game.Battle;
 using Game.Tool;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;

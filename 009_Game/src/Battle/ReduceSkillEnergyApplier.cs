@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using Game.Battle;
 using Game.Tool.BattleFrame;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using System;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common;
 namespace Game.Battle
 {
     /// <summary>

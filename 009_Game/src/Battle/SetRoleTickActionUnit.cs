@@ -1,7 +1,6 @@
 using BattleFrame;
 using BattleFrame.Battle;
 using System;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;

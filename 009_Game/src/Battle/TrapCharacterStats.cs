@@ -12,7 +12,6 @@ using UnityEngine.InputSystem;
 using Application = UnityEngine.Application;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Random = UnityEngine.Random;
 using static MoreMountains.Tools.MMTween;
 using Il2CppSystem.Diagnostics;

@@ -7,7 +7,6 @@ using Game.Battle;
 using Game.Battle.CardManager;
 using Game.Tool;
 using Game.Tool.BlessingExcel;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Gameplay.ScenesAndNodes;
 using Fenratro;
 using Fenratro.Pool;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

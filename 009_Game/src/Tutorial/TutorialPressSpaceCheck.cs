@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 #else
 using Il2CppSystem.Threading.Tasks;
 #endif
-using Il2CppInterop.Common;
 
 namespace Game.Tutorial;
 

@@ -6,7 +6,6 @@ using System;
 #else
 using Il2CppSystem.Threading.Tasks;
 #endif
-using Il2CppInterop.Common;
 
 namespace Game.Tutorial;
 

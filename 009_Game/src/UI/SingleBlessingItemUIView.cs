@@ -1,15 +1,10 @@
 using System;
 using Game.Tool;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerUtils;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.TypeSignature;
 using RotaryHeart.Lib.SerializableDictionary;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
