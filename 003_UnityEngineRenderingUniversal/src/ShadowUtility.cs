@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Collections;
-using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.Rendering.Universal;
 
@@ -28,7 +27,7 @@ public partial class ShadowUtility : Il2CppSystem.Object
 			// callback and state. The native side reads them by position, so the order must match
 			// the signature exactly.
 			void** ptr = stackalloc void*[7];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(inVertices);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(inVertices);
 			*(IntPtr*)((nuint)(nint)ptr + 1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(inEdges);
 			*(IntPtr*)((nuint)(nint)ptr + 2 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(inShapeStartingEdge);
 			*(IntPtr*)((nuint)(nint)ptr + 3 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(inShapeIsClosedArray);
@@ -55,7 +54,7 @@ public partial class ShadowUtility : Il2CppSystem.Object
 			// EndInvoke takes one argument; the result is passed with the nullable conversion, so
 			// a null IAsyncResult reaches the runtime as a zero pointer.
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -133,7 +132,7 @@ public partial class ShadowUtility : Il2CppSystem.Object
 			// Five slots in signature order: vertices, edges, shape starting edges, closed flags,
 			// then the output projection info.
 			void** ptr = stackalloc void*[5];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(inVertices);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(inVertices);
 			*(IntPtr*)((nuint)(nint)ptr + 1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(inEdges);
 			*(IntPtr*)((nuint)(nint)ptr + 2 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(inShapeStartingEdge);
 			*(IntPtr*)((nuint)(nint)ptr + 3 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(inShapeIsClosedArray);
@@ -184,7 +183,7 @@ public partial class ShadowUtility : Il2CppSystem.Object
 			// Four slots in signature order: vertices, edges, edge other-points, output mesh
 			// vertices.
 			void** ptr = stackalloc void*[4];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(inVertices);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(inVertices);
 			*(IntPtr*)((nuint)(nint)ptr + 1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(inEdges);
 			*(IntPtr*)((nuint)(nint)ptr + 2 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(inEdgeOtherPoints);
 			*(IntPtr*)((nuint)(nint)ptr + 3 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(outMeshVertices);
@@ -203,7 +202,7 @@ public partial class ShadowUtility : Il2CppSystem.Object
 			// Six slots: the four arrays, then callback and state, which may be null and so use
 			// the nullable conversion.
 			void** ptr = stackalloc void*[6];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(inVertices);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(inVertices);
 			*(IntPtr*)((nuint)(nint)ptr + 1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(inEdges);
 			*(IntPtr*)((nuint)(nint)ptr + 2 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(inEdgeOtherPoints);
 			*(IntPtr*)((nuint)(nint)ptr + 3 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(outMeshVertices);
@@ -224,7 +223,7 @@ public partial class ShadowUtility : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// Single slot for the result handle from BeginInvoke.
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

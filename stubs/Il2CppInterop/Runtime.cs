@@ -12,7 +12,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppInterop.Runtime
 {
-    public static unsafe class IL2CPP
+    public static unsafe partial class IL2CPP
     {
         internal const int HeaderSize = 16;
         const int UnknownFieldSize = 32;
