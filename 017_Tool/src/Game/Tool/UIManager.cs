@@ -25,7 +25,7 @@ namespace Game.Tool
         {
             var controllers = AppDomain.CurrentDomain.GetAssemblies()
                 .SelectMany(assembly => assembly.GetTypes())
-                .Where(t => IsSubClassOfRawGeneric(typeof(UIController<>), t));
+                .Where(t => !t.IsAbstract && IsSubClassOfRawGeneric(typeof(UIController<>), t));
             // GetValue(null) reads the field without an instance, so "_controllerList" must be
             // static.
             var tableListField = typeof(ControllerTable).GetField("_controllerList", BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic);
@@ -54,8 +54,8 @@ namespace Game.Tool
             // loop.
             foreach (var controller in _eventTable.ToList())
             {
-                if (controller.Value.isActiveAndEnabled)
-                    controller.Value.OnUIEvent(ev);
+                if (controller.Value is IUIControllerBehaviour behaviour && behaviour.isActiveAndEnabled)
+                    behaviour.OnUIEvent(ev);
             }
 
             _lock.Release();
@@ -65,6 +65,7 @@ namespace Game.Tool
         {
             // The lock lets only one enter, exit, event broadcast or release run at a time. The
             // Will event, OnEnter and the Did event run in that order.
+            _eventTable.Add(controller.GetType(), controller);
             await _lock.WaitAsync();
             (controller as IUIControllerBehaviour).OnUIEvent(new WillControllerEnter());
             await controller.OnEnter();
@@ -78,6 +79,7 @@ namespace Game.Tool
             (controller as IUIControllerBehaviour).OnUIEvent(new WillControllerExit());
             await controller.OnExit();
             (controller as IUIControllerBehaviour).OnUIEvent(new DidControllerExit());
+            _eventTable.Remove(controller.GetType());
             _lock.Release();
         }
 
@@ -89,7 +91,7 @@ namespace Game.Tool
             {
                 // The Loading storer is always skipped, so its controllers stay alive.
                 if (storer.Key != UIStorer.UIType.Loading)
-                    storer.Value.ReleaseAllController();
+                    storer.Value.ReleaseAll();
             }
 
             _lock.Release();
