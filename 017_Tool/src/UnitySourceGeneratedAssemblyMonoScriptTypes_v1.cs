@@ -6,6 +6,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
+namespace Game.Tool;
+
 /// <summary>
 /// Proxy for the engine-generated per-assembly table of script types; the type is found in
 /// UIFramework.dll under the empty namespace.

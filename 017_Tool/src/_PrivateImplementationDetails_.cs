@@ -3,6 +3,8 @@ using Il2CppInterop.Common.Attributes;
 using System;
 using System.Runtime.InteropServices;
 
+namespace Game.Tool;
+
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
@@ -61,7 +63,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         {
             // The nested type is resolved through the outer class pointer, so the outer static
             // constructor must already have run.
-            Il2CppClassPointerStore<global::_PrivateImplementationDetails_.__StaticArrayInitTypeSize228>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=228");
+            Il2CppClassPointerStore<_PrivateImplementationDetails_.__StaticArrayInitTypeSize228>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=228");
         }
     }
 
@@ -71,7 +73,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
         static __StaticArrayInitTypeSize173()
         {
-            Il2CppClassPointerStore<global::_PrivateImplementationDetails_.__StaticArrayInitTypeSize173>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=173");
+            Il2CppClassPointerStore<_PrivateImplementationDetails_.__StaticArrayInitTypeSize173>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=173");
         }
     }
 }
