@@ -7,7 +7,7 @@ namespace Game.Tool
     /// creates and hands to SetupTable. A controller is active and enabled from its OnEnter until
     /// its OnExit, and only then receives the events UIManager.TriggerEvent sends.
     /// </summary>
-    public abstract class UIController<T> : IUIController, IUIControllerBehaviour where T : TableData
+    public abstract class UIController<T> : IUIController, IUIControllerBehaviour where T : TableData, new()
     {
         protected UIController() : base(ClassInjector.DerivedConstructorPointer<UIController<T>>())
         {
