@@ -1,0 +1,129 @@
+// Stand-in for UnityEngine.UI's graphics (Graphic, MaskableGraphic, Image, RawImage, Text,
+// masks and mesh effects): values are stored; nothing is drawn.
+using System;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI
+{
+    public partial class VertexHelper : Il2CppSystem.Object
+    {
+        public VertexHelper(IntPtr pointer) : base(pointer) { }
+        public VertexHelper() : base() { }
+
+        public int currentVertCount { get; private set; }
+        public void Clear() => currentVertCount = 0;
+    }
+
+    public abstract partial class Graphic : UIBehaviour
+    {
+        protected Graphic(IntPtr pointer) : base(pointer) { }
+        protected Graphic() : base() { }
+
+        public virtual Color color { get; set; } = Color.white;
+        public virtual bool raycastTarget { get; set; } = true;
+        public virtual Material material { get; set; }
+        public RectTransform rectTransform => transform as RectTransform;
+
+        public virtual void SetNativeSize() { }
+        public virtual void SetAllDirty() { }
+        public virtual void SetVerticesDirty() { }
+        public virtual void OnPopulateMesh(VertexHelper vh) => vh.Clear();
+
+        /// <summary>No time passes for a fade in the stand-in: the alpha is set at once.</summary>
+        public virtual void CrossFadeAlpha(float alpha, float duration, bool ignoreTimeScale)
+        {
+            var c = color;
+            c.a = alpha;
+            color = c;
+        }
+    }
+
+    public abstract partial class MaskableGraphic : Graphic
+    {
+        protected MaskableGraphic(IntPtr pointer) : base(pointer) { }
+        protected MaskableGraphic() : base() { }
+
+        public bool maskable { get; set; } = true;
+    }
+
+    public partial class Image : MaskableGraphic
+    {
+        public enum Type { Simple, Sliced, Tiled, Filled }
+        public enum FillMethod { Horizontal, Vertical, Radial90, Radial180, Radial360 }
+
+        public Image(IntPtr pointer) : base(pointer) { }
+        public Image() : base() { }
+
+        float fill = 1f;
+
+        public Sprite sprite { get; set; }
+        public Sprite overrideSprite { get => overrideSpriteValue ?? sprite; set => overrideSpriteValue = value; }
+        Sprite overrideSpriteValue;
+        public Type type { get; set; }
+        public FillMethod fillMethod { get; set; } = FillMethod.Radial360;
+        public int fillOrigin { get; set; }
+        public bool fillClockwise { get; set; } = true;
+        public bool preserveAspect { get; set; }
+        /// <summary>Kept between 0 and 1.</summary>
+        public float fillAmount { get => fill; set => fill = Mathf.Clamp01(value); }
+    }
+
+    public partial class RawImage : MaskableGraphic
+    {
+        public RawImage(IntPtr pointer) : base(pointer) { }
+        public RawImage() : base() { }
+
+        public Texture texture { get; set; }
+        public Rect uvRect { get; set; } = new Rect(0f, 0f, 1f, 1f);
+    }
+
+    public partial class Text : MaskableGraphic
+    {
+        public Text(IntPtr pointer) : base(pointer) { }
+        public Text() : base() { }
+
+        public virtual string text { get; set; } = "";
+        public int fontSize { get; set; } = 14;
+    }
+
+    public partial class RectMask2D : UIBehaviour
+    {
+        public RectMask2D(IntPtr pointer) : base(pointer) { }
+        public RectMask2D() : base() { }
+    }
+
+    public partial class Mask : UIBehaviour
+    {
+        public Mask(IntPtr pointer) : base(pointer) { }
+        public Mask() : base() { }
+
+        public bool showMaskGraphic { get; set; } = true;
+    }
+
+    public abstract partial class BaseMeshEffect : UIBehaviour
+    {
+        protected BaseMeshEffect(IntPtr pointer) : base(pointer) { }
+        protected BaseMeshEffect() : base() { }
+    }
+
+    public partial class Shadow : BaseMeshEffect
+    {
+        public Shadow(IntPtr pointer) : base(pointer) { }
+        public Shadow() : base() { }
+
+        public Color effectColor { get; set; } = new Color(0f, 0f, 0f, 0.5f);
+        public Vector2 effectDistance { get; set; } = new Vector2(1f, -1f);
+    }
+
+    public partial class Outline : Shadow
+    {
+        public Outline(IntPtr pointer) : base(pointer) { }
+        public Outline() : base() { }
+    }
+
+    public partial class GraphicRaycaster : BaseRaycaster
+    {
+        public GraphicRaycaster(IntPtr pointer) : base(pointer) { }
+        public GraphicRaycaster() : base() { }
+    }
+}

@@ -1,0 +1,45 @@
+// Stand-in for UnityEngine.UI's layout groups: the settings are stored; no layout is computed.
+using System;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI
+{
+    public abstract partial class LayoutGroup : UIBehaviour
+    {
+        protected LayoutGroup(IntPtr pointer) : base(pointer) { }
+        protected LayoutGroup() : base() { }
+
+        public RectOffset padding { get; set; } = new RectOffset();
+        public TextAnchor childAlignment { get; set; }
+    }
+
+    public abstract partial class HorizontalOrVerticalLayoutGroup : LayoutGroup
+    {
+        protected HorizontalOrVerticalLayoutGroup(IntPtr pointer) : base(pointer) { }
+        protected HorizontalOrVerticalLayoutGroup() : base() { }
+
+        public float spacing { get; set; }
+    }
+
+    public partial class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup
+    {
+        public VerticalLayoutGroup(IntPtr pointer) : base(pointer) { }
+        public VerticalLayoutGroup() : base() { }
+    }
+
+    public partial class HorizontalLayoutGroup : HorizontalOrVerticalLayoutGroup
+    {
+        public HorizontalLayoutGroup(IntPtr pointer) : base(pointer) { }
+        public HorizontalLayoutGroup() : base() { }
+    }
+
+    public partial class GridLayoutGroup : LayoutGroup
+    {
+        public GridLayoutGroup(IntPtr pointer) : base(pointer) { }
+        public GridLayoutGroup() : base() { }
+
+        public Vector2 cellSize { get; set; } = new Vector2(100f, 100f);
+        public Vector2 spacing { get; set; }
+        public int constraintCount { get; set; } = 2;
+    }
+}
