@@ -22,7 +22,8 @@ namespace UnityEngine.EventSystems
         protected UIBehaviour(IntPtr pointer) : base(pointer) { }
         protected UIBehaviour() : base() { }
 
-        public virtual void Awake() { }
+        /// <summary>A UI component lives on a RectTransform: the object's Transform becomes one when the component wakes.</summary>
+        public virtual void Awake() => UI.RectTransforms.Ensure(gameObject);
         public virtual void OnEnable() { }
         public virtual void Start() { }
         public virtual void OnDisable() { }

@@ -22,7 +22,7 @@ namespace UnityEngine.UI
         public virtual Color color { get; set; } = Color.white;
         public virtual bool raycastTarget { get; set; } = true;
         public virtual Material material { get; set; }
-        public RectTransform rectTransform => transform as RectTransform;
+        public RectTransform rectTransform => gameObject is null ? null : RectTransforms.Ensure(gameObject);
 
         public virtual void SetNativeSize() { }
         public virtual void SetAllDirty() { }
@@ -125,5 +125,7 @@ namespace UnityEngine.UI
     {
         public GraphicRaycaster(IntPtr pointer) : base(pointer) { }
         public GraphicRaycaster() : base() { }
+
+        public bool ignoreReversedGraphics { get; set; } = true;
     }
 }
