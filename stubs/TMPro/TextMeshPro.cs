@@ -38,10 +38,10 @@ namespace TMPro
         public int wordCount;
     }
 
-    public abstract partial class TMP_Text : MaskableGraphic
+    public partial class TMP_Text : MaskableGraphic
     {
-        protected TMP_Text(IntPtr pointer) : base(pointer) { }
-        protected TMP_Text() : base() { }
+        public TMP_Text(IntPtr pointer) : base(pointer) { }
+        public TMP_Text() : base() { }
 
         static readonly Regex Tags = new Regex("<[^>]*>");
 

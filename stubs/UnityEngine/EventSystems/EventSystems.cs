@@ -17,10 +17,10 @@ namespace UnityEngine.EventSystems
     public interface IMoveHandler : IEventSystemHandler { void OnMove(AxisEventData eventData); }
 
     /// <summary>Base of the UI components: the engine's callbacks as public virtual methods.</summary>
-    public abstract partial class UIBehaviour : MonoBehaviour
+    public partial class UIBehaviour : MonoBehaviour
     {
-        protected UIBehaviour(IntPtr pointer) : base(pointer) { }
-        protected UIBehaviour() : base() { }
+        public UIBehaviour(IntPtr pointer) : base(pointer) { }
+        public UIBehaviour() : base() { }
 
         /// <summary>A UI component lives on a RectTransform: the object's Transform becomes one when the component wakes.</summary>
         public virtual void Awake() => UI.RectTransforms.Ensure(gameObject);
@@ -54,10 +54,10 @@ namespace UnityEngine.EventSystems
         public override void OnDisable() => systems.Remove(this);
     }
 
-    public abstract partial class AbstractEventData : Il2CppSystem.Object
+    public partial class AbstractEventData : Il2CppSystem.Object
     {
-        protected AbstractEventData(IntPtr pointer) : base(pointer) { }
-        protected AbstractEventData() : base() { }
+        public AbstractEventData(IntPtr pointer) : base(pointer) { }
+        public AbstractEventData() : base() { }
 
         public bool used { get; private set; }
         public virtual void Use() => used = true;
@@ -88,10 +88,10 @@ namespace UnityEngine.EventSystems
         public bool isValid => module != null && gameObject != null;
     }
 
-    public abstract partial class BaseRaycaster : UIBehaviour
+    public partial class BaseRaycaster : UIBehaviour
     {
-        protected BaseRaycaster(IntPtr pointer) : base(pointer) { }
-        protected BaseRaycaster() : base() { }
+        public BaseRaycaster(IntPtr pointer) : base(pointer) { }
+        public BaseRaycaster() : base() { }
     }
 
     public partial class PointerEventData : BaseEventData

@@ -17,12 +17,12 @@ namespace UnityEngine.Events
     public delegate void UnityAction<T0>(T0 arg0);
     public delegate void UnityAction<T0, T1>(T0 arg0, T1 arg1);
 
-    public abstract partial class UnityEventBase : Il2CppSystem.Object
+    public partial class UnityEventBase : Il2CppSystem.Object
     {
         readonly List<Delegate> listeners = new List<Delegate>();
 
-        protected UnityEventBase(IntPtr pointer) : base(pointer) { }
-        protected UnityEventBase() : base() { }
+        public UnityEventBase(IntPtr pointer) : base(pointer) { }
+        public UnityEventBase() : base() { }
 
         protected void Add(Delegate call)
         {

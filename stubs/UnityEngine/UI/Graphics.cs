@@ -14,10 +14,10 @@ namespace UnityEngine.UI
         public void Clear() => currentVertCount = 0;
     }
 
-    public abstract partial class Graphic : UIBehaviour
+    public partial class Graphic : UIBehaviour
     {
-        protected Graphic(IntPtr pointer) : base(pointer) { }
-        protected Graphic() : base() { }
+        public Graphic(IntPtr pointer) : base(pointer) { }
+        public Graphic() : base() { }
 
         public virtual Color color { get; set; } = Color.white;
         public virtual bool raycastTarget { get; set; } = true;
@@ -38,10 +38,10 @@ namespace UnityEngine.UI
         }
     }
 
-    public abstract partial class MaskableGraphic : Graphic
+    public partial class MaskableGraphic : Graphic
     {
-        protected MaskableGraphic(IntPtr pointer) : base(pointer) { }
-        protected MaskableGraphic() : base() { }
+        public MaskableGraphic(IntPtr pointer) : base(pointer) { }
+        public MaskableGraphic() : base() { }
 
         public bool maskable { get; set; } = true;
     }
@@ -100,10 +100,10 @@ namespace UnityEngine.UI
         public bool showMaskGraphic { get; set; } = true;
     }
 
-    public abstract partial class BaseMeshEffect : UIBehaviour
+    public partial class BaseMeshEffect : UIBehaviour
     {
-        protected BaseMeshEffect(IntPtr pointer) : base(pointer) { }
-        protected BaseMeshEffect() : base() { }
+        public BaseMeshEffect(IntPtr pointer) : base(pointer) { }
+        public BaseMeshEffect() : base() { }
     }
 
     public partial class Shadow : BaseMeshEffect

@@ -4,19 +4,19 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    public abstract partial class LayoutGroup : UIBehaviour
+    public partial class LayoutGroup : UIBehaviour
     {
-        protected LayoutGroup(IntPtr pointer) : base(pointer) { }
-        protected LayoutGroup() : base() { }
+        public LayoutGroup(IntPtr pointer) : base(pointer) { }
+        public LayoutGroup() : base() { }
 
         public RectOffset padding { get; set; } = new RectOffset();
         public TextAnchor childAlignment { get; set; }
     }
 
-    public abstract partial class HorizontalOrVerticalLayoutGroup : LayoutGroup
+    public partial class HorizontalOrVerticalLayoutGroup : LayoutGroup
     {
-        protected HorizontalOrVerticalLayoutGroup(IntPtr pointer) : base(pointer) { }
-        protected HorizontalOrVerticalLayoutGroup() : base() { }
+        public HorizontalOrVerticalLayoutGroup(IntPtr pointer) : base(pointer) { }
+        public HorizontalOrVerticalLayoutGroup() : base() { }
 
         public float spacing { get; set; }
     }

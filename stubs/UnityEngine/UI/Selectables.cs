@@ -33,11 +33,7 @@ namespace UnityEngine.UI
 
         bool interactableValue = true;
 
-        public bool interactable
-        {
-            get => interactableValue;
-            set { if (interactableValue != value) { interactableValue = value; OnCanvasGroupChanged(); } }
-        }
+        public bool interactable { get => interactableValue; set => interactableValue = value; }
 
         public ColorBlock colors { get; set; }
         public Navigation navigation { get; set; }
@@ -46,7 +42,6 @@ namespace UnityEngine.UI
         public Image image { get => targetGraphic as Image; set => targetGraphic = value; }
 
         public virtual bool IsInteractable() => interactableValue && isActiveAndEnabled;
-        protected virtual void OnCanvasGroupChanged() { }
 
         public virtual void OnPointerDown(PointerEventData eventData) { }
         public virtual void OnPointerUp(PointerEventData eventData) { }
