@@ -133,11 +133,6 @@ namespace Unity.Burst.Intrinsics
 
 namespace UnityEngine
 {
-    public partial class RectTransform : Transform
-    {
-        public RectTransform(IntPtr pointer) : base(pointer) { }
-        public RectTransform() : base() { }
-    }
 
     public partial class Camera : Behaviour
     {
@@ -151,10 +146,6 @@ namespace UnityEngine
         public ScriptableObject() : base() { }
     }
 
-    public partial class Material : Object
-    {
-        public Material(IntPtr pointer) : base(pointer) { }
-    }
 
     public partial class AudioClip : Object
     {
@@ -187,48 +178,5 @@ namespace UnityEngine.Rendering.Universal
     }
 }
 
-namespace UnityEngine.Events
-{
-    public partial class UnityEvent<T0, T1> : Il2CppSystem.Object
-    {
-        public UnityEvent(IntPtr pointer) : base(pointer) { }
-        public UnityEvent() : base() { }
-    }
-}
 
-namespace UnityEngine.EventSystems
-{
-    public partial class PointerEventData : Il2CppSystem.Object
-    {
-        public PointerEventData(IntPtr pointer) : base(pointer) { }
-    }
 
-    public partial class AxisEventData : Il2CppSystem.Object
-    {
-        public AxisEventData(IntPtr pointer) : base(pointer) { }
-    }
-}
-
-namespace UnityEngine.UI
-{
-    public partial class Image : Behaviour
-    {
-        public Image(IntPtr pointer) : base(pointer) { }
-        public Image() : base() { }
-    }
-
-    /// <summary>The UI base that RangeSlider derives from: the engine's callbacks it overrides.</summary>
-    public partial class Selectable : MonoBehaviour
-    {
-        public Selectable(IntPtr pointer) : base(pointer) { }
-        public Selectable() : base() { }
-
-        public virtual void OnEnable() { }
-        public virtual void OnDisable() { }
-        public virtual void OnDidApplyAnimationProperties() { }
-        public virtual void OnRectTransformDimensionsChange() { }
-        public virtual void OnPointerDown(EventSystems.PointerEventData eventData) { }
-        public virtual void OnPointerUp(EventSystems.PointerEventData eventData) { }
-        public virtual void OnMove(EventSystems.AxisEventData eventData) { }
-    }
-}
