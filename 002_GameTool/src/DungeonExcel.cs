@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using JsonPro.FrameScene;
 
 namespace Game.Tool
 {

@@ -1,10 +1,6 @@
-using GameDataManager.Data;
 using Il2CppInterop.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
-using MgrExcel.ExcelManager;
-using MgrExcel.ExcelManager.ExcelData;
-using MgrExcel.ExcelManager.ExcelData.DataStruct;
 
 namespace Game.Tool;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Game.Tool;
-using MoonTools.Excel;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Game.Tool

@@ -7,11 +7,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppItemOperation;
-using GameUi;
-using Il2Cpp;
-using Il2CppCos;
-using Il2CppE074ACD8;
 
 
 namespace Game.Tool

@@ -1,7 +1,4 @@
 using System;
-using Fantasy;
-using Fantasy.Asset;
-using Fantasy.Excel;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Fantasy;
-using Fantasy.Asset;
-using Fantasy.Excel;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

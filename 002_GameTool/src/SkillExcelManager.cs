@@ -6,8 +6,6 @@ namespace Game.Tool
     using System;
     using System.Buffers;
     using System.Runtime.CompilerServices;
-    using UnityEngine.Playables;
-    using Il2CppSystem.Reflection;
     using Game.Tool;
 
     /// <summary>

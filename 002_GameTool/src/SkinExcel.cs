@@ -7,7 +7,6 @@ namespace Game.Tool
     using System;
     using System.Buffers;
     using System.Runtime.CompilerServices;
-    using UnityEngine.Playables;
 
     /// <summary>
     /// Managed view of one row of the native skin table; each property reads or writes the native

@@ -7,7 +7,6 @@ namespace Game.Tool
     using System.Buffers;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
-    using UnityEngine.Playables;
 
     /// <summary>
     /// Managed view of the native skin table manager, which also keeps a lookup of clothing names

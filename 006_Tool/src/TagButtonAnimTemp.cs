@@ -7,8 +7,6 @@ using Il2CppInterop.Common.Attributes;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.Events;
-using TMPro;
-using UnityEngine.UI;
 
 public unsafe class TagButtonAnimTemp : MonoBehaviour
 {

@@ -12,10 +12,10 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public partial class CachedScanResultsAttribute : Attribute
     {
-        public int RefRangeStart;
-        public int RefRangeEnd;
-        public int XrefRangeStart;
-        public int XrefRangeEnd;
+        public long RefRangeStart;
+        public long RefRangeEnd;
+        public long XrefRangeStart;
+        public long XrefRangeEnd;
         public long MetadataInitTokenRva;
         public long MetadataInitFlagRva;
     }

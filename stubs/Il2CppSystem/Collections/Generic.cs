@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public partial class List<T> : Object, IEnumerable<T>
+    public partial class List<T> : Object, System.Collections.Generic.IEnumerable<T>
     {
         readonly System.Collections.Generic.List<T> items = new System.Collections.Generic.List<T>();
 
@@ -22,11 +22,11 @@ namespace Il2CppSystem.Collections.Generic
         public int IndexOf(T item) => items.IndexOf(item);
         public void Clear() => items.Clear();
         public T[] ToArray() => items.ToArray();
-        public IEnumerator<T> GetEnumerator() => items.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
+        public System.Collections.Generic.IEnumerator<T> GetEnumerator() => items.GetEnumerator();
+        System.Collections.IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
     }
 
-    public partial class Dictionary<TKey, TValue> : Object, IEnumerable<System.Collections.Generic.KeyValuePair<TKey, TValue>>
+    public partial class Dictionary<TKey, TValue> : Object, System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<TKey, TValue>>
     {
         readonly System.Collections.Generic.Dictionary<TKey, TValue> items = new System.Collections.Generic.Dictionary<TKey, TValue>();
 
@@ -42,11 +42,11 @@ namespace Il2CppSystem.Collections.Generic
         public bool ContainsKey(TKey key) => items.ContainsKey(key);
         public bool TryGetValue(TKey key, out TValue value) => items.TryGetValue(key, out value);
         public void Clear() => items.Clear();
-        public IEnumerator<System.Collections.Generic.KeyValuePair<TKey, TValue>> GetEnumerator() => items.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
+        public System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<TKey, TValue>> GetEnumerator() => items.GetEnumerator();
+        System.Collections.IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
     }
 
-    public partial class HashSet<T> : Object, IEnumerable<T>
+    public partial class HashSet<T> : Object, System.Collections.Generic.IEnumerable<T>
     {
         readonly System.Collections.Generic.HashSet<T> items = new System.Collections.Generic.HashSet<T>();
 
@@ -58,7 +58,7 @@ namespace Il2CppSystem.Collections.Generic
         public bool Remove(T item) => items.Remove(item);
         public bool Contains(T item) => items.Contains(item);
         public void Clear() => items.Clear();
-        public IEnumerator<T> GetEnumerator() => items.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
+        public System.Collections.Generic.IEnumerator<T> GetEnumerator() => items.GetEnumerator();
+        System.Collections.IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
     }
 }
