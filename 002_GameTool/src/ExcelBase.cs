@@ -6,8 +6,11 @@ namespace Game.Tool
     /// <summary>
     /// Excel数据抽象类
     /// </summary>
-    public abstract class ExcelBase<T>
+    public abstract class ExcelBase<T> : Il2CppSystem.Object
     {
+        protected ExcelBase() { }
+        protected ExcelBase(IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// 类型（自动生成）
         /// </summary>

@@ -198,6 +198,8 @@ namespace Il2CppInterop.Runtime
             }
         }
 
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
 
         /// <summary>The host boundary: there is no native body to run, so every call returns null and raises nothing.</summary>
@@ -225,8 +227,8 @@ namespace Il2CppInterop.Runtime
             return obj;
         }
 
-        public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value)
-            => *(IntPtr*)targetAddress = value;
+        public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr val)
+            => *(IntPtr*)targetAddress = val;
 
         static int BoxedSize(IntPtr klass)
         {
