@@ -12,7 +12,7 @@ namespace Game.Tool
     {
         public List<DialogExcel> GetGroupData(int timelineId, int groupId)
         {
-            var dataList = GetList(x => x.timelineId == timelineId && x.groupId == groupId);
+            var dataList = GetList(x => x.timeline == timelineId && x.group == groupId);
             return dataList;
         }
 
@@ -20,7 +20,7 @@ namespace Game.Tool
         {
             // Max throws on an empty sequence, so a timeline with no lines fails here instead of
             // returning zero; the count is the highest groupId, not a tally.
-            return GetList(x => x.timelineId == timelineId).Max(x => x.groupId);
+            return GetList(x => x.timeline == timelineId).Max(x => x.group);
         }
     }
 }

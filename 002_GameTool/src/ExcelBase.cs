@@ -6,7 +6,7 @@ namespace Game.Tool
     /// <summary>
     /// Excel数据抽象类
     /// </summary>
-    public abstract class ExcelBase<T> : Il2CppSystem.Object
+    public abstract partial class ExcelBase<T> : Il2CppSystem.Object
     {
         protected ExcelBase() { }
         protected ExcelBase(IntPtr pointer) : base(pointer) { }

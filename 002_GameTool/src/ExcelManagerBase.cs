@@ -10,7 +10,7 @@ namespace Game.Tool
     /// the manager type exposed through Instance. Every member reads or calls into the native
     /// object, so no state lives on the managed side.
     /// </summary>
-    public class ExcelManagerBase<T, U, V> : Il2CppSystem.Object where U : ExcelBase<T> where V : new()
+    public partial class ExcelManagerBase<T, U, V> : Il2CppSystem.Object where U : ExcelBase<T> where V : new()
     {
         private static readonly nint NativeFieldInfoPtr__instance;
         private static readonly nint NativeFieldInfoPtr__table;
@@ -109,6 +109,7 @@ namespace Game.Tool
             nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetData_Public_Virtual_New_Void_String_0);
             IL2CPP.il2cpp_runtime_invoke(method, thisPtr, (void**)args, out nint exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
+            ReadRows(text);
         }
 
         public ExcelManagerBase(nint pointer) : base(pointer)

@@ -8,7 +8,7 @@ namespace Game.Tool;
 /// Index over the loaded forge rows: category -&gt; type name id -&gt; rows ordered by Series. Both
 /// collections are rebuilt on every SetData call.
 /// </summary>
-public class ForgeExcleManager : ExcelManagerBase<int, ForgeExcel, ForgeExcleManager>
+public partial class ForgeExcleManager : ExcelManagerBase<int, ForgeExcel, ForgeExcleManager>
 {
     public Dictionary<WeaponType, Dictionary<int, List<ForgeExcel>>> TableByWeaponThenTypeName;
 
@@ -24,30 +24,30 @@ public class ForgeExcleManager : ExcelManagerBase<int, ForgeExcel, ForgeExcleMan
         {
             foreach (ForgeExcel item2 in item)
             {
-                WeaponType weaponType = (WeaponType)item2.WeaponType;
+                WeaponType weaponType = (WeaponType)item2.weapon_type;
                 // Keeps first-seen order and skips duplicates; Contains is a linear scan, so this
                 // costs O(categories) per row.
-                if (!WeaponTypeIds.Contains(item2.WeaponType))
+                if (!WeaponTypeIds.Contains(item2.weapon_type))
                 {
-                    WeaponTypeIds.Add(item2.WeaponType);
+                    WeaponTypeIds.Add(item2.weapon_type);
                 }
                 List<ForgeExcel> value;
                 if (TableByWeaponThenTypeName.TryGetValue(weaponType, out var value2))
                 {
                     // The list is a reference held by the inner dictionary, so writing it back on
                     // the next line only matters for a newly created list.
-                    if (!value2.TryGetValue(item2.TypeNameID, out value))
+                    if (!value2.TryGetValue(item2.type_name, out value))
                     {
                         value = new List<ForgeExcel>();
                     }
                     value.Add(item2);
-                    value2[item2.TypeNameID] = value;
+                    value2[item2.type_name] = value;
                     continue;
                 }
                 value2 = new Dictionary<int, List<ForgeExcel>>();
                 value = new List<ForgeExcel>();
                 value.Add(item2);
-                value2.Add(item2.TypeNameID, value);
+                value2.Add(item2.type_name, value);
                 TableByWeaponThenTypeName[weaponType] = value2;
             }
         }
@@ -58,7 +58,7 @@ public class ForgeExcleManager : ExcelManagerBase<int, ForgeExcel, ForgeExcleMan
                 // Ascending by Series. The subtraction can overflow when the two values are far
                 // apart, for example one near int.MinValue and the other positive. Sort is not
                 // stable, so rows with equal Series keep no set order.
-                item4.Value.Sort(DelegateSupport.ConvertDelegate<Comparison<ForgeExcel>>(new System.Comparison<ForgeExcel>((ForgeExcel a, ForgeExcel b) => a.Series - b.Series)));
+                item4.Value.Sort(DelegateSupport.ConvertDelegate<Comparison<ForgeExcel>>(new System.Comparison<ForgeExcel>((ForgeExcel a, ForgeExcel b) => a.tier - b.tier)));
             }
         }
     }
@@ -78,7 +78,7 @@ public class ForgeExcleManager : ExcelManagerBase<int, ForgeExcel, ForgeExcleMan
         {
             // This takes the type name of the first row TryGetForge returns. An empty list would
             // throw here.
-            typeNameId = list[0].TypeNameID;
+            typeNameId = list[0].type_name;
             return true;
         }
         return false;

@@ -122,7 +122,9 @@ public enum ItemType : int
     WeaponKnife = 12,
     WeaponSword = 13,
     WeaponSpear = 14,
-    WeaponHidden = 15
+    WeaponHidden = 15,
+    // Named by ItemExcelManager; no native value is known for these.
+    Item, Sword, Lance, Arrow, Throw, Bow, Trap, Bell, DefenseWeapon, WonderWeapon
 }
 
 public enum LanguageType : int
@@ -301,5 +303,7 @@ public enum WeaponType : int
     LightSaber = 10,
     LightGun = 11,
     RockBuster = 12,
-    Other = 99
+    Other = 99,
+    // Named by ItemExcelManager; no native value is known for these.
+    sword, lance, arrow, petrol, bow, Trap, bell, DefenseWeapon, WonderWeapon
 }

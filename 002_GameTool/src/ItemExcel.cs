@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Game.Tool;
 
 [System.Serializable]
-public class ItemExcel : ExcelBase<int>
+public partial class ItemExcel : ExcelBase<int>
 {
 
     /// <summary>

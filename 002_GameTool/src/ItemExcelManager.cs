@@ -9,7 +9,7 @@ namespace Game.Tool
         {
             // Scans every row, so cost grows with the table; when several rows share a skill
             // effect, whichever the dictionary enumerates first wins.
-            var val = _allExcelData.FirstOrDefault(item => item.Value.Skill_Effect == skillId);
+            var val = _table.FirstOrDefault(item => item.Value.Skill_Effect == skillId);
             // FirstOrDefault on a dictionary yields a default pair with a null Value when nothing
             // matches, so 0 means no item.
             return val.Value == null ? 0 : val.Value.ID;
@@ -21,21 +21,21 @@ namespace Game.Tool
         /// </summary>
         public WeaponType SkillGetWeaponTypeByEffect(int skillEffectId)
         {
-            return _allExcelData.Values.FirstOrDefault(item => item.Skill_Effect == skillEffectId).WeaponType;
+            return _table.Values.FirstOrDefault(item => item.Skill_Effect == skillEffectId).WeaponType;
         }
         public int SkillGetSectByItemEffect(int skillEffectId)
         {
-            return _allExcelData.Values.FirstOrDefault(item => item.Skill_Effect == skillEffectId).Sect;
+            return _table.Values.FirstOrDefault(item => item.Skill_Effect == skillEffectId).Sect;
         }
 
         public int GetItemCategory(int skillEffectId)
         {
-            return _allExcelData.Values.FirstOrDefault(item => item.Skill_Effect == skillEffectId).ItemCategory;
+            return _table.Values.FirstOrDefault(item => item.Skill_Effect == skillEffectId).ItemCategory;
         }
 
         public int GetSkillWeaponCategory(int skillEffectId)
         {
-            return _allExcelData.Values.FirstOrDefault(item => item.Skill_Effect == skillEffectId).WeaponCategory;
+            return _table.Values.FirstOrDefault(item => item.Skill_Effect == skillEffectId).WeaponCategory;
         }
         /// <summary>
         /// Same lookup as SkillGetWeaponTypeByEffect; both return the first row whose Skill_Effect
@@ -43,7 +43,7 @@ namespace Game.Tool
         /// </summary>
         public WeaponType EffectIdGetWeaponType(int skillEffectId)
         {
-            return _allExcelData.Values.FirstOrDefault(item => item.Skill_Effect == skillEffectId).WeaponType;
+            return _table.Values.FirstOrDefault(item => item.Skill_Effect == skillEffectId).WeaponType;
         }
         /// <summary>
         /// Maps each item type to a text id for its category name; an unlisted type gives 0.

@@ -11,13 +11,12 @@ namespace Game.Tool
         public string GetText(int key, LanguageType type)
         {
             // Missing rows or null cells return the key in red text so gaps show on screen;
-            // skillName never reads the table, and any unlisted language falls back to jp.
+            // any unlisted language falls back to jp.
             return type switch
             {
-                LanguageType.tw => GetExcelByID(key)?.tw ?? $"<color=#ff0000>else: {key}</color>",
-                LanguageType.cn => GetExcelByID(key)?.cn ?? $"<color=#ff0000>else: {key}</color>",
-                LanguageType.en => GetExcelByID(key)?.en ?? $"<color=#ff0000>else: {key}</color>",
-                LanguageType.skillName => ConstKey.Language_ResultNil,
+                LanguageType.TW => GetExcelByID(key)?.tw ?? $"<color=#ff0000>else: {key}</color>",
+                LanguageType.CN => GetExcelByID(key)?.cn ?? $"<color=#ff0000>else: {key}</color>",
+                LanguageType.EN => GetExcelByID(key)?.en ?? $"<color=#ff0000>else: {key}</color>",
                 _ => GetExcelByID(key)?.jp ?? $"<color=#ff0000>else: {key}</color>",
             };
         }

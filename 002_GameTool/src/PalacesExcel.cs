@@ -4,6 +4,7 @@ using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Game.Tool;
+using MoonTools.Excel;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Game.Tool

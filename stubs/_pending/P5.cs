@@ -139,3 +139,82 @@ namespace MoreMountains.Feedbacks
         public MMF_Player(IntPtr pointer) : base(pointer) { }
     }
 }
+
+namespace Il2CppSystem
+{
+    public partial class Type
+    {
+        static readonly System.Collections.Generic.Dictionary<string, Type> Constructed = new System.Collections.Generic.Dictionary<string, Type>();
+
+        /// <summary>One class per generic definition and argument list.</summary>
+        public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
+        {
+            var key = ClassPointer + "[" + string.Join(",", System.Linq.Enumerable.Select(typeArguments, t => t.ClassPointer.ToString())) + "]";
+            lock (Constructed)
+            {
+                if (!Constructed.TryGetValue(key, out var type))
+                    Constructed[key] = type = ForClass(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("", "", key));
+                return type;
+            }
+        }
+
+        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(ClassPointer) };
+    }
+
+    public partial class RuntimeTypeHandle : ValueType
+    {
+        public RuntimeTypeHandle() : base() { }
+        public RuntimeTypeHandle(IntPtr pointer) : base(pointer) { }
+        public IntPtr value;
+    }
+}
+
+namespace Il2CppSystem
+{
+    public partial class Comparison<T>
+    {
+        Comparison(System.Comparison<T> managed) : base(managed) { }
+        public virtual int Invoke(T x, T y) => ((System.Comparison<T>)Managed)(x, y);
+        public static implicit operator Comparison<T>(System.Comparison<T> c) => c == null ? null : new Comparison<T>(c);
+    }
+}
+
+namespace Il2CppSystem.Collections.Generic
+{
+    public partial class List<T>
+    {
+        public void Sort(Il2CppSystem.Comparison<T> comparison) => items.Sort((x, y) => comparison.Invoke(x, y));
+    }
+
+    public partial class KeyValuePair<TKey, TValue> : ValueType
+    {
+        public KeyValuePair(IntPtr pointer) : base(pointer) { }
+        public KeyValuePair(TKey key, TValue value) : base() { Key = key; Value = value; }
+        public TKey Key { get; }
+        public TValue Value { get; }
+        public static implicit operator KeyValuePair<TKey, TValue>(System.Collections.Generic.KeyValuePair<TKey, TValue> pair) => new KeyValuePair<TKey, TValue>(pair.Key, pair.Value);
+    }
+}
+
+namespace Il2CppInterop.Runtime
+{
+    public static partial class DelegateSupport
+    {
+        /// <summary>Wraps a managed delegate as the runtime delegate type TIl2Cpp.</summary>
+        public static TIl2Cpp ConvertDelegate<TIl2Cpp>(Delegate @delegate) where TIl2Cpp : Il2CppSystem.Delegate
+        {
+            if (@delegate == null) return null;
+            var conversion = typeof(TIl2Cpp).GetMethod("op_Implicit", new[] { @delegate.GetType() });
+            return (TIl2Cpp)conversion.Invoke(null, new object[] { @delegate });
+        }
+    }
+}
+
+namespace MoonTools.Excel
+{
+    public static partial class ExcelReader
+    {
+        /// <summary>Parses every cell of a column with the given parser.</summary>
+        public static T[] GetArray<T>(string[] values, Func<string, T> parse) => System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(values, parse));
+    }
+}
