@@ -103,6 +103,10 @@ namespace Il2CppSystem.Collections.Generic
     public partial class KeyValuePair<TKey, TValue> : ValueType
     {
         public KeyValuePair(IntPtr pointer) : base(pointer) { }
+        public KeyValuePair(TKey key, TValue value) : base() { Key = key; Value = value; }
+        public TKey Key { get; }
+        public TValue Value { get; }
+        public static implicit operator KeyValuePair<TKey, TValue>(System.Collections.Generic.KeyValuePair<TKey, TValue> pair) => new KeyValuePair<TKey, TValue>(pair.Key, pair.Value);
     }
 
     public partial class Dictionary<TKey, TValue>
