@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
 using UnityEngine.Rendering;
 using Object = UnityEngine.Object;
-using UnityEngine.InputSystem.UI;
-using Unity.Cinemachine.TargetTracking;
 using Unity.Cinemachine;
 
 namespace Unity.Cinemachine

@@ -6,7 +6,6 @@ using Game.Card;
 using MyBox;
 using SuperScrollView;
 using UnityEngine;
-using UnityEngine.ResourceManagement.Util;
 using UnityEngine.UI;
 
 namespace Game.UI
