@@ -30,7 +30,7 @@ namespace UnityEngine.Playables
 
         public PlayableAsset playableAsset { get; set; }
 
-        /// <summary>Starts playback from the start; no graph is evaluated here.</summary>
+        /// <summary>Playback: there is no playable graph to evaluate here, so nothing plays.</summary>
         public void Play() { }
 
         /// <summary>Binds a track (or other key) of the asset to a scene object; null unbinds.</summary>
