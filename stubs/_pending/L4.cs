@@ -10,19 +10,10 @@ namespace UnityEngine
         public ScriptableObject() : base() { }
     }
 
-    /// <summary>A name used as a key; equal names give equal values.</summary>
-    public partial struct PropertyName : IEquatable<PropertyName>
+    /// <summary>A name used as a key (a number made from the name).</summary>
+    public partial struct PropertyName
     {
         internal int id;
-
-        public PropertyName(string name) => id = name == null ? 0 : StringComparer.Ordinal.GetHashCode(name);
-
-        public bool Equals(PropertyName other) => id == other.id;
-        public override bool Equals(object obj) => obj is PropertyName other && Equals(other);
-        public override int GetHashCode() => id;
-        public static bool operator ==(PropertyName a, PropertyName b) => a.id == b.id;
-        public static bool operator !=(PropertyName a, PropertyName b) => a.id != b.id;
-        public static implicit operator PropertyName(string name) => new PropertyName(name);
     }
 }
 

@@ -18,13 +18,10 @@ namespace UnityEngine.InputSystem
     public partial class InputAction : Il2CppSystem.Object
     {
         object value;
+        bool enabled;
 
         public InputAction(IntPtr pointer) : base(pointer) { }
         public InputAction() : base() { }
-        public InputAction(string name) : base() => this.name = name;
-
-        public string name { get; private set; }
-        public bool enabled { get; private set; }
 
         public event Action<CallbackContext> started;
         public event Action<CallbackContext> performed;
@@ -53,7 +50,7 @@ namespace UnityEngine.InputSystem
             canceled?.Invoke(new CallbackContext(this, InputActionPhase.Canceled));
         }
 
-        /// <summary>What a callback is told: the action and the phase it reached.</summary>
+        /// <summary>What a callback is told: the phase the action reached and its value.</summary>
         public partial class CallbackContext : Il2CppSystem.ValueType
         {
             object value;
@@ -63,12 +60,10 @@ namespace UnityEngine.InputSystem
 
             internal CallbackContext(InputAction action, InputActionPhase phase) : base()
             {
-                this.action = action;
                 this.phase = phase;
                 value = action.value;
             }
 
-            public InputAction action { get; }
             public InputActionPhase phase { get; }
 
             public TValue ReadValue<TValue>() where TValue : struct => value is TValue v ? v : default;
@@ -89,7 +84,7 @@ namespace UnityEngine.InputSystem
             get
             {
                 if (!actions.TryGetValue(actionNameOrId, out var action))
-                    actions[actionNameOrId] = action = new InputAction(actionNameOrId);
+                    actions[actionNameOrId] = action = new InputAction();
                 return action;
             }
         }
