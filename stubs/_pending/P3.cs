@@ -144,11 +144,6 @@ namespace UnityEngine
         public Camera() : base() { }
     }
 
-    public partial class ScriptableObject : Object
-    {
-        public ScriptableObject(IntPtr pointer) : base(pointer) { }
-        public ScriptableObject() : base() { }
-    }
 
 
     public partial class AudioClip : Object

@@ -60,13 +60,6 @@ namespace UnityEngine
 
 
 
-namespace UnityEngine.ResourceManagement.AsyncOperations
-{
-    public partial class AsyncOperationHandle<TObject> : Il2CppSystem.ValueType
-    {
-        public AsyncOperationHandle(IntPtr pointer) : base(pointer) { }
-    }
-}
 
 
 
