@@ -11,7 +11,6 @@ using static Game.DataStatic.StaticHelper;
 using Game.InGameData;
 using Game.Const;
 using Game.Map;
-using Cysharp.Threading.Tasks.Linq;
 using BattleFrame;
 using Game.InGameData.UpgradeTreeSystem;
 using Game.Constant.GameConst;

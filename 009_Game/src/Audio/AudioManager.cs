@@ -15,8 +15,6 @@ using Game.Audio;
 using Cinemachine;
 using Spine;
 using Event = Spine.Event;
-using Cysharp.Threading.Tasks.Linq;
-using Cysharp.Threading.Tasks.Triggers;
 using MemoryPack;
 using Michsky.MUIP;
 using MoreMountains.Tools;

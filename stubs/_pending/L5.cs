@@ -1,0 +1,39 @@
+// Pending stand-ins for helper L5 (the lead reconciles these with their owners' versions):
+// the Unity and UI members that the DOTween stand-in's shortcuts write to.
+using UnityEngine;
+
+namespace UnityEngine
+{
+    public partial class RectTransform : Transform
+    {
+        public Vector2 anchoredPosition { get; set; }
+        public Vector2 sizeDelta { get; set; }
+    }
+
+    public partial class CanvasGroup : Behaviour
+    {
+        public float alpha { get; set; } = 1f;
+    }
+
+    public partial class AudioSource : Behaviour
+    {
+        public float volume { get; set; } = 1f;
+    }
+}
+
+namespace UnityEngine.UI
+{
+    public partial class Image : Behaviour
+    {
+        public Color color { get; set; } = Color.white;
+        public float fillAmount { get; set; } = 1f;
+    }
+}
+
+namespace TMPro
+{
+    public partial class TMP_Text : Behaviour
+    {
+        public string text { get; set; }
+    }
+}
