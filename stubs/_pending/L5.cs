@@ -37,3 +37,12 @@ namespace TMPro
         public string text { get; set; }
     }
 }
+
+namespace UnityEngine
+{
+    public partial class ScriptableObject : Object
+    {
+        public ScriptableObject(System.IntPtr pointer) : base(pointer) { }
+        public ScriptableObject() : base() { }
+    }
+}
