@@ -2,7 +2,6 @@ using UnityEngine;
 using ConfigData;
 using Game.BattleMap;
 using MoreMountains.Feedbacks;
-using MoreMountains.Tools;
 using UnityEngine.Timeline;
 using DG.Tweening;
 using Game.UI;

@@ -5,7 +5,6 @@ using Game;
 using Game.BlackSmith;
 using Game.EventComponent;
 using Game.EventComponent.Input;
-using MoreMountains.Tools;
 using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;

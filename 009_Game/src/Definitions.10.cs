@@ -1,6 +1,5 @@
 using UnityEngine;
 using MonsterLove.StateMachine;
-using MoreMountains.Tools;
 using DG.Tweening;
 using Game.Constant;
 using RotaryHeart.Lib.SerializableDictionary;

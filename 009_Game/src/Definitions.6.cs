@@ -1,5 +1,4 @@
 using System;
-using MoreMountains.Tools;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,6 +1,5 @@
 using DG.Tweening;
 using Il2CppInterop.Runtime.Attributes;
-using MoreMountains.Tools;
 using System;
 using System.Linq;
 using TMPro;

@@ -11,7 +11,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using MoreMountains.Tools;
 using TMPro;
 using UnityEngine;
 using UnityEngine.InputSystem;

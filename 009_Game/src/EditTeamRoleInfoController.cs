@@ -8,7 +8,6 @@ using Game.Cache;
 using Game.Lobby.DarkTemple;
 using Game.Tool;
 using I2.Loc;
-using MoreMountains.NiceVibrations;
 using MyBox;
 using RotaryHeart.Lib.SerializableDictionary;
 using TMPro;

@@ -16,7 +16,6 @@ using Game.Map;
 using Game.Team;
 using Game.Tool;
 using Game.Utils;
-using MoreMountains.Tools;
 using MyBox;
 using RotaryHeart.SerializableDictionaryLite;
 using UnityEngine;

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using DG.Tweening;
-using MoreMountains.Tools;
 using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Game.Model;
 using Game.Tool;
 using Game.UI;
-using MoreMountains.Tools;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Serialization;

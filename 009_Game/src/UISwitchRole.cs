@@ -1,7 +1,6 @@
 using UnityEngine;
 using UIFramework;
 using DG.Tweening;
-using MoreMountains.Tools;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
 using Spine.Unity;

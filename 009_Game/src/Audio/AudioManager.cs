@@ -17,7 +17,6 @@ using Spine;
 using Event = Spine.Event;
 using MemoryPack;
 using Michsky.MUIP;
-using MoreMountains.Tools;
 using UnityEngine.Playables;
 
 namespace Game.Audio

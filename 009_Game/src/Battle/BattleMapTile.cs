@@ -6,7 +6,6 @@ using Game.Tool;
 using Game.UI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using MoreMountains.Tools;
 using RotaryHeart.Lib.SerializableDictionary;
 using TMPro;
 using UnityEngine;

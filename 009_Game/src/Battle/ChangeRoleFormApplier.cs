@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Game.Battle;
 using Game.Core;
 using Game.Tool.BattleFrame;
-using MoreMountains.Tools;
 using MyBox;
 using Newtonsoft.Json;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using Game.Battle.Timeline;
-using MoreMountains.Tools;
 using UnityEngine;
 
 namespace Game.Battle;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Game.Tool.BattleFrame;
-using MoreMountains.Tools;
 using UnityEngine;
 
 namespace Game.Battle

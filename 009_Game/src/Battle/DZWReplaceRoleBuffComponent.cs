@@ -33,7 +33,6 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.IO;
 using Il2CppSystem.Runtime.CompilerServices;
 using MoreMountains.Feedbacks;
-using MoreMountains.Tools;
 using Newtonsoft.Json;
 using RotaryHeart;
 using Steamworks;

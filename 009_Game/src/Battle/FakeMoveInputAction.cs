@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Game.Tool.BattleFrame;
-using MoreMountains.Tools;
 using UnityEngine;
 
 namespace Game.Battle

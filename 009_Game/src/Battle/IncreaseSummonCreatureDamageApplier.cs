@@ -8,7 +8,6 @@ using Game.Tool;
 using Game.Battle;
 using Game.Tool.BattleFrame;
 using Game.Tool.Math;
-using MoreMountains.Tools;
 using Game.Battle.Template;
 using Game.Service.Excel;
 using System.Runtime.CompilerServices;

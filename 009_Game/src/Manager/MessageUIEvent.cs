@@ -1,5 +1,4 @@
 using Game.Tool;
-using MoreMountains.Tools;
 using Game.UI;
 
 namespace Game.Manager

@@ -1,5 +1,4 @@
 using Game.Play;
-using MoreMountains.Tools;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Game.Data;
 using Game.UI;
-using MoreMountains.Tools;
 using UnityEngine;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;

@@ -1,6 +1,5 @@
 using Game.GameFlow;
 using Il2CppSystem;
-using MoreMountains.Tools;
 using UnityEngine.InputSystem;
 
 namespace Game.Tool;

@@ -1,4 +1,3 @@
-using MoreMountains.Tools;
 using UnityEngine;
 using UnityEngine.UI;
 using Game.Battle;

@@ -5,7 +5,6 @@ using DG.Tweening;
 using Game.Effect;
 using Game.Level;
 using ElnoVia.IxdetixUI;
-using MoreMountains.Tools;
 using UnityEngine;
 using AudioPlayer = ElnoVia.IxdetixUI.AudioPlayer;
 using Object = System.Object;

@@ -1,4 +1,3 @@
-using MoreMountains.Tools;
 using System;
 using System.Threading.Tasks;
 using UnityEngine;

@@ -9,7 +9,6 @@ using Game.UI.Tips;
 using Game.Utils;
 using I2.Loc;
 using Il2CppInterop.Runtime.Attributes;
-using MoreMountains.Tools;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;

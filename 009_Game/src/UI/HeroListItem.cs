@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
-using MoreMountains.Tools;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;

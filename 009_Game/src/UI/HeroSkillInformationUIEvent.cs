@@ -2,7 +2,6 @@ using DG.Tweening;
 using Il2CppInterop.Runtime.Attributes;
 using Game.Item;
 using Game.Role;
-using MoreMountains.NiceVibrations;
 using UnityEngine;
 using UnityEngine.UI;
 using Game.UI;

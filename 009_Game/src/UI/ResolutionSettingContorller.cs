@@ -3,7 +3,6 @@ using Game.View.Manager;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using ModelEntitys;
-using MoreMountains.Tools;
 using TMPro;
 using UnityEngine;
 namespace Game.UI

@@ -11,7 +11,6 @@ using Game.Engine;
 using Game.Timeline;
 using Game.Tutorial;
 using Game.Utility;
-using MoreMountains.NiceVibrations;
 using Spine.Unity;
 using TMPro;
 using UIFramework;

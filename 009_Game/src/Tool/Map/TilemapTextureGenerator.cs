@@ -8,7 +8,6 @@ using DG.Tweening;
 using Game.LevelData;
 using Game.Tool.Map;
 using LocalData;
-using MoreMountains.NiceVibrations;
 using Newtonsoft.Json;
 using UIFramework;
 using UnityEngine;

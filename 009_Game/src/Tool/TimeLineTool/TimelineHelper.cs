@@ -4,7 +4,6 @@ using Game.Plot;
 using Game.Tool.TimeLineTool;
 using Game.Tool.TimeLineTool.Signal;
 using Il2CppSystem.Collections.Generic;
-using MoreMountains.Tools;
 using UnityEngine;
 using UnityEngine.Timeline;
 
