@@ -2,7 +2,6 @@ using Game.Data;
 using Game.Map;
 using Game.UI;
 using Game.UIData;
-using MEC;
 using Panthea.DataManager;
 using Panthea.FileEx;
 using Panthea.Framework;
