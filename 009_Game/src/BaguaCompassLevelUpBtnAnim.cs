@@ -1,5 +1,4 @@
 using System;
-using MiniJSON;
 using Spine;
 using Spine.Unity;
 using com.game.module.core;

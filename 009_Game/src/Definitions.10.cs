@@ -1,5 +1,4 @@
 using UnityEngine;
-using MonsterLove.StateMachine;
 using DG.Tweening;
 using Game.Constant;
 using RotaryHeart.Lib.SerializableDictionary;

@@ -7,7 +7,6 @@ using Game.Tool;
 using Game.UI;
 using Game.View.SelectStage;
 using MyBox;
-using MyBox.Internal;
 using TMPro;
 using UIFramework;
 using UnityEngine;

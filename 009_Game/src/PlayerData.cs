@@ -17,7 +17,6 @@ using Game.Team;
 using Game.Tool;
 using Game.Utils;
 using MyBox;
-using RotaryHeart.SerializableDictionaryLite;
 using UnityEngine;
 
 namespace Game

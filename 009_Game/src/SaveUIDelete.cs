@@ -13,7 +13,6 @@ using Random = UnityEngine.Random;
 using Action = System.Action;
 using Path = System.IO.Path;
 using Object = UnityEngine.Object;
-using DG.Tweening.Core;
 using UnityObject = UnityEngine.Object;
 using System.Runtime.CompilerServices;
 

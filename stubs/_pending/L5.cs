@@ -46,3 +46,11 @@ namespace UnityEngine
         public ScriptableObject() : base() { }
     }
 }
+
+namespace UnityEngine
+{
+    public partial class Collision2D
+    {
+        public GameObject gameObject { get; set; }
+    }
+}

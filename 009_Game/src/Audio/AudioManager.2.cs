@@ -1,12 +1,10 @@
 using Game.Tool;
-using YooAsset;
 using System.Threading.Tasks;
 using Game.GameCoreSystem;
 using Assets.Script.Audio;
 using Cysharp.Threading.Tasks;
 using Spine.Unity;
 using UnityEngine;
-using FMOD.Studio;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using UnityEngine.Audio;

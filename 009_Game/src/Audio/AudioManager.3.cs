@@ -1,4 +1,3 @@
-using Fungus;
 using Game.Audio;
 using Game.Tool;
 using MoreMountains.Feedbacks;

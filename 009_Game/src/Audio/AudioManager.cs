@@ -1,22 +1,17 @@
 using System.Threading.Tasks;
-using Cathei.LinqGen;
 using Cysharp.Threading.Tasks;
 using System;
 using Game.Tool;
 using UnityEngine.Audio;
 using UnityEngine.U2D;
 using DG.Tweening;
-using Unity.VisualScripting;
 using Spine.Unity;
 using Game.RoleAttr;
 using Random = UnityEngine.Random;
-using LitMotion;
 using Game.Audio;
 using Cinemachine;
 using Spine;
 using Event = Spine.Event;
-using MemoryPack;
-using Michsky.MUIP;
 using UnityEngine.Playables;
 
 namespace Game.Audio

@@ -1,4 +1,3 @@
-using HellTap.PoolKit;
 using Game.Library;
 using Game.Logic.Library;
 using Game.Tool;

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Game.Tool;
 using Game.Tool.LogTool;
 using Game.UI;
-using TinyJson;
 using UnityEngine;
 
 namespace Game.Battle;

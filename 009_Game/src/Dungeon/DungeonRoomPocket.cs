@@ -10,7 +10,6 @@ using Game.Cage;
 using Player;
 using Game.Tool.Extensions;
 using Cinemachine;
-using Spine.Unity.AttachmentTools;
 using Spine.Unity;
 using Spine;
 using ArchitectureFramework;

@@ -1,5 +1,4 @@
 #nullable enable
-using BezierSolution;
 
 namespace Game.Tool;
 

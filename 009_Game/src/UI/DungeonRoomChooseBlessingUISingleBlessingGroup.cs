@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using DG.Tweening;
 using Game.Card;
 using MyBox;
-using SuperScrollView;
 using UnityEngine;
 using UnityEngine.ResourceManagement.Util;
 using UnityEngine.UI;

@@ -9,7 +9,6 @@ using DG.Tweening;
 using UnityEngine.EventSystems;
 using Game.Excel;
 using Newtonsoft.Json;
-using SerializableDictionaryLite.Scripts;
 using UIMgr = Game.UI.UIManager;
 using Game.ABTest.NewUser;
 using Game.Tool;

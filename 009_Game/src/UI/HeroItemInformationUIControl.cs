@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using TriInspector;
 using Game.Message;
 using Game.Tool.UIStorer;
 using Game.Setting;

@@ -16,7 +16,6 @@ using TMPro;
 using UIFramework;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityTimer;
 using Debug = UnityEngine.Debug;
 using Random = UnityEngine.Random;
 
