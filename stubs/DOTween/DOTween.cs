@@ -10,6 +10,7 @@ using UnityEngine;
 namespace DG.Tweening
 {
     public delegate void TweenCallback();
+    public delegate void TweenCallback<in T>(T value);
     public delegate T DOGetter<out T>();
     public delegate void DOSetter<in T>(T pNewValue);
 
@@ -189,6 +190,17 @@ namespace DG.Tweening
             var all = Live.ToList();
             foreach (var t in all) t.Kill(complete);
             return all.Count;
+        }
+    }
+
+    public static partial class DOVirtual
+    {
+        /// <summary>A tween of a bare value: the update callback gets the end value at once.</summary>
+        public static Tweener Float(float from, float to, float duration, TweenCallback<float> onVirtualUpdate)
+        {
+            var t = new Tweener { duration = duration };
+            t.Begin(() => onVirtualUpdate?.Invoke(to));
+            return t;
         }
     }
 

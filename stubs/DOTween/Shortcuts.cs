@@ -62,7 +62,7 @@ namespace DG.Tweening
             => DOTween.ToTarget<Vector2>(target, v => target.sizeDelta = v, endValue, duration);
 
         /// <summary>Counts the text from one number to another; the end number is written at once.</summary>
-        public static Tweener DOCounter(this TMPro.TMP_Text target, int fromValue, int endValue, float duration, bool addThousandsSeparator = true, CultureInfo culture = null)
-            => DOTween.ToTarget<int>(target, v => target.text = addThousandsSeparator ? v.ToString("N0", culture ?? CultureInfo.InvariantCulture) : v.ToString(), endValue, duration);
+        public static Tweener DOCounter(this TMPro.TMP_Text target, float fromValue, float endValue, float duration, bool addThousandsSeparator = true, CultureInfo culture = null)
+            => DOTween.ToTarget<float>(target, v => target.text = v.ToString(addThousandsSeparator ? "N0" : "0", culture ?? CultureInfo.InvariantCulture), endValue, duration);
     }
 }
