@@ -27,8 +27,6 @@ namespace DG.Tweening
         public TweenCallback onStart;
         public TweenCallback onPlay;
         public TweenCallback onUpdate;
-        public TweenCallback onKill;
-        public TweenCallback onPause;
         public object id;
         public object target;
         public float duration;
@@ -70,7 +68,6 @@ namespace DG.Tweening
             if (!active) return;
             if (complete && !completed) { ApplyEnd(); completed = true; onComplete?.Invoke(); }
             active = false;
-            onKill?.Invoke();
             foreach (var w in waiters.ToList()) w.TrySetResult(false);
             waiters.Clear();
             DOTween.Forget(this);
@@ -105,7 +102,6 @@ namespace DG.Tweening
         public Sequence() : base() { }
 
         internal readonly List<Tween> children = new List<Tween>();
-        internal readonly List<TweenCallback> callbacks = new List<TweenCallback>();
         internal float lastStart;
 
         internal void Add(Tween t, float atTime)
@@ -124,7 +120,6 @@ namespace DG.Tweening
         internal override void ApplyEnd()
         {
             foreach (var c in children) c.ApplyEnd();
-            foreach (var cb in callbacks) cb?.Invoke();
         }
     }
 
@@ -185,12 +180,6 @@ namespace DG.Tweening
             return hit.Count;
         }
 
-        public static int KillAll(bool complete = false)
-        {
-            var all = Live.ToList();
-            foreach (var t in all) t.Kill(complete);
-            return all.Count;
-        }
     }
 
     public static partial class DOVirtual
@@ -222,32 +211,24 @@ namespace DG.Tweening
         public static T SetTarget<T>(this T t, object target) where T : Tween { t.target = target; return t; }
         public static T SetAutoKill<T>(this T t, bool autoKillOnCompletion = true) where T : Tween { t.autoKill = autoKillOnCompletion; return t; }
         public static T SetUpdate<T>(this T t, bool isIndependentUpdate) where T : Tween { t.isIndependentUpdate = isIndependentUpdate; return t; }
-        public static T SetDelay<T>(this T t, float delay) where T : Tween { return t; }
         public static T OnComplete<T>(this T t, TweenCallback action) where T : Tween { t.onComplete = action; return t; }
         public static T OnStart<T>(this T t, TweenCallback action) where T : Tween { t.onStart = action; return t; }
         public static T OnPlay<T>(this T t, TweenCallback action) where T : Tween { t.onPlay = action; return t; }
         public static T OnUpdate<T>(this T t, TweenCallback action) where T : Tween { t.onUpdate = action; return t; }
-        public static T OnKill<T>(this T t, TweenCallback action) where T : Tween { t.onKill = action; return t; }
-        public static T OnPause<T>(this T t, TweenCallback action) where T : Tween { t.onPause = action; return t; }
 
         public static Sequence Append(this Sequence s, Tween t) { s.Add(t, s.duration); return s; }
         public static Sequence Join(this Sequence s, Tween t) { s.Add(t, s.lastStart); return s; }
         public static Sequence Insert(this Sequence s, float atPosition, Tween t) { s.Add(t, atPosition); return s; }
         public static Sequence AppendInterval(this Sequence s, float interval) { s.duration += interval; DOTween.Schedule(s); return s; }
-        public static Sequence AppendCallback(this Sequence s, TweenCallback callback) { s.callbacks.Add(callback); callback?.Invoke(); DOTween.Schedule(s); return s; }
     }
 
     public static partial class TweenExtensions
     {
         public static void Kill(this Tween t, bool complete = false) => t.Kill(complete);
-        public static void Complete(this Tween t) => t.Kill(true);
         public static T Play<T>(this T t) where T : Tween { t.playing = true; if (t.active && !t.completed) DOTween.Schedule(t); return t; }
-        public static T Pause<T>(this T t) where T : Tween { if (t.playing) { t.playing = false; t.onPause?.Invoke(); } return t; }
+        public static T Pause<T>(this T t) where T : Tween { t.playing = false; return t; }
         public static void Restart(this Tween t, bool includeDelay = true, float changeDelayTo = -1f) => t.Replay();
         public static void PlayForward(this Tween t) => t.Replay();
-        public static bool IsActive(this Tween t) => t != null && t.active;
-        public static bool IsPlaying(this Tween t) => t.active && t.playing && !t.completed;
-        public static bool IsComplete(this Tween t) => t.completed;
         public static Task AsyncWaitForCompletion(this Tween t) => t.WaitForCompletion();
     }
 }

@@ -19,8 +19,6 @@ namespace DG.Tweening
             => target.DOScale(new Vector3(endValue, endValue, endValue), duration);
         public static Tweener DOLocalRotate(this Transform target, Vector3 endValue, float duration, RotateMode mode = RotateMode.Fast)
             => DOTween.ToTarget<Vector3>(target, v => target.localEulerAngles = v, endValue, duration);
-        public static Tweener DORotate(this Transform target, Vector3 endValue, float duration, RotateMode mode = RotateMode.Fast)
-            => DOTween.ToTarget<Vector3>(target, v => target.eulerAngles = v, endValue, duration);
 
         /// <summary>A punch shakes and returns to where it started, so its end value is the start.</summary>
         public static Tweener DOPunchScale(this Transform target, Vector3 punch, float duration, int vibrato = 10, float elasticity = 1f)

@@ -24,7 +24,6 @@ namespace Spine.Unity
         public string initialSkinName;
         public bool valid => Skeleton != null;
         public Skeleton Skeleton { get; protected set; }
-        public Skeleton skeleton => Skeleton;
 
         /// <summary>Builds the skeleton from the data asset (again when overwrite is set).</summary>
         public virtual void Initialize(bool overwrite)
@@ -43,9 +42,7 @@ namespace Spine.Unity
         public SkeletonAnimation() : base() { }
 
         public AnimationState AnimationState { get; private set; }
-        public AnimationState state => AnimationState;
         public float timeScale = 1f;
-        public bool loop;
 
         public override void Initialize(bool overwrite)
         {

@@ -18,19 +18,12 @@ namespace Cysharp.Threading.Tasks
 
         public Task AsTask() => task ?? Task.CompletedTask;
         public TaskAwaiter GetAwaiter() => AsTask().GetAwaiter();
-        public UniTaskStatus Status => task == null || task.IsCompletedSuccessfully ? UniTaskStatus.Succeeded
-            : task.IsCanceled ? UniTaskStatus.Canceled : task.IsFaulted ? UniTaskStatus.Faulted : UniTaskStatus.Pending;
 
         public static readonly UniTask CompletedTask = new UniTask(Task.CompletedTask);
 
-        public static UniTask FromResult() => CompletedTask;
-        public static UniTask<T> FromResult<T>(T value) => new UniTask<T>(Task.FromResult(value));
-
         /// <summary>Waits for the next frame.</summary>
         public static UniTask Yield() => DelayFrame(1);
-        public static UniTask Yield(CancellationToken cancellationToken) => DelayFrame(1, cancellationToken);
         public static UniTask NextFrame() => DelayFrame(1);
-        public static UniTask NextFrame(CancellationToken cancellationToken) => DelayFrame(1, cancellationToken);
 
         public static UniTask DelayFrame(int delayFrameCount, CancellationToken cancellationToken = default)
         {
@@ -40,8 +33,6 @@ namespace Cysharp.Threading.Tasks
 
         public static UniTask Delay(int millisecondsDelay, bool ignoreTimeScale = false, CancellationToken cancellationToken = default)
             => WaitForSeconds(millisecondsDelay / 1000f, ignoreTimeScale, cancellationToken);
-        public static UniTask Delay(TimeSpan delayTimeSpan, bool ignoreTimeScale = false, CancellationToken cancellationToken = default)
-            => WaitForSeconds((float)delayTimeSpan.TotalSeconds, ignoreTimeScale, cancellationToken);
 
         public static UniTask WaitForSeconds(float duration, bool ignoreTimeScale = false, CancellationToken cancellationToken = default)
         {
@@ -54,14 +45,10 @@ namespace Cysharp.Threading.Tasks
             return PlayerLoop.WaitUntil(() => Time.time >= until, cancellationToken);
         }
 
-        public static UniTask WaitUntil(Func<bool> predicate, CancellationToken cancellationToken = default)
-            => PlayerLoop.WaitUntil(predicate, cancellationToken);
         public static UniTask WaitWhile(Func<bool> predicate, CancellationToken cancellationToken = default)
             => PlayerLoop.WaitUntil(() => !predicate(), cancellationToken);
 
         public static UniTask WhenAll(params UniTask[] tasks) => new UniTask(Task.WhenAll(tasks.Select(t => t.AsTask())));
-        public static UniTask WhenAll(IEnumerable<UniTask> tasks) => WhenAll(tasks.ToArray());
-        public static UniTask<T[]> WhenAll<T>(params UniTask<T>[] tasks) => new UniTask<T[]>(Task.WhenAll(tasks.Select(t => t.AsTask())));
 
         /// <summary>Completes with true when the task was cancelled, instead of throwing.</summary>
         public UniTask<bool> SuppressCancellationThrow()
@@ -76,8 +63,6 @@ namespace Cysharp.Threading.Tasks
         }
 
         public void Forget() => AsTask().Forget();
-
-        public static implicit operator UniTask(Task task) => new UniTask(task);
     }
 
     public readonly partial struct UniTask<T>
@@ -85,22 +70,15 @@ namespace Cysharp.Threading.Tasks
         readonly Task<T> task;
 
         public UniTask(Task<T> task) => this.task = task;
-        public UniTask(T result) => task = Task.FromResult(result);
 
         public Task<T> AsTask() => task ?? Task.FromResult(default(T));
         public TaskAwaiter<T> GetAwaiter() => AsTask().GetAwaiter();
-
-        public void Forget() => AsTask().Forget();
-
-        public static implicit operator UniTask(UniTask<T> t) => new UniTask(t.AsTask());
     }
 
     public readonly partial struct UniTaskVoid
     {
         public void Forget() { }
     }
-
-    public enum UniTaskStatus { Pending, Succeeded, Faulted, Canceled }
 
     public static partial class UniTaskExtensions
     {
@@ -117,9 +95,6 @@ namespace Cysharp.Threading.Tasks
                 else Debug.LogException(ex);
             }, TaskContinuationOptions.ExecuteSynchronously);
         }
-
-        public static UniTask AsUniTask(this Task task) => new UniTask(task);
-        public static UniTask<T> AsUniTask<T>(this Task<T> task) => new UniTask<T>(task);
     }
 
     /// <summary>The waits that the runner checks once a frame.</summary>
