@@ -1,5 +1,5 @@
 // Stand-in for MessagePack for C# (namespace MessagePack): the attributes that mark serialized
-// types and their keys. Nothing here serializes; the attributes only carry their values.
+// types, their keys and the members left out. Nothing here serializes; the attributes only carry their values.
 using System;
 
 namespace MessagePack
@@ -18,5 +18,11 @@ namespace MessagePack
         public string StringKey { get; }
         public KeyAttribute(int x) => IntKey = x;
         public KeyAttribute(string x) => StringKey = x;
+    }
+
+    /// <summary>Keeps a member out of the serialized form.</summary>
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property)]
+    public partial class IgnoreAttribute : Attribute
+    {
     }
 }

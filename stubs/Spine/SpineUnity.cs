@@ -15,6 +15,13 @@ namespace Spine.Unity
         public SkeletonData GetSkeletonData(bool quiet) => data ??= new SkeletonData { Name = name };
     }
 
+    /// <summary>An asset that names one animation of a skeleton data asset.</summary>
+    public partial class AnimationReferenceAsset : ScriptableObject
+    {
+        public AnimationReferenceAsset(IntPtr pointer) : base(pointer) { }
+        public AnimationReferenceAsset() : base() { }
+    }
+
     public partial class SkeletonRenderer : MonoBehaviour
     {
         public SkeletonRenderer(IntPtr pointer) : base(pointer) { }
