@@ -7,16 +7,12 @@ namespace MessagePack
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct)]
     public partial class MessagePackObjectAttribute : Attribute
     {
-        public bool KeyAsPropertyName { get; }
-        public MessagePackObjectAttribute(bool keyAsPropertyName = false) => KeyAsPropertyName = keyAsPropertyName;
     }
 
     [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property)]
     public partial class KeyAttribute : Attribute
     {
-        public int? IntKey { get; }
         public string StringKey { get; }
-        public KeyAttribute(int x) => IntKey = x;
         public KeyAttribute(string x) => StringKey = x;
     }
 
