@@ -1,6 +1,4 @@
 using UnityEngine;
-using MonsterLove.StateMachine;
-using MoreMountains.Tools;
 using DG.Tweening;
 using Game.Constant;
 using RotaryHeart.Lib.SerializableDictionary;
@@ -11,7 +9,6 @@ using static Game.DataStatic.StaticHelper;
 using Game.InGameData;
 using Game.Const;
 using Game.Map;
-using Cysharp.Threading.Tasks.Linq;
 using BattleFrame;
 using Game.InGameData.UpgradeTreeSystem;
 using Game.Constant.GameConst;

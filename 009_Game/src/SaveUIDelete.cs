@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using DG.Tweening;
-using MoreMountains.Tools;
 using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;
@@ -14,7 +13,6 @@ using Random = UnityEngine.Random;
 using Action = System.Action;
 using Path = System.IO.Path;
 using Object = UnityEngine.Object;
-using DG.Tweening.Core;
 using UnityObject = UnityEngine.Object;
 using System.Runtime.CompilerServices;
 

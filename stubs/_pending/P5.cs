@@ -65,18 +65,6 @@ namespace UnityEngine
 
 
 
-namespace MoreMountains.Feedbacks
-{
-    public partial class MMFeedbacks : UnityEngine.MonoBehaviour
-    {
-        public MMFeedbacks(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class MMF_Player : MMFeedbacks
-    {
-        public MMF_Player(IntPtr pointer) : base(pointer) { }
-    }
-}
 
 namespace Il2CppSystem
 {

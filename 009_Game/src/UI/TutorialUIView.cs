@@ -11,13 +11,11 @@ using Game.Engine;
 using Game.Timeline;
 using Game.Tutorial;
 using Game.Utility;
-using MoreMountains.NiceVibrations;
 using Spine.Unity;
 using TMPro;
 using UIFramework;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityTimer;
 using Debug = UnityEngine.Debug;
 using Random = UnityEngine.Random;
 
