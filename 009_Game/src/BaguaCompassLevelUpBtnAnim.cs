@@ -1,33 +1,13 @@
 using System;
 using Spine;
 using Spine.Unity;
-using com.game.module.core;
-using com.game.utils;
-using com.game.vo;
-using game.main;
-using config;
-using com.game;
-using com.game.module.map;
-using com.game.module;
-using com.game.manager;
-using com.game.module.fight;
-using com.game.module.fight.arpg;
-using com.game.module.fight.vo;
-using com.game.module.test;
-using com.game.module.Battle;
-using com.game.module.fight.ui;
-using com.game.module.ArtPatternDrawing;
 using UnityEngine;
-using game;
 using Random = System.Random;
 using DG.Tweening;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using Object = UnityEngine.Object;
-using com.game.module.scene.handlers;
-using com.game.module.scene;
-using com.game.module.rank;
 
 /// <summary>
 /// Holds only serialized settings and tween handles for the level-up button; no behaviour is

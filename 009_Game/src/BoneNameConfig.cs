@@ -4,11 +4,8 @@ using UnityEngine;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using Cysharp.Threading.Tasks;
 using UnityEngine.AddressableAssets;
-using ET;
 using Game.Tool;
-using Game.Tool.NpcExcel;
-using Http;
-using Client.Tool;
+using static Game.Tool.NpcExcel;
 
 namespace Game
 {

@@ -1,18 +1,7 @@
 using UnityEngine;
 using DG.Tweening;
-using Game.Constant;
 using RotaryHeart.Lib.SerializableDictionary;
 using Cysharp.Threading.Tasks;
-using Game.Event;
-using Game.Message;
-using static Game.DataStatic.StaticHelper;
-using Game.InGameData;
-using Game.Const;
-using Game.Map;
-using BattleFrame;
-using Game.InGameData.UpgradeTreeSystem;
-using Game.Constant.GameConst;
-using Game.DataStatic;
 using Game.Tool;
 using Newtonsoft.Json;
 

@@ -1297,7 +1297,7 @@ namespace Game
 		/// <summary>
 		/// The role is identified by a string id here, not by a Role object.
 		/// </summary>
-		public unsafe string GetRoleAttribute(string roleId, Definitions.RoleValueType roleValueType)
+		public unsafe string GetRoleAttribute(string roleId, RoleValueType roleValueType)
 		{
 			void** args = stackalloc void*[2];
 			args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(roleId);
@@ -1308,7 +1308,7 @@ namespace Game
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
 
-		public unsafe string RoomName(Definitions.RoomType roomType)
+		public unsafe string RoomName(RoomExcel.RoomType roomType)
 		{
 			void** args = stackalloc void*[1];
 			// Enums are passed by address. The native side reads the enum's underlying integer, so
@@ -1320,7 +1320,7 @@ namespace Game
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
 
-		public unsafe string RoleValueTypeName(Definitions.RoleValueType roleValueType)
+		public unsafe string RoleValueTypeName(RoleValueType roleValueType)
 		{
 			void** args = stackalloc void*[1];
 			args[0] = &roleValueType;

@@ -1,5 +1,4 @@
 using Game.Tool;
-using Game.Spine;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;

@@ -1,4 +1,3 @@
-using UIFramework;
 using UnityEngine;
 
 namespace Game

@@ -1,6 +1,5 @@
 using Game;
 using Game.Battle;
-using Game.Datas;
 namespace Game;
 public partial class Definitions : Tool.Singleton<Definitions>
 {

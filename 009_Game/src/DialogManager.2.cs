@@ -1,14 +1,9 @@
 using System.Collections.Generic;
 using System.Threading;
-using Game.Data;
-using Game.Params.UI;
-using Game.System;
 using Game.Tool;
 using Game.UI;
-using Game.View.SelectStage;
 using MyBox;
 using TMPro;
-using UIFramework;
 using UnityEngine;
 using UnityEngine.Localization;
 using UnityEngine.UI;

@@ -1,8 +1,6 @@
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
 using Game.Audio;
-using Game.Conversation;
-using Game.StateMachine;
 using Game.Tool;
 using Game.UI;
 using TMPro;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Game.Tool.Signal;
 using UnityEngine;
-using Game.Tool.Http;
 using Game.Battle;
 using Game.Tool.TimeLineTool;
 using UnityEngine.Playables;

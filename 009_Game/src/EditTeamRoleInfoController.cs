@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BattleFrame.GameRule.RuleComponent.Content;
 using DG.Tweening;
 using Game.Battle;
-using Game.Cache;
-using Game.Lobby.DarkTemple;
 using Game.Tool;
 using I2.Loc;
 using MyBox;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Game.Battle;
 using Game.Tool.Signal;
 using Game.UI;
-using Game.UIAutoMapping;
-using Game.UIAutoMapping.ExRender;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using Game.Modules;
 using MyBox;
 using UnityEngine;
 using UnityEngine.AddressableAssets;

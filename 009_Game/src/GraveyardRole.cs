@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Game.Battle;
 using UnityEngine.Rendering;
-using Input;
 using Il2CppSystem.Runtime.CompilerServices;
 using System;
 using Game.Dungeon;
 using UnityEngine.EventSystems;
 using Il2CppInterop.Runtime.Attributes;
-using Game.Singleton;
-using Il2CppSystem.Linq;
 
 namespace Game
 {

@@ -4,7 +4,6 @@ using Game.UI;
 using System;
 using System.Threading.Tasks;
 using TMPro;
-using UIFramework;
 using UnityEngine;
 
 public class MainTownRoleOperate : MonoBehaviour

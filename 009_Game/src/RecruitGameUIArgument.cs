@@ -5,9 +5,7 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using System.Threading;
 using TMPro;
-using Game.Util;
 using Game.UI;
-using Game.Subsystem;
 
 
 public partial class RecruitGameUIArgument : MonoBehaviour

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Game.Battle;
-using Game.Resource;
 using Game.Tool;
 using Game.UI;
 using UnityEngine;

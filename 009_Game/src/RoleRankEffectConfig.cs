@@ -6,9 +6,7 @@ using UnityEngine.ResourceManagement.AsyncOperations;
 using Cysharp.Threading.Tasks;
 using UnityEngine.AddressableAssets;
 using Game.Tool;
-using Game.Tool.NpcExcel;
-using Http;
-using Client.Tool;
+using static Game.Tool.NpcExcel;
 
 namespace Game
 {

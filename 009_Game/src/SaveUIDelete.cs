@@ -7,8 +7,6 @@ using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UI;
 using UnityEngine.UI.Extensions;
-using Framework.Actor.Components;
-using Framework.Actor.Muscles;
 using Random = UnityEngine.Random;
 using Action = System.Action;
 using Path = System.IO.Path;

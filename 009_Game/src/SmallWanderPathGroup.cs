@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Game.Manager;
-using UensorExtensions;
 using UnityEngine;
 
 [System.Serializable]

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Game.Model;
 using Game.Tool;
 using Game.UI;
 using TMPro;

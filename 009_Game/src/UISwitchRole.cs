@@ -1,5 +1,4 @@
 using UnityEngine;
-using UIFramework;
 using DG.Tweening;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
