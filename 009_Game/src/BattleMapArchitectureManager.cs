@@ -6,7 +6,6 @@ using Game.UI;
 using UnityEngine.Audio;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine.SceneManagement;
-using UnityEngine.Assertions;
 
 /// <summary>
 /// Unity component that exposes the battle map's stele, chest and shop through public fields, so

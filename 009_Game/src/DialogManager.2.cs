@@ -5,7 +5,6 @@ using Game.UI;
 using MyBox;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Localization;
 using UnityEngine.UI;
 
 public partial class DialogManager : MonoBehaviour

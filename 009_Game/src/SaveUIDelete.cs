@@ -4,7 +4,6 @@ using DG.Tweening;
 using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Scripting;
 using UnityEngine.UI;
 using UnityEngine.UI.Extensions;
 using Random = UnityEngine.Random;
