@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Game;
 
 /// <summary>
 /// Managed proxy for the game's CameraShake component. Each property reads or writes the native

@@ -1,6 +1,7 @@
 using System;
 using Game;
 using Game.Tool;
+using Game.Battle;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 
@@ -1261,7 +1262,7 @@ namespace Game
 		/// The string argument is marshalled into a new runtime string. The enum is passed by
 		/// address, so it must stay a stack local for the duration of the call.
 		/// </summary>
-		public unsafe string FortuneTellerBackpackName(string defaultName, FemaleBattleAnim.GenderType genderType)
+		public unsafe string FortuneTellerBackpackName(string defaultName, Role.GenderType genderType)
 		{
 			// The argument array holds raw pointers in native parameter order. Changing the order
 			// or count breaks the call without a compile-time error.

@@ -1,5 +1,6 @@
 #nullable disable
 using UnityEngine;
+using Game;
 
 /// <summary>
 /// Per-cell board component linking a grid, world centre and hexagon model.

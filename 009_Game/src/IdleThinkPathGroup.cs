@@ -12,4 +12,6 @@ public class IdleThinkPathGroup : PathGroupBase
     /// Scene position set in the editor where the character idles.
     /// </summary>
     public Transform IdlePoint;
+
+    public override System.Threading.Tasks.Task Execute(System.Collections.Generic.List<RoleBehavior> roles) => System.Threading.Tasks.Task.CompletedTask;
 }

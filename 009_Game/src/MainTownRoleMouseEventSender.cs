@@ -43,7 +43,7 @@ public class MainTownRoleMouseEventSender : Game.Battle.MouseEventSenderBase
 	}
 	
 	[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 28140, XrefRangeEnd = 28152, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Threading.Tasks.Task SetData(Game.Battle.RoleBehavior roleBehavior)
+	public new unsafe Il2CppSystem.Threading.Tasks.Task SetData(Game.Battle.RoleBehavior roleBehavior)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;

@@ -10,12 +10,12 @@ using UnityEngine;
 /// </summary>
 public class MessageUIView : Game.UI.GameUIViewBase
 {
-    public override Task OnResume()
+    public override Il2CppSystem.Threading.Tasks.Task OnResume()
     {
         return null;
     }
 
-    public override Task OnExit()
+    public override Il2CppSystem.Threading.Tasks.Task OnExit()
     {
         return null;
     }
@@ -24,7 +24,7 @@ public class MessageUIView : Game.UI.GameUIViewBase
     /// Cancels the pending timer and resolves any awaiting caller with true, so no await stays
     /// pending after release.
     /// </summary>
-    public override Task OnRelease()
+    public override Il2CppSystem.Threading.Tasks.Task OnRelease()
     {
         if (this._hintCts != null)
         {

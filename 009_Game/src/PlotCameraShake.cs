@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Threading.Tasks;
 using UnityEngine;
+using Game;
 
 /// <summary>
 /// Scene component wrapper; lifecycle and shake methods all run in native code through runtime

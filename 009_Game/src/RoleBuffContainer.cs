@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Game.Battle;
 using Game.Tool;
+using static Game.Tool.GameSortingLayer;
 using Game.UI;
 using UnityEngine;
 using UnityEngine.UI;
