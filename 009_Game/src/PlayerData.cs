@@ -17,7 +17,7 @@ using UnityEngine;
 namespace Game
 {
     [Serializable]
-    public class PlayerData
+    public class PlayerData : Il2CppSystem.Object
     {
         public int Version;
 
@@ -462,19 +462,5 @@ namespace Game
 
             return unlockedGods;
         }
-    }
-
-    public class SaveInfoData
-    {
-        // 当前进度
-        public int chapterId;
-
-        // 2.2神系排序
-        public int godType;
-
-        // 当前角色
-        public int playerId; // 1为占卜师 2为赌徒 3为人偶
-        public int DestinyRankLevel { get; set; }   // 命运排名进度
-        public int ProcessRankLevel { get; set; }   // 命河排名进度
     }
 }
