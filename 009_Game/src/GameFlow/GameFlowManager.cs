@@ -71,11 +71,18 @@ namespace Game.GameFlow
             _lock = new SemaphoreSlim(1);
             _stateTable = new Dictionary<State, StateBase>
             {
+                {State.Start, new StartState()},
+                {State.Menu, new MenuState()},
+                {State.Lobby, new LobbyState()},
+                {State.Dungeon, new DungeonState()},
+                {State.DungeonResult, new global::GameFlow.DungeonResultState()},
+                {State.SingleBattle, new SingleBattleState()},
             };
             _legalTransitions = new Dictionary<State, List<State>>
             {
                 {State.None, new List<State>
                 {
+                    State.Start,
                 }},
                 {State.Start, new List<State>
                 {
@@ -106,6 +113,12 @@ namespace Game.GameFlow
                     State.Lobby,
                 }},
             };
+            AsyncEventSystem<GetGameFlowStateEvent>.Register(typeof(GetGameFlowStateEvent), HandleGetGameFlowStateEvent);
+        }
+
+        private void Start()
+        {
+            _ = ToState(State.Start);
         }
 
         private void OnDestroy()

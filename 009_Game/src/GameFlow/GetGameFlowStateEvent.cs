@@ -9,7 +9,7 @@ namespace Game.GameFlow
     /// Managed proxy for a native GetGameFlowStateEvent object; the State field lives in native
     /// memory, so every read and write goes through the native object pointer.
     /// </summary>
-    public class GetGameFlowStateEvent : Il2CppSystem.Object
+    public partial class GetGameFlowStateEvent : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr__State;
         

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 namespace Game.GameFlow
 {
     public class MenuState : StateBase {
-        public override GameFlowManager.State State { get; }
+        public override GameFlowManager.State State => GameFlowManager.State.Menu;
         public override async Task OnEnter() {}
         public override async Task OnExit() {}
         /// <summary>

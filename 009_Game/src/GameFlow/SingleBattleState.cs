@@ -1,9 +1,7 @@
 using System;
 using Game.Battle;
 using Game.Dungeon;
-using Game.Story;
 using Game.Tool;
-using Game.Tool.Map;
 using Game.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -1,5 +1,6 @@
 using Game.Tool;
 using Game.UI;
+using Game.Audio;
 using System;
 using System.Collections.Generic;
 using System.Linq;

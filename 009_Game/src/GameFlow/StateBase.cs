@@ -37,7 +37,7 @@ namespace Game.GameFlow
         }
 
         [CallerCount(0)]
-        public virtual unsafe Il2CppSystem.Threading.Tasks.Task OnEnter()
+        public virtual unsafe object OnEnter()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result = IL2CPP
@@ -52,7 +52,7 @@ namespace Game.GameFlow
         }
 
         [CallerCount(0)]
-        public virtual unsafe Il2CppSystem.Threading.Tasks.Task OnExit()
+        public virtual unsafe object OnExit()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result =
@@ -62,6 +62,26 @@ namespace Game.GameFlow
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(result);
+        }
+
+        /// <summary>
+        /// Awaits OnEnter, whether the state hands back a native task (a proxy state, whose return
+        /// type narrows OnEnter to Il2CppSystem's Task) or a managed one (StartState, MenuState).
+        /// </summary>
+        public async System.Threading.Tasks.Task Prepare()
+        {
+            switch (OnEnter())
+            {
+                case System.Threading.Tasks.Task task: await task; break;
+                case Il2CppSystem.Threading.Tasks.Task task: await task; break;
+            }
+        }
+
+        /// <summary>
+        /// The state is current from here on; its loading work has already run in Prepare.
+        /// </summary>
+        public void Enter()
+        {
         }
 
         [CallerCount(2964)]

@@ -14,7 +14,7 @@ namespace Game.Tool;
 /// Managed proxy for the native sprite loader; each member forwards to the native class through
 /// pointers resolved once in the static constructor.
 /// </summary>
-public class AddressableSpriteLoader : Il2CppSystem.Object
+public partial class AddressableSpriteLoader : Il2CppSystem.Object
 {
     /// <summary>
     /// Every pointer below comes from this class lookup, so it must run first; a wrong assembly,

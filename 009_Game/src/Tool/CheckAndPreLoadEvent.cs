@@ -10,7 +10,7 @@ namespace Game.Tool
     /// <summary>
     /// Prefload需要跳转的场景，然后播放剧情
     /// </summary>
-    public class CheckAndPreLoadEvent : StoryEvent
+    public partial class CheckAndPreLoadEvent : StoryEvent
     {
         
         /// <summary>

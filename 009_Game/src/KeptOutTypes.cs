@@ -1,0 +1,45 @@
+// Types of files that are still kept out of the build (PlayerData.cs, Battle/RecruitRole.cs,
+// Dungeon/DungeonContainer.cs, Dungeon/DungeonData.cs, 002 DungeonExcel.cs, Item/RewardData.cs:
+// each needs tens of classes of other parts first). Declared empty and partial, so the files that
+// name them (GameFlow/*State.cs, Tool/CheckAndPreLoadEvent.cs, Tool/StoryBase.cs,
+// Dungeon/SingleDungeonMapData.cs) compile. The proxy states hand these objects to the native
+// runtime, so here they are Il2CppSystem.Object. Each file joins its declaration (marked partial)
+// when it comes in, and the declaration goes.
+namespace Game
+{
+    public partial class PlayerData : Il2CppSystem.Object
+    {
+    }
+}
+
+namespace Game.Battle
+{
+    public partial class RecruitRole
+    {
+    }
+}
+
+namespace Game.Dungeon
+{
+    public partial class DungeonContainer : Il2CppSystem.Object
+    {
+    }
+
+    public partial class DungeonData : Il2CppSystem.Object
+    {
+    }
+}
+
+namespace Game.Tool
+{
+    public partial class DungeonExcel : Il2CppSystem.Object
+    {
+    }
+}
+
+namespace Game.Item
+{
+    public partial class RewardData
+    {
+    }
+}
