@@ -142,6 +142,7 @@ namespace Game.GameFlow
                     // The current state changes only after Prepare completes; if Prepare throws,
                     // the previous state is kept.
                     await _stateTable[targetState].Prepare();
+                    if (_currentState != null) await _currentState.Exit();
                     _currentState = _stateTable[targetState];
                     _currentState.Enter();
                 }

@@ -68,13 +68,9 @@ namespace Game.GameFlow
         /// Awaits OnEnter, whether the state hands back a native task (a proxy state, whose return
         /// type narrows OnEnter to Il2CppSystem's Task) or a managed one (StartState, MenuState).
         /// </summary>
-        public async System.Threading.Tasks.Task Prepare()
+        public System.Threading.Tasks.Task Prepare()
         {
-            switch (OnEnter())
-            {
-                case System.Threading.Tasks.Task task: await task; break;
-                case Il2CppSystem.Threading.Tasks.Task task: await task; break;
-            }
+            return Await(OnEnter());
         }
 
         /// <summary>
@@ -82,6 +78,23 @@ namespace Game.GameFlow
         /// </summary>
         public void Enter()
         {
+        }
+
+        /// <summary>
+        /// Awaits OnExit, native or managed, when the flow moves on to another state.
+        /// </summary>
+        public System.Threading.Tasks.Task Exit()
+        {
+            return Await(OnExit());
+        }
+
+        private static async System.Threading.Tasks.Task Await(object task)
+        {
+            switch (task)
+            {
+                case System.Threading.Tasks.Task managedTask: await managedTask; break;
+                case Il2CppSystem.Threading.Tasks.Task nativeTask: await nativeTask; break;
+            }
         }
 
         [CallerCount(2964)]
