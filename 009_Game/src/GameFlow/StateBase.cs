@@ -36,6 +36,8 @@ namespace Game.GameFlow
             }
         }
 
+        // OnEnter and OnExit return object so that both the proxy states (Il2CppSystem tasks) and
+        // the managed states (System tasks) override them with their own task type.
         [CallerCount(0)]
         public virtual unsafe object OnEnter()
         {

@@ -23,8 +23,4 @@ namespace Game.Tool
             TriggerValue = triggerValue;
         }
     }
-
-    public interface ITriggerDataArgument
-    {
-    }
 }
