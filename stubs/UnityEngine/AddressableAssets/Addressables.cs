@@ -96,6 +96,7 @@ namespace UnityEngine.AddressableAssets
                 GameObject.All.Remove(prefab);
                 return prefab;
             }
+            if (type == typeof(object)) type = typeof(Object);
             if (!typeof(Object).IsAssignableFrom(type) || typeof(Component).IsAssignableFrom(type) || type.IsAbstract) return null;
             try
             {
