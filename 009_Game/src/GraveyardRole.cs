@@ -10,7 +10,6 @@ using Game.Dungeon;
 using UnityEngine.EventSystems;
 using Il2CppInterop.Runtime.Attributes;
 using Game.Singleton;
-using Il2CppSystem.Linq;
 
 namespace Game
 {

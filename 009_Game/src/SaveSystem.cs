@@ -2,7 +2,6 @@ using Il2CppInterop.Runtime.Injection;
 using Newtonsoft.Json;
 using System;
 using UnityEngine;
-using Il2CppSystem.Linq;
 using Il2CppSystem.Collections.Generic;
 
 namespace Game

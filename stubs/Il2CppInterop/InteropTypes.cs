@@ -67,6 +67,13 @@ namespace Il2CppInterop.Runtime.Runtime
             return (T)ctor.Invoke(new object[] { ptr });
         }
 
+        /// <summary>The managed object already made for a pointer, if any.</summary>
+        internal static object Peek(IntPtr ptr)
+        {
+            if (ptr == IntPtr.Zero) return null;
+            lock (Objects) return Objects.TryGetValue(ptr, out var existing) ? existing : null;
+        }
+
         public static T Get<T>(IntPtr ptr)
         {
             if (ptr == IntPtr.Zero) return default;

@@ -147,6 +147,9 @@ namespace Il2CppInterop.Runtime
                 {
                     rec.IsValue = p.PropertyType.IsValueType;
                     rec.Size = rec.IsValue ? SizeOf(p.PropertyType) : IntPtr.Size;
+                    // A boxed native struct (a proxy deriving from Il2CppSystem.ValueType) is stored inline.
+                    if (!rec.IsValue && typeof(Il2CppSystem.ValueType).IsAssignableFrom(p.PropertyType) && !p.PropertyType.ContainsGenericParameters)
+                        rec.Size = Math.Max(rec.Size, BoxedSize((IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(p.PropertyType).GetProperty("NativeClassPtr").GetValue(null)));
                 }
                 rec.Size = Math.Max(8, (rec.Size + 7) & ~7);
                 rec.Offset = owner.Size;
@@ -214,6 +217,17 @@ namespace Il2CppInterop.Runtime
                 if (!Classes.TryGetValue(klass, out var info)) return HeaderSize + 256;
                 LayOut(info);
                 return info.Size;
+            }
+        }
+
+        /// <summary>A boxed value type whose native fields no proxy lays out (tuples, pairs, nullables) tells its data size here.</summary>
+        internal static void ReserveDataSize(IntPtr klass, int size)
+        {
+            lock (Gate)
+            {
+                if (!Classes.TryGetValue(klass, out var info)) return;
+                LayOut(info);
+                info.Size = Math.Max(info.Size, HeaderSize + size);
             }
         }
 

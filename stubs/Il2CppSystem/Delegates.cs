@@ -65,3 +65,41 @@ namespace Il2CppSystem
         public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> f) => f == null ? null : new Func<T1, T2, TResult>(f);
     }
 }
+
+namespace Il2CppSystem
+{
+    public partial class Comparison<T> : MulticastDelegate
+    {
+        public Comparison(IntPtr pointer) : base(pointer) { }
+        Comparison(System.Comparison<T> managed) : base(managed) { }
+        public virtual int Invoke(T x, T y) => Managed == null ? 0 : ((System.Comparison<T>)Managed)(x, y);
+        public static implicit operator Comparison<T>(System.Comparison<T> c) => c == null ? null : new Comparison<T>(c);
+    }
+
+    public partial class Predicate<T> : MulticastDelegate
+    {
+        public Predicate(IntPtr pointer) : base(pointer) { }
+        Predicate(System.Predicate<T> managed) : base(managed) { }
+        public virtual bool Invoke(T obj) => Managed != null && ((System.Predicate<T>)Managed)(obj);
+        public static implicit operator Predicate<T>(System.Predicate<T> p) => p == null ? null : new Predicate<T>(p);
+    }
+
+    public partial class Converter<TInput, TOutput> : MulticastDelegate
+    {
+        public Converter(IntPtr pointer) : base(pointer) { }
+        Converter(System.Converter<TInput, TOutput> managed) : base(managed) { }
+        public virtual TOutput Invoke(TInput input) => Managed == null ? default : ((System.Converter<TInput, TOutput>)Managed)(input);
+        public static implicit operator Converter<TInput, TOutput>(System.Converter<TInput, TOutput> c) => c == null ? null : new Converter<TInput, TOutput>(c);
+    }
+
+    public partial class AsyncCallback : MulticastDelegate
+    {
+        public AsyncCallback(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>The native async-call result a delegate's BeginInvoke hands back.</summary>
+    public partial class IAsyncResult : Object
+    {
+        public IAsyncResult(IntPtr pointer) : base(pointer) { }
+    }
+}

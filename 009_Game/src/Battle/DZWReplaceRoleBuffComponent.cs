@@ -30,7 +30,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.IO;
 using Il2CppSystem.Runtime.CompilerServices;
 using MoreMountains.Feedbacks;
 using MoreMountains.Tools;

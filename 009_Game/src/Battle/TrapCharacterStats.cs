@@ -14,7 +14,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Random = UnityEngine.Random;
 using static MoreMountains.Tools.MMTween;
-using Il2CppSystem.Diagnostics;
 using UnityEngine.Rendering;
 using MoreMountains.Tools;
 using Newtonsoft.Json;

@@ -5,7 +5,6 @@ using Common.Config;
 using Common.Net.Protocol;
 using Common.UI.Battle;
 using Game.UI;
-using Il2CppSystem.Linq;
 
 namespace Game.Tutorial
 {

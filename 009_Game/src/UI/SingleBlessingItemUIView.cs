@@ -9,7 +9,6 @@ using RotaryHeart.Lib.SerializableDictionary;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Runtime.InteropServices;
 using Il2CppSystem.Threading.Tasks;
 using TMPro;
 using UIFramework;

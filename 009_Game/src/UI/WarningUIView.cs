@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using TMPro;
-using Enumerable = Il2CppSystem.Linq.Enumerable;
 
 namespace Game.UI;
 
