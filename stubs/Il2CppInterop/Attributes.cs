@@ -12,12 +12,13 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public partial class CachedScanResultsAttribute : Attribute
     {
-        public int RefRangeStart;
-        public int RefRangeEnd;
-        public int XrefRangeStart;
-        public int XrefRangeEnd;
-        public long MetadataInitTokenRva;
-        public long MetadataInitFlagRva;
+        // The generator writes these numbers as int, uint, long or ulong literals.
+        public object RefRangeStart;
+        public object RefRangeEnd;
+        public object XrefRangeStart;
+        public object XrefRangeEnd;
+        public object MetadataInitTokenRva;
+        public object MetadataInitFlagRva;
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]

@@ -42,6 +42,9 @@ namespace Il2CppInterop.Runtime.InteropTypes
             return native != null && typeof(T).IsAssignableFrom(native) ? Runtime.Il2CppObjectPool.Wrap<T>(pointer) : null;
         }
 
+        /// <summary>Reads the value held in this boxed native object.</summary>
+        public unsafe T Unbox<T>() where T : unmanaged => *(T*)IL2CPP.il2cpp_object_unbox(pointer);
+
         public T Cast<T>() where T : Il2CppObjectBase
             => TryCast<T>() ?? throw new InvalidCastException("Can't cast object of type " + GetType() + " to type " + typeof(T));
     }
@@ -82,6 +85,25 @@ namespace Il2CppInterop.Runtime.Runtime
             if (existing is T same) return same;
             if (typeof(T) == typeof(string)) return (T)(object)IL2CPP.Il2CppStringToManaged(ptr);
             return Wrap<T>(ptr);
+        }
+    }
+}
+
+namespace Il2CppInterop.Runtime
+{
+    /// <summary>Turns a managed delegate into the native delegate type that wraps it.</summary>
+    public static partial class DelegateSupport
+    {
+        public static TIl2Cpp ConvertDelegate<TIl2Cpp>(Delegate @delegate) where TIl2Cpp : Il2CppObjectBase
+        {
+            if (@delegate == null) return null;
+            foreach (var ctor in typeof(TIl2Cpp).GetConstructors(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
+            {
+                var ps = ctor.GetParameters();
+                if (ps.Length == 1 && typeof(Delegate).IsAssignableFrom(ps[0].ParameterType) && ps[0].ParameterType.IsInstanceOfType(@delegate))
+                    return (TIl2Cpp)ctor.Invoke(new object[] { @delegate });
+            }
+            throw new NotSupportedException("No managed delegate conversion to " + typeof(TIl2Cpp));
         }
     }
 }

@@ -347,4 +347,10 @@ namespace Il2CppInterop.Runtime
     {
         public static Il2CppSystem.Type Of<T>() => Il2CppSystem.Type.ForClass(Il2CppClassPointerStore<T>.NativeClassPtr);
     }
+
+    /// <summary>The name one caller uses for Il2CppType.</summary>
+    public static partial class CppType
+    {
+        public static Il2CppSystem.Type Of<T>() => Il2CppType.Of<T>();
+    }
 }

@@ -36,6 +36,38 @@ namespace Il2CppSystem
     public partial class Enum : ValueType
     {
         public Enum(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The values of an enum class, each boxed, in ascending order.</summary>
+        public static unsafe Array GetValues(Type enumType)
+        {
+            var managed = IL2CPP.ManagedTypeOf(enumType.ClassPointer);
+            if (managed == null || !managed.IsEnum) throw new ArgumentException("Type provided must be an Enum.");
+            var values = System.Enum.GetValues(managed);
+            var boxes = new Object[values.Length];
+            var data = new byte[IL2CPP.SizeOf(managed)];
+            for (var i = 0; i < values.Length; i++)
+            {
+                var number = Convert.ToInt64(values.GetValue(i));
+                fixed (byte* p = data)
+                {
+                    Buffer.MemoryCopy(&number, p, data.Length, data.Length);
+                    boxes[i] = new Object(IL2CPP.il2cpp_value_box(enumType.ClassPointer, (IntPtr)p));
+                }
+            }
+            return new Array(boxes);
+        }
+    }
+
+    /// <summary>A native array of objects, kept as a managed one.</summary>
+    public partial class Array : Object, System.Collections.IEnumerable
+    {
+        readonly Object[] items = System.Array.Empty<Object>();
+
+        public Array(IntPtr pointer) : base(pointer) { }
+        internal Array(Object[] items) : base() => this.items = items;
+
+        public int Length => items.Length;
+        public System.Collections.IEnumerator GetEnumerator() => items.GetEnumerator();
     }
 
     public partial class Attribute : Object

@@ -25,6 +25,7 @@ namespace Il2CppSystem.Collections.Generic
         public int IndexOf(T item) => items.IndexOf(item);
         public void Clear() => items.Clear();
         public T[] ToArray() => items.ToArray();
+        public void Sort(Comparison<T> comparison) => items.Sort((x, y) => comparison.Invoke(x, y));
         public Enumerator GetEnumerator() => new Enumerator(items.GetEnumerator());
         SCG.IEnumerator<T> SCG.IEnumerable<T>.GetEnumerator() => items.GetEnumerator();
         SC.IEnumerator SC.IEnumerable.GetEnumerator() => items.GetEnumerator();
