@@ -146,10 +146,7 @@ namespace Il2CppInterop.Runtime
                 if (member is PropertyInfo p)
                 {
                     rec.IsValue = p.PropertyType.IsValueType;
-                    rec.Size = rec.IsValue ? SizeOf(p.PropertyType) : IntPtr.Size;
-                    // A boxed native struct (a proxy deriving from Il2CppSystem.ValueType) is stored inline.
-                    if (!rec.IsValue && typeof(Il2CppSystem.ValueType).IsAssignableFrom(p.PropertyType) && !p.PropertyType.ContainsGenericParameters)
-                        rec.Size = Math.Max(rec.Size, BoxedSize((IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(p.PropertyType).GetProperty("NativeClassPtr").GetValue(null)));
+                    rec.Size = InlineSize(p.PropertyType);
                 }
                 rec.Size = Math.Max(8, (rec.Size + 7) & ~7);
                 rec.Offset = owner.Size;
@@ -159,6 +156,19 @@ namespace Il2CppInterop.Runtime
                 FieldHandles[(clazz, fieldName)] = handle;
                 return handle;
             }
+        }
+
+        internal static bool IsBoxedStruct(Type t) => typeof(Il2CppSystem.ValueType).IsAssignableFrom(t) && !t.ContainsGenericParameters;
+
+        internal static IntPtr ClassPointerOf(Type t) => (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(t).GetProperty("NativeClassPtr").GetValue(null);
+
+        /// <summary>The bytes a field of this type takes in native memory: a value's own size, a boxed
+        /// native struct (a proxy deriving from Il2CppSystem.ValueType) its data, a reference a pointer.</summary>
+        internal static int InlineSize(Type t)
+        {
+            if (t.IsValueType) return SizeOf(t);
+            if (IsBoxedStruct(t)) return Math.Max(IntPtr.Size, BoxedSize(ClassPointerOf(t)));
+            return IntPtr.Size;
         }
 
         public static uint il2cpp_field_get_offset(IntPtr field)

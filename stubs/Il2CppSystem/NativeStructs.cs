@@ -5,12 +5,13 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem
 {
     static unsafe class NativeFields
     {
-        static int SizeOf(System.Type t) => t.IsValueType ? IL2CPP.SizeOf(t) : IntPtr.Size;
+        static int SizeOf(System.Type t) => IL2CPP.InlineSize(t);
 
         /// <summary>The offsets of the fields in the box's data, each aligned to its own size (at most 8).</summary>
         internal static int[] Offsets(params System.Type[] types)
@@ -30,12 +31,22 @@ namespace Il2CppSystem
         }
 
         internal static T Read<T>(Il2CppObjectBase box, int offset)
-            => IL2CPP.PointerToValueGeneric<T>(box.Pointer + IL2CPP.HeaderSize + offset, true, false);
+        {
+            var at = box.Pointer + IL2CPP.HeaderSize + offset;
+            // A boxed native struct is held inline: its data is boxed again, as a proxy field getter does.
+            if (IL2CPP.IsBoxedStruct(typeof(T))) return Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_value_box(IL2CPP.ClassPointerOf(typeof(T)), at));
+            return IL2CPP.PointerToValueGeneric<T>(at, true, false);
+        }
 
         internal static void Write<T>(Il2CppObjectBase box, int offset, T value)
         {
             var at = (void*)(box.Pointer + IL2CPP.HeaderSize + offset);
             if (typeof(T).IsValueType) Unsafe.Write(at, value);
+            else if (IL2CPP.IsBoxedStruct(typeof(T)))
+            {
+                var size = IL2CPP.InlineSize(typeof(T));
+                if (value is Il2CppObjectBase data) Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(data.Pointer), at, size, size);
+            }
             else if (value is string s) *(IntPtr*)at = IL2CPP.ManagedStringToIl2Cpp(s);
             else *(IntPtr*)at = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
         }
