@@ -103,3 +103,38 @@ namespace Il2CppSystem
         public IAsyncResult(IntPtr pointer) : base(pointer) { }
     }
 }
+
+namespace Il2CppSystem
+{
+    public partial class Action<T1, T2, T3> : MulticastDelegate
+    {
+        public Action(IntPtr pointer) : base(pointer) { }
+        Action(System.Action<T1, T2, T3> managed) : base(managed) { }
+        public virtual void Invoke(T1 arg1, T2 arg2, T3 arg3) => ((System.Action<T1, T2, T3>)Managed)?.Invoke(arg1, arg2, arg3);
+        public static implicit operator Action<T1, T2, T3>(System.Action<T1, T2, T3> a) => a == null ? null : new Action<T1, T2, T3>(a);
+    }
+
+    public partial class Action<T1, T2, T3, T4> : MulticastDelegate
+    {
+        public Action(IntPtr pointer) : base(pointer) { }
+        Action(System.Action<T1, T2, T3, T4> managed) : base(managed) { }
+        public virtual void Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4) => ((System.Action<T1, T2, T3, T4>)Managed)?.Invoke(arg1, arg2, arg3, arg4);
+        public static implicit operator Action<T1, T2, T3, T4>(System.Action<T1, T2, T3, T4> a) => a == null ? null : new Action<T1, T2, T3, T4>(a);
+    }
+
+    public partial class Action<T1, T2, T3, T4, T5> : MulticastDelegate
+    {
+        public Action(IntPtr pointer) : base(pointer) { }
+        Action(System.Action<T1, T2, T3, T4, T5> managed) : base(managed) { }
+        public virtual void Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5) => ((System.Action<T1, T2, T3, T4, T5>)Managed)?.Invoke(arg1, arg2, arg3, arg4, arg5);
+        public static implicit operator Action<T1, T2, T3, T4, T5>(System.Action<T1, T2, T3, T4, T5> a) => a == null ? null : new Action<T1, T2, T3, T4, T5>(a);
+    }
+
+    public partial class Func<T1, T2, T3, TResult> : MulticastDelegate
+    {
+        public Func(IntPtr pointer) : base(pointer) { }
+        Func(System.Func<T1, T2, T3, TResult> managed) : base(managed) { }
+        public virtual TResult Invoke(T1 arg1, T2 arg2, T3 arg3) => Managed == null ? default : ((System.Func<T1, T2, T3, TResult>)Managed)(arg1, arg2, arg3);
+        public static implicit operator Func<T1, T2, T3, TResult>(System.Func<T1, T2, T3, TResult> f) => f == null ? null : new Func<T1, T2, T3, TResult>(f);
+    }
+}

@@ -51,3 +51,12 @@ namespace Il2CppSystem.Threading
         public void Dispose() => managed.Dispose();
     }
 }
+
+namespace Il2CppSystem.Threading
+{
+    /// <summary>A native semaphore held by proxy fields: a bare proxy.</summary>
+    public partial class SemaphoreSlim : Object
+    {
+        public SemaphoreSlim(IntPtr pointer) : base(pointer) { }
+    }
+}
