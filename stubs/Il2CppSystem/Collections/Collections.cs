@@ -1,13 +1,13 @@
 // Stand-in for Il2CppSystem.Collections: the native non-generic enumeration interfaces. In the
 // interop they are classes deriving from Il2CppSystem.Object; one seen on a managed object's pointer
-// walks that object's items, one from a native pointer has none.
+// walks that object's items, one from a native pointer has none; managed code can walk it too.
 using System;
 using Il2CppInterop.Runtime.Runtime;
 using SC = System.Collections;
 
 namespace Il2CppSystem.Collections
 {
-    public partial class IEnumerator : Object
+    public partial class IEnumerator : Object, SC.IEnumerator
     {
         readonly SC.IEnumerator managed;
 
@@ -17,6 +17,7 @@ namespace Il2CppSystem.Collections
         public Object Current => managed?.Current as Object;
         public bool MoveNext() => managed != null && managed.MoveNext();
         public void Reset() => managed?.Reset();
+        object SC.IEnumerator.Current => managed?.Current;
     }
 
     public partial class IEnumerable : Object, SC.IEnumerable

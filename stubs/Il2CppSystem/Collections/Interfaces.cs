@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public partial class IEnumerator<T> : Object
+    public partial class IEnumerator<T> : Object, SCG.IEnumerator<T>
     {
         readonly SCG.IEnumerator<T> managed;
 
@@ -18,6 +18,8 @@ namespace Il2CppSystem.Collections.Generic
         public T Current => managed == null ? default : managed.Current;
         public bool MoveNext() => managed != null && managed.MoveNext();
         public void Dispose() => managed?.Dispose();
+        object SC.IEnumerator.Current => Current;
+        void SC.IEnumerator.Reset() => managed?.Reset();
     }
 
     public partial class IEnumerable<T> : Object, SCG.IEnumerable<T>
