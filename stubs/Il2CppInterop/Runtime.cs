@@ -211,12 +211,29 @@ namespace Il2CppInterop.Runtime
             }
         }
 
+        /// <summary>Some generated callers write the token as an unsigned literal.</summary>
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, unchecked((int)token));
+
+        /// <summary>A closed generic class: one handle per open class and set of type arguments.</summary>
+        internal static IntPtr GetGenericClass(IntPtr definition, IntPtr[] typeArguments)
+        {
+            string NameOf(IntPtr k) => Classes.TryGetValue(k, out var c) ? c.Name : k.ToString();
+            lock (Gate) return ClassFor(NameOf(definition) + "[" + string.Join(",", Array.ConvertAll(typeArguments, NameOf)) + "]").Handle;
+        }
+
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
 
         /// <summary>The host boundary: there is no native body to run, so every call returns null and raises nothing.</summary>
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
         {
             exc = IntPtr.Zero;
+            return IntPtr.Zero;
+        }
+
+        /// <summary>The same call for generated callers that pass the exception slot by ref.</summary>
+        public static IntPtr il2cpp_runtime_invoke<TException>(IntPtr method, IntPtr obj, void** param, ref TException exc)
+        {
+            exc = default;
             return IntPtr.Zero;
         }
 

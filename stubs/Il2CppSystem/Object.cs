@@ -3,6 +3,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem
 {
@@ -82,6 +83,12 @@ namespace Il2CppSystem
         public Exception() : base() { }
     }
 
+    /// <summary>Blittable like the native one: the native type handle.</summary>
+    public partial struct RuntimeTypeHandle
+    {
+        public IntPtr value;
+    }
+
     /// <summary>A native class seen as a reflection type; one object per class.</summary>
     public partial class Type : Object
     {
@@ -102,6 +109,16 @@ namespace Il2CppSystem
         }
 
         public static Type internal_from_handle(IntPtr handle) => ForClass(IL2CPP.il2cpp_class_from_type(handle));
+
+        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = IL2CPP.il2cpp_class_get_type(ClassPointer) };
+
+        /// <summary>Closes an open generic class over the given classes.</summary>
+        public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
+        {
+            var args = new IntPtr[typeArguments.Length];
+            for (var i = 0; i < args.Length; i++) args[i] = typeArguments[i]?.ClassPointer ?? IntPtr.Zero;
+            return ForClass(IL2CPP.GetGenericClass(ClassPointer, args));
+        }
 
         public override string ToString() => IL2CPP.ManagedTypeOf(ClassPointer)?.Name ?? "Type";
     }
