@@ -12,14 +12,11 @@ namespace Il2CppSystem
 
         public TimeSpan(long ticks) => _ticks = ticks;
 
-        public long Ticks => _ticks;
         public double TotalMilliseconds => _ticks / (double)System.TimeSpan.TicksPerMillisecond;
-        public double TotalSeconds => _ticks / (double)System.TimeSpan.TicksPerSecond;
         public static TimeSpan FromSeconds(double value) => new TimeSpan(System.TimeSpan.FromSeconds(value).Ticks);
 
         public static implicit operator System.TimeSpan(TimeSpan t) => new System.TimeSpan(t._ticks);
         public static implicit operator TimeSpan(System.TimeSpan t) => new TimeSpan(t.Ticks);
-        public override string ToString() => ((System.TimeSpan)this).ToString();
     }
 
     /// <summary>Blittable like the native one: ticks since year 1.</summary>
@@ -29,12 +26,10 @@ namespace Il2CppSystem
 
         public DateTime(long ticks) => _dateData = (ulong)ticks;
 
-        public long Ticks => (long)_dateData;
         public static DateTime Now => new DateTime(System.DateTime.Now.Ticks);
 
         public static implicit operator System.DateTime(DateTime d) => new System.DateTime((long)d._dateData);
         public static implicit operator DateTime(System.DateTime d) => new DateTime(d.Ticks);
-        public override string ToString() => ((System.DateTime)this).ToString();
     }
 
     /// <summary>A seeded random number generator; the same seed gives the same numbers.</summary>
@@ -50,6 +45,5 @@ namespace Il2CppSystem
         public virtual int Next() => Managed.Next();
         public virtual int Next(int maxValue) => Managed.Next(maxValue);
         public virtual int Next(int minValue, int maxValue) => Managed.Next(minValue, maxValue);
-        public virtual double NextDouble() => Managed.NextDouble();
     }
 }

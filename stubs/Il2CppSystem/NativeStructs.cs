@@ -66,7 +66,6 @@ namespace Il2CppSystem
 
         public bool HasValue => NativeFields.Read<bool>(this, At[0]);
         public T Value => HasValue ? NativeFields.Read<T>(this, At[1]) : throw new InvalidOperationException("Nullable object must have a value.");
-        public T GetValueOrDefault() => HasValue ? NativeFields.Read<T>(this, At[1]) : default;
     }
 
     public sealed partial class ValueTuple<T1, T2> : ValueType

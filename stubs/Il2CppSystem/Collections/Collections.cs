@@ -16,8 +16,8 @@ namespace Il2CppSystem.Collections
 
         public Object Current => managed?.Current as Object;
         public bool MoveNext() => managed != null && managed.MoveNext();
-        public void Reset() => managed?.Reset();
         object SC.IEnumerator.Current => managed?.Current;
+        void SC.IEnumerator.Reset() => managed?.Reset();
     }
 
     public partial class IEnumerable : Object, SC.IEnumerable

@@ -62,6 +62,10 @@ namespace Il2CppSystem.Collections.Generic
         public SCG.IEnumerator<SCG.KeyValuePair<TKey, TValue>> GetEnumerator() => items.GetEnumerator();
         SC.IEnumerator SC.IEnumerable.GetEnumerator() => items.GetEnumerator();
 
+        /// <summary>The dictionary seen as the native enumerable of its pairs (walks the live dictionary).</summary>
+        public static implicit operator IEnumerable<KeyValuePair<TKey, TValue>>(Dictionary<TKey, TValue> dictionary)
+            => dictionary == null ? null : new IEnumerable<KeyValuePair<TKey, TValue>>(System.Linq.Enumerable.Select(dictionary.items, p => (KeyValuePair<TKey, TValue>)p));
+
         public sealed partial class Enumerator : Il2CppSystem.ValueType
         {
             public Enumerator(IntPtr pointer) : base(pointer) { }
@@ -132,7 +136,6 @@ namespace Il2CppSystem.Collections.Generic
         public int Count => items.Count;
         public void Enqueue(T item) => items.Enqueue(item);
         public T Dequeue() => items.Dequeue();
-        public T Peek() => items.Peek();
         public SCG.IEnumerator<T> GetEnumerator() => items.GetEnumerator();
         SC.IEnumerator SC.IEnumerable.GetEnumerator() => items.GetEnumerator();
     }

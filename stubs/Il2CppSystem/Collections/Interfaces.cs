@@ -27,6 +27,7 @@ namespace Il2CppSystem.Collections.Generic
         internal readonly SCG.IEnumerable<T> managed;
 
         public IEnumerable(IntPtr pointer) : base(pointer) => managed = Il2CppObjectPool.Peek(pointer) as SCG.IEnumerable<T>;
+        internal IEnumerable(SCG.IEnumerable<T> managed) : base() => this.managed = managed;
 
         SCG.IEnumerable<T> Items => managed ?? System.Array.Empty<T>();
         public IEnumerator<T> GetEnumerator() => new IEnumerator<T>(Items.GetEnumerator());

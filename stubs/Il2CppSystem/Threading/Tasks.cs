@@ -56,8 +56,6 @@ namespace Il2CppSystem.Threading.Tasks
         public Task<TResult> Task => task ??= new Task<TResult>(source.Task);
         public bool TrySetResult(TResult result) => source.TrySetResult(result);
         public void SetResult(TResult result) => source.SetResult(result);
-        public bool TrySetCanceled() => source.TrySetCanceled();
-        public void SetCanceled() => source.SetCanceled();
     }
 
     /// <summary>The builder the compiler uses for managed `async Il2CppSystem.Threading.Tasks.Task` methods.</summary>

@@ -1,5 +1,5 @@
-// Stand-in for Il2CppSystem.Threading's cancellation types: a source really cancels, its tokens see
-// it and run their registered callbacks once.
+// Stand-in for Il2CppSystem.Threading's cancellation types: a source really cancels and its tokens
+// see it; a token boxed from native memory is never cancelled.
 using System;
 
 namespace Il2CppSystem.Threading
@@ -14,16 +14,6 @@ namespace Il2CppSystem.Threading
         public bool IsCancellationRequested => managed.IsCancellationRequested;
         public CancellationToken Token => new CancellationToken(managed.Token);
         public void Cancel() => managed.Cancel();
-        public void Dispose() => managed.Dispose();
-
-        public static CancellationTokenSource CreateLinkedTokenSource(CancellationToken token1, CancellationToken token2)
-        {
-            var linked = new CancellationTokenSource();
-            token1?.managed.Register(linked.managed.Cancel);
-            token2?.managed.Register(linked.managed.Cancel);
-            if (token1 != null && token1.IsCancellationRequested || token2 != null && token2.IsCancellationRequested) linked.Cancel();
-            return linked;
-        }
     }
 
     /// <summary>A boxed native token; one made from a source reports that source's cancellation.</summary>
@@ -34,21 +24,13 @@ namespace Il2CppSystem.Threading
         public CancellationToken(IntPtr pointer) : base(pointer) { }
         internal CancellationToken(System.Threading.CancellationToken managed) : base() => this.managed = managed;
 
-        public static CancellationToken None => new CancellationToken(System.Threading.CancellationToken.None);
         public bool IsCancellationRequested => managed.IsCancellationRequested;
         public void ThrowIfCancellationRequested() => managed.ThrowIfCancellationRequested();
-        public CancellationTokenRegistration Register(Action callback)
-            => new CancellationTokenRegistration(managed.Register(() => callback?.Invoke()));
     }
 
     public sealed partial class CancellationTokenRegistration : ValueType
     {
-        internal System.Threading.CancellationTokenRegistration managed;
-
         public CancellationTokenRegistration(IntPtr pointer) : base(pointer) { }
-        internal CancellationTokenRegistration(System.Threading.CancellationTokenRegistration managed) : base() => this.managed = managed;
-
-        public void Dispose() => managed.Dispose();
     }
 }
 
