@@ -167,7 +167,11 @@ namespace Il2CppInterop.Runtime
         internal static int InlineSize(Type t)
         {
             if (t.IsValueType) return SizeOf(t);
-            if (IsBoxedStruct(t)) return Math.Max(IntPtr.Size, BoxedSize(ClassPointerOf(t)));
+            if (IsBoxedStruct(t))
+            {
+                try { return Math.Max(IntPtr.Size, BoxedSize(ClassPointerOf(t))); }
+                catch (TargetInvocationException) { return UnknownFieldSize; }
+            }
             return IntPtr.Size;
         }
 
