@@ -16,7 +16,6 @@ using Game.MirrorOfTruth;
 using Game.LinkGame;
 using Game.TowerMapInfo;
 using Game.TVMToy;
-using UnityEngine.Assertions;
 
 /// <summary>
 /// Unity component that exposes the battle map's stele, chest and shop through public fields, so

@@ -9,7 +9,6 @@ using MoreMountains.Tools;
 using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnityEngine.EventSystems;
 using UnityEngine.Rendering.Universal;
 using UnityEngine.UI;

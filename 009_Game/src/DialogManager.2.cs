@@ -11,7 +11,6 @@ using MyBox.Internal;
 using TMPro;
 using UIFramework;
 using UnityEngine;
-using UnityEngine.Localization;
 using UnityEngine.UI;
 
 public partial class DialogManager : MonoBehaviour

@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Numerics;
-using UnityEngine.UIElements;
-using UnityEngine.Profiling;
 using System;
 using UnityEngine.Events;
 using Spine.Unity;

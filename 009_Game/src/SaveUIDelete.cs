@@ -5,7 +5,6 @@ using MoreMountains.Tools;
 using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Scripting;
 using UnityEngine.UI;
 using UnityEngine.UI.Extensions;
 using Framework.Actor.Components;

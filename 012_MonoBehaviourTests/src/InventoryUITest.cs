@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using UnityEngine.TestTools;
 using NUnit.Framework;
 using Game.Scene.Gaming.UI;
 

@@ -22,13 +22,16 @@ namespace UnityEngine
         static readonly List<Component> NotStarted = new List<Component>();
         static readonly List<Routine> Routines = new List<Routine>();
 
-        internal static Component Create(Type type)
+        internal static Component Create(Type type) => (Component)CreateObject(type);
+
+        /// <summary>Creates an engine object: through its parameterless constructor, or as a proxy over new native memory.</summary>
+        internal static Object CreateObject(Type type)
         {
             if (type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) != null)
-                return (Component)Activator.CreateInstance(type, true);
+                return (Object)Activator.CreateInstance(type, true);
             var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(type);
             var klass = (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null);
-            return (Component)Activator.CreateInstance(type, IL2CPP.il2cpp_object_new(klass));
+            return (Object)Activator.CreateInstance(type, IL2CPP.il2cpp_object_new(klass));
         }
 
         internal static void Awaken(Component c)

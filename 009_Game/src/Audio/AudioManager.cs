@@ -6,7 +6,6 @@ using Game.Tool;
 using UnityEngine.Audio;
 using UnityEngine.U2D;
 using DG.Tweening;
-using Unity.VisualScripting;
 using Spine.Unity;
 using Game.RoleAttr;
 using Random = UnityEngine.Random;

@@ -12,7 +12,6 @@ using Il2CppInterop.Runtime;
 using Spine.Unity;
 using UI;
 using UnityEngine;
-using UnityEngine.Scripting;
 
 namespace Game.Battle;
 

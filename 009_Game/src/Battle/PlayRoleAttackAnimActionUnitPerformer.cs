@@ -8,7 +8,6 @@ using DG.Tweening;
 using Game.EventDispatcherEx;
 using Game.Tool;
 using UnityEngine;
-using UnityEngine.Pool;
 using Debug = UnityEngine.Debug;
 
 namespace Game.Battle

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using static UnityEngine.GraphicsBuffer;
-using UnityEngine.UIElements;
 using System.Numerics;
 using Game.Camp;
 using Game.Scene.Camp;

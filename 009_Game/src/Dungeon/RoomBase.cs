@@ -43,7 +43,6 @@ using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.UI;
 using UnityEngine.UI.Extensions;
-using UnityEngine.UIElements;
 using Vector2 = UnityEngine.Vector2;
 using XGame.Utils;
 

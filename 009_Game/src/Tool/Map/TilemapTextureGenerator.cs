@@ -14,7 +14,6 @@ using UIFramework;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.AddressableAssets.ResourceLocators;
-using UnityEngine.Profiling;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine.Rendering;
 using UnityEngine.Tilemaps;
@@ -22,7 +21,6 @@ using UnityEngine.UI;
 using Debug = UnityEngine.Debug;
 using MapDataContainer = Game.Tool.Map.MapDataContainer;
 using TileData = Game.Tool.Map.MapDataContainer.TileData;
-using UnityEngine.Experimental.Rendering;
 
 namespace Game.Tool.Map
 {
