@@ -107,6 +107,7 @@ namespace UnityEngine
         public Camera worldCamera { get; set; }
         public float scaleFactor { get; set; } = 1f;
         public bool overrideSorting { get; set; }
+        public bool overridePixelPerfect { get; set; }
         public int sortingOrder { get; set; }
         public string sortingLayerName { get; set; } = "Default";
         public int sortingLayerID { get; set; }
@@ -203,18 +204,23 @@ namespace UnityEngine
         public Mesh sharedMesh { get => mesh; set => mesh = value; }
     }
 
+    /// <summary>
+    /// No controller asset runs here: the current state is the one last played or triggered, and
+    /// it has played through at once (normalised time 1), as a tween here jumps to its end value.
+    /// </summary>
     public partial class Animator : Behaviour
     {
         public Animator(IntPtr pointer) : base(pointer) { }
         public Animator() : base() { }
 
         readonly Dictionary<string, object> parameters = new Dictionary<string, object>();
+        string state;
 
         public RuntimeAnimatorController runtimeAnimatorController { get; set; }
         public float speed { get; set; } = 1f;
         public bool applyRootMotion { get; set; }
 
-        public static int StringToHash(string name) => name == null ? 0 : name.GetHashCode();
+        public static int StringToHash(string name) => name == null ? 0 : Shader.PropertyToID(name);
 
         public void SetBool(string name, bool value) => parameters[name] = value;
         public bool GetBool(string name) => parameters.TryGetValue(name, out var v) && v is bool b && b;
@@ -222,30 +228,38 @@ namespace UnityEngine
         public float GetFloat(string name) => parameters.TryGetValue(name, out var v) && v is float f ? f : 0f;
         public void SetInteger(string name, int value) => parameters[name] = value;
         public int GetInteger(string name) => parameters.TryGetValue(name, out var v) && v is int i ? i : 0;
-        public void SetTrigger(string name) => parameters[name] = true;
-        public void ResetTrigger(string name) => parameters.Remove(name);
-        public void SetBool(int id, bool value) => parameters[id.ToString()] = value;
-        public void SetFloat(int id, float value) => parameters[id.ToString()] = value;
-        public void SetInteger(int id, int value) => parameters[id.ToString()] = value;
-        public void SetTrigger(int id) => parameters[id.ToString()] = true;
-        public void ResetTrigger(int id) => parameters.Remove(id.ToString());
-        public void Play(string stateName) { }
-        public void Play(string stateName, int layer) { }
-        public void Play(string stateName, int layer, float normalizedTime) { }
-        public void Play(int stateNameHash) { }
-        public void Play(int stateNameHash, int layer, float normalizedTime) { }
-        public void CrossFade(string stateName, float normalizedTransitionDuration) { }
-        public void Rebind() { parameters.Clear(); }
+        public void SetTrigger(string name) => state = name;
+        public void ResetTrigger(string name) { }
+        public void SetTrigger(int id) => state = Shader.NameOf(id);
+        public void ResetTrigger(int id) { }
+        public void Play(string stateName) => state = stateName;
+        public void Play(string stateName, int layer) => state = stateName;
+        public void Play(string stateName, int layer, float normalizedTime) => state = stateName;
+        public void Play(int stateNameHash) => state = Shader.NameOf(stateNameHash);
+        public void Play(int stateNameHash, int layer, float normalizedTime) => state = Shader.NameOf(stateNameHash);
+        public void CrossFade(string stateName, float normalizedTransitionDuration) => state = stateName;
+        public void Rebind() { parameters.Clear(); state = null; }
         public void Update(float deltaTime) { }
-        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => default;
+        public bool IsInTransition(int layerIndex) => false;
+        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => new AnimatorStateInfo(state, 1f);
+        public AnimatorStateInfo GetNextAnimatorStateInfo(int layerIndex) => default;
+        /// <summary>State machine behaviours live in the controller asset; none is loaded here.</summary>
+        public T GetBehaviour<T>() where T : StateMachineBehaviour => null;
     }
 
-    /// <summary>The state an animator is in; with no animation running, a finished blank state.</summary>
     public partial struct AnimatorStateInfo
     {
-        public float normalizedTime => 1f;
+        readonly string name;
+        public AnimatorStateInfo(string name, float normalizedTime) { this.name = name; this.normalizedTime = normalizedTime; }
+        public float normalizedTime { get; }
         public float length => 0f;
-        public bool IsName(string name) => false;
+        public bool IsName(string name) => this.name != null && this.name == name;
+    }
+
+    public abstract partial class StateMachineBehaviour : ScriptableObject
+    {
+        protected StateMachineBehaviour(IntPtr pointer) : base(pointer) { }
+        protected StateMachineBehaviour() : base() { }
     }
 
     public partial class RuntimeAnimatorController : Object

@@ -70,6 +70,10 @@ namespace UnityEngine
             this.rotation = rotation;
         }
 
+        public Vector3 TransformPoint(Vector3 position) => this.position + rotation * Vector3.Scale(lossyScale, position);
+        public Vector3 InverseTransformPoint(Vector3 position)
+            => Vector3.Scale(Inverse(lossyScale), Quaternion.Inverse(rotation) * (position - this.position));
+
         public void Translate(Vector3 translation) => position += translation;
         public void Rotate(Vector3 eulers) => localRotation = localRotation * Quaternion.Euler(eulers);
         public void LookAt(Vector3 worldPosition) => rotation = Quaternion.LookRotation(worldPosition - position);
@@ -220,6 +224,8 @@ namespace UnityEngine
         /// <summary>Integer range: max exclusive. Float range: max inclusive.</summary>
         public static int Range(int minInclusive, int maxExclusive) => maxExclusive <= minInclusive ? minInclusive : rng.Next(minInclusive, maxExclusive);
         public static float Range(float minInclusive, float maxInclusive) => minInclusive + (float)rng.NextDouble() * (maxInclusive - minInclusive);
+        public static int RandomRangeInt(int minInclusive, int maxExclusive) => Range(minInclusive, maxExclusive);
+        public static int RandomInt(int minInclusive, int maxExclusive) => Range(minInclusive, maxExclusive);
         public static Vector2 insideUnitCircle
         {
             get

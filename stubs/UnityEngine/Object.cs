@@ -55,6 +55,13 @@ namespace UnityEngine
             return copy;
         }
 
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
+        {
+            var copy = Instantiate(original, parent);
+            (copy as GameObject ?? (copy as Component)?.gameObject)?.transform.SetPositionAndRotation(position, rotation);
+            return copy;
+        }
+
         public static Object Instantiate(Object original, Transform parent)
         {
             if (original is GameObject go) return go.Clone(parent);
@@ -63,6 +70,12 @@ namespace UnityEngine
         }
 
         public static T FindObjectOfType<T>() where T : Object => FindObjectsOfType<T>().FirstOrDefault();
+        public static T FindAnyObjectByType<T>() where T : Object => FindObjectOfType<T>();
+
+        static int nextInstanceId;
+        int instanceId;
+        /// <summary>A number unique to this object for the run.</summary>
+        public int GetInstanceID() => instanceId != 0 ? instanceId : instanceId = System.Threading.Interlocked.Increment(ref nextInstanceId);
         public static T[] FindObjectsOfType<T>() where T : Object
             => GameObject.All.Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<T>().ToArray();
 
