@@ -1,4 +1,5 @@
-// Stand-in for Unity's native collections (Unity.Collections): NativeArray over a managed array.
+// Stand-in for Unity's native collections (Unity.Collections). The game's proxies see NativeArray
+// as a boxed native value (an Il2CppSystem.ValueType proxy); here it holds a managed array.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,12 +8,13 @@ namespace Unity.Collections
 {
     public enum Allocator { Invalid, None, Temp, TempJob, Persistent }
 
-    public partial struct NativeArray<T> : IDisposable, IEnumerable<T> where T : struct
+    public partial class NativeArray<T> : Il2CppSystem.ValueType, IDisposable, IEnumerable<T>
     {
         T[] items;
 
-        public NativeArray(int length, Allocator allocator) => items = new T[length];
-        public NativeArray(T[] array, Allocator allocator) => items = (T[])array.Clone();
+        public NativeArray(IntPtr pointer) : base(pointer) => items = new T[0];
+        public NativeArray(int length, Allocator allocator) : base() => items = new T[length];
+        public NativeArray(T[] array, Allocator allocator) : base() => items = (T[])array.Clone();
 
         public int Length => items?.Length ?? 0;
         public bool IsCreated => items != null;

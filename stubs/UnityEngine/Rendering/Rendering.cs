@@ -31,8 +31,11 @@ namespace UnityEngine.Rendering
 
 namespace UnityEngine.Rendering.Universal
 {
-    public partial struct RenderingData
+    /// <summary>The frame's render data; a value type of the native side, seen as a boxed proxy.</summary>
+    public partial class RenderingData : Il2CppSystem.ValueType
     {
+        public RenderingData(IntPtr pointer) : base(pointer) { }
+        public RenderingData() : base() { }
     }
 
     public abstract partial class ScriptableRenderPass : Il2CppSystem.Object
