@@ -139,12 +139,13 @@ namespace UnityEngine
     public enum WrapMode { Once = 1, Loop = 2, PingPong = 4, Default = 0, ClampForever = 8, Clamp = 1 }
 
     /// <summary>A curve through keyframes, evaluated with the keys' Hermite tangents.</summary>
-    public partial class AnimationCurve
+    public partial class AnimationCurve : Il2CppSystem.Object
     {
         List<Keyframe> keyList = new List<Keyframe>();
 
-        public AnimationCurve() { }
-        public AnimationCurve(params Keyframe[] keys) => this.keys = keys;
+        public AnimationCurve(IntPtr pointer) : base(pointer) { }
+        public AnimationCurve() : base() { }
+        public AnimationCurve(params Keyframe[] keys) : base() => this.keys = keys;
 
         public Keyframe[] keys { get => keyList.ToArray(); set => keyList = (value ?? new Keyframe[0]).OrderBy(k => k.time).ToList(); }
         public int length => keyList.Count;
@@ -190,8 +191,11 @@ namespace UnityEngine
     public partial struct GradientAlphaKey { public float alpha, time; public GradientAlphaKey(float alpha, float time) { this.alpha = alpha; this.time = time; } }
 
     /// <summary>Colour and alpha keys, blended linearly.</summary>
-    public partial class Gradient
+    public partial class Gradient : Il2CppSystem.Object
     {
+        public Gradient(IntPtr pointer) : base(pointer) { }
+        public Gradient() : base() { }
+
         public GradientColorKey[] colorKeys { get; set; } = { new GradientColorKey(Color.white, 0f), new GradientColorKey(Color.white, 1f) };
         public GradientAlphaKey[] alphaKeys { get; set; } = { new GradientAlphaKey(1f, 0f), new GradientAlphaKey(1f, 1f) };
 
