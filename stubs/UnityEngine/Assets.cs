@@ -73,7 +73,10 @@ namespace UnityEngine
     public partial class RenderTexture : Texture
     {
         public RenderTexture(IntPtr pointer) : base(pointer) { }
-        public RenderTexture(int width, int height, int depth) : base() { this.width = width; this.height = height; }
+        public RenderTexture(int width, int height, int depth) : this(width, height, depth, RenderTextureFormat.Default) { }
+        public RenderTexture(int width, int height, int depth, RenderTextureFormat format) : base() { this.width = width; this.height = height; this.depth = depth; this.format = format; }
+        public int depth { get; set; }
+        public RenderTextureFormat format { get; set; }
         public static RenderTexture active { get; set; }
         public bool Create() => true;
         public void Release() { }
@@ -81,6 +84,8 @@ namespace UnityEngine
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer) => new RenderTexture(width, height, depthBuffer);
         public static void ReleaseTemporary(RenderTexture temp) { }
     }
+
+    public enum RenderTextureFormat { ARGB32 = 0, Depth = 1, ARGBHalf = 2, Shadowmap = 3, RGB565 = 4, ARGB4444 = 5, ARGB1555 = 6, Default = 7, DefaultHDR = 9, ARGBFloat = 11, RFloat = 14, RHalf = 15, R8 = 16 }
 
     public enum SpriteMeshType { FullRect, Tight }
 

@@ -400,4 +400,18 @@ namespace UnityEngine
         public bool isKinematic { get; set; }
         public bool useGravity { get; set; } = true;
     }
+
+    public partial class Light : Behaviour
+    {
+        public Light(IntPtr pointer) : base(pointer) { }
+        public Light() : base() { }
+        public Color color { get; set; } = Color.white;
+        public float intensity { get; set; } = 1f;
+    }
+
+    public partial class CanvasRenderer : Component
+    {
+        public CanvasRenderer(IntPtr pointer) : base(pointer) { }
+        public CanvasRenderer() : base() { }
+    }
 }
