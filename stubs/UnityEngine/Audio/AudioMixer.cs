@@ -14,14 +14,11 @@ namespace UnityEngine.Audio
 
         public bool SetFloat(string name, float value) { parameters[name] = value; return true; }
         public bool GetFloat(string name, out float value) => parameters.TryGetValue(name, out value);
-        public bool ClearFloat(string name) => parameters.Remove(name);
-        public AudioMixerGroup[] FindMatchingGroups(string subPath) => new AudioMixerGroup[0];
     }
 
     public partial class AudioMixerGroup : Object
     {
         public AudioMixerGroup(IntPtr pointer) : base(pointer) { }
         public AudioMixerGroup() : base() { }
-        public AudioMixer audioMixer { get; set; }
     }
 }

@@ -16,9 +16,7 @@ namespace UnityEngine.Rendering
         public Volume() : base() { }
 
         public VolumeProfile profile { get; set; }
-        public VolumeProfile sharedProfile { get => profile; set => profile = value; }
         public float weight { get; set; } = 1f;
-        public bool isGlobal { get; set; } = true;
     }
 
     public partial class CommandBuffer : Il2CppSystem.Object
@@ -60,7 +58,6 @@ namespace UnityEngine.Rendering.Universal
     public partial struct ShadowMeshVertex
     {
         public Vector3 position;
-        public Vector4 tangent;
     }
 
     public abstract partial class ShadowShape2DProvider : ScriptableObject
