@@ -1262,7 +1262,7 @@ namespace Game
 		/// The string argument is marshalled into a new runtime string. The enum is passed by
 		/// address, so it must stay a stack local for the duration of the call.
 		/// </summary>
-		public unsafe string FortuneTellerBackpackName(string defaultName, Role.GenderType genderType)
+		public unsafe string FortuneTellerBackpackName(string defaultName, IllustrationExcel.GenderType genderType)
 		{
 			// The argument array holds raw pointers in native parameter order. Changing the order
 			// or count breaks the call without a compile-time error.

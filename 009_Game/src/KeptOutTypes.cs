@@ -1,8 +1,8 @@
 // Types of files that are still kept out of the build (PlayerData.cs, Battle/RecruitRole.cs,
-// Dungeon/DungeonContainer.cs, Dungeon/DungeonData.cs, 002 DungeonExcel.cs:
+// Battle/Role.cs, Battle/BattleRole.cs, Dungeon/DungeonContainer.cs, Dungeon/DungeonData.cs, 002 DungeonExcel.cs:
 // each needs tens of classes of other parts first). Declared empty and partial, so the files that
 // name them (GameFlow/*State.cs, Tool/CheckAndPreLoadEvent.cs, Tool/StoryBase.cs,
-// Dungeon/SingleDungeonMapData.cs) compile. The proxy states hand these objects to the native
+// Dungeon/SingleDungeonMapData.cs, Definitions.2.cs and the top-level proxies that hold battle roles) compile. The proxy states hand these objects to the native
 // runtime, so here they are Il2CppSystem.Object. Each file joins its declaration (marked partial)
 // when it comes in, and the declaration goes.
 namespace Game
@@ -15,6 +15,14 @@ namespace Game
 namespace Game.Battle
 {
     public partial class RecruitRole
+    {
+    }
+
+    public partial class Role : Il2CppSystem.Object
+    {
+    }
+
+    public partial class BattleRole : Role
     {
     }
 }

@@ -17,7 +17,7 @@ using UnityEngine;
 namespace Game
 {
     [Serializable]
-    public class PlayerData : Il2CppSystem.Object
+    public partial class PlayerData : Il2CppSystem.Object
     {
         public int Version;
 
