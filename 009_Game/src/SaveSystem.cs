@@ -8,7 +8,7 @@ namespace Game
 {
     public abstract class SaveSystem
     {
-        private static string SaveFilePath { get; }
+        private static string SaveFilePath => Application.persistentDataPath;
 
         public static string FILENAME;
 

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Spine.Unity;
 using Unity.Cinemachine;
 using UnityEngine;
@@ -8,6 +10,42 @@ namespace Game.Tests
 {
     public class TopLevelTests
     {
+        /// <summary>The save job: slots are written into one file under the persistent data folder, each save
+        /// keeps the other slots, and deleting a slot rewrites the file without it.</summary>
+        [Fact]
+        public void SaveSystemKeepsEverySlotAndDeletesOnlyTheOneAsked()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "TopLevelTests-" + Guid.NewGuid().ToString("N"));
+            Application.persistentDataPath = folder;
+            SaveSystem.FILENAME = "Slots.json";
+            try
+            {
+                Assert.Null(SaveSystem.LoadAll());
+                Assert.Null(SaveSystem.Load("first"));
+                SaveSystem.DeleteSaveFile("first");
+                Assert.False(File.Exists(Path.Combine(folder, "Slots.json")));
+
+                SaveSystem.Save("first", new PlayerData());
+                SaveSystem.Save("second", new PlayerData());
+                SaveSystem.Save("first", new PlayerData());
+
+                Assert.Equal(2, SaveSystem.LoadAll().Count);
+                Assert.NotNull(SaveSystem.Load("first"));
+                Assert.Null(SaveSystem.Load("third"));
+
+                SaveSystem.DeleteSaveFile("first");
+                Assert.False(SaveSystem.SaveFileExists("first"));
+                Assert.True(SaveSystem.SaveFileExists("second"));
+
+                SaveSystem.DeleteSaveFile("second");
+                Assert.Equal("{}", File.ReadAllText(Path.Combine(folder, "Slots.json")));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
         /// <summary>The zoom job of the main-town camera: a scroll moves the lens and the lens stays in its ranges.</summary>
         [Fact]
         public void ScrollZoomsTheCameraWithinItsRanges()
