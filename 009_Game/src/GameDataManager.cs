@@ -7,6 +7,8 @@ namespace Game
 {
     public class GameDataManager : Tool.Singleton<GameDataManager>
     {
+        public System.Collections.Generic.Dictionary<int, string> IdMapper { get; set; }
+
         private static readonly IntPtr NativeFieldInfoPtr_PlayerData;
         private static readonly IntPtr NativeFieldInfoPtr_SaveSlot;
         private static readonly IntPtr NativeMethodInfoPtr_Load_Public_Void_String_0;

@@ -1,6 +1,12 @@
 using System;
+using System.Threading.Tasks;
 using System.IO;
+using System.Collections.Generic;
+using System.Linq;
+using Game.Tool;
+using Game.UI;
 using Spine.Unity;
+using TMPro;
 using Unity.Cinemachine;
 using UnityEngine;
 using UnityEngine.InputSystem;
@@ -44,6 +50,42 @@ namespace Game.Tests
             {
                 Directory.Delete(folder, true);
             }
+        }
+
+        static TextMeshProUGUI Label(string name, Transform parent)
+        {
+            var label = new GameObject(name).AddComponent<TextMeshProUGUI>();
+            label.transform.SetParent(parent);
+            label.font = new TMP_FontAsset();
+            label.text = "old";
+            return label;
+        }
+
+        /// <summary>The text job: a panel's labels are found when it wakes, all but the excluded ones and what lies
+        /// beneath them, and each label takes the text its id maps to; an unknown id blanks it.</summary>
+        [Fact]
+        public async Task TextManagerFillsItsLabelsFromTheIdMapperAndSkipsExcludedOnes()
+        {
+            var panel = new GameObject("Panel");
+            var title = Label("Title", panel.transform);
+            var hint = Label("Hint", panel.transform);
+            var excluded = Label("Excluded", panel.transform);
+            var beneath = Label("Beneath", excluded.transform);
+            DataManager.GetOrLoadSync<GlobalDataSO>(Const.Paths.GlobalDataSO).ExcludeTexts = new List<TMP_Text> { excluded };
+
+            var manager = panel.AddComponent<TextManager>();
+            Assert.Equal(new TMP_Text[] { title, hint }, manager.TextEntries.Select(e => e.TextComponent));
+            Assert.Equal("old", title.text);
+
+            manager.TextEntries[0] = new TextManager.TextEntry { TextComponent = title, Id = 7 };
+            manager.TextEntries[1] = new TextManager.TextEntry { TextComponent = hint, Id = 8 };
+            GameDataManager.Instance.IdMapper = new Dictionary<int, string> { [7] = "Recruit" };
+            await manager.UpdateText(TextManagerEvent.Changed);
+
+            Assert.Equal("Recruit", title.text);
+            Assert.Equal("", hint.text);
+            Assert.Equal("old", excluded.text);
+            Assert.Equal("old", beneath.text);
         }
 
         /// <summary>The zoom job of the main-town camera: a scroll moves the lens and the lens stays in its ranges.</summary>

@@ -13,6 +13,8 @@ public class TextManagerEvent : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	public static TextManagerEvent Changed => new TextManagerEvent();
+
 	[CallerCount(2964)]
 	[CachedScanResults(RefRangeStart = 2261, RefRangeEnd = 5225, XrefRangeStart = 2261, XrefRangeEnd = 5225, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe TextManagerEvent()
