@@ -32,8 +32,9 @@ namespace Game
         }
     }
 
-    public class CameraShakeEvent
+    public class CameraShakeEvent : Il2CppSystem.Object
     {
-
+        public CameraShakeEvent(System.IntPtr pointer) : base(pointer) { }
+        public CameraShakeEvent() { }
     }
 }

@@ -6,6 +6,7 @@ using RotaryHeart.Lib.SerializableDictionary;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
+using Object = UnityEngine.Object;
 
 namespace Game;
 

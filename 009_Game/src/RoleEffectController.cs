@@ -5,5 +5,8 @@ using UnityEngine;
 /// </summary>
 public abstract class RoleEffectController : MonoBehaviour
 {
+    protected RoleEffectController(System.IntPtr pointer) : base(pointer) { }
+    protected RoleEffectController() { }
+
     public abstract void UpdateEffect(string effectName);
 }

@@ -23,6 +23,9 @@ namespace Game.Tool
     
     public class SortingLayerSetter : MonoBehaviour, ILayerSetter
     {
+        protected SortingLayerSetter(System.IntPtr pointer) : base(pointer) { }
+        public SortingLayerSetter() { }
+
         [SerializeField] protected Renderer[] _renderers;
 
         public bool _defaultSetOrder;
