@@ -50,6 +50,19 @@ namespace Game.Battle
 			return result;
 		}
 
+		[CallerCount(0)]
+		public virtual unsafe Il2CppSystem.Threading.Tasks.Task PlayInner(T action, RoguelikeBattleControl control)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr* ptr = stackalloc IntPtr[2];
+			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(action as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(control);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionUnitPerformerBase<T>.NativeMethodInfoPtr_PlayInner_Protected_Abstract_Virtual_New_Task_T_RoguelikeBattleControl_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return returned == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(returned);
+		}
+
 		static ActionUnitPerformerBase()
 		{
 			// Closes the native open generic over T's native type; this depends on T's own class
@@ -61,7 +74,6 @@ namespace Game.Battle
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionUnitPerformerBase<T>>.NativeClassPtr);
 			ActionUnitPerformerBase<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionUnitPerformerBase<T>>.NativeClassPtr, 100671029);
 			ActionUnitPerformerBase<T>.NativeMethodInfoPtr_Play_Public_Virtual_Final_New_Task_IActionUnit_BattleControl_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionUnitPerformerBase<T>>.NativeClassPtr, 100671030);
-			// Resolved but not called by any member shown here.
 			ActionUnitPerformerBase<T>.NativeMethodInfoPtr_PlayInner_Protected_Abstract_Virtual_New_Task_T_RoguelikeBattleControl_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionUnitPerformerBase<T>>.NativeClassPtr, 100671031);
 		}
 

@@ -1,8 +1,6 @@
 using System;
 using Game.Tool;
 using Game.Tool.BattleFrame;
-using Game.Tool.EventLoop;
-using Game.Tool.EventLoop.Event;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

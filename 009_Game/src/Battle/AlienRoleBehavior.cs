@@ -1,6 +1,4 @@
 using System;
-using BattleFrame.ServerBattle;
-using BattleFrame.ServerBattle.Data.Agent;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,5 +1,3 @@
-using Game.Library;
-using Game.Logic.Library;
 using Game.Tool;
 using Game.Tool.BattleFrame;
 

@@ -1,21 +1,12 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Game.Config;
-using Game.Config.Game.Battle;
-using Game.Config.Game.Battle.Global;
-using Game.Interface;
 using Game.Tool;
 using Game.Tool.BattleFrame;
-using Game.Tool.CSharpExtend;
-using Game.Tool.SkillManager;
-using Game.Tool.SkillManager.Domain.SkillActionUnitModel;
-using Game.UIBase;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using UIFramework;
 using UnityEngine;
 using Log = Game.Tool.Log;
 

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Common.Attributes;
 using Game.Tool.BattleFrame;
-using Game.Tool.SkillExcel;
+using static Game.Tool.SkillExcel;
 using Game.Tool;
 
 namespace Game.Battle

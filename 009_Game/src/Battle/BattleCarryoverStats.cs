@@ -1,5 +1,3 @@
-using Game.Menu;
-using Game.Plan;
 using Game.Tool;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

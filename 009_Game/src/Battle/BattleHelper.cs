@@ -2,17 +2,12 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using DG.Tweening;
-using Game.DataTable;
-using Game.Platform;
-using Game.Sound;
 using Game.Tool.BattleFrame;
 using Game.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Spine.Unity;
-using UI;
 using UnityEngine;
-using UnityEngine.Scripting;
 
 namespace Game.Battle;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using Game.Tool.RoomExcel;
+using static Game.Tool.RoomExcel;
 using Il2CppInterop.Runtime;
 
 namespace Game.Battle;

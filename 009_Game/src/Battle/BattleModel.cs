@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Game.Tool.BattleFrame;
-using Game.Tool.BattleFrame.CustomData;
-using Game.Tool.BattleFrame.AI;
 using UnityEngine;
 using Newtonsoft.Json;
 
 namespace Game.Battle
 {
-    public class BattleModel
+    public class BattleModel : IBattleModel
     {
         [Flags]
         public enum ModelState
@@ -114,6 +112,7 @@ namespace Game.Battle
         public Dictionary<int,int> _roleIdToPlayerIdTable;
 
         public BattleModel(IPathFinding pathFinding,MapData mapData, List<Player> players, int seed)
+            : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<BattleModel>())
         {
             _pathFinding = pathFinding;
             MapData = mapData;

@@ -7,7 +7,6 @@ using DG.Tweening;
 using Il2CppInterop.Runtime.Attributes;
 using Game.Tool.BattleFrame;
 using UnityEngine;
-using UnityEngine.Pool;
 using Il2CppInterop.Common.Attributes;
 using Action = System.Action;
 using System.Text.Json;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Game.Battle;
 using Game.Card;
-using Game.Equipment;
-using Game.Skill;
 
 namespace Game.Battle;
 

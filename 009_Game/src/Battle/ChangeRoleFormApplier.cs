@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Game.Battle;
-using Game.Core;
 using Game.Tool.BattleFrame;
 using MyBox;
 using Newtonsoft.Json;

@@ -9,7 +9,7 @@ public class ChangeRolePositionActionUnit : ActionUnitBase
     public int RoleId;
     public HexTile Tile;
 
-    protected override void ExecuteInner(BattleModel model)
+    public override void ExecuteInner(BattleModel model)
     {
         global::Game.Battle.BattleModel.SetRolePosition(model, PlayerId, RoleId, Tile);
     }

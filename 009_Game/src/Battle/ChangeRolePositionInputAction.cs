@@ -1,7 +1,6 @@
 using Game.Tool.BattleFrame;
 using System.Collections;
 using System.Collections.Generic;
-using API.Client.Protos.ClientMsg;
 using UnityEngine;
 using UnityEngine.Playables;
 

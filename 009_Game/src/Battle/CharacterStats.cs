@@ -1,13 +1,9 @@
 using System;
 using System.Threading.Tasks;
 using UnityEngine;
-using Game.BundleResources;
-using Game.DB;
 using System.Runtime.CompilerServices;
 using Spine.Unity;
 using Game.Tool;
-using Game.Sound;
-using Game.Tool.CameraTween;
 using Game.UI;
 
 namespace Game.Battle

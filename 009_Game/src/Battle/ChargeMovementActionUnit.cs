@@ -1,4 +1,3 @@
-using Game.Battle.Timeline;
 using UnityEngine;
 
 namespace Game.Battle;
@@ -11,7 +10,7 @@ public class ChargeMovementActionUnit : ActionUnitBase
     public Vector2 PerformPos;
     public float Time;
 
-    protected override void ExecuteInner(BattleModel model)
+    public override void ExecuteInner(BattleModel model)
     {
         // TryAdd leaves any movement already recorded for this player and role in place, so a
         // second charge for the same role in one pass is not stored.

@@ -1,4 +1,3 @@
-using Game.Config;
 
 namespace Game.Battle;
 
@@ -11,7 +10,7 @@ public class CheckCriticalHitHappensActionUnit : ActionUnitBase
     public int RandomValue;
     public bool CritcalHappens;
 
-    protected override void ExecuteInner(BattleModel model)
+    public override void ExecuteInner(BattleModel model)
     {
         var attackerAttributes = model.BattleLevelConfig.GetRoleAttributes(AttackerPlayerId, AttackerRoleId);
         var receiverAttributes = model.BattleLevelConfig.GetRoleAttributes(ReceiverPlayerId, ReceiverRoleId);

@@ -1,4 +1,3 @@
-using BattleFrame;
 using UnityEngine;
 using Game;
 using Il2CppSystem.Collections.Generic;

@@ -17,7 +17,7 @@ namespace Game.Battle;
 /// for a loss, plus the attack applier. The pointer constructor wraps an existing native object
 /// without creating one.
 /// </summary>
-public class DamageSkillMainPartApplier(nint pointer) : SkillMainPartApplierBase(pointer)
+public partial class DamageSkillMainPartApplier(nint pointer) : SkillMainPartApplierBase(pointer)
 {
     private static readonly System.IntPtr NativeFieldInfoPtr__ConflictMultiplier_k__BackingField;
 

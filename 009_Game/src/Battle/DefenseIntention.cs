@@ -1,7 +1,3 @@
-using Game.Battle.UI;
-using Game.ScriptableObjecs;
-using Game.UI.BattleUI;
-using Game.UI.DamageTextUI;
 using MyBox;
 using UnityEngine;
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Game.Tool.BattleFrame;
-using Game.Tool.SkillExcel;
+using static Game.Tool.SkillExcel;
 
 
 namespace Game.Battle;

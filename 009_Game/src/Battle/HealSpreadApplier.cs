@@ -1,10 +1,5 @@
 using UnityEngine;
-using Game.Tool.BaseFrame;
 using Game.Tool.BattleFrame;
-using Game.Tool.Logic;
-using Game.EnumData;
-using Game.DataTable;
-using UIFramework;
 using DG.Tweening;
 using Game.Battle;
 using Game.Tool;
