@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using Log = Game.Tool.Log;
 
 namespace Game.Battle
 {

@@ -5,8 +5,12 @@ using static Game.Tool.SkillExcel;
 
 namespace Game.Battle;
 
-public abstract class EffectApplierBase
+public abstract class EffectApplierBase : Il2CppSystem.Object
 {
+    public EffectApplierBase(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     private string _animationName;
 
     public EffectApplierBase(int effectId, int[] values, SkillTarget target, string animationName)
@@ -24,7 +28,7 @@ public abstract class EffectApplierBase
     {
     }
 
-    public abstract IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input);
+    public abstract Il2CppSystem.Collections.Generic.IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input);
 
 	public SkillTarget Target
 	{

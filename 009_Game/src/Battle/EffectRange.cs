@@ -1,3 +1,4 @@
+using Game.Tool;
 using System.Collections.Generic;
 using System.Linq;
 using Game.Battle;

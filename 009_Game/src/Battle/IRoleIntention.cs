@@ -19,4 +19,11 @@ public class IRoleIntention : Il2CppObjectBase
 		: base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// For the game's managed intentions that implement this interface.
+	/// </summary>
+	protected IRoleIntention()
+	{
+	}
 }

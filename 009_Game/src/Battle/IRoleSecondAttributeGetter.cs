@@ -1,3 +1,4 @@
+using Game.Tool;
 namespace Game.Battle
 {
 	/// <summary>

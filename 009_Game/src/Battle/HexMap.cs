@@ -1,0 +1,8 @@
+using System;
+
+namespace Game.Battle;
+
+public class HexMap : Il2CppSystem.Object
+{
+	public HexMap(IntPtr pointer) : base(pointer) { }
+}
