@@ -11,7 +11,7 @@ namespace Game.Battle
 	/// Generic proxy whose native class depends on T, so each closed type resolves its own class
 	/// and method pointers in its static constructor.
 	/// </summary>
-	public class ActionUnitPerformerBase<T> : Il2CppSystem.Object
+	public partial class ActionUnitPerformerBase<T> : Il2CppSystem.Object
 	{
 		[CallerCount(2964)]
 		[CachedScanResults(RefRangeStart = 2261, RefRangeEnd = 5225, XrefRangeStart = 2261, XrefRangeEnd = 5225, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -48,19 +48,6 @@ namespace Game.Battle
 				result = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(returned);
 			}
 			return result;
-		}
-
-		[CallerCount(0)]
-		public virtual unsafe Il2CppSystem.Threading.Tasks.Task PlayInner(T action, RoguelikeBattleControl control)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
-			IntPtr* ptr = stackalloc IntPtr[2];
-			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(action as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(control);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionUnitPerformerBase<T>.NativeMethodInfoPtr_PlayInner_Protected_Abstract_Virtual_New_Task_T_RoguelikeBattleControl_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return returned == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(returned);
 		}
 
 		static ActionUnitPerformerBase()
