@@ -10,7 +10,6 @@ using MyBox;
 using TMPro;
 using UIFramework;
 using UnityEngine;
-using UnityEngine.Localization;
 using UnityEngine.UI;
 
 public partial class DialogManager : MonoBehaviour

@@ -36,8 +36,10 @@ namespace Game.GameFlow
             }
         }
 
+        // OnEnter and OnExit return object so that both the proxy states (Il2CppSystem tasks) and
+        // the managed states (System tasks) override them with their own task type.
         [CallerCount(0)]
-        public virtual unsafe Il2CppSystem.Threading.Tasks.Task OnEnter()
+        public virtual unsafe object OnEnter()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result = IL2CPP
@@ -52,7 +54,7 @@ namespace Game.GameFlow
         }
 
         [CallerCount(0)]
-        public virtual unsafe Il2CppSystem.Threading.Tasks.Task OnExit()
+        public virtual unsafe object OnExit()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result =
@@ -62,6 +64,39 @@ namespace Game.GameFlow
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(result);
+        }
+
+        /// <summary>
+        /// Awaits OnEnter, whether the state hands back a native task (a proxy state, whose return
+        /// type narrows OnEnter to Il2CppSystem's Task) or a managed one (StartState, MenuState).
+        /// </summary>
+        public System.Threading.Tasks.Task Prepare()
+        {
+            return Await(OnEnter());
+        }
+
+        /// <summary>
+        /// The state is current from here on; its loading work has already run in Prepare.
+        /// </summary>
+        public void Enter()
+        {
+        }
+
+        /// <summary>
+        /// Awaits OnExit, native or managed, when the flow moves on to another state.
+        /// </summary>
+        public System.Threading.Tasks.Task Exit()
+        {
+            return Await(OnExit());
+        }
+
+        private static async System.Threading.Tasks.Task Await(object task)
+        {
+            switch (task)
+            {
+                case System.Threading.Tasks.Task managedTask: await managedTask; break;
+                case Il2CppSystem.Threading.Tasks.Task nativeTask: await nativeTask; break;
+            }
         }
 
         [CallerCount(2964)]
