@@ -1,12 +1,16 @@
 using System.Collections.Generic;
 using Game.Tool.BattleFrame;
-using Game.Tool.SkillExcel;
+using static Game.Tool.SkillExcel;
 
 
 namespace Game.Battle;
 
-public abstract class EffectApplierBase
+public abstract class EffectApplierBase : Il2CppSystem.Object
 {
+    public EffectApplierBase(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     private string _animationName;
 
     public EffectApplierBase(int effectId, int[] values, SkillTarget target, string animationName)
@@ -24,7 +28,7 @@ public abstract class EffectApplierBase
     {
     }
 
-    public abstract IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input);
+    public abstract Il2CppSystem.Collections.Generic.IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input);
 
 	public SkillTarget Target
 	{
