@@ -1,20 +1,14 @@
 using System;
 using DG.Tweening;
-using Framework.Actor.Components;
 using Game;
-using Game.BlackSmith;
-using Game.EventComponent;
-using Game.EventComponent.Input;
 using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnityEngine.EventSystems;
 using UnityEngine.Rendering.Universal;
 using UnityEngine.UI;
 using UnityEngine.UI.Extensions;
 using RotaryHeart.Lib.SerializableDictionary;
-using Framework.Actor;
 using Spine.Unity;
 
 
