@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Game.Tool.BattleFrame;
+using static Game.Tool.SkillExcel;
 
 namespace Game.Battle;
 

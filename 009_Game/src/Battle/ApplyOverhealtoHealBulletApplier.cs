@@ -1,5 +1,6 @@
 using Game.Tool;
 using Game.Tool.BattleFrame;
+using static Game.Tool.SkillExcel;
 
 namespace Game.Battle
 {

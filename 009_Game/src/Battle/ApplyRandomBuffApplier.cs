@@ -3,10 +3,10 @@ using Game.Tool.BattleFrame;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
+using static Game.Tool.SkillExcel;
 
 namespace Game.Battle
 {
-    public delegate ActionLogic GetRandomActionUnit(BattleModel model, SkillInput input);
     /// <summary>
     /// Gives each chosen target one buff drawn at random from a fixed candidate list, after the
     /// applier's own buff logic has run.

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using System.Runtime.ExceptionServices;
 using Cinemachine;
 using Game.Battle;
 using Game.Manager;

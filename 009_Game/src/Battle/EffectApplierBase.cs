@@ -5,7 +5,7 @@ using static Game.Tool.SkillExcel;
 
 namespace Game.Battle;
 
-public abstract class EffectApplierBase
+public abstract class EffectApplierBase : Il2CppSystem.Object
 {
     private string _animationName;
 
@@ -24,7 +24,13 @@ public abstract class EffectApplierBase
     {
     }
 
-    public abstract IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input);
+    public EffectApplierBase(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
+    // Appliers whose files hold only their settings (HealSpreadApplier, KillThenRecoverHpApplier,
+    // ...) define no step, so they make no action units.
+    public virtual IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input) { yield break; }
 
 	public SkillTarget Target
 	{

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using Il2CppSystem.Collections.Generic;
-using Game.Battle.Buff;
 using Game.Battle;
 namespace Game.Battle
 {

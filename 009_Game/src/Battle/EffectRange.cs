@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Game.Battle;
+using Game.Tool;
 
 namespace Game.Battle
 {

@@ -3,7 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using System.Diagnostics.CodeAnalysis;
-using System.Linq.Expressions;
 using Game.Battle;
 using Game.Tool;
 

@@ -1,7 +1,5 @@
 using System;
 using Game.Tool.BattleFrame;
-using GameAction.Model;
-using GameAction.Model.Action;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

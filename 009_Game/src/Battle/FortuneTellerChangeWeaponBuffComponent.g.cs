@@ -2,20 +2,11 @@ using System;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using Game.Core;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
-using Il2CppSystem.IO;
 using Il2CppSystem.Collections.Generic;
-using Game.Battle.Skill;
-using Game.Battle.Effect;
-using Game.Battle.Factors;
-using Game.Battle.Spine;
-using Game.Battle.Component;
-using Game.Battle.ActorTrigger;
-using Game.Battle.Buff;
 using Game.Battle;
 namespace Game.Battle
 {

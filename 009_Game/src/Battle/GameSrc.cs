@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using BattleFrame;
 using Game.Tool.BattleFrame;
-using GameTool;
-using GameTool.EventCore;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

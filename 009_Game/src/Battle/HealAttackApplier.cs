@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using Game.Battle.Buff;
 using Game.Tool;
 using Game.Tool.BattleFrame;
 

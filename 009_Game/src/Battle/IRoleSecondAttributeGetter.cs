@@ -1,3 +1,5 @@
+using Game.Tool;
+
 namespace Game.Battle
 {
 	/// <summary>

@@ -2,20 +2,12 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Game.Model;
-using Game.Service;
 using Game.Tool;
 using Game.Battle;
 using Game.Tool.BattleFrame;
-using Game.Tool.Math;
-using Game.Battle.Template;
-using Game.Service.Excel;
 using System.Runtime.CompilerServices;
-using Game.Service.MetaVerse;
-using Il2CppBelriFen.Serializable;
-using Il2CppBelriFen.Tools;
-using Game.UI.Common;
 using Spine.Unity;
+using static Game.Tool.SkillExcel;
 
 namespace Game.Battle
 {

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using System.Timers;
-using SeldaRia;
-using Game.Common.Systems.Actions;
-using Game.GameManager;
 using Game.Tool.BattleFrame;
 using RotaryHeart.Lib.SerializableDictionary;
 using UnityEngine;

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Game.Stroage;
-using Game.Attributes;
 using Game.Tool.BattleFrame;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using Game.Battle;
-using Game.Definition;
 using Game.Tool.BattleFrame;
 using System;
 using System.Collections.Generic;

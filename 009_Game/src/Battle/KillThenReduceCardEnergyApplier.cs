@@ -1,7 +1,6 @@
 #region
 
 using System;
-using Core;
 using Game.Tool.BattleFrame;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

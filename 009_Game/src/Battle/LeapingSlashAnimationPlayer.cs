@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;
 using Game.Tool;
-using Game.Tool.Audio;
 using Game.Tool.BattleFrame;
 using MyBox;
 using RotaryHeart.Lib.SerializableDictionary;
@@ -12,7 +11,6 @@ using Spine.Unity;
 using UnityEngine.Playables;
 using UnityEngine.Rendering;
 using Action = System.Action;
-using Battle.BattleAction;
 
 namespace Game.Battle
 {

@@ -3,10 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using Game;
-using Game.Battle.UI;
 using Game.Battle;
 using Game.Tool.BattleFrame;
-using Game.Battle.DamageHurtSystem;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Game.Tool;
-using Game.Tool.LogTool;
 using Game.UI;
 using UnityEngine;
 

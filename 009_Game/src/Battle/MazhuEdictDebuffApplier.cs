@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Game.Tool;
 using Game.Tool.BattleFrame;
+using static Game.Tool.SkillExcel;
 
 namespace Game.Battle
 {

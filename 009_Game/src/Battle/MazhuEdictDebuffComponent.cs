@@ -1,11 +1,11 @@
 using System;
 using Game.Tool.BattleFrame;
-using Game.Tool.SkillExcel;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
+using static Game.Tool.SkillExcel;
 
 namespace Game.Battle
 {

@@ -1,4 +1,3 @@
-using Game.Tool.NpcExcel;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -9,6 +8,7 @@ using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Threading;
 using Il2CppSystem.Threading.Tasks;
 using TaskAwaiter = Il2CppSystem.Runtime.CompilerServices.TaskAwaiter;
+using static Game.Tool.NpcExcel;
 
 namespace Game.Battle;
 

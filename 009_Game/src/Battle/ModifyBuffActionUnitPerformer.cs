@@ -1,8 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Battle;
-using Game.BattleActionUnit;
-using Game.DataCenter.Battle;
 using Game.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -14,7 +11,7 @@ namespace Game.Battle
 	/// Managed proxy over a native class. Every member forwards to native runtime code, so any
 	/// behaviour change must be made on the native side and not here.
 	/// </summary>
-	public class ModifyBuffActionUnitPerformer : ActionUnitPerformerBase<BattleActionUnit.ModifyBuffActionUnit>
+	public class ModifyBuffActionUnitPerformer : ActionUnitPerformerBase<ModifyBuffActionUnit>
 	{
 		/// <summary>
 		/// Resolves the class and its method handles once per process. The class must be found and
@@ -37,7 +34,7 @@ namespace Game.Battle
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 140515, XrefRangeEnd = 140525, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override global::Il2CppSystem.Threading.Tasks.Task PlayInner(global::Game.BattleActionUnit.ModifyBuffActionUnit action, global::Game.Battle.RoguelikeBattleControl control)
+		public unsafe override global::Il2CppSystem.Threading.Tasks.Task PlayInner(global::Game.Battle.ModifyBuffActionUnit action, global::Game.Battle.RoguelikeBattleControl control)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;

@@ -1,8 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Battle;
-using Game.BattleActionUnit;
-using Game.DataCenter.Battle;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -13,7 +10,7 @@ namespace Game.Battle
 	/// Same forwarding pattern as the plain modify step, but this class declares only PlayInner and
 	/// the constructor.
 	/// </summary>
-	public class ModifyBuffByParameterActionUnitPerformer : ActionUnitPerformerBase<BattleActionUnit.ModifyBuffByParameterActionUnit>
+	public class ModifyBuffByParameterActionUnitPerformer : ActionUnitPerformerBase<ModifyBuffByParameterActionUnit>
 	{
 		static ModifyBuffByParameterActionUnitPerformer()
 		{
@@ -27,7 +24,7 @@ namespace Game.Battle
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 140540, XrefRangeEnd = 140548, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override global::Il2CppSystem.Threading.Tasks.Task PlayInner(global::Game.BattleActionUnit.ModifyBuffByParameterActionUnit action, global::Game.Battle.RoguelikeBattleControl control)
+		public unsafe override global::Il2CppSystem.Threading.Tasks.Task PlayInner(global::Game.Battle.ModifyBuffByParameterActionUnit action, global::Game.Battle.RoguelikeBattleControl control)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;

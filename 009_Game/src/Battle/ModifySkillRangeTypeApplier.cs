@@ -1,10 +1,9 @@
 using System;
-using Game.Tool.ActionSystem;
 using Game.Tool.BattleFrame;
-using Game.Tool.SkillExcel;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using static Game.Tool.SkillExcel;
 
 namespace Game.Battle
 {

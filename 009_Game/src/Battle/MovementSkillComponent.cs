@@ -1,5 +1,4 @@
 using System;
-using Game.Skill;
 using UnityEngine;
 namespace Game.Battle
 {

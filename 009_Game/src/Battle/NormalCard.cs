@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Game.Tool.BattleFrame;
 using Game.Tool;
-using Game.Res;
 namespace Game.Battle
 {
 	public class NormalCard : AbstractCardBase

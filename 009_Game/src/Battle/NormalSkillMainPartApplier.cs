@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using Game.Battle.Buff;
-using Game.Data;
-using Game.Battle.Unit;
 using Game.Tool.BattleFrame;
 
 namespace Game.Battle

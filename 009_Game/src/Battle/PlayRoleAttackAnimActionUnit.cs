@@ -1,13 +1,9 @@
 using System;
-using BattleFrame.Timeline;
 using Game.Battle;
-using Game.SpineAssets;
-using Game.Table;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Linq;
 using Spine;
 
 #pragma warning disable CS1591

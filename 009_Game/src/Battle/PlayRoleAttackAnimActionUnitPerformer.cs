@@ -1,14 +1,11 @@
-using FrameWork.EventRouter;
 using Game.UI;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using DG.Tweening;
-using Game.EventDispatcherEx;
 using Game.Tool;
 using UnityEngine;
-using UnityEngine.Pool;
 using Debug = UnityEngine.Debug;
 
 namespace Game.Battle

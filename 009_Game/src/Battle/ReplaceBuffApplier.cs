@@ -1,8 +1,7 @@
 using System.Collections.Generic;
-using GameConfig.Enums;
-using Game.Config;
 using Game.Tool.BattleFrame;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using static Game.Tool.SkillExcel;
 
 namespace Game.Battle
 {

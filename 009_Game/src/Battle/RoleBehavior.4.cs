@@ -1,14 +1,7 @@
 using System;
-using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using DG.Tweening;
-using Game.Config;
-using Game.Config.Bean;
-using Game.Data;
-using Game.External;
-using Game.Framework;
-using Game.Sound;
 using MoreMountains.Feedbacks;
 using MyBox;
 using RotaryHeart.Lib.SerializableDictionary;

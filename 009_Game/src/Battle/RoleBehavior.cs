@@ -223,4 +223,33 @@ public unsafe partial class RoleBehavior : UnityEngine.MonoBehaviour
         NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoleBehavior>.NativeClassPtr, 100675702);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoleBehavior>.NativeClassPtr, 100675703);
     }
+
+    // The virtual members below had their handles resolved above but no file held them; the role
+    // behaviours (Hero, MagicCircle, Mercury, Alien) override them.
+    public virtual void SetRoleData(Role role)
+    {
+        var __args = stackalloc IntPtr[1];
+        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(role);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SetRoleData_Public_Virtual_New_Void_Role_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual void OnRecycle()
+    {
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnRecycle_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual void StopAnim()
+    {
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_StopAnim_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual UnityEngine.Transform ArrowHead()
+    {
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_ArrowHead_Public_Virtual_New_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Transform>(ret);
+    }
 }

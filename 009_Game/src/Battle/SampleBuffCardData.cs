@@ -1,9 +1,9 @@
 using System;
 using Game.Card;
-using Game.Tool.SkillExcel;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using static Game.Tool.SkillExcel;
 namespace Game.Battle;
 
 /// <summary>

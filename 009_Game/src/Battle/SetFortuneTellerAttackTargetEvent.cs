@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
 using System.Diagnostics.CodeAnalysis;
-using System.Linq.Expressions;
 
 #pragma warning disable CS0109
 

@@ -1,10 +1,10 @@
-using Game.Tool.SkillExcel;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
+using static Game.Tool.SkillExcel;
 
 #nullable enable
 namespace Game.Battle;

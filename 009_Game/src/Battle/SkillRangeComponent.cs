@@ -1,7 +1,6 @@
 using System;
-using Game.Skill;
-using Game.Tool.SkillExcel;
 using UnityEngine;
+using static Game.Tool.SkillExcel;
 namespace Game.Battle
 {
 	/// <summary>

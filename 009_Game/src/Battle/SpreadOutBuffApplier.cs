@@ -85,7 +85,7 @@ namespace Game.Battle
 		/// </summary>
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 166780, XrefRangeEnd = 166788, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-		public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<IActionUnit> Execute(global::Game.Battle.BattleModel model, global::Game.Tool.SkillInput input)
+		public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<IActionUnit> Execute(global::Game.Battle.BattleModel model, global::Game.Battle.SkillInput input)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This holds the two native arguments in declared order: model, then input. A null

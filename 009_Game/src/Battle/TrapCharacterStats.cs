@@ -13,12 +13,10 @@ using Application = UnityEngine.Application;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Random = UnityEngine.Random;
-using Il2CppSystem.Diagnostics;
 using UnityEngine.Rendering;
 using Newtonsoft.Json;
 using System.Security.Cryptography;
 using Debug = UnityEngine.Debug;
-using UIFramework;
 using System.Diagnostics;
 
 

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System.Diagnostics.CodeAnalysis;
-using System.Linq.Expressions;
 using Game.Tool;
 
 #pragma warning disable CS0109

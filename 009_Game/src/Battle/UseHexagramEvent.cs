@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using System.Diagnostics.CodeAnalysis;
-using System.Linq.Expressions;
 
 #pragma warning disable CS0109
 

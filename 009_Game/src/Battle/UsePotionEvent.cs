@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System.Diagnostics.CodeAnalysis;
-using System.Linq.Expressions;
 using Game.Item;
 
 #pragma warning disable CS0109

@@ -1,12 +1,8 @@
 using System;
 using UnityEngine;
 using static UnityEngine.GraphicsBuffer;
-using UnityEngine.UIElements;
 using System.Numerics;
-using Game.Camp;
-using Game.Scene.Camp;
 using UnityEngine.UI.Extensions;
-using Game.Skill;
 using Game.Tool;
 
 namespace Game.Battle
