@@ -1,15 +1,8 @@
 using System;
 
-namespace Game.Battle
+namespace Game.Battle;
+
+public class DamageData : Il2CppSystem.Object
 {
-    /// <summary>
-    /// The native damage record (SkillDamageData extends it) that the attack results list; no file holds it, and
-    /// only proxy signatures name it, so it is a bare proxy.
-    /// </summary>
-    public class DamageData : Il2CppSystem.Object
-    {
-        public DamageData(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
+	public DamageData(IntPtr pointer) : base(pointer) { }
 }

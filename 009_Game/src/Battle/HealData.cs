@@ -1,15 +1,8 @@
 using System;
 
-namespace Game.Battle
+namespace Game.Battle;
+
+public class HealData : Il2CppSystem.Object
 {
-    /// <summary>
-    /// The native heal record that the attack results list; no file holds it, and
-    /// only proxy signatures name it, so it is a bare proxy.
-    /// </summary>
-    public class HealData : Il2CppSystem.Object
-    {
-        public HealData(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
+	public HealData(IntPtr pointer) : base(pointer) { }
 }

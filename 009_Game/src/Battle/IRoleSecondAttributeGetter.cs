@@ -1,5 +1,4 @@
 using Game.Tool;
-
 namespace Game.Battle
 {
 	/// <summary>
