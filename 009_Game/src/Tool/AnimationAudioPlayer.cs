@@ -1,7 +1,4 @@
-using Game.Velririo;
 using UnityEngine;
-using UnifyAssetBundle;
-using ConfigTable;
 using Il2CppInterop.Runtime.Injection;
 using Newtonsoft.Json;
 

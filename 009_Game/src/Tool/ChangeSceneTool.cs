@@ -1,4 +1,3 @@
-using Game.Play;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 

@@ -1,6 +1,5 @@
 using TMPro;
 using UnityEngine;
-using UnityEngine.Serialization;
 namespace Game.Tool;
 public class DamageValueSpecialSetter : EffectSetter
 {

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Threading;
 using System.Threading.Tasks;
-using Game.Data;
 using Game.UI;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,7 +1,6 @@
 using Game.UI;
 using System.Threading.Tasks;
 using UnityEngine;
-using static Game.EventDefine;
 using static Game.Tool.EffectData;
 
 namespace Game.Tool

@@ -4,8 +4,6 @@ using System.Threading;
 using UnityEngine;
 using Game.Battle;
 using System.Threading.Tasks;
-using Game.Define;
-using Game.DataCenter;
 
 namespace Game.Tool
 {

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
-using BattleFrame.Battle.Scripts;
 using Spine.Unity;
 using UnityEngine;
 using Task = System.Threading.Tasks.Task;

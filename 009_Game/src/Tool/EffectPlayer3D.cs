@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using DG.Tweening;
-using Game.Battle.BattleRole;
 using UnityEngine;
 
 namespace Game.Tool

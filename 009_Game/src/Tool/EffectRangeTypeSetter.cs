@@ -1,10 +1,6 @@
 using System;
-using Game.Effect;
-using Game.Gameplay;
-using Game.GameplayLogic;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RotaryHeart.Lib.SerializableDictionary;
-using SkillExcel;
 using UnityEngine;
 
 namespace Game.Tool;

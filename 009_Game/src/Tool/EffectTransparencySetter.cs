@@ -1,5 +1,4 @@
 using Game.Battle;
-using Game.Module.Battle;
 
 namespace Game.Tool;
 

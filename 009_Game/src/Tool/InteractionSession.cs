@@ -1,7 +1,5 @@
 using System.Linq;
 using DG.Tweening;
-using Game.Data;
-using Game.Task;
 using UnityEngine;
 
 namespace Game.Tool;

@@ -1,8 +1,6 @@
 using System;
 using Game.Battle;
-using Game.Common;
 using Game.Item;
-using Game.Local;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

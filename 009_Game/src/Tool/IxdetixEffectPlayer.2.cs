@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using DG.Tweening;
-using Game.Effect;
-using Game.Level;
 using ElnoVia.IxdetixUI;
 using UnityEngine;
 using AudioPlayer = ElnoVia.IxdetixUI.AudioPlayer;

@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Gameplay.ScenesAndNodes;
-using Fenratro;
-using Fenratro.Pool;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -4,7 +4,6 @@ using System.Linq;
 using DG.Tweening;
 using Game.Manager;
 using Game.UI;
-using Game.UI.Room;
 using UnityEngine;
 using Random = UnityEngine.Random;
 

@@ -5,7 +5,6 @@ using System.Linq;
 using Game.Item;
 using Random = System.Random;
 using UnityEngine;
-using UnityEngine.Serialization;
 
 namespace Game.Tool
 {

@@ -1,8 +1,5 @@
 using Cysharp.Threading.Tasks;
-using Game.DataCenter;
-using Game.Tools;
 using Game;
-using Game.Config;
 using MyBox;
 using System;
 using UnityEngine;
@@ -12,10 +9,6 @@ using Random = UnityEngine.Random;
 using Game.UI;
 using DG.Tweening;
 using I2.Loc;
-using Game.TimeLine;
-using Game.Scene;
-using Game.Puzzle;
-using Game.Story;
 
 namespace Game.Tool
 {

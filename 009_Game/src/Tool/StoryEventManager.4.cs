@@ -3,7 +3,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
 using Game.Dungeon;
-using Game.WorldMap;
 using UnityEngine;
 
 namespace Game.Tool;

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using Game.Battle;
-using Game.Config;
-using Game.Data;
 using Game.UI;
 using UnityEngine;
 using Object = Il2CppSystem.Object;

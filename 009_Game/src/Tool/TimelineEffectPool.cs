@@ -1,4 +1,3 @@
-using Game.Config;
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;

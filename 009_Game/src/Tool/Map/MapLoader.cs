@@ -1,5 +1,4 @@
 using System;
-using Game.View.ViewRoot.BattleLayer;
 using MyBox;
 using UnityEngine;
 using UnityEngine.Tilemaps;

@@ -3,17 +3,12 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading.Tasks;
-using BattleFrame;
 using DG.Tweening;
-using Game.LevelData;
 using Game.Tool.Map;
-using LocalData;
 using Newtonsoft.Json;
-using UIFramework;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.AddressableAssets.ResourceLocators;
-using UnityEngine.Profiling;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine.Rendering;
 using UnityEngine.Tilemaps;
@@ -21,7 +16,6 @@ using UnityEngine.UI;
 using Debug = UnityEngine.Debug;
 using MapDataContainer = Game.Tool.Map.MapDataContainer;
 using TileData = Game.Tool.Map.MapDataContainer.TileData;
-using UnityEngine.Experimental.Rendering;
 
 namespace Game.Tool.Map
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine.Playables;
-using UnityEngine.Assertions;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Type = System.Type;

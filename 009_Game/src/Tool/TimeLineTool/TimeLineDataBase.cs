@@ -1,5 +1,5 @@
-using Game.Battle.Role;
-using Game.Battle.RoleRelationship;
+using static Game.Battle.Role;
+using static Game.Battle.RoleRelationship;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;

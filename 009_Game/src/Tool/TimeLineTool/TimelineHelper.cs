@@ -1,8 +1,6 @@
 using Game;
 using Game.Battle;
-using Game.Plot;
 using Game.Tool.TimeLineTool;
-using Game.Tool.TimeLineTool.Signal;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Timeline;
