@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RotaryHeart.Lib.SerializableDictionary;
+using static Game.Tool.SkillExcel;
 using UnityEngine;
 
 namespace Game.Tool;

@@ -6,7 +6,7 @@ namespace Game.Tool
     /// One shared T per closed generic type, built on first Instance access; Lazy's default mode
     /// makes that creation thread-safe.
     /// </summary>
-    public class Singleton<T> where T : class, new()
+    public class Singleton<T> : Il2CppSystem.Object where T : class, new()
     {
         private static readonly Lazy<T> _instance;
 
@@ -16,6 +16,10 @@ namespace Game.Tool
         }
 
         protected Singleton()
+        {
+        }
+
+        protected Singleton(IntPtr pointer) : base(pointer)
         {
         }
         
