@@ -29,7 +29,7 @@ public class DontDestroyOnLoad : MonoBehaviour
         // This first call has no use for its result; it throws if the proxy no longer points at a
         // live native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_runtime_invoke(DontDestroyOnLoad.NativeMethodInfoPtr_Awake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
         // Any exception thrown inside the native method is rethrown here as a managed exception,
         // so no native failure is ever silently lost.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -39,7 +39,7 @@ public class DontDestroyOnLoad : MonoBehaviour
     [CachedScanResults(RefRangeStart = 296, RefRangeEnd = 409, XrefRangeStart = 296, XrefRangeEnd = 409, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe DontDestroyOnLoad() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DontDestroyOnLoad>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(DontDestroyOnLoad.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -49,7 +49,7 @@ public class DontDestroyOnLoad : MonoBehaviour
         // because every handle is taken from this class pointer.
         Il2CppClassPointerStore<DontDestroyOnLoad>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.dll", "Game.Tool", "DontDestroyOnLoad");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DontDestroyOnLoad>.NativeClassPtr);
-        DontDestroyOnLoad.NativeMethodInfoPtr_Awake_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DontDestroyOnLoad>.NativeClassPtr, 100669777);
-        DontDestroyOnLoad.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DontDestroyOnLoad>.NativeClassPtr, 100669778);
+        NativeMethodInfoPtr_Awake_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DontDestroyOnLoad>.NativeClassPtr, 100669777);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DontDestroyOnLoad>.NativeClassPtr, 100669778);
     }
 }
