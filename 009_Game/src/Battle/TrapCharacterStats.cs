@@ -13,7 +13,6 @@ using Application = UnityEngine.Application;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Random = UnityEngine.Random;
-using Il2CppSystem.Diagnostics;
 using UnityEngine.Rendering;
 using Newtonsoft.Json;
 using System.Security.Cryptography;
