@@ -1,5 +1,6 @@
 using Game.Tool;
 using Game.Tool.Map;
+using Game.Tool.Signal;
 using Game.Tool.TimeLineTool;
 using Il2CppInterop.Runtime;
 using UnityEngine;
@@ -63,6 +64,27 @@ namespace Game.Tests
             Assert.False(unit.HasTrack("Dialog"));
             director.playableAsset = timeline;
             Assert.True(unit.HasTrack("Dialog"));
+        }
+
+        [Fact]
+        public void SignalReceiverRunsTheCallbackLastRegisteredUnderAName()
+        {
+            var receiver = new GameObject("timeline").AddComponent<UniversalSignalReceiver>();
+            var tile = new MapDataContainer.TileData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapDataContainer.TileData>.NativeClassPtr));
+            var calls = new System.Collections.Generic.List<string>();
+
+            receiver.RegisterEvent<MapDataContainer.TileData>("ShowTile", (System.Action<MapDataContainer.TileData>)(t => calls.Add("first")));
+            receiver.RegisterEvent<MapDataContainer.TileData>("ShowTile", (System.Action<MapDataContainer.TileData>)(t => calls.Add(t == tile ? "tile" : "other")));
+            receiver.RegisterEvent("Fade", (System.Action)(() => calls.Add("fade")));
+
+            receiver.TriggerEventManually("ShowTile", tile);
+            receiver.TriggerEventManually("Fade");
+            // An unknown or removed name is ignored.
+            receiver.TriggerEventManually("Shake");
+            receiver.UnregisterEvent("Fade");
+            receiver.TriggerEventManually("Fade");
+
+            Assert.Equal(new[] { "tile", "fade" }, calls);
         }
 
         [Fact]
