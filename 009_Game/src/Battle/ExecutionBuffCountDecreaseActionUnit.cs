@@ -44,6 +44,18 @@ namespace Game.Battle
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
+        // The native constructor whose handle the static constructor resolves; the params form
+        // below passes its ids on to it.
+        public unsafe ExecutionBuffCountDecreaseActionUnit(int playerId, int roleId, Il2CppStructArray<int> buffIds) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExecutionBuffCountDecreaseActionUnit>.NativeClassPtr))
+        {
+            IntPtr* ptr = stackalloc IntPtr[3];
+            ptr[0] = (IntPtr)(&playerId);
+            ptr[1] = (IntPtr)(&roleId);
+            ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(buffIds);
+            IL2CPP.il2cpp_runtime_invoke(ExecutionBuffCountDecreaseActionUnit.NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
         /// <summary>
         /// The managed array is copied into a new native int array, so later changes to buffIds are
         /// not seen by this unit. An empty params list still gives a non-null, zero-length array.

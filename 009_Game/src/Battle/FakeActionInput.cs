@@ -89,6 +89,17 @@ namespace Game.Battle
 			return result;
 		}
 
+		// The native constructor whose handle the static constructor resolves; the params form
+		// below passes its array on to it.
+		public unsafe FakeActionInput(Il2CppReferenceArray<IActionUnit> action) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FakeActionInput>.NativeClassPtr))
+		{
+			global::System.IntPtr intPtr;
+			void** ptr = stackalloc void*[1];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
+			IL2CPP.il2cpp_runtime_invoke(FakeActionInput.NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_IActionUnit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
 		/// <summary>
 		/// The params array is wrapped in a native reference array and passed on as the enumerable,
 		/// so the constructor taking a reference array is never bound here. Changes to the managed

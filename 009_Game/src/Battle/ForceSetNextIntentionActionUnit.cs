@@ -34,6 +34,18 @@ namespace Game.Battle
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
+        // The native constructor whose handle the static constructor resolves; the params form
+        // below passes its intentions on to it.
+        public unsafe ForceSetNextIntentionActionUnit(int playerId, int roleId, Il2CppReferenceArray<IRoleIntention> nextIntention) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ForceSetNextIntentionActionUnit>.NativeClassPtr))
+        {
+            IntPtr* ptr = stackalloc IntPtr[3];
+            ptr[0] = (IntPtr)(&playerId);
+            ptr[1] = (IntPtr)(&roleId);
+            ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(nextIntention);
+            IL2CPP.il2cpp_runtime_invoke(ForceSetNextIntentionActionUnit.NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Il2CppReferenceArray_1_IRoleIntention_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
         /// <summary>
         /// The intentions are copied into a new native reference array, so changing the managed
         /// array afterwards has no effect. An empty params list gives a zero-length array, not

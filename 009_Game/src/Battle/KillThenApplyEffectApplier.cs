@@ -165,7 +165,7 @@ namespace Game.Battle
             /// than the field directly. Before the first MoveNext, or after the sequence ends, it
             /// reflects whatever the native iterator left in place.
             /// </summary>
-            public Game.Tool.BattleFrame.IActionUnit Current
+            public unsafe Game.Tool.BattleFrame.IActionUnit Current
             {
                 [Il2CppInterop.Common.Attributes.CallerCount(14)]
                 [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart=24478, RefRangeEnd=24492, XrefRangeStart=24478, XrefRangeEnd=24492, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
@@ -192,7 +192,7 @@ namespace Game.Battle
             /// The same current item, fetched through the non-generic enumerator interface and
             /// typed as a plain object.
             /// </summary>
-            public Il2CppSystem.Object NonGenericCurrent
+            public unsafe Il2CppSystem.Object NonGenericCurrent
             {
                 [Il2CppInterop.Common.Attributes.CallerCount(14)]
                 [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart=24478, RefRangeEnd=24492, XrefRangeStart=24478, XrefRangeEnd=24492, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]

@@ -8,6 +8,7 @@ using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Threading;
 using Il2CppSystem.Threading.Tasks;
 using TaskAwaiter = Il2CppSystem.Runtime.CompilerServices.TaskAwaiter;
+using IntPtr = System.IntPtr;
 using static Game.Tool.NpcExcel;
 
 namespace Game.Battle;
