@@ -28,7 +28,10 @@ public abstract class EffectApplierBase : Il2CppSystem.Object
     {
     }
 
-    public abstract Il2CppSystem.Collections.Generic.IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input);
+    // Appliers whose files hold only their settings (HealSpreadApplier, KillThenRecoverHpApplier,
+    // ...) define no step, so they make no action units. The proxies override this with the native
+    // enumerable, which is a managed one too.
+    public virtual IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input) { yield break; }
 
 	public SkillTarget Target
 	{
