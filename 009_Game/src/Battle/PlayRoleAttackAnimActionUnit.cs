@@ -1,8 +1,5 @@
 using System;
-using BattleFrame.Timeline;
 using Game.Battle;
-using Game.SpineAssets;
-using Game.Table;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

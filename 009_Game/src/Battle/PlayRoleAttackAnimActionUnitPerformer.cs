@@ -1,11 +1,9 @@
-using FrameWork.EventRouter;
 using Game.UI;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using DG.Tweening;
-using Game.EventDispatcherEx;
 using Game.Tool;
 using UnityEngine;
 using Debug = UnityEngine.Debug;

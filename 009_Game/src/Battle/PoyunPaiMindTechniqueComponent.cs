@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Game.DataEntity;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Credit;
-using DropPay;
 using Game.Battle;
-using Game.Battle.CombatEntity;
 using Game.Item;
-using Game.PlayerLogger;
-using Game.Serialization;
 using Game.Tool;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

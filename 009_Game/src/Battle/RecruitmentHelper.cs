@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Game.Battle.Role;
 using Game.Tool;
 using UnityEngine;
 using Random = System.Random;

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GameConfig.Enums;
-using Game.Config;
 using Game.Tool.BattleFrame;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Game.Tool;
 using Game.Item;
-using BattleFrame;
 using MyBox;
 using Spine;
 namespace Game.Battle

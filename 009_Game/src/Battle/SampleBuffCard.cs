@@ -1,10 +1,6 @@
-using Game.Tool.Battle;
 using System;
 using System.Collections.Generic;
-using com.ixdanex.core.UIFramework;
 using Game.Tool.BattleFrame;
-using Game.Data;
-using SpiderStroy.Tool;
 using Game.Tool;
 using UnityEngine;
 using Game.UI;

@@ -1,6 +1,6 @@
 using System;
 using Game.Card;
-using Game.Tool.SkillExcel;
+using static Game.Tool.SkillExcel;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Game.Rule;
 using Game.Tool.BattleFrame;
 using UniRx;
 using UniRx.Triggers;

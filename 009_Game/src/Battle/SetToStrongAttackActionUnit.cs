@@ -1,5 +1,3 @@
-using BattleFrame;
-using BattleFrame.Battle;
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

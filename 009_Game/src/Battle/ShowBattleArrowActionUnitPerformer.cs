@@ -1,8 +1,5 @@
 using System.Linq;
 using System.Threading.Tasks;
-using RoguelikeFramework.Presentations.Battle;
-using RoguelikeFramework.Presentations.BattleLayout;
-using RoguelikeFramework.Repositories.Assets;
 using UnityEngine;
 
 namespace Game.Battle;

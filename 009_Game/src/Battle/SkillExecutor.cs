@@ -1,6 +1,6 @@
 using Game;
 using Game.Tool.BattleFrame;
-using Game.Tool.SkillExcel;
+using static Game.Tool.SkillExcel;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,4 +1,4 @@
-using Game.Tool.SkillExcel;
+using static Game.Tool.SkillExcel;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

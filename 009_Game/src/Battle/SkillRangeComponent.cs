@@ -1,6 +1,5 @@
 using System;
-using Game.Skill;
-using Game.Tool.SkillExcel;
+using static Game.Tool.SkillExcel;
 using UnityEngine;
 namespace Game.Battle
 {

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Game.Tool.BattleFrame;
-using Game.Config;
-using Game.Utility;
-using Game.Battle.SkillEffect;
 using UnityEngine;
 
 namespace Game.Battle

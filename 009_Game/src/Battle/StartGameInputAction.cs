@@ -1,5 +1,4 @@
 using System.Collections;
-using Game.Utility;
 using Game.Tool.BattleFrame;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,13 +5,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 
-using BattleFrame.Inputs;
-using BattleFrame.Datas;
-using BattleFrame.Configs;
-using BattleFrame.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using DG.Tweening;
-using BattleFrame;
 using Il2CppInterop.Common.Attributes;
 
 namespace Game.Battle

@@ -1,7 +1,5 @@
-using Game.Manager.Battle;
 using System.Collections.Generic;
 using System.Linq;
-using Game.Skill;
 using MyBox;
 using UnityEngine;
 namespace Game.Battle

@@ -1,5 +1,4 @@
 using System;
-using Game.Battle.BattlePlayer;
 using Game.Card;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

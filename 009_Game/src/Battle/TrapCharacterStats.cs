@@ -17,7 +17,6 @@ using UnityEngine.Rendering;
 using Newtonsoft.Json;
 using System.Security.Cryptography;
 using Debug = UnityEngine.Debug;
-using UIFramework;
 using System.Diagnostics;
 
 

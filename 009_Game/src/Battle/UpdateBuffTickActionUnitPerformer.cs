@@ -1,7 +1,6 @@
 using System;
 using Game;
 using Game.Battle;
-using Game.Battle.Arch;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using BattleFrame;
 using DG.Tweening;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;

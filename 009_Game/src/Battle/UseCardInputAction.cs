@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using DG.Tweening;
-using Game.Battle.EventTrigger;
-using Game.Battle.RoleComponent;
 using Game.Card;
 using Game.Tool;
 using Game.Tool.BattleFrame;

@@ -2,11 +2,6 @@ namespace Game.Battle
 {
     #region Libraries
     using System.Collections.Generic;
-    using Card;
-    using CharacterStat;
-    using GameCommond;
-    using Tool.BattleFrame;
-    using Types;
     using UnityEngine;
     using static ConfigManager;
     #endregion

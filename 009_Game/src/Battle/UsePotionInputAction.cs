@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Game.Debug;
 using Game.Item;
 using Game.Tool.BattleFrame;
 

@@ -1,10 +1,7 @@
 using System;
 using UnityEngine;
 using System.Numerics;
-using Game.Camp;
-using Game.Scene.Camp;
 using UnityEngine.UI.Extensions;
-using Game.Skill;
 using Game.Tool;
 
 namespace Game.Battle
