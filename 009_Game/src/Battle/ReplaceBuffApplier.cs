@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Game.Tool.BattleFrame;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using static Game.Tool.SkillExcel;
 
 namespace Game.Battle
 {

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using DG.Tweening;

@@ -1,6 +1,6 @@
 using System;
-using static Game.Tool.SkillExcel;
 using UnityEngine;
+using static Game.Tool.SkillExcel;
 namespace Game.Battle
 {
 	/// <summary>
