@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using static UnityEngine.GraphicsBuffer;
 using System.Numerics;
 using UnityEngine.UI.Extensions;
 using Game.Tool;
