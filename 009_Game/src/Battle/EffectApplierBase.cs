@@ -7,6 +7,10 @@ namespace Game.Battle;
 
 public abstract class EffectApplierBase : Il2CppSystem.Object
 {
+    public EffectApplierBase(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     private string _animationName;
 
     public EffectApplierBase(int effectId, int[] values, SkillTarget target, string animationName)
@@ -24,12 +28,9 @@ public abstract class EffectApplierBase : Il2CppSystem.Object
     {
     }
 
-    public EffectApplierBase(System.IntPtr pointer) : base(pointer)
-    {
-    }
-
     // Appliers whose files hold only their settings (HealSpreadApplier, KillThenRecoverHpApplier,
-    // ...) define no step, so they make no action units.
+    // ...) define no step, so they make no action units. The proxies override this with the native
+    // enumerable, which is a managed one too.
     public virtual IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input) { yield break; }
 
 	public SkillTarget Target

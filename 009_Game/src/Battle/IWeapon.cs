@@ -1,15 +1,8 @@
 using System;
 
-namespace Game.Battle
+namespace Game.Battle;
+
+public class IWeapon : Il2CppSystem.Object
 {
-    /// <summary>
-    /// The native weapon interface that Role.Weapon and FortuneTeller.BaseWeapon hold; no file holds
-    /// it, and only proxy signatures name it, so it is a bare proxy.
-    /// </summary>
-    public class IWeapon : Il2CppSystem.Object
-    {
-        public IWeapon(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
+	public IWeapon(IntPtr pointer) : base(pointer) { }
 }

@@ -1,8 +1,7 @@
 namespace Game.Battle
 {
     /// <summary>
-    /// 召唤物的存储器: the battle model's store of summons. No file holds it; BattleModel makes one
-    /// bound to itself and, when copied, one bound to the copy.
+    /// 召唤物的存储器: belongs to one battle model; a copy belongs to the model it is copied for.
     /// </summary>
     public class SummonStorer
     {

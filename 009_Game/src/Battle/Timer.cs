@@ -1,8 +1,7 @@
 namespace Game.Battle
 {
     /// <summary>
-    /// 计时器: the battle model's timer. No file holds it; BattleModel makes one and copies it with
-    /// the model. It holds no state that any caller reads.
+    /// 计时器: the battle model's timer. A copy starts as a new timer, as the model's copy does.
     /// </summary>
     public class Timer
     {
