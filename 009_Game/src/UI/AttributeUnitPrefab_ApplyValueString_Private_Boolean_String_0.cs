@@ -1,4 +1,3 @@
-using Game.Utils;
 using TMPro;
 
 namespace Game.UI

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Game.UI;
-using Game.Data;
 
 namespace Game.UI
 {

@@ -4,8 +4,6 @@ using System.Threading.Tasks;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using ET;
-using Game.DataConfBase;
 namespace Game.UI
 {
     public partial class AttributeUnitPrefab

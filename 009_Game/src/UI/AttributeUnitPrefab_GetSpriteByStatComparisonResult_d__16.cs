@@ -3,9 +3,6 @@ using System.Threading.Tasks;
 using UnityEngine.UI;
 using Game.Tool;
 using UnityEngine;
-using Game.DataConfBase;
-using Game.Utils;
-using ET;
 namespace Game.UI
 {
     public partial class AttributeUnitPrefab

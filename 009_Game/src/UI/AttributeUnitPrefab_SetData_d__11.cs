@@ -1,8 +1,6 @@
 using System;
 using Game.Tool;
 using System.Threading.Tasks;
-using Game.DataConfBase;
-using Game.Utils;
 using TMPro;
 using UnityEngine.UI;
 namespace Game.UI

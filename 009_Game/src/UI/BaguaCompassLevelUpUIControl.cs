@@ -11,7 +11,7 @@ using Il2CppSystem.Threading.Tasks;
 
 namespace Game.UI;
 
-public partial class BaguaCompassLevelUpUIControl : GameUIControlBase<BaguaCompassLevelUpUIView>
+public partial class BaguaCompassLevelUpUIControl : Game.Tool.UIControlBase<BaguaCompassLevelUpUIView>
 {
 	private static readonly IntPtr NativeFieldInfoPtr__currentTrigram;
 

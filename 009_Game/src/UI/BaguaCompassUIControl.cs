@@ -1,5 +1,5 @@
 using Game.Tool;
-using Game.Tool.UIStorer;
+using static Game.Tool.UIStorer;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Game.Tool;
-using Game.Tool.UIStorer;
+using static Game.Tool.UIStorer;
 
 namespace Game.UI;
 
@@ -16,7 +16,7 @@ namespace Game.UI;
 /// IL2CPP runtime through method pointers resolved once in the static constructor, so no logic
 /// lives on the managed side.
 /// </summary>
-public class BattleCheatUIControl : GameUIControlBase<BattleCheatUIView>
+public class BattleCheatUIControl : Game.Tool.UIControlBase<BattleCheatUIView>
 {
     // Method info pointers:
     private static readonly nint NativeMethodInfoPtr_get_UIName_Public_Virtual_get_String_0;

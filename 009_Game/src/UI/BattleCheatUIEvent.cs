@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Game.Tool;
-using Game.Tool.UIStorer;
+using static Game.Tool.UIStorer;
 
 namespace Game.UI;
 

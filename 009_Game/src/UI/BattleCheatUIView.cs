@@ -3,18 +3,8 @@ using System.Threading.Tasks;
 using TMPro;
 using Game.UI;
 using DG.Tweening;
-using Game.Asset;
-using Game.Config;
 using Game.Manager;
-using Game.Message;
-using SerializableCollection;
 using Game.Battle;
-using Game.Event;
-using Game.Message.Fight;
-using Game.Common;
-using Game.Role;
-using Game.Model;
-using Game.Data;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -14,7 +14,7 @@ namespace Game.UI;
 /// method or field resolved in the static constructor, so the signatures here must keep matching
 /// the native ones.
 /// </summary>
-public class BattleConflictInfoUIControl : GameUIControlBase<BattleConflictInfoUIView>
+public class BattleConflictInfoUIControl : Game.Tool.UIControlBase<BattleConflictInfoUIView>
 {
 	public override unsafe string UIName
 	{

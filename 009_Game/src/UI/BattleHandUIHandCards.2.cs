@@ -3,10 +3,8 @@ using System.Threading;
 using Game.Card;
 using Game.Tool;
 using Game.Battle;
-using Game.BattleRenderer;
 using UnityEngine;
 using UnityEngine.UI;
-using UIFramework;
 
 namespace Game.UI;
 

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Linq;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Threading;
 using Il2CppSystem.Threading.Tasks;

@@ -1,5 +1,4 @@
 using System;
-using Game.Battle.BattleModel;
 using Game.Card;
 using Game.Tool;
 using Il2CppInterop.Common.Attributes;

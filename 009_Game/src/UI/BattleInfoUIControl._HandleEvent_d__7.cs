@@ -1,6 +1,6 @@
 namespace Game.UI;
 
-public partial class BattleInfoUIControl : GameUIControlBase<BattleInfoUIView>
+public partial class BattleInfoUIControl : Game.Tool.UIControlBase<BattleInfoUIView>
 {
     /// <summary>
     /// State for the HandleEvent async method. It is a native value type, and this wrapper refers

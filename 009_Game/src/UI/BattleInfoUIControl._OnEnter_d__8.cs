@@ -1,6 +1,6 @@
 namespace Game.UI;
 
-public partial class BattleInfoUIControl : GameUIControlBase<BattleInfoUIView>
+public partial class BattleInfoUIControl : Game.Tool.UIControlBase<BattleInfoUIView>
 {
     /// <summary>
     /// State for the OnEnter async method. It is a boxed native value type and has no event field.

@@ -1,6 +1,6 @@
 namespace Game.UI;
 
-public partial class BattleInfoUIControl : GameUIControlBase<BattleInfoUIView>
+public partial class BattleInfoUIControl : Game.Tool.UIControlBase<BattleInfoUIView>
 {
     /// <summary>
     /// State for the OnExit async method. Its layout matches OnEnter's: state, builder, this and

@@ -1,6 +1,6 @@
 namespace Game.UI;
 
-public partial class BattleInfoUIControl : GameUIControlBase<BattleInfoUIView>
+public partial class BattleInfoUIControl : Game.Tool.UIControlBase<BattleInfoUIView>
 {
     /// <summary>
     /// Holds the native shared instance and the cached delegates for the lambdas that capture

@@ -1,6 +1,6 @@
 namespace Game.UI;
 
-public partial class BattleInfoUIControl : GameUIControlBase<BattleInfoUIView>
+public partial class BattleInfoUIControl : Game.Tool.UIControlBase<BattleInfoUIView>
 {
     /// <summary>
     /// Native field handle for _control, resolved once in the static constructor. The _control

@@ -1,23 +1,14 @@
 using System;
 using System.Collections.Generic;
-using Game.Skill;
 using Game.Tool;
 using UnityEngine;
-using Game.Character;
 using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
 using UnityEngine.Events;
-using Game.Json.Json;
-using Server.Data;
-using Server.Data.UIEvents;
 using UnityEngine.UI;
 using TMPro;
 using DG.Tweening;
-using Server.Tool.FrameTask;
-using Server.Data.PlayerEvents;
-using Server.Data.SaveTableProject;
-using Game.Tool.UIStorer;
-using Server.Data.BattleEvents;
+using static Game.Tool.UIStorer;
 
 namespace Game.UI
 {

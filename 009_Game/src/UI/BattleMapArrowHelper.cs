@@ -6,7 +6,6 @@ using Object = UnityEngine.Object;
 using TMPro;
 using System.Collections.Generic;
 using UnityEngine.Tilemaps;
-using BattleFrame;
 using Game.Battle;
 using DG.Tweening;
 using Il2CppInterop.Common.Attributes;

@@ -2,7 +2,6 @@ using Game.Battle;
 using Game.Tool;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Text;
 using System;
 using Il2CppSystem.Threading.Tasks;
 using UnityEngine;

@@ -13,12 +13,7 @@ using UnityEngine;
 using DG.Tweening;
 using UnityEngine.Timeline;
 using System.Threading;
-using Game.Battle.Buff;
-using Game.Fight;
 using Il2CppSystem.Threading;
-using Game.Battle.Cameras;
-using BattleFrame;
-using BattleFrame.Models;
 
 namespace Game.UI
 {

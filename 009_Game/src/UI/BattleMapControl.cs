@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Game.Battle;
 using Game.Tool;
-using Game.Tool.UIStorer;
+using static Game.Tool.UIStorer;
 using UnityEngine;
 using Task = System.Threading.Tasks.Task;
 

@@ -1,11 +1,7 @@
 using Game.Battle;
-using Game.Definition;
-using Game.Enums;
 using Game.Manager;
 using Game.Tool;
 using Game.Tool.Map;
-using MapGenerator;
-using RhythmShooterSDK;
 using Spine.Unity;
 using System.Threading.Tasks;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using Game.Battle;
-using Game.Resource;
 using Game.Tool;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -10,7 +10,7 @@ using Task = Il2CppSystem.Threading.Tasks.Task;
 
 namespace Game.UI
 {
-    public partial class BattleMapPlotPerformerControl : GameUIControlBase<BattleMapPlotPerformerView>
+    public partial class BattleMapPlotPerformerControl : Game.Tool.UIControlBase<BattleMapPlotPerformerView>
     {
         /// <summary>
         /// Native field handle for "_data", resolved once in the static constructor; the property

@@ -8,7 +8,6 @@ using Game.Audio;
 using Game.Battle;
 using Game.Dungeon;
 using Game.Tool;
-using Game.UI.FloatingTexts;
 using UnityEngine;
 using Object = UnityEngine.Object;
 

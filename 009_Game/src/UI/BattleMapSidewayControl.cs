@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
-using Battle;
 using Cinemachine;
-using CustomLog;
 using DG.Tweening;
 using Game.Battle;
-using Game.Log;
 using Game.Tool;
-using Game.Tool.UIStorer;
+using static Game.Tool.UIStorer;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using TimeSpan = Il2CppSystem.TimeSpan;

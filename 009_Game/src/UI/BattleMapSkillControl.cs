@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using DG.Tweening;
-using Game.Framework;
 using Game.Tool;
 using UnityEngine;
 using System.Threading.Tasks;

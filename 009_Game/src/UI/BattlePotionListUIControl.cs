@@ -5,10 +5,9 @@ using System.Threading.Tasks;
 using DG.Tweening;
 using Game.Audio;
 using Game.Battle;
-using Game.Data;
 using Game.Dungeon;
 using Game.Tool;
-using Game.Tool.UIStorer;
+using static Game.Tool.UIStorer;
 using UnityEngine;
 
 namespace Game.UI

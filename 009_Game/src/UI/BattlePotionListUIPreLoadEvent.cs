@@ -2,23 +2,15 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 using System;
 using System.Runtime.CompilerServices;
-using GameBaseFrame;
 using Game;
-using il2cpp;
 using Newtonsoft.Json;
 using UnityEngine;
 using UnityEngine.U2D;
-using BattleFrame;
-using Game.Battler;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using DG.Tweening;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using Game.Res;
-using BattleMessage;
-using Game.Scene;
-using Game.StaticData;
 
 
 namespace Game.UI

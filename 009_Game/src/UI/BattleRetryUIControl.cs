@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Game.UI;
 
-public class BattleRetryUIControl : GameUIControlBase<BattleRetryUIView>
+public class BattleRetryUIControl : Game.Tool.UIControlBase<BattleRetryUIView>
 {
 	[ObfuscatedName("Game.UI.BattleRetryUIControl+<HandleEvent>d__6")]
 	public sealed class _HandleEvent_d__6 : Il2CppSystem.ValueType

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Game.AccountSystem;
 using Game.Dungeon;
 using Game.Tool;
 using Game.UI;

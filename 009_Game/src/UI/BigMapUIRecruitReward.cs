@@ -2,8 +2,6 @@ using Game.Tool;
 
 using System;
 using Game.Battle;
-using Game.Data;
-using Game.Enum;
 using Game.Manager;
 using Game.UI;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

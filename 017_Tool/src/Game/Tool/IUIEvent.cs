@@ -18,5 +18,10 @@ namespace Game.Tool
 		public IUIEvent(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		/// <summary>A managed event of the game's screens (part 009), made without a native pointer.</summary>
+		protected IUIEvent()
+		{
+		}
 	}
 }

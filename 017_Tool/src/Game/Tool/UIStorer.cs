@@ -243,7 +243,27 @@ namespace Game.Tool
 			Date,
 			BattleInfo,
 			Loading,
-			Tutorial
+			Tutorial,
+			// The layers and screens that the game's screens (part 009) name as their UIType.
+			None,
+			Normal,
+			Scene,
+			Main,
+			Page,
+			View,
+			Popup,
+			Overlay,
+			Top,
+			Persistent,
+			First,
+			Fluctuation,
+			FirstStoreBufferedPop,
+			fix,
+			ExitCurrentUI,
+			CloseOtherUI,
+			BigMapUI,
+			DungeonResultUIView,
+			RecruitGameResultUIView
 		}
 
 		/// <summary>
