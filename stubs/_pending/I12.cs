@@ -97,10 +97,6 @@ namespace Il2CppSystem.Runtime.CompilerServices
         public AsyncVoidMethodBuilder(IntPtr pointer) : base(pointer) { }
     }
 
-    public partial class AsyncTaskMethodBuilder<TResult> : ValueType
-    {
-        public AsyncTaskMethodBuilder(IntPtr pointer) : base(pointer) { }
-    }
 }
 
 namespace Il2CppSystem.Threading.Tasks
