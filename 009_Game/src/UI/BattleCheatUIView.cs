@@ -10,7 +10,7 @@ using UnityEngine.UI;
 
 namespace Game.UI
 {
-    public class BattleCheatUIView : GameUIViewBase
+    public class BattleCheatUIView : UIViewBase
     {
         public GameObject _showDamageGO;
 

@@ -457,6 +457,24 @@ namespace Game.UI
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(intPtr);
         }
 
+        /// <summary>
+        /// The wait each input handler does for its own component kind; the native method is
+        /// abstract, so dispatch always reaches the handler's override.
+        /// </summary>
+        public virtual unsafe Il2CppSystem.Threading.Tasks.Task WaitForInputInner(global::Game.Battle.BattleModel model, T component, global::Game.Battle.SkillInput input, Il2CppSystem.Threading.CancellationToken cancelToken)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            void** ptr = stackalloc void*[4];
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(model);
+            ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)component);
+            ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(input);
+            ptr[3] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancelToken));
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WaitForInputInner_Protected_Abstract_Virtual_New_Task_BattleModel_T_SkillInput_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(intPtr);
+        }
+
         [CallerCount(6)]
         [CachedScanResults(RefRangeStart = 63478, RefRangeEnd = 63484, XrefRangeStart = 63395, XrefRangeEnd = 63478, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe Il2CppSystem.Threading.Tasks.Task ShowClickableRoles(global::Game.Battle.BattleModel model, Il2CppSystem.Collections.Generic.List<global::Game.Battle.BattleRole> roles)

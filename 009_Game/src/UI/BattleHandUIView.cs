@@ -1,4 +1,5 @@
 using System;
+using static Game.Battle.BattleModel;
 using Game.Card;
 using Game.Tool;
 using Il2CppInterop.Common.Attributes;

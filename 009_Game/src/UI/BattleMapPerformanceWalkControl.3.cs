@@ -8,7 +8,6 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.UI;
-using AudioType = Game.Audio.AudioType;
 namespace Game.UI;
 
 public partial class BattleMapPerformanceWalkControl : MonoBehaviour

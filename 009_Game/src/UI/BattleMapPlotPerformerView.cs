@@ -8,6 +8,7 @@ using Game.Audio;
 using Game.Battle;
 using Game.Dungeon;
 using Game.Tool;
+using static Game.Tool.RoomExcel;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
@@ -156,7 +157,7 @@ namespace Game.UI
         {
         }
 
-        public async Task SetBattleStart(List<Player> players)
+        public async Task SetBattleStart(List<Game.Battle.Player> players)
         {
             
         }

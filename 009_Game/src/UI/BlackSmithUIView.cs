@@ -8,7 +8,7 @@ using Il2CppSystem.Threading.Tasks;
 
 namespace Game.UI;
 
-public class BlackSmithUIView : GameUIViewBase
+public partial class BlackSmithUIView : GameUIViewBase
 {
     /// <summary>
     /// Each of these fields holds a native field handle for the member of the same name, resolved
