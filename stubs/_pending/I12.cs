@@ -74,60 +74,6 @@ namespace UnityEngine.Rendering
     }
 }
 
-namespace Il2CppSystem
-{
-    public partial class ValueTuple<T1, T2, T3, T4> : ValueType
-    {
-        public ValueTuple(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class Action<T1, T2, T3> : MulticastDelegate
-    {
-        public Action(IntPtr pointer) : base(pointer) { }
-        Action(System.Action<T1, T2, T3> managed) : base(managed) { }
-        public virtual void Invoke(T1 arg1, T2 arg2, T3 arg3) => ((System.Action<T1, T2, T3>)Managed)?.Invoke(arg1, arg2, arg3);
-        public static implicit operator Action<T1, T2, T3>(System.Action<T1, T2, T3> a) => a == null ? null : new Action<T1, T2, T3>(a);
-    }
-}
-
-namespace Il2CppSystem.Runtime.CompilerServices
-{
-    public partial class AsyncVoidMethodBuilder : ValueType
-    {
-        public AsyncVoidMethodBuilder(IntPtr pointer) : base(pointer) { }
-    }
-
-}
-
-namespace Il2CppSystem.Threading.Tasks
-{
-    public partial class TaskCompletionSource<TResult> : Object
-    {
-        public TaskCompletionSource(IntPtr pointer) : base(pointer) { }
-    }
-}
-
-namespace Il2CppSystem.Collections.Generic
-{
-    public partial class IReadOnlyList<T> : Object
-    {
-        public IReadOnlyList(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class IReadOnlyDictionary<TKey, TValue> : Object
-    {
-        public IReadOnlyDictionary(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class List<T>
-    {
-        public partial class Enumerator : ValueType
-        {
-            public Enumerator(IntPtr pointer) : base(pointer) { }
-        }
-    }
-}
-
 namespace UnityEngine
 {
     public partial class Object
@@ -145,10 +91,3 @@ namespace UnityEngine
     }
 }
 
-namespace Il2CppSystem
-{
-    public partial class TimeSpan : ValueType
-    {
-        public TimeSpan(IntPtr pointer) : base(pointer) { }
-    }
-}
