@@ -2,6 +2,7 @@ using Unity.Cinemachine;
 using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;
+using UIMgr = Game.UI.UIManager;
 
 namespace Game.UI
 {

@@ -26,7 +26,26 @@ namespace Game.UI
 
         public UIControlBase Top => _stack.Count > 0 ? _stack[_stack.Count - 1] : null;
 
+        /// <summary>
+        /// The screen's scale against the layout the screens were made for; 1 while no screen is
+        /// drawn.
+        /// </summary>
+        public static float screenScaleSize { get; set; } = 1f;
+
         public bool IsInStack(UIControlBase controller) => _stack.Contains(controller);
+
+        /// <summary>The open screen registered for the event type, or null.</summary>
+        public UIControlBase GetController(Type eventType)
+        {
+            return _eventTable.TryGetValue(eventType, out var controller) ? controller as UIControlBase : null;
+        }
+
+        /// <summary>Closes the open screens of the layer, top first.</summary>
+        public static async Task CloseUI(UIStorer.UIType layer)
+        {
+            foreach (var screen in Instance._stack.Where(c => c.UIType == layer).Reverse().ToList())
+                await Instance.Pop(screen);
+        }
 
         public async Task Push(UIControlBase controller)
         {
