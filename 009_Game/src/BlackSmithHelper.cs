@@ -8,7 +8,6 @@ using Game.EventComponent.Input;
 using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnityEngine.EventSystems;
 using UnityEngine.Rendering.Universal;
 using UnityEngine.UI;
