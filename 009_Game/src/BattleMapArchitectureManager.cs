@@ -1,20 +1,11 @@
 using UnityEngine;
-using ConfigData;
-using Game.BattleMap;
 using MoreMountains.Feedbacks;
 using UnityEngine.Timeline;
 using DG.Tweening;
 using Game.UI;
 using UnityEngine.Audio;
 using Il2CppSystem.Collections.Generic;
-using min.BFrame;
-using Game.BattleDiorama;
 using UnityEngine.SceneManagement;
-using Game.TowerPanel;
-using Game.MirrorOfTruth;
-using Game.LinkGame;
-using Game.TowerMapInfo;
-using Game.TVMToy;
 
 /// <summary>
 /// Unity component that exposes the battle map's stele, chest and shop through public fields, so

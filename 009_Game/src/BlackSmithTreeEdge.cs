@@ -1,10 +1,6 @@
 using System;
 using DG.Tweening;
-using Framework.Actor.Components;
 using Game;
-using Game.BlackSmith;
-using Game.EventComponent;
-using Game.EventComponent.Input;
 using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;
@@ -13,7 +9,6 @@ using UnityEngine.Rendering.Universal;
 using UnityEngine.UI;
 using UnityEngine.UI.Extensions;
 using RotaryHeart.Lib.SerializableDictionary;
-using Framework.Actor;
 using Spine.Unity;
 
 

@@ -1,6 +1,6 @@
 using System;
 using Game.Tool;
-using Game.Tool.NpcExcel;
+using static Game.Tool.NpcExcel;
 using RotaryHeart.Lib.SerializableDictionary;
 using UnityEngine;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Game.DataTable;
-using Game.Tool.SkillExcel;
+using static Game.Tool.SkillExcel;
 using UnityEngine;
 namespace Game.Battle
 {

@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using UIFramework;
 
 namespace Game.UI
 {

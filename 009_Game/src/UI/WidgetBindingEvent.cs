@@ -1,4 +1,3 @@
-using BattleFrame;
 
 namespace Game.UI;
 /// <summary>
