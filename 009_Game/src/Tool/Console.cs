@@ -1,0 +1,11 @@
+namespace Game.Tool
+{
+    /// <summary>The game's log.</summary>
+    public static class Console
+    {
+        public static void LogError(string message)
+        {
+            UnityEngine.Debug.LogError(message);
+        }
+    }
+}
