@@ -1,12 +1,9 @@
 using DG.Tweening;
-using Game.Data;
 using Game.Tool;
-using Game.Tool.RM;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.UI;
-using Game.Logic;
 
 namespace Game.UI
 {

@@ -1,6 +1,4 @@
-using Game.Data;
 using Game.Tool;
-using Game.Tool.RM;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;

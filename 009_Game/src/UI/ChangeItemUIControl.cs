@@ -7,7 +7,7 @@ namespace Game.UI;
 /// Managed handle for the native screen controller. Every member forwards to the native object, so
 /// the state lives in native memory, and two wrappers for the same pointer see the same values.
 /// </summary>
-public class ChangeItemUIControl : GameUIControlBase<ChangeItemUIView>
+public class ChangeItemUIControl : Game.Tool.UIControlBase<ChangeItemUIView>
 {
     private static readonly nint NativeFieldInfoPtr__roleId;
     

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using Game.Battle;
-using Game.Data.SystemModule;
 using Game.Item;
-using Game.Modules.ItemModule;
-using Game.Modules.Save;
 using Game.Tool;
 using TMPro;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using System;
-using UIFramework;
 using Game.Battle;
 using Game.Item;
 using Game.Tool;

@@ -4,7 +4,7 @@ namespace Game.UI;
 /// This controller drives the character customization screen. Every member forwards to native code,
 /// and the wrapper holds no state of its own beyond the native pointer.
 /// </summary>
-public class CharacterCustomizationUIControl : GameUIControlBase<CharacterCustomizationUIView>
+public class CharacterCustomizationUIControl : Game.Tool.UIControlBase<CharacterCustomizationUIView>
 {
     private static readonly System.IntPtr NativeFieldInfoPtr__waitForClose;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_UIName_Public_Virtual_get_String_0;

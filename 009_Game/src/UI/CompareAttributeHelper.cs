@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Game.Battle;
-using Game.Expedition;
 using Game.Item;
 using Game.Tool;
 using Il2CppInterop.Runtime;

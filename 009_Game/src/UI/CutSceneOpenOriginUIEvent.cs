@@ -1,12 +1,4 @@
-using Game.Data;
-using Game.Map;
 using Game.UI;
-using Game.UIData;
-using Panthea.DataManager;
-using Panthea.FileEx;
-using Panthea.Framework;
-using Panthea.Framework.MVC;
-using UniFramework.Event;
 using UnityEngine;
 using Newtonsoft.Json.Linq;
 

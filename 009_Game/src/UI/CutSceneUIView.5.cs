@@ -1,14 +1,11 @@
 #pragma warning disable 0105
 using System;
-using Framework.UI;
 using TMPro;
 using Runtime = Framework.Core.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
-using ExcelConfig;
 using DG.Tweening;
 using Spine.Unity;
-using Game.Scene.Cameras;
 using Game.Tool;
 
 

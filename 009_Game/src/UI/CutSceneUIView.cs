@@ -2,7 +2,6 @@ using Game.Battle;
 using Game.Tool;
 using Game.Tool.Signal;
 using Game.Tool.TimeLineTool;
-using UIFramework;
 using UnityEngine;
 
 namespace Game.UI

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Game.Tool;
-using Game.Tool.UIStorer;
+using static Game.Tool.UIStorer;
 
 namespace Game.UI
 {
@@ -14,7 +14,7 @@ namespace Game.UI
     /// native method or field, so behaviour lives in the game code and this class only converts
     /// arguments, results and exceptions.
     /// </summary>
-    public class DateUIControl : GameUIControlBase<DateUIView>
+    public class DateUIControl : Game.Tool.UIControlBase<DateUIView>
     {
         public override unsafe Game.Tool.UIStorer.UIType UIType
         {

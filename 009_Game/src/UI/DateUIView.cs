@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace Game.UI;
 
-public partial class DateUIView : GameUIViewBase
+public partial class DateUIView : UIViewBase
 {
 	[SerializeField]
 	private CanvasGroup _canvasGroup;

@@ -124,13 +124,13 @@ namespace Game.UI
             }
         }
         
-        public unsafe global::Game.UI.GodImageConfig _imageConfig
+        public unsafe global::Game.GodImageConfig _imageConfig
         {
             get
             {
                 var objPtr = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Game.UI.DeckViewDivineAbilityItem.NativeFieldInfoPtr__imageConfig));
                 var value = *(global::System.IntPtr*) objPtr;
-                return value == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Game.UI.GodImageConfig>(value);
+                return value == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Game.GodImageConfig>(value);
             }
             set
             {
@@ -158,13 +158,13 @@ namespace Game.UI
         /// The list and its tip entries are shared with the native object, so changes made through
         /// this wrapper are visible to the game code.
         /// </summary>
-        public unsafe global::Il2CppSystem.Collections.Generic.List<global::ICardTipData> _tips
+        public unsafe global::Il2CppSystem.Collections.Generic.List<global::Game.UI.ICardTipData> _tips
         {
             get
             {
                 var objPtr = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Game.UI.DeckViewDivineAbilityItem.NativeFieldInfoPtr__tips));
                 var value = *(global::System.IntPtr*) objPtr;
-                return value == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::ICardTipData>>(value);
+                return value == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Game.UI.ICardTipData>>(value);
             }
             set
             {

@@ -9,7 +9,7 @@ using Il2CppSystem.Threading.Tasks;
 
 namespace Game.UI
 {
-  public class DeckViewUIControl : GameUIControlBase<DeckViewUIView>
+  public class DeckViewUIControl : Game.Tool.UIControlBase<DeckViewUIView>
   {
     [ObfuscatedName("Game.UI.DeckViewUIControl+<>c")]
     [System.Serializable]
@@ -53,7 +53,7 @@ namespace Game.UI
       }
 
       [CallerCount(0)]
-      public unsafe bool _HandleEvent_b__7_0(Player x)
+      public unsafe bool _HandleEvent_b__7_0(Game.Battle.Player x)
       {
         // Called for its check only: it throws when this wrapper holds no native pointer, before
         // any argument is marshalled.
@@ -88,14 +88,14 @@ namespace Game.UI
         set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(DeckViewUIControl.__c.NativeFieldInfoPtr___9, (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
       }
 
-      public static unsafe Il2CppSystem.Func<Player, bool> __9__7_0
+      public static unsafe Il2CppSystem.Func<Game.Battle.Player, bool> __9__7_0
       {
         get
         {
           nint ptr;
           Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(DeckViewUIControl.__c.NativeFieldInfoPtr___9__7_0, (void*) &ptr);
           // Null until the cached delegate has been created on the native side.
-          return ptr == 0 ? (Il2CppSystem.Func<Player, bool>) null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Player, bool>>(ptr);
+          return ptr == 0 ? (Il2CppSystem.Func<Game.Battle.Player, bool>) null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Game.Battle.Player, bool>>(ptr);
         }
         set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(DeckViewUIControl.__c.NativeFieldInfoPtr___9__7_0, (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
       }

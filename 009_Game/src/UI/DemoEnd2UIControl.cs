@@ -1,10 +1,9 @@
-using Game.Data;
 using Game.Tool;
 using System;
 
 namespace Game.UI
 {
-    public class DemoEnd2UIControl : GameUIControlBase<DemoEnd2UIView>
+    public class DemoEnd2UIControl : Game.Tool.UIControlBase<DemoEnd2UIView>
     {
 
         /// <summary>

@@ -1,12 +1,7 @@
 using System;
 using DG.Tweening;
-using Game.Define;
 using Game.Tool;
-using Game.Tool.Asset;
-using Game.Tool.Audio;
-using Game.Tool.EventCenter;
-using Game.Tool.UIStorer;
-using Game.UI.BattleHUD;
+using static Game.Tool.UIStorer;
 using Il2CppSystem.Threading.Tasks;
 using TMPro;
 using UnityEngine;
@@ -15,7 +10,7 @@ using UnityEngine.UI;
 
 namespace Game.UI;
 
-public class DemoEndUIControl : GameUIControlBase<DemoEndUIView>
+public class DemoEndUIControl : Game.Tool.UIControlBase<DemoEndUIView>
 {
     /// <summary>
     /// Name used to look up this screen, so it has to match the name the screen manager expects.

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using DG.Tweening;
-using UIFramework.UI;
 using UnityEngine;
 using UnityEngine.UI;
 

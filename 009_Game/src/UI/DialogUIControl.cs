@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Game.Tool;
-using Game.Tool.StorageSystem;
-using Game.Tool.StorageSystem.FileAccessor;
 using MyBox;
 using UnityEngine;
 
 namespace Game.UI;
 
-public class DialogUIControl : GameUIControlBase<DialogUIView>
+public class DialogUIControl : Game.Tool.UIControlBase<DialogUIView>
 {
     /// <summary>
     /// Prefab name used to load the dialog's view.

@@ -66,14 +66,14 @@ namespace Game.UI
 			}
 		}
 		
-		public unsafe global::Il2CppSystem.Collections.Generic.List<global::ICardTipData> _tips
+		public unsafe global::Il2CppSystem.Collections.Generic.List<global::Game.UI.ICardTipData> _tips
 		{
 			
 			get
 			{
 				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr intPtr2 = *(global::System.IntPtr*)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DungeonRoomChooseBlessingReplaceItem.NativeFieldInfoPtr__tips));
-				return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::ICardTipData>>(intPtr2);
+				return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Game.UI.ICardTipData>>(intPtr2);
 			}
 			
 			set
@@ -85,7 +85,7 @@ namespace Game.UI
 		
 		[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 89446, RefRangeEnd = 89447, XrefRangeStart = 89435, XrefRangeEnd = 89446, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe global::Il2CppSystem.Threading.Tasks.Task SetUp(global::DungeonRoomRewardItem.Data data)
+		public unsafe global::Il2CppSystem.Threading.Tasks.Task SetUp(global::Game.UI.DungeonRoomRewardItem.Data data)
 		{
 			// The argument may be null; it is then passed as a zero pointer and the native method
 			// decides how to handle it.
@@ -236,14 +236,14 @@ namespace Game.UI
 				}
 			}
 			
-			public unsafe global::DungeonRoomRewardItem.Data data
+			public unsafe global::Game.UI.DungeonRoomRewardItem.Data data
 			{
 				
 				get
 				{
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					global::System.IntPtr intPtr2 = *(global::System.IntPtr*)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DungeonRoomChooseBlessingReplaceItem._SetUp_d__3.NativeFieldInfoPtr_data));
-					return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DungeonRoomRewardItem.Data>(intPtr2);
+					return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Game.UI.DungeonRoomRewardItem.Data>(intPtr2);
 				}
 				
 				set

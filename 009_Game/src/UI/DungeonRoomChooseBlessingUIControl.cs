@@ -6,11 +6,8 @@ using System.Collections.Generic;
 using Game.Card;
 using Game.UI;
 using UnityEngine;
-using Utility;
 using Random = System.Random;
 using System.Threading.Tasks;
-using Game.Dungeon.DungeonBlessing;
-using BattleFrame;
 using DG.Tweening;
 
 namespace Game.UI

@@ -1,7 +1,7 @@
 using Game.Card;
 using Game.Dungeon;
 using Game.Tool;
-using Game.Tool.UIStorer;
+using static Game.Tool.UIStorer;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Game.Tool;
-using UIFramework;
 using DG.Tweening;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;

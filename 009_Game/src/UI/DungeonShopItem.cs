@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using Game.Tool;
-using Game.DataCenter;
 using DG.Tweening;
 using UnityEngine.EventSystems;
 using TMPro;

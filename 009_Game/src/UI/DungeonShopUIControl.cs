@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Game.Tool.UIStorer;
-using Game.Config;
-using Game.Skill;
+using static Game.Tool.UIStorer;
 using Game.Tool;
 using MyBox;
 using Game.Dungeon;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DG.Tweening;
 using UnityEngine;
 using UnityEngine.UI;
-using BattleFrame.Settle;
 using TMPro;
 using System.Threading.Tasks;
 using System.Linq;

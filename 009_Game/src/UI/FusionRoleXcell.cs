@@ -1,16 +1,11 @@
 namespace Game.UI;
 using System;
 using Il2CppInterop.Runtime.Attributes;
-using UIFramework;
-using Game.Sound;
 using Game.Item;
-using Game.Role;
 using DG.Tweening;
 using UnityEngine.EventSystems;
-using Game.Excel;
 using Newtonsoft.Json;
 using UIMgr = Game.UI.UIManager;
-using Game.ABTest.NewUser;
 using Game.Tool;
 using UnityEngine.UI.Extensions;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Game.Config;
 using Game.Tool;
-using UIFramework;
 using UIType = Game.Tool.UIStorer.UIType;
 
 

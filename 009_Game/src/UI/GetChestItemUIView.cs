@@ -9,7 +9,7 @@ using UnityEngine.InputSystem;
 
 namespace Game.UI
 {
-    public class GetChestItemUIView : GameUIViewBase
+    public class GetChestItemUIView : UIViewBase
     {
         public Transform _poolParent;
         public Transform _contentParent;

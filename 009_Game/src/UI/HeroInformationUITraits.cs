@@ -1,8 +1,5 @@
 using System;
-using FenvoVan;
 using Game.Battle;
-using Game.Controller;
-using Game.Data;
 using Game.Manager;
 using Game.Tool;
 using Il2CppInterop.Common.Attributes;

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Game.Message;
-using Game.Tool.UIStorer;
-using Game.Setting;
+using static Game.Tool.UIStorer;
 using Game.Tool;
-using Game.Utils;
 using Game.Item;
 using Game.Battle;
 using System.Runtime.CompilerServices;

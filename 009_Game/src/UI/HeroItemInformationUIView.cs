@@ -3,14 +3,13 @@ using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
 using Game.Item;
 using Game.Tool;
-using Google.Protobuf;
 using UnityEngine;
 using UnityEngine.UI;
 using static Game.Item.EquipmentAndSkillHelper;
 
 namespace Game.UI
 {
-    public partial class HeroItemInformationUIView : GameUIViewBase
+    public partial class HeroItemInformationUIView : UIViewBase
     {
         public ItemInfoPrefab _curEquip;
         public ItemInfoPrefab _invEquip;

@@ -1,6 +1,5 @@
 using Game;
 using Game.Item;
-using Game.Role;
 using Game.Tool;
 using UnityEngine;
 

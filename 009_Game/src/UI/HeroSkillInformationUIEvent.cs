@@ -1,12 +1,9 @@
 using DG.Tweening;
 using Il2CppInterop.Runtime.Attributes;
 using Game.Item;
-using Game.Role;
 using UnityEngine;
 using UnityEngine.UI;
 using Game.UI;
-using Game.Sound;
-using UIFramework;
 using UIMgr = Game.UI.UIManager;
 
 namespace Game.UI;

@@ -3,7 +3,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
 using Game.Battle;
-using Game.Core;
 using UnityEngine;
 
 namespace Game.UI

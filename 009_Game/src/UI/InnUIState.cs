@@ -1,12 +1,13 @@
 #nullable  enable
-using System.Threading.Tasks;
+using System;
+using Task = Il2CppSystem.Threading.Tasks.Task;
 
 namespace Game.UI
 {
     /// <summary>
     /// Base for inn screen states; Enter and Exit are asynchronous, so callers await each.
     /// </summary>
-    public abstract class InnUIState
+    public abstract class InnUIState : Il2CppSystem.Object
     {
 
         public abstract string Title { get; }
@@ -16,6 +17,8 @@ namespace Game.UI
         public abstract Task Exit();
 
         protected InnUIState() { }
+
+        protected InnUIState(IntPtr pointer) : base(pointer) { }
 
         public enum State
         {
