@@ -12,7 +12,7 @@ namespace Game.UI;
 /// Wrapper for the tooltip panel view; every field access reads or writes native memory at a
 /// runtime-resolved offset, so the static constructor must have run first.
 /// </summary>
-public class CardTipUIView : GameUIViewBase
+public partial class CardTipUIView : GameUIViewBase
 {
 	private static readonly IntPtr NativeFieldInfoPtr__center;
 	private static readonly IntPtr NativeFieldInfoPtr__tipParent;
