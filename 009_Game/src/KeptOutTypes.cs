@@ -14,7 +14,7 @@ namespace Game
 
 namespace Game.Battle
 {
-    public partial class RecruitRole
+    public partial class RecruitRole : Il2CppSystem.Object
     {
     }
 }

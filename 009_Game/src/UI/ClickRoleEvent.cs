@@ -82,16 +82,12 @@ public class DragRoleEvent : Game.UI.MouseEvent
         get
         {
             var objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tile);
-            var tilePointer = *(nint*) objectPointer;
-            // A zero native pointer maps to null rather than a wrapper around address zero.
-            return tilePointer == 0 ? null : new Game.Battle.HexTile(tilePointer);
+            return *(Game.Battle.HexTile*) objectPointer;
         }
         set
         {
             var objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tile);
-            // Reference stores go through the GC write barrier; a plain pointer write could let
-            // the collector miss the new reference. Null is accepted and clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), objectPointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            *(Game.Battle.HexTile*) objectPointer = value;
         }
     }
 }
@@ -240,16 +236,12 @@ public class ClickRoleEvent : Game.UI.MouseEvent
         get
         {
             var objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tile);
-            var tilePointer = *(nint*) objectPointer;
-            // Zero maps to null, so callers must null-check before using the tile.
-            return tilePointer == 0 ? null : new Game.Battle.HexTile(tilePointer);
+            return *(Game.Battle.HexTile*) objectPointer;
         }
         set
         {
             var objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tile);
-            // The write barrier keeps the collector aware of the new tile reference; passing null
-            // stores zero.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), objectPointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            *(Game.Battle.HexTile*) objectPointer = value;
         }
     }
 }

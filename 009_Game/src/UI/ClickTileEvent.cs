@@ -26,17 +26,12 @@ public class ClickTileEvent : Game.UI.MouseEvent
         get
         {
             var objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tile);
-            var tilePointer = *(nint*) objectPointer;
-            // A zero pointer yields null, so a click with no tile reaches callers as null rather
-            // than as an error.
-            return tilePointer == 0 ? null : new Game.Battle.HexTile(tilePointer);
+            return *(Game.Battle.HexTile*) objectPointer;
         }
         set
         {
             var objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tile);
-            // Stores the reference through the GC write barrier; a raw write could leave the tile
-            // unseen by the collector.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), objectPointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            *(Game.Battle.HexTile*) objectPointer = value;
         }
     }
 }

@@ -1,7 +1,6 @@
 #pragma warning disable 0105
 using System;
 using TMPro;
-using Runtime = Framework.Core.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;

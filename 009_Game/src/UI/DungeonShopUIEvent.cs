@@ -20,8 +20,11 @@ namespace Game.UI
         public int CostGold;
     }
 
-    public class DungeonShopEvent
+    public class DungeonShopEvent : Il2CppSystem.Object
     {
+        public DungeonShopEvent() { }
+
+        public DungeonShopEvent(System.IntPtr pointer) : base(pointer) { }
     }
 
     /// <summary>
