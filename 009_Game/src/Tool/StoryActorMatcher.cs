@@ -1,0 +1,9 @@
+using System;
+
+namespace Game.Tool
+{
+    public class StoryActorMatcher : Il2CppSystem.Object
+    {
+        public StoryActorMatcher(IntPtr pointer) : base(pointer) { }
+    }
+}
