@@ -87,6 +87,38 @@ namespace Game.Tests
             Assert.Equal(new[] { "tile", "fade" }, calls);
         }
 
+        static MapDataContainer.TileData Tile(int x, int y, string image)
+        {
+            var tile = new MapDataContainer.TileData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapDataContainer.TileData>.NativeClassPtr));
+            tile.X = x;
+            tile.Y = y;
+            tile.ImageType = image;
+            tile.AtlasName = "Forest";
+            tile.Width = 2;
+            tile.Height = 2;
+            return tile;
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task TilemapTextureIsSizedFromTheMapsTileBounds()
+        {
+            var map = new MapDataContainer(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapDataContainer>.NativeClassPtr));
+            var generator = new TilemapTextureGenerator();
+            // A map with no tiles gives no texture.
+            Assert.Null(await generator.GenerateTextureAsync(map));
+
+            map.Tiles = new Il2CppSystem.Collections.Generic.List<MapDataContainer.TileData>();
+            map.Tiles.Add(Tile(1, 1, "Grass"));
+            map.Tiles.Add(Tile(4, 2, "Water"));
+            // No sprite loads here (the loader's native call gives nothing), so each cell stays clear.
+            var texture = await generator.GenerateTextureAsync(map);
+
+            // Cells 1..4+2 by 1..2+2, each 2 pixels wide: 10 x 6.
+            Assert.Equal((10, 6), (texture.width, texture.height));
+            Assert.Equal(FilterMode.Point, texture.filterMode);
+            Assert.Equal(TextureWrapMode.Clamp, texture.wrapMode);
+        }
+
         [Fact]
         public void MapTileProxyKeepsItsFieldsInNativeMemory()
         {

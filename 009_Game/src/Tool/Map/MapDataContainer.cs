@@ -10,7 +10,7 @@ using Il2CppSystem.Collections.Generic;
 namespace Game.Tool.Map;
 
 [System.Serializable]
-public class MapDataContainer : Il2CppSystem.Object
+public partial class MapDataContainer : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Native enums are stored by value, so reordering these members would change what saved exits
@@ -26,7 +26,7 @@ public class MapDataContainer : Il2CppSystem.Object
 	}
 
 	[System.Serializable]
-	public class TileData : Il2CppSystem.Object
+	public partial class TileData : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_X;
 
