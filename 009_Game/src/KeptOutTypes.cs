@@ -9,6 +9,7 @@ namespace Game
 {
     public partial class PlayerData : Il2CppSystem.Object
     {
+        public System.Collections.Generic.HashSet<int> CompletedEvents = new System.Collections.Generic.HashSet<int>();
     }
 }
 

@@ -47,6 +47,35 @@ namespace Game.Tests
         }
 
         [Fact]
+        public async System.Threading.Tasks.Task StoryPlayerPlaysUntilTheStoryIsMarkedCompletedOrInterrupted()
+        {
+            var story = new StoryBase();
+            story._TriggerData_k__BackingField = new TriggerExcel { Id = 20115 };
+            story.StoryData = ScriptableObject.CreateInstance<ScriptableObject>();
+            var playerData = new Game.PlayerData();
+            var player = new StoryPlayer();
+
+            var play = player.PlayImmediately(story);
+            Assert.False(play.IsCompleted);
+            player.MarkCompleted(story, playerData);
+            await play;
+            Assert.Contains(20115, playerData.CompletedEvents);
+            // Marking it again finds it recorded already.
+            Assert.True(story.AddToCompleted(playerData));
+
+            var second = player.Play();
+            Assert.False(second.IsCompleted);
+            // An interrupt ends the play without an error reaching the caller.
+            player.Interrupt();
+            await second;
+
+            // A cancelled preload plays nothing.
+            using var cancelled = new System.Threading.CancellationTokenSource();
+            cancelled.Cancel();
+            Assert.False(await player.PreLoad(story, cancelled.Token));
+        }
+
+        [Fact]
         public void TimelineUnitAddsBindsAndFindsTracksOnlyAfterInit()
         {
             var unit = new TimelineUnit();

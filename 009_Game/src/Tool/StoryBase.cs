@@ -11,7 +11,7 @@ namespace Game.Tool;
 /// through the method pointers or reads and writes native memory at a field offset. The wrapper
 /// holds no state of its own beyond the native pointer.
 /// </summary>
-public class StoryBase : Il2CppSystem.Object
+public partial class StoryBase : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr__TriggerData_k__BackingField;
     
