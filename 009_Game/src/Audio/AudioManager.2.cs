@@ -1,6 +1,5 @@
 using Game.Tool;
 using System.Threading.Tasks;
-using Game.GameCoreSystem;
 using Assets.Script.Audio;
 using Cysharp.Threading.Tasks;
 using Spine.Unity;

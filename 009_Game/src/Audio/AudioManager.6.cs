@@ -2,7 +2,6 @@ using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using Game.Tool;
-using TALRARIA.AudioSystem;
 using UnityEngine;
 
 namespace Game.Audio

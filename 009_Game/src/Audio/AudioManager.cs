@@ -6,7 +6,6 @@ using UnityEngine.Audio;
 using UnityEngine.U2D;
 using DG.Tweening;
 using Spine.Unity;
-using Game.RoleAttr;
 using Random = UnityEngine.Random;
 using Game.Audio;
 using Cinemachine;

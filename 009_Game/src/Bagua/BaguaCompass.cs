@@ -2,7 +2,6 @@ namespace Game.Bagua;
 
 using System.Collections.Generic;
 using System;
-using BattleRountray.Base;
 using Game.Battle;
 using Game.Card;
 using Game.Tool;

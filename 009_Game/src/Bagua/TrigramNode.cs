@@ -1,6 +1,3 @@
-using Game.Bagua.Buff;
-using Game.Data;
-using Game.Enums;
 using MessagePack;
 using Newtonsoft.Json;
 using System;

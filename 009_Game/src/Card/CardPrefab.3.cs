@@ -2,8 +2,6 @@ using System;
 using System.Threading.Tasks;
 using DG.Tweening;
 using Game.Battle;
-using Game.Event;
-using Game.Utility;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

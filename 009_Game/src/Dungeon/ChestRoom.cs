@@ -3,7 +3,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using MyBox;
 using Newtonsoft.Json;
-using UIFramework;
 using UnityEngine;
 using Random = System.Random;
 

@@ -4,20 +4,14 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using Game.Battle;
-using Game.Dungeon.FormationBuilder;
-using Game.Main;
-using Game.Skill;
 using Game.Tool;
 using Game.Tool.Map;
 using Game.UI;
-using MewCore;
 using MyBox;
 using Newtonsoft.Json;
 using Spine.Unity;
 using UnityEngine;
 using Task = System.Threading.Tasks.Task;
-using Game.Common;
-using Game.UI.SelectGift;
 
 namespace Game.Dungeon
 {

@@ -3,17 +3,11 @@ using UnityEngine;
 using Game.Battle;
 using Game.Tool;
 using System.Runtime.CompilerServices;
-using ArchitectureFramework.CatLib;
 using Il2CppSystem.Collections.Generic;
 using RotaryHeart.Lib.SerializableDictionary;
-using Game.Cage;
-using Player;
-using Game.Tool.Extensions;
 using Cinemachine;
 using Spine.Unity;
 using Spine;
-using ArchitectureFramework;
-using Game.Data;
 
 namespace Game.Dungeon
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using Game.Services;
-using Game.Storage;
 using Game.Tool.TimeLineTool;
 using Game.Tool;
 using UnityEngine;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Game.Psyche;
 using Game.Tool.BattleFrame;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -1,6 +1,3 @@
-using BattleFrame;
-using BattleFrame.Battle;
-using BluePrint;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using System;

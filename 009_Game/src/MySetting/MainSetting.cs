@@ -1,8 +1,6 @@
 // This file has been generated.
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using Game.Model;
-using ExcelJsonReader;
 
 namespace MySetting
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Common.Config;
-using Common.Net.Protocol;
-using Common.UI.Battle;
 using Game.UI;
 using Il2CppSystem.Linq;
 

@@ -1,7 +1,4 @@
 using System.Threading.Tasks;
-using Common.Config;
-using Common.Net.Protocol;
-using Common.UI.Battle;
 using Game.UI;
 using UnityEngine;
 

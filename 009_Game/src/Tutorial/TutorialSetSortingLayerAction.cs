@@ -1,8 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Common.Config;
-using Common.Net.Protocol;
-using Common.UI.Battle;
 using Game.UI;
 
 namespace Game.Tutorial
