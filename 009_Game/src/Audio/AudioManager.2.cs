@@ -13,7 +13,7 @@ namespace Game.Audio
     /// <summary>
     /// 所有音效的事件的分发处理类
     /// </summary>
-    public class AudioManager : MonoSingleton<AudioManager>
+    public partial class AudioManager : MonoSingleton<AudioManager>
     {
         #region 初始化音频混音器
         /// <summary>

@@ -229,7 +229,7 @@ namespace Game.Audio
 
 		public void MuteMixerAudio()
 		{
-			this.MuteAudio(AudioHelper.PlayAudioType.AudioMixer);
+			this.MuteAudio(AudioHelper.PlayAudioType.Master);
 		}
 
 		public void MuteBGMAudio()

@@ -3,6 +3,10 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using Game.Battle;
+using Game.Card;
+using Game.Tool;
+using static Game.Battle.ValueBuffComponent;
 
 namespace Game.Bagua
 {

@@ -1,5 +1,5 @@
 using System;
-using Game.Tool.RoomExcel;
+using static Game.Tool.RoomExcel;
 
 #nullable enable
 

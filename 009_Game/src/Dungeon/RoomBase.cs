@@ -15,7 +15,6 @@ using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.UI;
 using UnityEngine.UI.Extensions;
-using UnityEngine.UIElements;
 using Vector2 = UnityEngine.Vector2;
 
 namespace Game.Dungeon

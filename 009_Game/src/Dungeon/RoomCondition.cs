@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Game.Tool;
 using System.Xml.Serialization;
-using Game.Tool.RoomExcel;
+using static Game.Tool.RoomExcel;
 using Game.Battle;
 
 namespace Game.Dungeon

@@ -1,4 +1,4 @@
-using Game.Battle.Player;
+using static Game.Battle.Player;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

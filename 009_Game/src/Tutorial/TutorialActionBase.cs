@@ -15,9 +15,10 @@ namespace Game.Tutorial
     /// <summary>
     /// 教程操作抽象类
     /// </summary>
-    public abstract class TutorialActionBase : IDisposable
+    public abstract class TutorialActionBase : Il2CppSystem.Object, IDisposable
     {
         public TutorialActionData _data;
+        public TutorialActionBase(IntPtr pointer) : base(pointer) { }
         public TutorialActionBase(TutorialActionData data)
         {
             _data = data;

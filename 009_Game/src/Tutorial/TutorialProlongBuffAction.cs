@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Game.UI;
-using Il2CppSystem.Linq;
 
 namespace Game.Tutorial
 {
