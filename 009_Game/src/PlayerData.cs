@@ -22,7 +22,7 @@ using UnityEngine;
 namespace Game
 {
     [Serializable]
-    public class PlayerData
+    public class PlayerData : Il2CppSystem.Object
     {
         public int Version;
 

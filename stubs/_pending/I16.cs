@@ -65,3 +65,32 @@ namespace Il2CppSystem.Collections.Generic
         public IReadOnlyList(IntPtr pointer) : base(pointer) { }
     }
 }
+
+namespace UnityEngine
+{
+    /// <summary>Nothing is heard: a source keeps its clip and whether it plays.</summary>
+    public partial class AudioSource : Behaviour
+    {
+        bool playing;
+
+        public AudioSource(IntPtr pointer) : base(pointer) { }
+        public AudioSource() : base() { }
+
+        public AudioClip clip { get; set; }
+        public bool loop { get; set; }
+        public bool isPlaying => playing && clip != null;
+
+        public void Play() => playing = true;
+        public void Stop() => playing = false;
+        public void Pause() => playing = false;
+        public void UnPause() => playing = true;
+    }
+}
+
+namespace UnityEngine
+{
+    public partial class AudioClip : Object
+    {
+        public AudioClip() : base() { }
+    }
+}
