@@ -146,7 +146,7 @@ namespace Il2CppInterop.Runtime
                 if (member is PropertyInfo p)
                 {
                     rec.IsValue = p.PropertyType.IsValueType;
-                    rec.Size = rec.IsValue ? SizeOf(p.PropertyType) : IntPtr.Size;
+                    rec.Size = InlineSize(p.PropertyType);
                 }
                 rec.Size = Math.Max(8, (rec.Size + 7) & ~7);
                 rec.Offset = owner.Size;
@@ -156,6 +156,23 @@ namespace Il2CppInterop.Runtime
                 FieldHandles[(clazz, fieldName)] = handle;
                 return handle;
             }
+        }
+
+        internal static bool IsBoxedStruct(Type t) => typeof(Il2CppSystem.ValueType).IsAssignableFrom(t) && !t.ContainsGenericParameters;
+
+        internal static IntPtr ClassPointerOf(Type t) => (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(t).GetProperty("NativeClassPtr").GetValue(null);
+
+        /// <summary>The bytes a field of this type takes in native memory: a value's own size, a boxed
+        /// native struct (a proxy deriving from Il2CppSystem.ValueType) its data, a reference a pointer.</summary>
+        internal static int InlineSize(Type t)
+        {
+            if (t.IsValueType) return SizeOf(t);
+            if (IsBoxedStruct(t))
+            {
+                try { return Math.Max(IntPtr.Size, BoxedSize(ClassPointerOf(t))); }
+                catch (TargetInvocationException) { return UnknownFieldSize; }
+            }
+            return IntPtr.Size;
         }
 
         public static uint il2cpp_field_get_offset(IntPtr field)
@@ -189,6 +206,19 @@ namespace Il2CppInterop.Runtime
 
         public static void il2cpp_runtime_class_init(IntPtr klass) { }
 
+        static readonly Dictionary<(IntPtr, string), IntPtr> MethodsByName = new Dictionary<(IntPtr, string), IntPtr>();
+
+        /// <summary>A method handle looked up by name and signature: one handle per class and signature.</summary>
+        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
+        {
+            var key = (clazz, (isGeneric ? "<>" : "") + returnTypeName + " " + methodName + "(" + string.Join(",", argTypes) + ")");
+            lock (MethodsByName)
+            {
+                if (!MethodsByName.TryGetValue(key, out var handle)) MethodsByName[key] = handle = NewHandle();
+                return handle;
+            }
+        }
+
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
         {
             lock (Gate)
@@ -198,7 +228,15 @@ namespace Il2CppInterop.Runtime
             }
         }
 
-        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+        /// <summary>Some generated callers write the token as an unsigned literal.</summary>
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, unchecked((int)token));
+
+        /// <summary>A closed generic class: one handle per open class and set of type arguments.</summary>
+        internal static IntPtr GetGenericClass(IntPtr definition, IntPtr[] typeArguments)
+        {
+            string NameOf(IntPtr k) => Classes.TryGetValue(k, out var c) ? c.Name : k.ToString();
+            lock (Gate) return ClassFor(NameOf(definition) + "[" + string.Join(",", Array.ConvertAll(typeArguments, NameOf)) + "]").Handle;
+        }
 
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
 
@@ -209,6 +247,20 @@ namespace Il2CppInterop.Runtime
             return IntPtr.Zero;
         }
 
+        /// <summary>Calls written with the arguments in a managed array: same host boundary as the pointer form.</summary>
+        [OverloadResolutionPriority(-1)]
+        public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, IntPtr[] param, out IntPtr exc)
+        {
+            fixed (IntPtr* args = param) return il2cpp_runtime_invoke(method, obj, (void**)args, out exc);
+        }
+
+        /// <summary>The same call for generated callers that pass the exception slot by ref.</summary>
+        public static IntPtr il2cpp_runtime_invoke<TException>(IntPtr method, IntPtr obj, void** param, ref TException exc)
+        {
+            exc = default;
+            return IntPtr.Zero;
+        }
+
         internal static int InstanceSize(IntPtr klass)
         {
             lock (Gate)
@@ -216,6 +268,17 @@ namespace Il2CppInterop.Runtime
                 if (!Classes.TryGetValue(klass, out var info)) return HeaderSize + 256;
                 LayOut(info);
                 return info.Size;
+            }
+        }
+
+        /// <summary>A boxed value type whose native fields no proxy lays out (tuples, pairs, nullables) tells its data size here.</summary>
+        internal static void ReserveDataSize(IntPtr klass, int size)
+        {
+            lock (Gate)
+            {
+                if (!Classes.TryGetValue(klass, out var info)) return;
+                LayOut(info);
+                info.Size = Math.Max(info.Size, HeaderSize + size);
             }
         }
 
@@ -334,5 +397,11 @@ namespace Il2CppInterop.Runtime
     public static partial class Il2CppType
     {
         public static Il2CppSystem.Type Of<T>() => Il2CppSystem.Type.ForClass(Il2CppClassPointerStore<T>.NativeClassPtr);
+    }
+
+    /// <summary>The name one caller uses for Il2CppType.</summary>
+    public static partial class CppType
+    {
+        public static Il2CppSystem.Type Of<T>() => Il2CppType.Of<T>();
     }
 }

@@ -15,6 +15,7 @@ namespace Game.Tests
         {
             var source = owner.AddComponent<AudioSource>();
             source.clip = new AudioClip { name = clipName };
+            source.loop = true;
             source.Play();
             return source;
         }
