@@ -7,7 +7,7 @@ namespace Game
     /// The condition the player must meet before the tutorial moves past a step.
     /// </summary>
     [Serializable]
-    public class TutorialCheckData
+    public class TutorialCheckData : Il2CppSystem.Object
     {
         /// <summary>
         /// Stored by number; 11 is not assigned, so keep FormationSpawn at 12.
