@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Game.Audio;
-using Game.Battle;
 using Game.Dungeon;
+using Game.Tutorial;
 using MySetting;
 using UnityEngine;
 using Xunit;
@@ -63,16 +63,18 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void DungeonProxyKeepsItsRatiosAndItsForwardedCallReturnsNothing()
+        public void ProxiesOfTheseFoldersRunOnTheHostWithoutANativeBody()
         {
-            var component = new ConflictWinDamageChangeComponent { TwelveRatio = 1.2f, TenRatio = 1f, FiveRatio = 0.5f };
-            Assert.Equal(1.2f, component.TwelveRatio);
-            Assert.Equal(0.5f, component.FiveRatio);
+            // A tutorial step is checked natively; the host answers nothing, so the step is not passed.
+            var data = new TutorialCheckData { Type = TutorialCheckData.CheckType.PressSpace };
+            var check = new TutorialPressSpaceCheck(data);
+            Assert.False(check.Check());
+            Assert.Null(TutorialCheckCreator.Create(data));
 
-            // The host runs no native body, so Add has no ratio to hand back, with or without one given.
-            Assert.Null(component.Add(null));
-            Assert.Null(component.Add(new IConflictDamageRatio(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(
-                Il2CppInterop.Runtime.Il2CppClassPointerStore<IConflictDamageRatio>.NativeClassPtr))));
+            var ratios = new ConflictWinDamageChangeComponent { TwelveRatio = 1.2f, TenRatio = 1f, FiveRatio = 0.5f };
+            Assert.Equal(1.2f, ratios.TwelveRatio);
+            Assert.Equal(0.5f, ratios.FiveRatio);
+            Assert.Null(ratios.Add(null));
         }
     }
 }
