@@ -37,3 +37,13 @@ namespace Game.Tool
     }
 }
 
+
+// Dungeon/SingleSectMap.cs (kept out: it needs SingleDungeonMapData's reward lists and its own
+// other part, which no file holds): BigMap, DungeonShowData and the big map UI name it, and the
+// proxies hand it to the native runtime.
+namespace Game.Dungeon
+{
+    public partial class SingleSectMap : Il2CppSystem.Object
+    {
+    }
+}
