@@ -1,7 +1,6 @@
-using Game.Library;
-using Game.Logic.Library;
 using Game.Tool;
 using Game.Tool.BattleFrame;
+using static Game.Tool.SkillExcel;
 
 namespace Game.Battle
 {

@@ -1,6 +1,8 @@
+using Game.Tool;
 using System.Collections.Generic;
 using System.Linq;
 using Game.Battle;
+using Game.Tool;
 
 namespace Game.Battle
 {

@@ -1,14 +1,8 @@
 using System;
 
-namespace Game.Battle
+namespace Game.Battle;
+
+public class IWeapon : Il2CppSystem.Object
 {
-    /// <summary>
-    /// Proxy of the game's native weapon interface; roles hold their weapon through it.
-    /// </summary>
-    public class IWeapon : Il2CppSystem.Object
-    {
-        public IWeapon(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
+	public IWeapon(IntPtr pointer) : base(pointer) { }
 }

@@ -17,7 +17,7 @@ namespace Game.Dungeon
 	/// game's own code through il2cpp_runtime_invoke or reads raw field memory, so this class holds
 	/// no state of its own beyond the native pointer.
 	/// </summary>
-	public class DungeonData : Il2CppSystem.Object
+	public partial class DungeonData : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Resolves the native class, field handles and method handles once, before any member is

@@ -1,0 +1,165 @@
+using Game.Tool;
+using Game.Tool.Map;
+using Game.Tool.Signal;
+using Game.Tool.TimeLineTool;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using UnityEngine.Playables;
+using UnityEngine.Timeline;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class ToolTests
+    {
+        class Settings : Singleton<Settings>
+        {
+            public int Volume;
+        }
+
+        [Fact]
+        public void SingletonGivesOneInstancePerType()
+        {
+            Settings.Instance.Volume = 7;
+            Assert.Same(Settings.Instance, Settings.Instance);
+            Assert.Equal(7, Settings.Instance.Volume);
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task PoolHandsOutAnObjectAndTakesItBack()
+        {
+            var poolRoot = new GameObject("pool").transform;
+            var stage = new GameObject("stage").transform;
+            var pool = new AddressableObjectPool("Prefabs/Effect/Hit", poolRoot);
+
+            var first = await pool.Get(stage);
+            Assert.True(first.activeSelf);
+            Assert.Same(stage, first.transform.parent);
+
+            await pool.Recycle(first);
+            Assert.False(first.activeSelf);
+            Assert.Same(poolRoot, first.transform.parent);
+
+            // The recycled object is handed out again before a new one is made.
+            Assert.Same(first, pool.GetSync(stage));
+            Assert.True(first.activeSelf);
+            Assert.NotSame(first, pool.GetSync(stage));
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task StoryPlayerPlaysUntilTheStoryIsMarkedCompletedOrInterrupted()
+        {
+            var story = new StoryBase();
+            story._TriggerData_k__BackingField = new TriggerExcel { Id = 20115 };
+            story.StoryData = ScriptableObject.CreateInstance<ScriptableObject>();
+            var playerData = new Game.PlayerData();
+            var player = new StoryPlayer();
+
+            var play = player.PlayImmediately(story);
+            Assert.False(play.IsCompleted);
+            player.MarkCompleted(story, playerData);
+            await play;
+            Assert.Contains(20115, playerData.CompletedEvents);
+            // Marking it again finds it recorded already.
+            Assert.True(story.AddToCompleted(playerData));
+
+            var second = player.Play();
+            Assert.False(second.IsCompleted);
+            // An interrupt ends the play without an error reaching the caller.
+            player.Interrupt();
+            await second;
+
+            // A cancelled preload plays nothing.
+            using var cancelled = new System.Threading.CancellationTokenSource();
+            cancelled.Cancel();
+            Assert.False(await player.PreLoad(story, cancelled.Token));
+        }
+
+        [Fact]
+        public void TimelineUnitAddsBindsAndFindsTracksOnlyAfterInit()
+        {
+            var unit = new TimelineUnit();
+            // Before Init every lookup logs an error and finds nothing.
+            Assert.Null(unit.GetTrack<TrackAsset>("Dialog"));
+
+            var timeline = new TimelineAsset();
+            var director = new GameObject("director").AddComponent<PlayableDirector>();
+            unit.Init("Opening", director, timeline);
+            unit.AddTrackAndBind<TrackAsset>("Dialog", new GameObject("speaker"));
+
+            Assert.NotNull(unit.GetTrack<TrackAsset>("Dialog"));
+            Assert.Null(unit.GetTrack<TrackAsset>("Camera"));
+            // HasTrack reads the director's own asset, which Init does not set.
+            Assert.False(unit.HasTrack("Dialog"));
+            director.playableAsset = timeline;
+            Assert.True(unit.HasTrack("Dialog"));
+        }
+
+        [Fact]
+        public void SignalReceiverRunsTheCallbackLastRegisteredUnderAName()
+        {
+            var receiver = new GameObject("timeline").AddComponent<UniversalSignalReceiver>();
+            var tile = new MapDataContainer.TileData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapDataContainer.TileData>.NativeClassPtr));
+            var calls = new System.Collections.Generic.List<string>();
+
+            receiver.RegisterEvent<MapDataContainer.TileData>("ShowTile", (System.Action<MapDataContainer.TileData>)(t => calls.Add("first")));
+            receiver.RegisterEvent<MapDataContainer.TileData>("ShowTile", (System.Action<MapDataContainer.TileData>)(t => calls.Add(t == tile ? "tile" : "other")));
+            receiver.RegisterEvent("Fade", (System.Action)(() => calls.Add("fade")));
+
+            receiver.TriggerEventManually("ShowTile", tile);
+            receiver.TriggerEventManually("Fade");
+            // An unknown or removed name is ignored.
+            receiver.TriggerEventManually("Shake");
+            receiver.UnregisterEvent("Fade");
+            receiver.TriggerEventManually("Fade");
+
+            Assert.Equal(new[] { "tile", "fade" }, calls);
+        }
+
+        static MapDataContainer.TileData Tile(int x, int y, string image)
+        {
+            var tile = new MapDataContainer.TileData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapDataContainer.TileData>.NativeClassPtr));
+            tile.X = x;
+            tile.Y = y;
+            tile.ImageType = image;
+            tile.AtlasName = "Forest";
+            tile.Width = 2;
+            tile.Height = 2;
+            return tile;
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task TilemapTextureIsSizedFromTheMapsTileBounds()
+        {
+            var map = new MapDataContainer(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapDataContainer>.NativeClassPtr));
+            var generator = new TilemapTextureGenerator();
+            // A map with no tiles gives no texture.
+            Assert.Null(await generator.GenerateTextureAsync(map));
+
+            map.Tiles = new Il2CppSystem.Collections.Generic.List<MapDataContainer.TileData>();
+            map.Tiles.Add(Tile(1, 1, "Grass"));
+            map.Tiles.Add(Tile(4, 2, "Water"));
+            // No sprite loads here (the loader's native call gives nothing), so each cell stays clear.
+            var texture = await generator.GenerateTextureAsync(map);
+
+            // Cells 1..4+2 by 1..2+2, each 2 pixels wide: 10 x 6.
+            Assert.Equal((10, 6), (texture.width, texture.height));
+            Assert.Equal(FilterMode.Point, texture.filterMode);
+            Assert.Equal(TextureWrapMode.Clamp, texture.wrapMode);
+        }
+
+        [Fact]
+        public void MapTileProxyKeepsItsFieldsInNativeMemory()
+        {
+            var tile = new MapDataContainer.TileData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapDataContainer.TileData>.NativeClassPtr));
+            tile.X = 3;
+            tile.Y = -2;
+            tile.ImageType = "Grass_01";
+
+            var again = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MapDataContainer.TileData>(tile.Pointer);
+            Assert.Same(tile, again);
+            Assert.Equal((3, -2, "Grass_01"), (again.X, again.Y, again.ImageType));
+            Assert.Null(again.TileType);
+        }
+    }
+}
