@@ -6,6 +6,8 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
+namespace Game.UI;
+
 public class ChestRewardUnit : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
 {
 	public Image _icon;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Game.Tool;
 using Game.Tool.Signal;
 using UnityEngine;
 using Game.Battle;

@@ -11,6 +11,7 @@ using Game.Events;
 using Game.Item;
 using Game.Team;
 using Game.Tool;
+using static Game.Battle.ValueBuffComponent;
 using MyBox;
 using UnityEngine;
 
