@@ -56,3 +56,12 @@ namespace Game.Dungeon
     {
     }
 }
+
+// Card/CardData.cs (kept out: it needs the battle's card manager, skill executor and effect
+// appliers first): the player data interfaces name it, and the proxies hand it to the native runtime.
+namespace Game.Card
+{
+    public partial class CardData : Game.Tool.Entity
+    {
+    }
+}
