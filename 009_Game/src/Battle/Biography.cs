@@ -3,7 +3,7 @@ namespace Game.Battle
 	/// <summary>
 	/// All four ints default to 0 and carry no range checks.
 	/// </summary>
-	public class Biography
+	public class Biography : Il2CppSystem.Object
 	{
 		// Fields
 		public int Background;
