@@ -1,6 +1,7 @@
 using System;
 using Game;
 using Game.Tool;
+using Game.Battle;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 
@@ -1261,7 +1262,7 @@ namespace Game
 		/// The string argument is marshalled into a new runtime string. The enum is passed by
 		/// address, so it must stay a stack local for the duration of the call.
 		/// </summary>
-		public unsafe string FortuneTellerBackpackName(string defaultName, FemaleBattleAnim.GenderType genderType)
+		public unsafe string FortuneTellerBackpackName(string defaultName, Role.GenderType genderType)
 		{
 			// The argument array holds raw pointers in native parameter order. Changing the order
 			// or count breaks the call without a compile-time error.
@@ -1297,7 +1298,7 @@ namespace Game
 		/// <summary>
 		/// The role is identified by a string id here, not by a Role object.
 		/// </summary>
-		public unsafe string GetRoleAttribute(string roleId, Definitions.RoleValueType roleValueType)
+		public unsafe string GetRoleAttribute(string roleId, RoleValueType roleValueType)
 		{
 			void** args = stackalloc void*[2];
 			args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(roleId);
@@ -1308,7 +1309,7 @@ namespace Game
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
 
-		public unsafe string RoomName(Definitions.RoomType roomType)
+		public unsafe string RoomName(RoomExcel.RoomType roomType)
 		{
 			void** args = stackalloc void*[1];
 			// Enums are passed by address. The native side reads the enum's underlying integer, so
@@ -1320,7 +1321,7 @@ namespace Game
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
 
-		public unsafe string RoleValueTypeName(Definitions.RoleValueType roleValueType)
+		public unsafe string RoleValueTypeName(RoleValueType roleValueType)
 		{
 			void** args = stackalloc void*[1];
 			args[0] = &roleValueType;
