@@ -17,7 +17,7 @@ namespace Game.Battle;
 /// object's memory at an offset looked up at run time, and every method forwards to the native
 /// implementation.
 /// </summary>
-public class RecruitRole : Role
+public partial class RecruitRole : Role
 {
 	private static readonly IntPtr NativeFieldInfoPtr_RecruitId;
 
