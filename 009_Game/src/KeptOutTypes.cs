@@ -1,5 +1,4 @@
-// Types of files that are still kept out of the build (PlayerData.cs, Battle/RecruitRole.cs,
-// Battle/Role.cs, Battle/BattleRole.cs, Dungeon/DungeonContainer.cs, Dungeon/DungeonData.cs, 002 DungeonExcel.cs:
+// Types of files that are still kept out of the build (PlayerData.cs, Dungeon/DungeonContainer.cs, Dungeon/DungeonData.cs, 002 DungeonExcel.cs:
 // each needs tens of classes of other parts first). Declared empty and partial, so the files that
 // name them (GameFlow/*State.cs, Tool/CheckAndPreLoadEvent.cs, Tool/StoryBase.cs,
 // Dungeon/SingleDungeonMapData.cs, Definitions.2.cs and the top-level proxies that hold battle roles) compile. The proxy states hand these objects to the native
@@ -10,21 +9,6 @@ namespace Game
     public partial class PlayerData : Il2CppSystem.Object
     {
         public System.Collections.Generic.HashSet<int> CompletedEvents = new System.Collections.Generic.HashSet<int>();
-    }
-}
-
-namespace Game.Battle
-{
-    public partial class RecruitRole : Il2CppSystem.Object
-    {
-    }
-
-    public partial class Role : Il2CppSystem.Object
-    {
-    }
-
-    public partial class BattleRole : Role
-    {
     }
 }
 

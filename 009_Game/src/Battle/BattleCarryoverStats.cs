@@ -14,7 +14,7 @@ using Object = Il2CppSystem.Object;
 
 namespace Game.Battle
 {
-	public class BattleCarryoverStats : Object
+	public partial class BattleCarryoverStats : Object
 	{
 		static BattleCarryoverStats()
 		{

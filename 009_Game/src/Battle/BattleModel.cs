@@ -213,7 +213,7 @@ namespace Game.Battle
             // This needs role.OwnerRole.OwnerRole to be set. It picks the player on that team
             // already holding the most roles with this Id. On a tie, the stable sort keeps the
             // earliest in Players. First throws if no player has that team.
-            Players.Where(x=>x.TeamTypeValue== role.OwnerRole.OwnerRole.TeamTypeValue)
+            Players.Where(x=>x.Team== role.OwnerRole.OwnerRole.Team)
                 .Select(p => new { player = p, count = p.Roles.Count(r => r.Id == role.Id) })
                 .OrderByDescending(x => x.count)
                 .First()
@@ -233,11 +233,11 @@ namespace Game.Battle
         {
             // Teams are compared by their integer value, so every player not on this team counts
             // as an enemy.
-            foreach (var player in Players.Where(p => p.TeamTypeValue != (int)teamType))
+            foreach (var player in Players.Where(p => p.Team != teamType))
             {
                 foreach (var role in player.Roles)
                 {
-                    if (role.IsAlive)
+                    if (!role.IsDead())
                     {
                         yield return role;
                     }
@@ -254,7 +254,7 @@ namespace Game.Battle
             {
                 foreach (var role in player.Roles)
                 {
-                    if (role.IsAlive)
+                    if (!role.IsDead())
                     {
                         yield return role;
                     }
@@ -267,12 +267,12 @@ namespace Game.Battle
         /// </summary>
         public IEnumerable<BattleRole> GetAliveAllies(Player.TeamType teamType,int currentRoleId = -1)
         {
-            foreach (var player in Players.Where(p => p.TeamTypeValue == (int)teamType))
+            foreach (var player in Players.Where(p => p.Team == teamType))
             {
                 foreach (var role in player.Roles)
                 {
                     // A currentRoleId of -1 means no role is excluded.
-                    if (role.IsAlive && (currentRoleId == -1 || role.Id!= currentRoleId))
+                    if (!role.IsDead() && (currentRoleId == -1 || role.Id!= currentRoleId))
                         yield return role;
                 }
             }
@@ -287,14 +287,14 @@ namespace Game.Battle
             {
                 foreach (var role in player.Roles)
                 {
-                    if (role.IsAlive)
+                    if (!role.IsDead())
                     {
                         // Roles without a position never match, and a null tile never matches.
-                        if (hextile == null || role.HexPosition == null)
+                        if (hextile.Equals(null) || role.Position.Equals(null))
                         {
                             continue;
                         }
-                        if (hextile.Equals(role.HexPosition))
+                        if (hextile.Equals(role.Position))
                         {
                             battleRole = role;
                             return true;
@@ -326,10 +326,10 @@ namespace Game.Battle
             {
                 foreach (var role in player.Roles)
                 {
-                    if (role.IsAlive)
+                    if (!role.IsDead())
                     {
                         // A living role with no position adds null to the set.
-                        res.Add(role.HexPosition);
+                        res.Add(role.Position);
                     }
                 }
             }
@@ -342,13 +342,13 @@ namespace Game.Battle
         public HashSet<HexTile> GetAllEnemyAndObstacleTiles(Player.TeamType teamType)
         {
             var res = GetAllObstacles();
-            res.UnionWith(GetAliveEnemyRoles(teamType).Select(enemy=>enemy.HexPosition));
+            res.UnionWith(GetAliveEnemyRoles(teamType).Select(enemy=>enemy.Position));
 
             // For Team2, tiles held by living Team1 roles are removed again, even when a trap also
             // sits on that tile.
-            if(teamType == Player.TeamType.Team2)
+            if(teamType == Player.TeamType.Enemy)
             {
-                var tempSet = GetAliveAllies(Player.TeamType.Team1,-1).Select(e => e.HexPosition).ToHashSet();
+                var tempSet = GetAliveAllies(Player.TeamType.Self,-1).Select(e => e.Position).ToHashSet();
                 foreach (var item in tempSet)
                     res.Remove(item);
             }
@@ -367,7 +367,7 @@ namespace Game.Battle
             {
                 foreach (var trap in Trapplayer.Traps)
                 {
-                    res.Add(trap.HexPosition);
+                    res.Add(trap.Position);
                 }
             }
             return res;
@@ -393,7 +393,7 @@ namespace Game.Battle
                     if (r.IsTakingTurn)
                     {
                         role = r;
-                        return r.IsAlive;
+                        return !r.IsDead();
                     }
                 }
             }
@@ -430,8 +430,8 @@ namespace Game.Battle
             foreach (var role in GetAliveAllies(teamType))
             {
                 // Only the first living role found on a tile is kept.
-                if (role.HexPosition == null || res.ContainsKey(role.HexPosition)) continue;
-                res.Add(role.HexPosition, role);
+                if (role.Position.Equals(null) || res.ContainsKey(role.Position)) continue;
+                res.Add(role.Position, role);
             }
             return res;
         }
@@ -445,7 +445,7 @@ namespace Game.Battle
         {
             // This is true as soon as any single player has no living roles, including a player
             // with no roles at all. An empty Players list gives false.
-            if (Players.Select(p => p.Roles.Where(r => r.IsAlive).Count()).Any(x => x <= 0))
+            if (Players.Select(p => p.Roles.Where(r => !r.IsDead()).Count()).Any(x => x <= 0))
             {
                 return true;
             }
@@ -462,13 +462,27 @@ namespace Game.Battle
         {
             tipMessageId = (int)FailReason.OK;
             // A null target passes as valid. Only a dead target is rejected.
-            if (target != null && !target.IsAlive)
+            if (target != null && target.IsDead())
             {
                 tipMessageId = (int)FailReason.NoAliveRoleReceived;
                 return false;
             }
             return true;
 
+        }
+
+        /// <summary>
+        /// Whether tile to is within reach of tile from: speed tiles of movement plus range. Tiles
+        /// are offset coordinates (X column, Y row) with even rows shifted, as the map's areas are.
+        /// </summary>
+        public bool IsAroundUnite(HexTile from, HexTile to, int speed, int range)
+        {
+            int fromQ = from.X - (from.Y + (from.Y & 1)) / 2;
+            int toQ = to.X - (to.Y + (to.Y & 1)) / 2;
+            int dq = toQ - fromQ;
+            int dr = to.Y - from.Y;
+            int distance = (Math.Abs(dq) + Math.Abs(dr) + Math.Abs(dq + dr)) / 2;
+            return distance <= speed + range;
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace Game.Battle;
 /// member either reads native memory at a field offset or calls a native method, so two wrappers
 /// over the same pointer always see the same values.
 /// </summary>
-public class BattleRole : Role
+public partial class BattleRole : Role
 {
     /// <summary>
     /// Handles for the native instance fields, resolved once by name. On every access,

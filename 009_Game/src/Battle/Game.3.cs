@@ -231,7 +231,7 @@ namespace Game.Battle
     }
 
     // Game.Battle.BattleSignalManager
-    public class BattleSignalManager : Il2CppSystem.Object
+    public partial class BattleSignalManager : Il2CppSystem.Object
     {
         // System.Collections.Generic.Dictionary`2<System.Int32,Game.Battle.IBattleSignal> SignalTable
         public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, IBattleSignal> SignalTable

@@ -11,7 +11,7 @@ namespace Game.Battle;
 /// memory directly, and every method forwards to the native implementation, so no field value is
 /// held on the managed side.
 /// </summary>
-public class Player : Il2CppSystem.Object
+public partial class Player : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_Id;
 

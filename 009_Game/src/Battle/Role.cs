@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Game.Battle;
 
-public class Role : Il2CppSystem.Object
+public partial class Role : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Values are stored in native memory as raw integers, so they must keep these exact numbers.

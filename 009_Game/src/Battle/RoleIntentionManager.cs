@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace Game.Battle;
 
 [Il2CppInterop.Common.Attributes.ObfuscatedName("Game.Battle.RoleIntentionManager")]
-public class RoleIntentionManager : Il2CppSystem.Object
+public partial class RoleIntentionManager : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Native enumerator over the storers of fighters faster than a given one. All of its state

@@ -62,7 +62,7 @@ namespace Game.Battle
         {
             // A tile held by the signal's own team blocks every response; an empty tile or one
             // held by another team goes on to the reach check.
-            if (model.IsBattleRole(Position, out var target))
+            if (model.IsRoleTile(Position, out var target))
             {
                 if (target.Team == Team)
                 {
@@ -71,8 +71,7 @@ namespace Game.Battle
                 }
             }
 
-            var info = role.AttributeGroup.GetInfo(PropType.MOVE_SPEED);
-            var speed = info.AfterValue;
+            var speed = role.BuffedMoveLength();
 
             // Reach uses the role's move speed after modifiers, cast to int, so any fraction is
             // dropped.
@@ -83,7 +82,7 @@ namespace Game.Battle
         {
             // Exclusive end, so the signal lasts exactly DuractionTick ticks; a duration of zero
             // or less ends at once.
-            return model.GameTick.Tick >= StartTick + DuractionTick;
+            return model.Timer.Tick >= StartTick + DuractionTick;
         }
 
         public int EndTick()

@@ -5,7 +5,7 @@ using Il2CppSystem.Collections.Generic;
 
 namespace Game.Battle;
 
-public class SkillHintUpdater : Il2CppSystem.Object
+public partial class SkillHintUpdater : Il2CppSystem.Object
 {
 	/// <summary>
 	/// These handles are filled once by the static constructor and used by every later field access

@@ -5,7 +5,7 @@ using Il2CppSystem.Collections.Generic;
 
 namespace Game.Battle;
 
-public class SkillPublicCDManager : Il2CppSystem.Object
+public partial class SkillPublicCDManager : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_CDTable;
 

@@ -15,7 +15,7 @@ namespace Game.Battle;
 /// and call goes through the IL2CPP runtime, and two wrappers for the same pointer share one native
 /// object.
 /// </summary>
-public class TrapIntentionManager : Il2CppSystem.Object
+public partial class TrapIntentionManager : Il2CppSystem.Object
 {
 	[ObfuscatedName("Game.Battle.TrapIntentionManager+<FasterRoleStorers>d__2")]
 	public sealed class _FasterRoleStorers_d__2 : Il2CppSystem.Object

@@ -12,7 +12,7 @@ namespace Game.Battle;
 /// Managed wrapper over a native WorldEvent object; every member reads or calls through the native
 /// pointer held by the base class.
 /// </summary>
-public class WorldEvent : Il2CppSystem.Object
+public partial class WorldEvent : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_Tick;
 
