@@ -27,7 +27,7 @@ namespace Game.Battle
 			// The native invoke expects an array of argument pointers, so the single argument is
 			// placed in a one-slot stack buffer.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(otherBuff);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)otherBuff);
 			// A null otherBuff is passed through as a zero pointer, while this instance must be
 			// non-null or the call throws before reaching native code.
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DistanceCheckBuff.NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_IBuffEnd_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);

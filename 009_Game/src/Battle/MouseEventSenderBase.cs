@@ -14,6 +14,17 @@ namespace Game.Battle
 
         protected RoleBehavior _roleBehavior;
 
+        public MouseEventSenderBase()
+        {
+        }
+
+        /// <summary>
+        /// For the native sender components that derive from this one.
+        /// </summary>
+        public MouseEventSenderBase(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public virtual async System.Threading.Tasks.Task SetData(RoleBehavior roleBehavior)
         {
               
