@@ -10,13 +10,33 @@ namespace Game.Battle;
 /// </summary>
 public partial class BattleRole
 {
-    private static readonly IntPtr NativeFieldInfoPtr_OwnerRole = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Game.dll", "Game.Battle", "BattleRole"), "OwnerRole");
+    private static IntPtr _nativeFieldInfoPtr_OwnerRole;
 
-    private static readonly IntPtr NativeFieldInfoPtr_IsTakingTurn = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Game.dll", "Game.Battle", "BattleRole"), "IsTakingTurn");
+    // Looked up on first use, once the class is set up, so the field comes after the fields
+    // the class and its bases already have.
+    private static IntPtr NativeFieldInfoPtr_OwnerRole => _nativeFieldInfoPtr_OwnerRole != IntPtr.Zero ? _nativeFieldInfoPtr_OwnerRole
+        : (_nativeFieldInfoPtr_OwnerRole = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleRole>.NativeClassPtr, "OwnerRole"));
 
-    private static readonly IntPtr NativeFieldInfoPtr_MasterId = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Game.dll", "Game.Battle", "BattleRole"), "MasterId");
+    private static IntPtr _nativeFieldInfoPtr_IsTakingTurn;
 
-    private static readonly IntPtr NativeFieldInfoPtr_RoleCharacteristic = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Game.dll", "Game.Battle", "BattleRole"), "RoleCharacteristic");
+    // Looked up on first use, once the class is set up, so the field comes after the fields
+    // the class and its bases already have.
+    private static IntPtr NativeFieldInfoPtr_IsTakingTurn => _nativeFieldInfoPtr_IsTakingTurn != IntPtr.Zero ? _nativeFieldInfoPtr_IsTakingTurn
+        : (_nativeFieldInfoPtr_IsTakingTurn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleRole>.NativeClassPtr, "IsTakingTurn"));
+
+    private static IntPtr _nativeFieldInfoPtr_MasterId;
+
+    // Looked up on first use, once the class is set up, so the field comes after the fields
+    // the class and its bases already have.
+    private static IntPtr NativeFieldInfoPtr_MasterId => _nativeFieldInfoPtr_MasterId != IntPtr.Zero ? _nativeFieldInfoPtr_MasterId
+        : (_nativeFieldInfoPtr_MasterId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleRole>.NativeClassPtr, "MasterId"));
+
+    private static IntPtr _nativeFieldInfoPtr_RoleCharacteristic;
+
+    // Looked up on first use, once the class is set up, so the field comes after the fields
+    // the class and its bases already have.
+    private static IntPtr NativeFieldInfoPtr_RoleCharacteristic => _nativeFieldInfoPtr_RoleCharacteristic != IntPtr.Zero ? _nativeFieldInfoPtr_RoleCharacteristic
+        : (_nativeFieldInfoPtr_RoleCharacteristic = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleRole>.NativeClassPtr, "RoleCharacteristic"));
 
     public unsafe BattleRole OwnerRole
     {

@@ -9,7 +9,12 @@ namespace Game.Battle;
 /// </summary>
 public partial class Player
 {
-	private static readonly IntPtr NativeFieldInfoPtr_Traps = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Game.dll", "Game.Battle", "Player"), "Traps");
+	private static IntPtr _nativeFieldInfoPtr_Traps;
+
+	// Looked up on first use, once the class is set up, so the field comes after the fields
+	// the class and its bases already have.
+	private static IntPtr NativeFieldInfoPtr_Traps => _nativeFieldInfoPtr_Traps != IntPtr.Zero ? _nativeFieldInfoPtr_Traps
+	    : (_nativeFieldInfoPtr_Traps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "Traps"));
 
 	public unsafe Il2CppSystem.Collections.Generic.List<BattleRole> Traps
 	{

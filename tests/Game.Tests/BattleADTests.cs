@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Game.Battle;
+using Game.Tool.BattleFrame;
+using Il2CppInterop.Runtime;
+using Xunit;
+using NativeList = Il2CppSystem.Collections.Generic.List<Game.Battle.BattleRole>;
+
+namespace Game.Tests
+{
+    using Player = Game.Battle.Player;
+
+    public class BattleADTests
+    {
+        static Player MakePlayer(int id, Player.TeamType team, params BattleRole[] roles)
+        {
+            var player = new Player(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player>.NativeClassPtr));
+            player.Id = id;
+            player.Team = team;
+            player.Roles = new NativeList();
+            foreach (var role in roles) player.Roles.Add(role);
+            player.Traps = new NativeList();
+            return player;
+        }
+
+        static BattleRole MakeRole(int id, int x, int y)
+        {
+            var role = new BattleRole();
+            role.Id = id;
+            role.Position = new HexTile { X = x, Y = y };
+            return role;
+        }
+
+        // The job: a battle model made from players and roles answers the map and turn questions
+        // the battle asks, and copies itself for a preview.
+        [Fact]
+        public void BattleModelAnswersFromItsPlayersAndCopiesItself()
+        {
+            var hero = MakeRole(1, 0, 0);
+            var enemy = MakeRole(2, 2, 0);
+            var self = MakePlayer(10, Player.TeamType.Self, hero);
+            var foe = MakePlayer(20, Player.TeamType.Enemy, enemy);
+            var model = new BattleModel(null, null, new List<Player> { self, foe }, 7);
+
+            Assert.Equal(BattleModel.ModelState.All, model.State);
+            Assert.False(model.IsAllowDamage);
+            Assert.Same(foe, model.GetPlayer(20));
+            Assert.Same(enemy, model.GetRole(2));
+            Assert.True(model.IsRoleTile(new HexTile { X = 2, Y = 0 }, out var found));
+            Assert.Same(enemy, found);
+            Assert.True(model.IsTileEmpty(new HexTile { X = 1, Y = 0 }));
+            Assert.Equal(100002, model.GetNextRoleId());
+            Assert.Equal(new[] { enemy }, model.GetAliveEnemyRoles(Player.TeamType.Self).ToArray());
+
+            // A copy before the preview state is set up fails; with it, the copy keeps the state.
+            Assert.Throws<ArgumentNullException>(() => model.DeepCopy());
+            model.WorldEvents = new List<WorldEvent>();
+            model.SkillHintUpdater = new SkillHintUpdater();
+            model.SkillPublicCDManager = new SkillPublicCDManager();
+            model.State = BattleModel.ModelState.RoleAction;
+            model.IsAllowDamage = true;
+            model.Timer.Tick = 12;
+
+            var copy = Assert.IsType<BattleModel>(model.DeepCopy());
+            Assert.NotSame(model, copy);
+            Assert.Equal(BattleModel.ModelState.RoleAction, copy.State);
+            Assert.True(copy.IsAllowDamage);
+            Assert.Equal(12, copy.Timer.Tick);
+            Assert.Equal(2, copy.Players.Count);
+            Assert.NotSame(model.Random, copy.Random);
+        }
+
+        [Fact]
+        public void TheTurnTheWinAndTheEndOfTheBattleAreReadFromTheRoles()
+        {
+            var hero = MakeRole(1, 0, 0);
+            var core = MakeRole(3, 1, 1);
+            var self = MakePlayer(10, Player.TeamType.Self, hero, core);
+            var foe = MakePlayer(20, Player.TeamType.Enemy);
+            var model = new BattleModel(null, null, new List<Player> { self, foe }, 1);
+
+            // No role taking its turn: true with no role; a role taking its turn is returned.
+            Assert.True(model.TryGetCurrentRole(out var none));
+            Assert.Null(none);
+            hero.IsTakingTurn = true;
+            Assert.True(model.TryGetCurrentRole(out var current));
+            Assert.Same(hero, current);
+
+            // Won once a core role is its own master.
+            core.RoleCharacteristic = "Core";
+            core.MasterId = 99;
+            Assert.False(model.IsWin());
+            core.MasterId = 3;
+            Assert.True(model.IsWin());
+
+            // Over as soon as one player has no roles left.
+            Assert.True(model.CheckGameOver());
+            foe.Roles.Add(MakeRole(2, 3, 0));
+            Assert.False(model.CheckGameOver());
+
+            // Any target that is not dead is a legal target, a missing one too.
+            Assert.True(model.IsApproTarget(null, out var tip));
+            Assert.Equal((int)FailReason.OK, tip);
+        }
+
+        [Fact]
+        public void ObstaclesAreTrapsAndEnemiesAndASummonJoinsItsTeam()
+        {
+            var hero = MakeRole(1, 0, 0);
+            var enemy = MakeRole(2, 2, 0);
+            var trap = MakeRole(5, 4, 4);
+            var self = MakePlayer(10, Player.TeamType.Self, hero);
+            var foe = MakePlayer(20, Player.TeamType.Enemy, enemy);
+            foe.Traps.Add(trap);
+            var model = new BattleModel(null, null, new List<Player> { self, foe }, 1);
+
+            var blocked = model.GetAllEnemyAndObstacleTiles(Player.TeamType.Self);
+            Assert.Equal(2, blocked.Count);
+            Assert.Contains(trap.Position, blocked);
+            Assert.Contains(enemy.Position, blocked);
+            Assert.Same(hero, model.GetRoleByPosition(Player.TeamType.Self)[hero.Position]);
+
+            // A summon goes to the player on its owner's owner's team.
+            var summoner = MakeRole(7, 0, 1);
+            summoner.OwnerRole = enemy;
+            enemy.Team = Player.TeamType.Enemy;
+            var summon = MakeRole(8, 0, 2);
+            summon.OwnerRole = summoner;
+            model.AddRole(summon);
+            Assert.Contains(summon, foe.Roles);
+            Assert.DoesNotContain(summon, self.Roles);
+        }
+
+        [Fact]
+        public void ReachOnTheHexMapIsMovementPlusRange()
+        {
+            var model = new BattleModel(null, null, new List<Player>(), 1);
+            var from = new HexTile { X = 0, Y = 0 };
+            var two = new HexTile { X = 2, Y = 0 };
+            Assert.True(model.IsAroundUnite(from, two, 1, 1));
+            Assert.False(model.IsAroundUnite(from, two, 1, 0));
+        }
+
+        class CountingObserver : IBattleControlObserver
+        {
+            public int Count;
+            public CountingObserver() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IBattleControlObserver>.NativeClassPtr)) { }
+            public override void Notify(RoguelikeBattleControl control) => Count++;
+        }
+
+        [Fact]
+        public void TheBattleControlSubjectNotifiesEachRegistration()
+        {
+            var subject = new BattleControlSubject();
+            var observer = new CountingObserver();
+            subject.Register(observer);
+            subject.Register(observer);
+            subject.Notify(null);
+            Assert.Equal(2, observer.Count);
+
+            // Unregistering drops one registration only.
+            subject.Unregister(observer);
+            subject.Notify(null);
+            Assert.Equal(3, observer.Count);
+        }
+
+        // Proxies of this slice joined up to the host: an action unit runs on the model and a
+        // performer plays through the native runtime, which has no body to run here.
+        [Fact]
+        public void ActionUnitAndPerformerProxiesRunAgainstTheHost()
+        {
+            var model = new BattleModel(null, null, new List<Player>(), 1);
+            var unit = new AddBuffActionUnit((Buff)null);
+            unit.Execute(model);
+            unit.ExecuteInner(model);
+            Assert.Null(unit.AddingBuff);
+            Assert.Same(unit, Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AddBuffActionUnit>(unit.Pointer));
+
+            var performer = new AddWorldEventActionUnitPerformer();
+            Assert.Null(performer.PlayInner(new AddWorldEventActionUnit((WorldEvent)null), null));
+        }
+    }
+}
