@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using InteropTypes = Il2CppInterop.Runtime.InteropTypes;
@@ -10,7 +11,7 @@ namespace Game.Battle;
 /// memory directly, and every method forwards to the native implementation, so no field value is
 /// held on the managed side.
 /// </summary>
-public class Player : Il2CppSystem.Object
+public partial class Player : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_Id;
 
