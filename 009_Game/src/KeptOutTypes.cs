@@ -1,5 +1,6 @@
 // Types of files that are still kept out of the build (PlayerData.cs, Battle/RecruitRole.cs,
-// Battle/Role.cs, Battle/BattleRole.cs, Dungeon/DungeonContainer.cs, Dungeon/DungeonData.cs, 002 DungeonExcel.cs:
+// Battle/Role.cs, Battle/BattleRole.cs, Battle/BattleModel.cs (its plain code calls members that
+// BattleRole, Player and the managers do not have; the proxies name it and its ModelState), Dungeon/DungeonContainer.cs, Dungeon/DungeonData.cs, 002 DungeonExcel.cs:
 // each needs tens of classes of other parts first). Declared empty and partial, so the files that
 // name them (GameFlow/*State.cs, Tool/CheckAndPreLoadEvent.cs, Tool/StoryBase.cs,
 // Dungeon/SingleDungeonMapData.cs, Definitions.2.cs and the top-level proxies that hold battle roles) compile. The proxy states hand these objects to the native
@@ -25,6 +26,23 @@ namespace Game.Battle
 
     public partial class BattleRole : Role
     {
+    }
+
+    // The battle model as the proxies see it: the IBattleModel they pass to native code, and the
+    // states (copied from BattleModel.cs) that the input actions name.
+    public partial class BattleModel : Game.Tool.BattleFrame.IBattleModel
+    {
+        public BattleModel(System.IntPtr pointer) : base(pointer) { }
+
+        [System.Flags]
+        public enum ModelState
+        {
+            All = -1,
+            SetRolePosition = 1,
+            PrepareStage = 1 << 1,
+            RoleAction = 1 << 2,
+            GameOver = 1 << 3,
+        }
     }
 }
 
