@@ -72,7 +72,7 @@ namespace Game.Battle
 		{
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(otherBuff);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(otherBuff as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
 			// Merging is done entirely on the native side; the managed fields are not touched
 			// here.
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CountEndBuff.NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_IBuffEnd_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
