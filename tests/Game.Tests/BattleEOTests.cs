@@ -7,6 +7,26 @@ namespace Game.Tests
 {
     public class BattleEOTests
     {
+        class SettingsApplier : EffectApplierBase
+        {
+            public SettingsApplier(int effectId, int[] values) : base(effectId, values, default, "Attack") { }
+        }
+
+        [Fact]
+        public void AnApplierHoldingOnlyItsSettingsMakesNoUnitsAndItsCloneSharesTheValues()
+        {
+            Assert.Empty(new KillThenRecoverHpApplier().Execute(null, null));
+
+            var applier = new SettingsApplier(31, new[] { 5, 10 });
+            Assert.Empty(applier.Execute(null, null));
+
+            // The clone is a new applier over the same values array, not a copy of it.
+            var copy = applier.Clone();
+            Assert.NotSame(applier, copy);
+            Assert.Equal(31, copy.EffectId);
+            Assert.Same(applier.Values, copy.Values);
+        }
+
         [Fact]
         public void FakeInputFromUnitsIsANativeObjectThatTheHostRunsNoBodyFor()
         {
