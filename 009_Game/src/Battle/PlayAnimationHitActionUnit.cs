@@ -116,6 +116,22 @@ public partial class PlayAnimationHitActionUnit : ActionUnitBase
 	}
 
 	/// <summary>
+	/// Creates the native object and runs its constructor with the ids already in a native array.
+	/// </summary>
+	public unsafe PlayAnimationHitActionUnit(int attackerRoleId, int skillId, bool isSpeedOne, Il2CppStructArray<int> targetRoleIds)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayAnimationHitActionUnit>.NativeClassPtr))
+	{
+		void** args = stackalloc void*[4];
+		args[0] = &attackerRoleId;
+		args[1] = &skillId;
+		args[2] = &isSpeedOne;
+		args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(targetRoleIds);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
 	/// Copies the managed ids into a new native int array and forwards to the array-taking
 	/// constructor. With no ids, the array is empty rather than null.
 	/// </summary>

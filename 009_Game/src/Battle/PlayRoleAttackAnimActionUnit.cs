@@ -39,6 +39,26 @@ namespace Game.Battle
         }
 
         /// <summary>
+        /// Creates the native object and runs its constructor with the ids already in a native array.
+        /// </summary>
+        public unsafe PlayRoleAttackAnimActionUnit(int attackerPlayerId, int attackerRoleId, string animationName, int skillId,
+            bool loopAnim, bool isSpeedOne, Il2CppStructArray<int> targetRoleIds)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayRoleAttackAnimActionUnit>.NativeClassPtr))
+        {
+            void** args = stackalloc void*[7];
+            args[0] = &attackerPlayerId;
+            args[1] = &attackerRoleId;
+            args[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(animationName);
+            args[3] = &skillId;
+            args[4] = &loopAnim;
+            args[5] = &isSpeedOne;
+            args[6] = (void*)IL2CPP.Il2CppObjectBaseToPtr(targetRoleIds);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_String_Int32_Boolean_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
         /// The params array is copied into a native int array before construction, so later changes
         /// to the caller's array do not affect the step. Passing no targets gives an empty native
         /// array, not null.

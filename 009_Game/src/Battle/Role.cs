@@ -195,7 +195,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Team);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Team);
 			// Value fields are read straight from object memory at the offset the runtime reports.
 			// No native getter runs, and the raw enum value is returned even if it has no named
 			// member.
@@ -214,7 +214,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Weapon);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Weapon);
 			// A zero reference is returned as null. Otherwise the pool hands back a wrapper for
 			// the same native object, so changes made through it affect this role.
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)value);
@@ -229,7 +229,7 @@ public class Role : Il2CppSystem.Object
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Weapon);
+			IntPtr value2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Weapon);
 			// Reference fields are stored through the GC write barrier so the native collector
 			// sees the new reference. A plain pointer store here could let the referenced object
 			// be collected while still in use. A null value clears the field.
@@ -244,7 +244,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr__nameStr);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr__nameStr);
 			// Each read builds a new managed string from the native one. Comparing or caching the
 			// result does not track later native changes.
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)intPtr + (nint)value));
@@ -252,7 +252,7 @@ public class Role : Il2CppSystem.Object
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr__nameStr);
+			IntPtr value2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr__nameStr);
 			// Assigning allocates a new native string; the field then refers to it and not to any
 			// earlier string.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (nint)value2), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -266,7 +266,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_RoleNameId);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_RoleNameId);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)value);
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -278,7 +278,7 @@ public class Role : Il2CppSystem.Object
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_RoleNameId);
+			IntPtr value2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_RoleNameId);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (nint)value2), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -290,7 +290,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Gender);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Gender);
 			return *(GenderType*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -306,7 +306,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Lv);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Lv);
 			// A plain integer with no range check on read or write.
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
@@ -323,7 +323,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_PlayerId);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_PlayerId);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -339,7 +339,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Id);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Id);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -355,7 +355,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_NpcId);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_NpcId);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -372,7 +372,7 @@ public class Role : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The raw field is read. Nothing here clamps it to MaxHp or to zero.
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_CurrentHp);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_CurrentHp);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -388,7 +388,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Position);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Position);
 			// HexTile is copied out by value. Changing the returned copy does not move the role,
 			// so assign the whole value back through the setter.
 			return *(HexTile*)((byte*)intPtr + (nint)value);
@@ -406,7 +406,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Power);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Power);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -422,7 +422,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Agility);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Agility);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -438,7 +438,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Vitality);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Vitality);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -454,7 +454,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Energy);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Energy);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -470,7 +470,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_MaxHp);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_MaxHp);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -486,7 +486,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Atk);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Atk);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -502,7 +502,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Defense);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Defense);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -518,7 +518,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Speed);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Speed);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -534,7 +534,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_MoveLength);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_MoveLength);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -550,7 +550,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_CritRate);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_CritRate);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -566,7 +566,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_CritExposure);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_CritExposure);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -582,7 +582,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_FinalDamage);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_FinalDamage);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -598,7 +598,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_FinalDmgReduction);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_FinalDmgReduction);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -614,7 +614,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Sect);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Sect);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)value);
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -627,7 +627,7 @@ public class Role : Il2CppSystem.Object
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Sect);
+			IntPtr value2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Sect);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (nint)value2), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -639,7 +639,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Character);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_Character);
 			// The raw enum value is returned unchecked. It can be a number with no named member,
 			// such as 7.
 			return *(CharacterType*)((byte*)intPtr + (nint)value);
@@ -657,7 +657,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_MovesSkill);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_MovesSkill);
 			// The skill is stored as a plain id. No lookup or validation happens in this class.
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
@@ -674,7 +674,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_CombatSkill);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_CombatSkill);
 			return *(int*)((byte*)intPtr + (nint)value);
 		}
 		set
@@ -690,7 +690,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_UltimateSkills);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_UltimateSkills);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)value);
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -704,7 +704,7 @@ public class Role : Il2CppSystem.Object
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_UltimateSkills);
+			IntPtr value2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_UltimateSkills);
 			// Stores the reference, not a copy, so later changes to the passed list show up on
 			// this role.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (nint)value2), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -718,7 +718,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_CombatSkills);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_CombatSkills);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)value);
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -731,7 +731,7 @@ public class Role : Il2CppSystem.Object
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_CombatSkills);
+			IntPtr value2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_CombatSkills);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (nint)value2), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -743,7 +743,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_RoleRelationship);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_RoleRelationship);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)value);
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -756,7 +756,7 @@ public class Role : Il2CppSystem.Object
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_RoleRelationship);
+			IntPtr value2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_RoleRelationship);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (nint)value2), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -768,7 +768,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_RoleSkinData);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_RoleSkinData);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)value);
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -781,7 +781,7 @@ public class Role : Il2CppSystem.Object
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_RoleSkinData);
+			IntPtr value2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_RoleSkinData);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (nint)value2), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -793,7 +793,7 @@ public class Role : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_BaseRoleSkinData);
+			IntPtr value = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_BaseRoleSkinData);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)value);
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -804,7 +804,7 @@ public class Role : Il2CppSystem.Object
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_BaseRoleSkinData);
+			IntPtr value2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(Role.NativeFieldInfoPtr_BaseRoleSkinData);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (nint)value2), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}

@@ -50,6 +50,19 @@ public partial class WaitAnimationEndActionUnit : ActionUnitBase
     }
 
     /// <summary>
+    /// Creates the native object and runs its constructor with the ids already in a native array.
+    /// </summary>
+    public unsafe WaitAnimationEndActionUnit(Il2CppStructArray<int> roleIds)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WaitAnimationEndActionUnit>.NativeClassPtr))
+    {
+        void** args = stackalloc void*[1];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(roleIds);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
     /// Copies the managed ids into a new native int array before delegating. With no ids passed,
     /// the array is empty, not null.
     /// </summary>
