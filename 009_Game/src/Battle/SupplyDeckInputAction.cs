@@ -46,13 +46,13 @@ namespace Game.Battle
                 // The native call returns the ModelState boxed; unboxing yields a pointer to the
                 // value inside the box, which is read once and copied out, so the box itself is
                 // never held.
-                return *(global::BattleModel.ModelState*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(global::Game.Battle.BattleModel.ModelState*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(4)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 28790, RefRangeEnd = 28794, XrefRangeStart = 28790, XrefRangeEnd = 28794, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override global::Game.Tool.BattleFrame.GameActionResult CheckInner(global::BattleModel model)
+        public unsafe override global::Game.Tool.BattleFrame.GameActionResult CheckInner(global::Game.Battle.BattleModel model)
         {
             var intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(model);
             // The argument array holds one entry, the native pointer of model; a null model
@@ -69,7 +69,7 @@ namespace Game.Battle
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 184285, XrefRangeEnd = 184291, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override global::Il2CppSystem.Collections.Generic.IEnumerable<global::Game.Tool.BattleFrame.IActionUnit> CreateActionUnitInner(global::BattleModel model)
+        public unsafe override global::Il2CppSystem.Collections.Generic.IEnumerable<global::Game.Tool.BattleFrame.IActionUnit> CreateActionUnitInner(global::Game.Battle.BattleModel model)
         {
             var intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(model);
             // Dispatch is virtual, so a subclass override of CreateActionUnitInner is the one that

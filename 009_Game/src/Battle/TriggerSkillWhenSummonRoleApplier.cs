@@ -54,7 +54,7 @@ public class TriggerSkillWhenSummonRoleApplier : EffectApplierBase
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167901, XrefRangeEnd = 167909, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Game.Tool.BattleFrame.IActionUnit> Execute(global::BattleModel model, global::SkillInput input)
+    public override unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Game.Tool.BattleFrame.IActionUnit> Execute(global::Game.Battle.BattleModel model, global::Game.Battle.SkillInput input)
     {
         // Throws here if this wrapper's native pointer is zero, before anything is put on the
         // stack.
@@ -302,13 +302,13 @@ public class TriggerSkillWhenSummonRoleApplier : EffectApplierBase
             }
         }
 
-        public unsafe global::SkillInput input
+        public unsafe global::Game.Battle.SkillInput input
         {
             get
             {
                 var ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_input));
                 var intPtr = *(IntPtr*)(void*)ptr;
-                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::SkillInput>(intPtr);
+                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Game.Battle.SkillInput>(intPtr);
             }
             set
             {
@@ -319,13 +319,13 @@ public class TriggerSkillWhenSummonRoleApplier : EffectApplierBase
             }
         }
 
-        public unsafe global::SkillInput __3__input
+        public unsafe global::Game.Battle.SkillInput __3__input
         {
             get
             {
                 var ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__input));
                 var intPtr = *(IntPtr*)(void*)ptr;
-                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::SkillInput>(intPtr);
+                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Game.Battle.SkillInput>(intPtr);
             }
             set
             {
@@ -334,13 +334,13 @@ public class TriggerSkillWhenSummonRoleApplier : EffectApplierBase
             }
         }
 
-        public unsafe global::BattleModel model
+        public unsafe global::Game.Battle.BattleModel model
         {
             get
             {
                 var ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_model));
                 var intPtr = *(IntPtr*)(void*)ptr;
-                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::BattleModel>(intPtr);
+                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Game.Battle.BattleModel>(intPtr);
             }
             set
             {
@@ -349,13 +349,13 @@ public class TriggerSkillWhenSummonRoleApplier : EffectApplierBase
             }
         }
 
-        public unsafe global::BattleModel __3__model
+        public unsafe global::Game.Battle.BattleModel __3__model
         {
             get
             {
                 var ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__model));
                 var intPtr = *(IntPtr*)(void*)ptr;
-                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::BattleModel>(intPtr);
+                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Game.Battle.BattleModel>(intPtr);
             }
             set
             {
