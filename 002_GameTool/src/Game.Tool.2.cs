@@ -305,5 +305,7 @@ public enum WeaponType : int
     RockBuster = 12,
     Other = 99,
     // Named by ItemExcelManager; no native value is known for these.
-    sword, lance, arrow, petrol, bow, Trap, bell, DefenseWeapon, WonderWeapon
+    sword, lance, arrow, petrol, bow, Trap, bell, DefenseWeapon, WonderWeapon,
+    // Named by Battle's Weapon and WeaponCreator; no native value is known for these.
+    TYPE0, TYPE1, TYPE2
 }
