@@ -47,6 +47,35 @@ namespace Game.Tests
         }
 
         [Fact]
+        public async System.Threading.Tasks.Task StoryPlayerPlaysUntilTheStoryIsMarkedCompletedOrInterrupted()
+        {
+            var story = new StoryBase();
+            story._TriggerData_k__BackingField = new TriggerExcel { Id = 20115 };
+            story.StoryData = ScriptableObject.CreateInstance<ScriptableObject>();
+            var playerData = new Game.PlayerData();
+            var player = new StoryPlayer();
+
+            var play = player.PlayImmediately(story);
+            Assert.False(play.IsCompleted);
+            player.MarkCompleted(story, playerData);
+            await play;
+            Assert.Contains(20115, playerData.CompletedEvents);
+            // Marking it again finds it recorded already.
+            Assert.True(story.AddToCompleted(playerData));
+
+            var second = player.Play();
+            Assert.False(second.IsCompleted);
+            // An interrupt ends the play without an error reaching the caller.
+            player.Interrupt();
+            await second;
+
+            // A cancelled preload plays nothing.
+            using var cancelled = new System.Threading.CancellationTokenSource();
+            cancelled.Cancel();
+            Assert.False(await player.PreLoad(story, cancelled.Token));
+        }
+
+        [Fact]
         public void TimelineUnitAddsBindsAndFindsTracksOnlyAfterInit()
         {
             var unit = new TimelineUnit();
@@ -85,6 +114,38 @@ namespace Game.Tests
             receiver.TriggerEventManually("Fade");
 
             Assert.Equal(new[] { "tile", "fade" }, calls);
+        }
+
+        static MapDataContainer.TileData Tile(int x, int y, string image)
+        {
+            var tile = new MapDataContainer.TileData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapDataContainer.TileData>.NativeClassPtr));
+            tile.X = x;
+            tile.Y = y;
+            tile.ImageType = image;
+            tile.AtlasName = "Forest";
+            tile.Width = 2;
+            tile.Height = 2;
+            return tile;
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task TilemapTextureIsSizedFromTheMapsTileBounds()
+        {
+            var map = new MapDataContainer(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapDataContainer>.NativeClassPtr));
+            var generator = new TilemapTextureGenerator();
+            // A map with no tiles gives no texture.
+            Assert.Null(await generator.GenerateTextureAsync(map));
+
+            map.Tiles = new Il2CppSystem.Collections.Generic.List<MapDataContainer.TileData>();
+            map.Tiles.Add(Tile(1, 1, "Grass"));
+            map.Tiles.Add(Tile(4, 2, "Water"));
+            // No sprite loads here (the loader's native call gives nothing), so each cell stays clear.
+            var texture = await generator.GenerateTextureAsync(map);
+
+            // Cells 1..4+2 by 1..2+2, each 2 pixels wide: 10 x 6.
+            Assert.Equal((10, 6), (texture.width, texture.height));
+            Assert.Equal(FilterMode.Point, texture.filterMode);
+            Assert.Equal(TextureWrapMode.Clamp, texture.wrapMode);
         }
 
         [Fact]
