@@ -2,11 +2,9 @@ using Game.Battle;
 using Game.Tool;
 using UnityEngine;
 using TMPro;
-using Game.Config;
-using Game.Mgr;
 using DG.Tweening;
 using MyBox;
-using UIFramework;
+using static Game.Tool.GameSortingLayer;
 using System.Threading.Tasks;
 
 namespace Game.UI

@@ -3,10 +3,6 @@ using Game.Tool;
 using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.U2D;
-using Excel;
-using DatabaseLibrary;
-using Game.Battle.BuffLogicData;
-using Game.Gameplay;
 
 namespace Game.UI
 {
