@@ -1,12 +1,78 @@
+using System.Collections.Generic;
 using Game.Battle;
 using Game.Tool;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
+using NativeList = Il2CppSystem.Collections.Generic.List<Game.Battle.BattleRole>;
 
 namespace Game.Tests
 {
+    using Player = Game.Battle.Player;
+
     public class BattlePZTests
     {
+        static BattleModel MakeModel(params (Player.TeamType team, BattleRole role)[] roles)
+        {
+            var players = new List<Player>();
+            foreach (var (team, role) in roles)
+            {
+                var player = new Player(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player>.NativeClassPtr));
+                player.Id = players.Count + 1;
+                player.Team = team;
+                player.Roles = new NativeList();
+                player.Roles.Add(role);
+                player.Traps = new NativeList();
+                role.Team = team;
+                players.Add(player);
+            }
+            return new BattleModel(null, null, players, 1);
+        }
+
+        static BattleRole MakeRole(int id, int x, int y)
+        {
+            var role = new BattleRole();
+            role.Id = id;
+            role.Position = new HexTile { X = x, Y = y };
+            return role;
+        }
+
+        /// <summary>The move-signal job: a role answers a move signal whose tile is within its move and the
+        /// signal's range, unless the signal's own team holds that tile.</summary>
+        [Fact]
+        public void MoveSignalIsAnsweredWithinReachUnlessItsTeamHoldsTheTile()
+        {
+            var hero = MakeRole(1, 0, 0);
+            var enemy = MakeRole(2, 2, 0);
+            var model = MakeModel((Player.TeamType.Self, hero), (Player.TeamType.Enemy, enemy));
+            var empty = new HexTile { X = 0, Y = 2 };
+
+            Assert.True(new RoleMoveSignal(default, default, empty, Player.TeamType.Self, 2, 0, 5).AbleToResponse(model, hero));
+            Assert.False(new RoleMoveSignal(default, default, empty, Player.TeamType.Self, 1, 0, 5).AbleToResponse(model, hero));
+
+            // The enemy's tile: blocked for the enemy's own signal, answered for another team's.
+            Assert.False(new RoleMoveSignal(default, default, enemy.Position, Player.TeamType.Enemy, 5, 0, 5).AbleToResponse(model, hero));
+            Assert.True(new RoleMoveSignal(default, default, enemy.Position, Player.TeamType.Self, 2, 0, 5).AbleToResponse(model, hero));
+        }
+
+        /// <summary>A move signal lasts its duration in ticks of the model's timer: from tick 100 for 5 ticks it
+        /// is live up to tick 104; one of no duration ends at once.</summary>
+        [Fact]
+        public void MoveSignalEndsAfterItsDuration()
+        {
+            var model = MakeModel();
+            var signal = new RoleMoveSignal(default, default, new HexTile(), Player.TeamType.Self, 1, 100, 5);
+
+            Assert.Equal(104, signal.EndTick());
+            model.Timer.Tick = 104;
+            Assert.False(signal.IsEnd(model));
+            model.Timer.Tick = 105;
+            Assert.True(signal.IsEnd(model));
+            // A signal of no duration has ended at its start.
+            model.Timer.Tick = 100;
+            Assert.True(new RoleMoveSignal(default, default, new HexTile(), Player.TeamType.Self, 1, 100, 0).IsEnd(model));
+        }
+
         /// <summary>The weapon job: the creator makes each kind's weapon with its default damage, and a weapon's
         /// reach follows its type alone.</summary>
         [Fact]
