@@ -1,4 +1,4 @@
-using System.Threading.Tasks;
+using Il2CppSystem.Threading.Tasks;
 using UnityEngine;
 
 namespace Game.Battle;
@@ -8,7 +8,7 @@ public class PlayMissileAnimActionUnitPerformer : ActionUnitPerformerBase<PlayMi
     /// <summary>
     /// Missile animations currently finish immediately without playing anything.
     /// </summary>
-    protected override Task PlayInner(PlayMissileAnimActionUnit action, RoguelikeBattleControl control)
+    public override Task PlayInner(PlayMissileAnimActionUnit action, RoguelikeBattleControl control)
     {
         return Task.CompletedTask;
     }
