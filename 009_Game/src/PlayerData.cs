@@ -3,26 +3,21 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text;
-using Game.ActionEvent;
 using Game.Bagua;
 using Game.Battle;
-using Game.Bgm;
 using Game.Card;
 using Game.Dungeon;
 using Game.Events;
-using Game.HeroTower;
 using Game.Item;
-using Game.Map;
 using Game.Team;
 using Game.Tool;
-using Game.Utils;
 using MyBox;
 using UnityEngine;
 
 namespace Game
 {
     [Serializable]
-    public class PlayerData
+    public partial class PlayerData : Il2CppSystem.Object
     {
         public int Version;
 
@@ -467,19 +462,5 @@ namespace Game
 
             return unlockedGods;
         }
-    }
-
-    public class SaveInfoData
-    {
-        // 当前进度
-        public int chapterId;
-
-        // 2.2神系排序
-        public int godType;
-
-        // 当前角色
-        public int playerId; // 1为占卜师 2为赌徒 3为人偶
-        public int DestinyRankLevel { get; set; }   // 命运排名进度
-        public int ProcessRankLevel { get; set; }   // 命河排名进度
     }
 }
