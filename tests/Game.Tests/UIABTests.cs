@@ -25,7 +25,7 @@ namespace Game.Tests
 
             await ui.Pop(loading);
             Assert.False(ui.IsInStack(loading));
-            UnityEngine.Object.Destroy(view.gameObject);
+            UnityEngine.Object.DestroyImmediate(view.gameObject);
         }
 
         [Fact]
@@ -44,7 +44,7 @@ namespace Game.Tests
             await ui.Pop(top);
             Assert.Same(below, ui.Top);
             await Assert.ThrowsAsync<ArgumentNullException>(() => ui.TriggerEvent(null));
-            UnityEngine.Object.Destroy(view.gameObject);
+            UnityEngine.Object.DestroyImmediate(view.gameObject);
         }
 
         [Fact]
@@ -58,7 +58,7 @@ namespace Game.Tests
             // No native body runs behind the host boundary: the native show returns no task.
             Assert.Null(view.PlayShow());
 
-            UnityEngine.Object.Destroy(view.gameObject);
+            UnityEngine.Object.DestroyImmediate(view.gameObject);
         }
     }
 }
