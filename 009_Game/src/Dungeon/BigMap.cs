@@ -3,7 +3,7 @@ using Game.Tool;
 
 namespace Game.Dungeon
 {
-    public class BigMap
+    public class BigMap : Il2CppSystem.Object
     {
         /// <summary>
         /// Holds at most one SingleSectMap per SectType; stays null until assigned.

@@ -5,11 +5,11 @@ namespace Game.UI;
 /// <summary>
 /// Carries no data; its type alone is the signal to refresh the map.
 /// </summary>
-public class BigMapUIRefreshEvent
+public class BigMapUIRefreshEvent : Game.Tool.IUIEvent
 {
 }
 
-public class BigMapClickEventUIEvent
+public class BigMapClickEventUIEvent : Game.Tool.IUIEvent
 {
     public Transform Button;
     public ITriggerEvent TriggerEvent;
@@ -28,7 +28,7 @@ public class BigMapClickEventUIEvent
 /// Same fields as BigMapClickEventUIEvent, kept as a separate type so listeners can tell
 /// permanent-event clicks apart.
 /// </summary>
-public class BigMapClickPermanentEventUIEvent
+public class BigMapClickPermanentEventUIEvent : Game.Tool.IUIEvent
 {
     public Transform Button;
     public ITriggerEvent TriggerEvent;

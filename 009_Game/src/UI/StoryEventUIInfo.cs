@@ -264,13 +264,13 @@ namespace Game.UI
         /// This is the component's own stored event. It is a separate field from the triggerEvent
         /// held by the SetUp state machine.
         /// </summary>
-        public unsafe global::Game.UI.ITriggerEvent _triggerEvent
+        public unsafe global::Game.ITriggerEvent _triggerEvent
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StoryEventUIInfo.NativeFieldInfoPtr__triggerEvent));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Game.UI.ITriggerEvent>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Game.ITriggerEvent>(intPtr2);
             }
             set
             {
@@ -537,13 +537,13 @@ namespace Game.UI
             /// Holds the argument given to SetUp for the lifetime of the state machine. It is
             /// separate from the component's _triggerEvent field.
             /// </summary>
-            public unsafe global::Game.UI.ITriggerEvent triggerEvent
+            public unsafe global::Game.ITriggerEvent triggerEvent
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StoryEventUIInfo._SetUp_d__9.NativeFieldInfoPtr_triggerEvent));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Game.UI.ITriggerEvent>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Game.ITriggerEvent>(intPtr2);
                 }
                 set
                 {
