@@ -501,16 +501,16 @@ public class BattleMapSidewayView : global::Game.Tool.UIViewBase
     /// <summary>
     /// Architecture manager reference. It reads null when unset.
     /// </summary>
-    public unsafe global::Game.UI.BattleMapArchitectureManager _architectureManager
+    public unsafe global::BattleMapArchitectureManager _architectureManager
     {
         get
         {
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Game.UI.BattleMapSidewayView.NativeFieldInfoPtr__architectureManager));
             global::System.IntPtr obj = *(global::System.IntPtr*)(void*)intPtr;
-            global::Game.UI.BattleMapArchitectureManager result;
+            global::BattleMapArchitectureManager result;
             if (!(obj == (global::System.IntPtr)0))
             {
-                result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Game.UI.BattleMapArchitectureManager>(obj);
+                result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BattleMapArchitectureManager>(obj);
             }
             else
             {

@@ -41,10 +41,10 @@ namespace Game.UI
                     var __this = (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(BattlePotionListUIView.NativeFieldInfoPtr__contentParent)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 } }
-        public unsafe Game.UI.BattleInfoUIRoles _roleInfos { get {
+        public unsafe global::BattleInfoUIRoles _roleInfos { get {
                     var __result = *(System.IntPtr*)((System.IntPtr)(void*)this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(BattlePotionListUIView.NativeFieldInfoPtr__roleInfos));
                     if (__result == System.IntPtr.Zero) return null;
-                    return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Game.UI.BattleInfoUIRoles>(__result);
+                    return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BattleInfoUIRoles>(__result);
                 } set {
                     var __this = (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(BattlePotionListUIView.NativeFieldInfoPtr__roleInfos)), IL2CPP.Il2CppObjectBaseToPtr(value));
