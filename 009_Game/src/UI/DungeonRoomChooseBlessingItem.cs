@@ -18,7 +18,7 @@ namespace Game.UI
         {
             // Releases the icon this card loaded. _spriteLoader must be assigned, or destroying
             // the card throws.
-            _spriteLoader.Relase();
+            _spriteLoader.Release();
         }
 
         public void ShowFrame(bool enable)

@@ -10,7 +10,7 @@ namespace Game.UI
 	/// Managed wrapper over a native UI component; every property and method forwards to the native
 	/// object through a pointer, so the wrapper holds no state of its own beyond that pointer.
 	/// </summary>
-	public class DungeonRoomChooseBlessingReplaceItem : global::UnityEngine.MonoBehaviour
+	public partial class DungeonRoomChooseBlessingReplaceItem : global::UnityEngine.MonoBehaviour
 	{
 		
 		/// <summary>
