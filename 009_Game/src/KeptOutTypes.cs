@@ -1,20 +1,29 @@
 // Types of files that are still kept out of the build (PlayerData.cs, Battle/RecruitRole.cs,
-// Dungeon/DungeonContainer.cs, Dungeon/DungeonData.cs, 002 DungeonExcel.cs:
+// Battle/Role.cs, Battle/BattleRole.cs, Dungeon/DungeonContainer.cs, Dungeon/DungeonData.cs, 002 DungeonExcel.cs:
 // each needs tens of classes of other parts first). Declared empty and partial, so the files that
 // name them (GameFlow/*State.cs, Tool/CheckAndPreLoadEvent.cs, Tool/StoryBase.cs,
-// Dungeon/SingleDungeonMapData.cs) compile. The proxy states hand these objects to the native
+// Dungeon/SingleDungeonMapData.cs, Definitions.2.cs and the top-level proxies that hold battle roles) compile. The proxy states hand these objects to the native
 // runtime, so here they are Il2CppSystem.Object. Each file joins its declaration (marked partial)
 // when it comes in, and the declaration goes.
 namespace Game
 {
     public partial class PlayerData : Il2CppSystem.Object
     {
+        public System.Collections.Generic.HashSet<int> CompletedEvents = new System.Collections.Generic.HashSet<int>();
     }
 }
 
 namespace Game.Battle
 {
     public partial class RecruitRole : Il2CppSystem.Object
+    {
+    }
+
+    public partial class Role : Il2CppSystem.Object
+    {
+    }
+
+    public partial class BattleRole : Role
     {
     }
 }
@@ -37,3 +46,13 @@ namespace Game.Tool
     }
 }
 
+
+// Dungeon/SingleSectMap.cs (kept out: it needs SingleDungeonMapData's reward lists and its own
+// other part, which no file holds): BigMap, DungeonShowData and the big map UI name it, and the
+// proxies hand it to the native runtime.
+namespace Game.Dungeon
+{
+    public partial class SingleSectMap : Il2CppSystem.Object
+    {
+    }
+}

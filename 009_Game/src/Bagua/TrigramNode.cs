@@ -1,11 +1,12 @@
-using Game.Bagua.Buff;
-using Game.Data;
-using Game.Enums;
 using MessagePack;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using Game.Battle;
+using Game.Card;
+using Game.Tool;
+using static Game.Battle.ValueBuffComponent;
 
 namespace Game.Bagua
 {

@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Credit;
-using DropPay;
 using Game.Battle;
-using Game.Battle.CombatEntity;
 using Game.Item;
-using Game.PlayerLogger;
-using Game.Serialization;
 using Game.Tool;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -22,7 +17,7 @@ namespace Game.Battle;
 /// object's memory at an offset looked up at run time, and every method forwards to the native
 /// implementation.
 /// </summary>
-public class RecruitRole : Role
+public partial class RecruitRole : Role
 {
 	private static readonly IntPtr NativeFieldInfoPtr_RecruitId;
 
