@@ -8,7 +8,7 @@ namespace Game
     /// <summary>
     /// Editor-filled asset giving each god type the names of its images, not the images themselves.
     /// </summary>
-    public class GodImageConfig : ScriptableObject
+    public partial class GodImageConfig : ScriptableObject
     {
         public GodImageConfig.GodImageTable _imageTable;
 
