@@ -42,24 +42,31 @@ namespace Game.Tests
             Assert.Equal(new Rect(200f, 0f, 200f, 100f), ev.Rect);
             Assert.True(await ui.TriggerEvent(ev));
 
-            // A request without a tip list is answered and ignored.
-            Assert.True(await ui.TriggerEvent(new CardTipUIEvent(null, card)));
-
             await ui.Pop(control);
             Assert.False(await ui.TriggerEvent(ev));
             Object.DestroyImmediate(root);
         }
 
         [Fact]
-        public async Task SecondCardTipScreenCannotClaimTheTipEvent()
+        public async Task TipRequestWithoutTipsLeavesTheViewAloneAndASecondTipScreenIsRefused()
         {
+            // No tip view in the scene: the screen opens without one.
+            var root = new GameObject("Cards");
+            var card = Card(root);
             var ui = new UIManager();
-            var first = new CardTipUIControl();
-            await ui.Push(first);
+            var control = new CardTipUIControl();
+            await ui.Push(control);
+            Assert.Null(control.View);
 
+            // A request without a tip list never reaches the view; one with tips needs it.
+            Assert.True(await ui.TriggerEvent(new CardTipUIEvent(null, card)));
+            await Assert.ThrowsAsync<NullReferenceException>(() => ui.TriggerEvent(new CardTipUIEvent(new List<ICardTipData>(), card)));
+
+            // The tip event has one screen: a second one cannot claim it.
             await Assert.ThrowsAsync<ArgumentException>(() => ui.Push(new CardTipUIControl()));
 
             await ui.Clear();
+            Object.DestroyImmediate(root);
         }
 
         [Fact]
