@@ -15,7 +15,7 @@ namespace Game
 
 namespace Game.Battle
 {
-    public partial class RecruitRole
+    public partial class RecruitRole : Il2CppSystem.Object
     {
     }
 }
