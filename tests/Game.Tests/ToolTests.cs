@@ -75,6 +75,33 @@ namespace Game.Tests
             Assert.False(await player.PreLoad(story, cancelled.Token));
         }
 
+        class Arrow : MonoBehaviour, IPoolCallBack
+        {
+            public int Recycled;
+            public void Recycle() => Recycled++;
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task TypedPoolTellsTheObjectItIsTakenBackAndResetsItOnReuse()
+        {
+            var poolRoot = new GameObject("pool").transform;
+            var stage = new GameObject("stage").transform;
+            var pool = new AddressableObjectPool<Arrow>("Prefabs/Arrow", poolRoot);
+            // The sync form never loads: with nothing recycled it gives nothing.
+            Assert.Null(pool.GetSync(stage));
+
+            var arrow = new GameObject("arrow").AddComponent<Arrow>();
+            arrow.transform.localScale = new Vector3(2, 2, 2);
+            await pool.Recycle(arrow);
+            Assert.Equal(1, arrow.Recycled);
+            Assert.False(arrow.gameObject.activeSelf);
+
+            Assert.Same(arrow, pool.GetSync(stage));
+            Assert.Same(stage, arrow.transform.parent);
+            Assert.Equal(Vector3.one, arrow.transform.localScale);
+            Assert.True(arrow.gameObject.activeSelf);
+        }
+
         [Fact]
         public void TimelineUnitAddsBindsAndFindsTracksOnlyAfterInit()
         {
