@@ -103,6 +103,22 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ShuffleRepeatsWithItsSeedAndLeavesTheSourceAlone()
+        {
+            var cards = new[] { 1, 2, 3, 4, 5, 6, 7, 8 };
+            var first = new System.Collections.Generic.List<int>(cards);
+            var second = new System.Collections.Generic.List<int>(cards);
+            first.ShuffleInPlace(new System.Random(42));
+            second.ShuffleInPlace(new System.Random(42));
+
+            Assert.Equal(first, second);
+            Assert.Equal(cards, System.Linq.Enumerable.OrderBy(first, x => x));
+            var copy = cards.Shuffled();
+            Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 7, 8 }, cards);
+            Assert.Equal(cards.Length, copy.Count);
+        }
+
+        [Fact]
         public void TimelineUnitAddsBindsAndFindsTracksOnlyAfterInit()
         {
             var unit = new TimelineUnit();

@@ -9,7 +9,7 @@ namespace Game.Battle
     /// Seeded random generator whose state can be cloned, so rolls can be previewed on the copy
     /// without advancing the original.
     /// </summary>
-    public class PeekableRandom : Il2CppSystem.Object
+    public partial class PeekableRandom : Il2CppSystem.Object
     {
         public PeekableRandom(IntPtr pointer) : base(pointer)
         {
