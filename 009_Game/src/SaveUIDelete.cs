@@ -6,8 +6,6 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.UI.Extensions;
-using Framework.Actor.Components;
-using Framework.Actor.Muscles;
 using Random = UnityEngine.Random;
 using Action = System.Action;
 using Path = System.IO.Path;

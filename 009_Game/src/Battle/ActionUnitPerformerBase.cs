@@ -11,7 +11,7 @@ namespace Game.Battle
 	/// Generic proxy whose native class depends on T, so each closed type resolves its own class
 	/// and method pointers in its static constructor.
 	/// </summary>
-	public class ActionUnitPerformerBase<T> : Il2CppSystem.Object
+	public partial class ActionUnitPerformerBase<T> : Il2CppSystem.Object
 	{
 		[CallerCount(2964)]
 		[CachedScanResults(RefRangeStart = 2261, RefRangeEnd = 5225, XrefRangeStart = 2261, XrefRangeEnd = 5225, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -61,7 +61,6 @@ namespace Game.Battle
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionUnitPerformerBase<T>>.NativeClassPtr);
 			ActionUnitPerformerBase<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionUnitPerformerBase<T>>.NativeClassPtr, 100671029);
 			ActionUnitPerformerBase<T>.NativeMethodInfoPtr_Play_Public_Virtual_Final_New_Task_IActionUnit_BattleControl_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionUnitPerformerBase<T>>.NativeClassPtr, 100671030);
-			// Resolved but not called by any member shown here.
 			ActionUnitPerformerBase<T>.NativeMethodInfoPtr_PlayInner_Protected_Abstract_Virtual_New_Task_T_RoguelikeBattleControl_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionUnitPerformerBase<T>>.NativeClassPtr, 100671031);
 		}
 
