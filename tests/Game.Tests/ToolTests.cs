@@ -119,6 +119,30 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void InputHandlerAttachesItsCallbackOnceAndDetachesIt()
+        {
+            var scene = new GameObject("input");
+            scene.AddComponent<UnityEngine.InputSystem.PlayerInput>();
+            scene.AddComponent<PlayerInputManager>();
+            var handler = new InputActionHandler("Jump");
+            var jump = PlayerInputManager._instance._playerInput.actions["Jump"];
+            var jumps = 0;
+            System.Action<UnityEngine.InputSystem.InputAction.CallbackContext> onJump = _ => jumps++;
+
+            jump.Press();
+            handler.Enable();
+            handler.RegisterPerformed(onJump);
+            handler.RegisterPerformed(onJump);
+            jump.Press();
+            Assert.Equal(1, jumps);
+
+            handler.UnregisterPerformed(onJump);
+            handler.UnregisterPerformed(onJump);
+            jump.Press();
+            Assert.Equal((1, 0), (jumps, handler._isRegistered));
+        }
+
+        [Fact]
         public void TimelineUnitAddsBindsAndFindsTracksOnlyAfterInit()
         {
             var unit = new TimelineUnit();
