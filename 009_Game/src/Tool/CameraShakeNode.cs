@@ -48,10 +48,10 @@ public class CameraShakeNode : Il2CppSystem.Object {
     set => *(float*) FieldAddress(StartTimeField) = value;
   }
 
-  public unsafe global::CameraShakeData Data {
+  public unsafe global::Game.CameraShakeData Data {
     get {
       nint value = *(nint*) FieldAddress(DataField);
-      return value == 0 ? null : Il2CppObjectPool.Get<global::CameraShakeData>(value);
+      return value == 0 ? null : Il2CppObjectPool.Get<global::Game.CameraShakeData>(value);
     }
     // Reference field, so the store goes through the GC write barrier to keep the data object
     // reachable.
