@@ -1,10 +1,9 @@
 using System;
-using UnityEngine.UI;
 
-namespace UnityEngine.UI.Extensions
+namespace UnityEngine.UI.Extensions;
+
+/// <summary>Proxy of the native UI line graphic; only proxy signatures name it.</summary>
+public class UILineRenderer : MaskableGraphic
 {
-    public class UILineRenderer : MaskableGraphic
-    {
-        public UILineRenderer(IntPtr pointer) : base(pointer) { }
-    }
+	public UILineRenderer(IntPtr pointer) : base(pointer) { }
 }

@@ -4,7 +4,8 @@ using UnityEngine.InputSystem;
 namespace Game.Tool
 {
     /// <summary>
-    /// The scene's player input: the first one to wake is the one the input handlers read their actions from.
+    /// Holds the player's input for the game's input handlers: the one instance is set when its
+    /// component wakes, with the player input on the same object.
     /// </summary>
     public class PlayerInputManager : MonoBehaviour
     {
@@ -14,11 +15,11 @@ namespace Game.Tool
 
         private void Awake()
         {
-            if (_instance == null)
+            _instance = this;
+            if (_playerInput == null)
             {
-                _instance = this;
+                _playerInput = GetComponent<PlayerInput>();
             }
-            _playerInput = GetComponent<PlayerInput>();
         }
     }
 }
