@@ -75,6 +75,73 @@ namespace Game.Tests
             Assert.False(await player.PreLoad(story, cancelled.Token));
         }
 
+        class Arrow : MonoBehaviour, IPoolCallBack
+        {
+            public int Recycled;
+            public void Recycle() => Recycled++;
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task TypedPoolTellsTheObjectItIsTakenBackAndResetsItOnReuse()
+        {
+            var poolRoot = new GameObject("pool").transform;
+            var stage = new GameObject("stage").transform;
+            var pool = new AddressableObjectPool<Arrow>("Prefabs/Arrow", poolRoot);
+            // The sync form never loads: with nothing recycled it gives nothing.
+            Assert.Null(pool.GetSync(stage));
+
+            var arrow = new GameObject("arrow").AddComponent<Arrow>();
+            arrow.transform.localScale = new Vector3(2, 2, 2);
+            await pool.Recycle(arrow);
+            Assert.Equal(1, arrow.Recycled);
+            Assert.False(arrow.gameObject.activeSelf);
+
+            Assert.Same(arrow, pool.GetSync(stage));
+            Assert.Same(stage, arrow.transform.parent);
+            Assert.Equal(Vector3.one, arrow.transform.localScale);
+            Assert.True(arrow.gameObject.activeSelf);
+        }
+
+        [Fact]
+        public void ShuffleRepeatsWithItsSeedAndLeavesTheSourceAlone()
+        {
+            var cards = new[] { 1, 2, 3, 4, 5, 6, 7, 8 };
+            var first = new System.Collections.Generic.List<int>(cards);
+            var second = new System.Collections.Generic.List<int>(cards);
+            first.ShuffleInPlace(new System.Random(42));
+            second.ShuffleInPlace(new System.Random(42));
+
+            Assert.Equal(first, second);
+            Assert.Equal(cards, System.Linq.Enumerable.OrderBy(first, x => x));
+            var copy = cards.Shuffled();
+            Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 7, 8 }, cards);
+            Assert.Equal(cards.Length, copy.Count);
+        }
+
+        [Fact]
+        public void InputHandlerAttachesItsCallbackOnceAndDetachesIt()
+        {
+            var scene = new GameObject("input");
+            scene.AddComponent<UnityEngine.InputSystem.PlayerInput>();
+            scene.AddComponent<PlayerInputManager>();
+            var handler = new InputActionHandler("Jump");
+            var jump = PlayerInputManager._instance._playerInput.actions["Jump"];
+            var jumps = 0;
+            System.Action<UnityEngine.InputSystem.InputAction.CallbackContext> onJump = _ => jumps++;
+
+            jump.Press();
+            handler.Enable();
+            handler.RegisterPerformed(onJump);
+            handler.RegisterPerformed(onJump);
+            jump.Press();
+            Assert.Equal(1, jumps);
+
+            handler.UnregisterPerformed(onJump);
+            handler.UnregisterPerformed(onJump);
+            jump.Press();
+            Assert.Equal((1, 0), (jumps, handler._isRegistered));
+        }
+
         [Fact]
         public void TimelineUnitAddsBindsAndFindsTracksOnlyAfterInit()
         {
