@@ -9,6 +9,7 @@ namespace Game.Manager
     /// </summary>
     public class MessageUIEvent : IUIEvent
     {
+        public MessageUIEvent() : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<MessageUIEvent>()) { }
         public UIStorer.UIType type { get; }
         public string opentips;
         public bool isShow;
