@@ -177,6 +177,17 @@ public partial class GainItemOP : GameOPBase
 	/// Params convenience overload. The managed array is wrapped in a new native array before the
 	/// native constructor overload is called.
 	/// </summary>
+	public unsafe GainItemOP(bool withNotice, Il2CppReferenceArray<RewardData> rewards)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GainItemOP>.NativeClassPtr))
+	{
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = (IntPtr)(&withNotice);
+		ptr[1] = Il2CppObjectBaseToPtr(rewards);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Boolean_Il2CppReferenceArray_1_RewardData_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	public GainItemOP(bool withNotice, params RewardData[] rewards)
 		: this(withNotice, new Il2CppReferenceArray<RewardData>(rewards))
 	{

@@ -122,6 +122,17 @@ public partial class GainRoleExpOP : GameOPBase
 	/// The params ids are copied into a new native int array. For example, GainRoleExpOP(50, 1, 2)
 	/// targets roles 1 and 2 with Exp 50.
 	/// </summary>
+	public unsafe GainRoleExpOP(int exp, Il2CppStructArray<int> roleIds)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GainRoleExpOP>.NativeClassPtr))
+	{
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = (IntPtr)(&exp);
+		ptr[1] = Il2CppObjectBaseToPtr(roleIds);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_Il2CppStructArray_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	public GainRoleExpOP(int exp, params int[] roleIds)
 		: this(exp, new Il2CppStructArray<int>(roleIds))
 	{
