@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using Game.Audio;
 using Game.Dungeon;
+using Game.GameOP;
+using Game.Tool.BattleFrame;
 using Game.Tutorial;
 using MySetting;
 using UnityEngine;
@@ -70,6 +72,11 @@ namespace Game.Tests
             var check = new TutorialPressSpaceCheck(data);
             Assert.False(check.Check());
             Assert.Null(TutorialCheckCreator.Create(data));
+
+            // A game operation applied to the player's data: the native Check and Execute run nothing
+            // here, so the operation does not report success.
+            var op = new GainRoleExpOP(50, 1, 2);
+            Assert.NotEqual(GameActionResult.Success, op.Execute(new PlayerData()));
 
             var ratios = new ConflictWinDamageChangeComponent { TwelveRatio = 1.2f, TenRatio = 1f, FiveRatio = 0.5f };
             Assert.Equal(1.2f, ratios.TwelveRatio);
