@@ -1,12 +1,16 @@
 using System.Collections.Generic;
 using Game.Tool.BattleFrame;
-using Game.Tool.SkillExcel;
+using static Game.Tool.SkillExcel;
 
 
 namespace Game.Battle;
 
-public abstract class EffectApplierBase
+public abstract class EffectApplierBase : Il2CppSystem.Object
 {
+    public EffectApplierBase(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     private string _animationName;
 
     public EffectApplierBase(int effectId, int[] values, SkillTarget target, string animationName)
@@ -24,7 +28,10 @@ public abstract class EffectApplierBase
     {
     }
 
-    public abstract IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input);
+    // Appliers whose files hold only their settings (HealSpreadApplier, KillThenRecoverHpApplier,
+    // ...) define no step, so they make no action units. The proxies override this with the native
+    // enumerable, which is a managed one too.
+    public virtual IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input) { yield break; }
 
 	public SkillTarget Target
 	{

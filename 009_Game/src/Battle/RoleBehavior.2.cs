@@ -1,7 +1,5 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using System.Diagnostics.Tracing;
-using System.Runtime.ExceptionServices;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;

@@ -1,10 +1,7 @@
 using System;
-using Game.Effect;
-using Game.Gameplay;
-using Game.GameplayLogic;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RotaryHeart.Lib.SerializableDictionary;
-using SkillExcel;
+using static Game.Tool.SkillExcel;
 using UnityEngine;
 
 namespace Game.Tool;
