@@ -8,6 +8,7 @@ namespace Game.Tutorial
     {
         public RoguelikeBattleControl _battleControl;
         public TutorialBattleActionBase(TutorialActionData data) : base(data) { }
+        public TutorialBattleActionBase(System.IntPtr pointer) : base(pointer) { }
         /// <summary>
         /// The base version ignores the controller; an override must store it in _battleControl
         /// itself if the step needs it.

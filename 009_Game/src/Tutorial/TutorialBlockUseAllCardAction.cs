@@ -22,7 +22,7 @@ public class TutorialBlockUseAllCardAction : TutorialBattleActionBase
         // Receives any exception the native constructor throws.
         IntPtr intPtr;
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
         // The native object is already allocated by the chained constructor, so this only runs its
         // constructor body. A null data passes a zero pointer.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TutorialActionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
@@ -39,7 +39,7 @@ public class TutorialBlockUseAllCardAction : TutorialBattleActionBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(token));
+        *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(token));
         // The method is looked up on the object's own class, so a native override of Execute runs
         // instead of this class's entry.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Task_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
