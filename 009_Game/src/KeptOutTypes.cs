@@ -56,3 +56,12 @@ namespace Game.Dungeon
     {
     }
 }
+
+// Dungeon/RoomBase.cs (kept out: its Start calls a story-preload event, a plot tool and a dialog
+// that no file has): DungeonHelper and IDungeonRoomHelper hand rooms to the native runtime.
+namespace Game.Dungeon
+{
+    public abstract partial class RoomBase : Il2CppSystem.Object
+    {
+    }
+}

@@ -19,7 +19,7 @@ using Vector2 = UnityEngine.Vector2;
 
 namespace Game.Dungeon
 {
-    public abstract class RoomBase
+    public abstract partial class RoomBase
     {
         public enum RoomResult
         {
