@@ -17,7 +17,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Game.Card;
 
 [Serializable]
-public class CardData : Entity
+public partial class CardData : Entity
 {
   private static readonly IntPtr NativeFieldInfoPtr_Id;
 
