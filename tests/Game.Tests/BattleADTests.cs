@@ -142,6 +142,27 @@ namespace Game.Tests
             Assert.False(model.IsAroundUnite(from, two, 1, 0));
         }
 
+        // Action units change the model they execute on, as the battle control runs them.
+        [Fact]
+        public void ActionUnitsMoveARoleAndClearTheRightDiscardCount()
+        {
+            var hero = MakeRole(1, 0, 0);
+            var model = new BattleModel(null, null, new List<Player> { MakePlayer(10, Player.TeamType.Self, hero) }, 1);
+
+            new ChangeRolePositionActionUnit { PlayerId = 10, RoleId = 1, Tile = new HexTile { X = 3, Y = 2 } }.ExecuteInner(model);
+            Assert.Equal(new HexTile { X = 3, Y = 2 }, hero.Position);
+            // An unknown role leaves the roles where they are.
+            new ChangeRolePositionActionUnit { PlayerId = 10, RoleId = 9, Tile = new HexTile { X = 5, Y = 5 } }.ExecuteInner(model);
+            Assert.Equal(new HexTile { X = 3, Y = 2 }, hero.Position);
+
+            model.DiscardedPlayerCardsCount = 4;
+            model.DiscardedRobotCardsCount = 6;
+            new ClearDiscardCardsActionUnit { PlayerId = 1 }.ExecuteInner(model);
+            Assert.Equal((4, 0), (model.DiscardedPlayerCardsCount, model.DiscardedRobotCardsCount));
+            new ClearDiscardCardsActionUnit { PlayerId = 0 }.ExecuteInner(model);
+            Assert.Equal(0, model.DiscardedPlayerCardsCount);
+        }
+
         class CountingObserver : IBattleControlObserver
         {
             public int Count;

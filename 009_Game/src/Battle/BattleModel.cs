@@ -472,6 +472,23 @@ namespace Game.Battle
         }
 
         /// <summary>
+        /// 弃牌数: cards discarded so far by the player and by the robot side.
+        /// </summary>
+        public int DiscardedPlayerCardsCount;
+
+        public int DiscardedRobotCardsCount;
+
+        /// <summary>
+        /// 设置角色位置: puts the player's role on the tile. An unknown player or role changes nothing.
+        /// </summary>
+        public static void SetRolePosition(BattleModel model, int playerId, int roleId, HexTile tile)
+        {
+            var role = model.GetPlayer(playerId)?.Roles.FirstOrDefault(r => r.Id == roleId);
+            if (role != null)
+                role.Position = tile;
+        }
+
+        /// <summary>
         /// Whether tile to is within reach of tile from: speed tiles of movement plus range. Tiles
         /// are offset coordinates (X column, Y row) with even rows shifted, as the map's areas are.
         /// </summary>
