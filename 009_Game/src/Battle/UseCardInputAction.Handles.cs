@@ -5,10 +5,15 @@ namespace Game.Battle
 {
     /// <summary>
     /// Native field and method handles that the proxy's accessors and calls read but no file declares;
-    /// each is looked up by its native name on its class.
+    /// each is looked up by its native name on its class. The proxy's pointer constructor, which no file
+    /// holds either, is here too.
     /// </summary>
     public partial class UseCardInputAction
     {
+        public UseCardInputAction(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public sealed partial class _PlayEffect_d__8
         {
             private static readonly IntPtr NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Game.dll", "Game.Battle", "UseCardInputAction"), "<PlayEffect>d__8"), "<>1__state");
