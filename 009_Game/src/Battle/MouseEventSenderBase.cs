@@ -4,9 +4,6 @@ namespace Game.Battle
 {
     public class MouseEventSenderBase : MonoBehaviour
     {
-        protected MouseEventSenderBase(System.IntPtr pointer) : base(pointer) { }
-        public MouseEventSenderBase() { }
-
         /// <summary>
         /// Outside code can only read the unit; only this class or subclasses assign it.
         /// </summary>
