@@ -133,7 +133,7 @@ namespace Game.Battle
         {
             var __this = this;
             var __exception = default(IntPtr);
-            var __params = stackalloc IntPtr[] { IL2CPP.Il2CppObjectBaseToPtr(otherBuff) };
+            var __params = stackalloc IntPtr[] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)otherBuff) };
             var __resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_IBuffEnd_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
