@@ -107,6 +107,35 @@ namespace Game.Tests
             Assert.Equal(0, clone.SkillId);
         }
 
+        /// <summary>A random source that answers the draws it is given, in order.</summary>
+        sealed class FixedDraws : System.Random
+        {
+            readonly Queue<int> draws;
+            public FixedDraws(params int[] values) { draws = new Queue<int>(values); }
+            public override int Next(int minValue, int maxValue)
+            {
+                var value = draws.Dequeue();
+                Assert.InRange(value, minValue, maxValue - 1);
+                return value;
+            }
+        }
+
+        /// <summary>The recruitment odds: each weight counts ten times over, a draw from 1 to the total picks the
+        /// slot whose share it falls in, and the pocket form hands back that slot's entry.</summary>
+        [Fact]
+        public void ProbabilityPoolPicksTheSlotADrawFallsIn()
+        {
+            var weights = new[] { 1f, 2f, 3f };
+
+            Assert.Equal(0, RecruitmentHelper.RandomProbabilityValue(weights, new FixedDraws(10)));
+            Assert.Equal(1, RecruitmentHelper.RandomProbabilityValue(weights, new FixedDraws(11)));
+            Assert.Equal(1, RecruitmentHelper.RandomProbabilityValue(weights, new FixedDraws(30)));
+            Assert.Equal(2, RecruitmentHelper.RandomProbabilityValue(weights, new FixedDraws(60)));
+
+            var pockets = new List<string> { "fist", "knife", "sword" };
+            Assert.Equal("sword", RecruitmentHelper.RandomProbabilityValue(pockets, weights, new FixedDraws(31)));
+        }
+
         /// <summary>A proxy component of this slice runs in the frame loop, its Awake forwarded to the host, and
         /// keeps the role behaviour stored in its native field.</summary>
         [Fact]
