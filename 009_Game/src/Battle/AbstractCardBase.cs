@@ -13,7 +13,7 @@ namespace Game.Battle
     /// Managed view of a native card object. Every member forwards to the runtime, so state lives
     /// on the native side.
     /// </summary>
-    public class AbstractCardBase : Il2CppSystem.Object
+    public partial class AbstractCardBase : Il2CppSystem.Object
     {
     	public unsafe CardData CardData
     	{
