@@ -6,6 +6,7 @@ namespace Il2CppInterop.Runtime
 {
     public static unsafe partial class IL2CPP
     {
+        [System.Runtime.CompilerServices.OverloadResolutionPriority(-1)]
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, void* obj, void** param, out IntPtr exc)
             => il2cpp_runtime_invoke(method, (IntPtr)obj, param, out exc);
     }
