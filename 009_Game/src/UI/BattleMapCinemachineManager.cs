@@ -16,7 +16,7 @@ namespace Game.UI
         public CameraShake _subShake;
         public bool _isMain = true;
         public Camera _camera;
-        public class PerformData
+        public class PerformData : Il2CppSystem.Object
         {
             public bool IsPerforming;
             public Transform Target;
