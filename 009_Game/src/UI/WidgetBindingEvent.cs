@@ -3,7 +3,7 @@ namespace Game.UI;
 /// <summary>
 /// Shows or hides a role's skill hint between two ticks.
 /// </summary>
-public class RoleStateSkillHintShowEvent
+public class RoleStateSkillHintShowEvent : Il2CppSystem.Object
 {
 	public int RoleId { get; set; }
 	public bool Show { get; set; }
@@ -11,7 +11,7 @@ public class RoleStateSkillHintShowEvent
 	public int EndTick { get; set; }
 }
 
-public class RoleStateSkillEnergyShowEvent
+public class RoleStateSkillEnergyShowEvent : Il2CppSystem.Object
 {
 	public int RoleId { get; set; }
 	/// <summary>
