@@ -12,7 +12,7 @@ namespace Game.Bagua
 {
     [Serializable]
     [MessagePackObject]
-    public class TrigramNode
+    public class TrigramNode : Il2CppSystem.Object
     {
         [Serializable]
         public struct Position
