@@ -49,3 +49,17 @@ namespace Game.Dungeon
     {
     }
 }
+
+// UI/BattleMapCinemachineManager.cs (kept out: its camera switching calls a volume manager, a
+// combat manager and UI registers that no file has): the battle camera event (Battle/BattleEvents.cs)
+// hands its perform data to the native runtime, so that data is a native object here.
+namespace Game.UI
+{
+    public partial class BattleMapCinemachineManager : UnityEngine.MonoBehaviour
+    {
+        public partial class PerformData : Il2CppSystem.Object
+        {
+            public PerformData(System.IntPtr pointer) : base(pointer) { }
+        }
+    }
+}
