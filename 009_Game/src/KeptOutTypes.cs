@@ -82,3 +82,24 @@ namespace Game.Battle
         public CheckCriticalHitHappensActionUnit(System.IntPtr pointer) : base(pointer) { }
     }
 }
+
+// Battle/EffectRange.cs, Battle/HealAttackApplier.cs and Battle/BuffApplier.cs (kept out: they call
+// tables, model, input and role members that no file has): the heal buff, the heal skill's main
+// part and the magic circle hold them as the native objects they are.
+namespace Game.Battle
+{
+    public partial class EffectRange : Il2CppSystem.Object
+    {
+        public EffectRange(System.IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class HealAttackApplier : Il2CppSystem.Object
+    {
+        public HealAttackApplier(System.IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class BuffApplier : EffectApplierBase
+    {
+        public BuffApplier(System.IntPtr pointer) : base(pointer) { }
+    }
+}
