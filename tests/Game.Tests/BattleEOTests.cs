@@ -43,6 +43,11 @@ namespace Game.Tests
 
             // Nor is there a native battle map to hand out.
             Assert.Null(MapData.GameMap());
+
+            // A plain move signal reaches the native intention helper as a native object.
+            var signal = new RoleMoveSignal(Game.Tool.SignalType.AttackSupport, SignalLevel.Role, new HexTile { X = 1, Y = 2 }, Game.Battle.Player.TeamType.Self, 2, 0, 3);
+            Assert.NotEqual(System.IntPtr.Zero, signal.Pointer);
+            Assert.Null(IntentionHelper.MoveToTargetTile(null, null, signal));
         }
     }
 }
