@@ -28,7 +28,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void FakeInputFromUnitsIsANativeObjectThatTheHostRunsNoBodyFor()
+        public void InputsAndSignalsReachTheHostAsNativeObjectsThatRunNoNativeBody()
         {
             var model = new IBattleModel(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IBattleModel>.NativeClassPtr));
             var unit = new IActionUnit(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IActionUnit>.NativeClassPtr));
