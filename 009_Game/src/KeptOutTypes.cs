@@ -49,3 +49,57 @@ namespace Game.Dungeon
     {
     }
 }
+
+// UI/BattleMapCinemachineManager.cs (kept out: its camera switching calls a volume manager, a
+// combat manager and UI registers that no file has): the battle camera event (Battle/BattleEvents.cs)
+// hands its perform data to the native runtime, so that data is a native object here.
+namespace Game.UI
+{
+    public partial class BattleMapCinemachineManager : UnityEngine.MonoBehaviour
+    {
+        public partial class PerformData : Il2CppSystem.Object
+        {
+            public PerformData(System.IntPtr pointer) : base(pointer) { }
+        }
+    }
+}
+
+// Tool/EffectPlayer3D.cs (kept out: it loads through an item loader and reads effect data members
+// that no file has): the shield controller and shield effect pools hold effect players.
+namespace Game.Tool
+{
+    public partial class EffectPlayer3D : UnityEngine.MonoBehaviour
+    {
+    }
+}
+
+// Battle/CheckCriticalHitHappensActionUnit.cs (kept out: it reads a level config, battle utilities
+// and constants that no file has): its performer (Battle/Game.2.cs) names it.
+namespace Game.Battle
+{
+    public partial class CheckCriticalHitHappensActionUnit : ActionUnitBase
+    {
+        public CheckCriticalHitHappensActionUnit(System.IntPtr pointer) : base(pointer) { }
+    }
+}
+
+// Battle/EffectRange.cs, Battle/HealAttackApplier.cs and Battle/BuffApplier.cs (kept out: they call
+// tables, model, input and role members that no file has): the heal buff, the heal skill's main
+// part and the magic circle hold them as the native objects they are.
+namespace Game.Battle
+{
+    public partial class EffectRange : Il2CppSystem.Object
+    {
+        public EffectRange(System.IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class HealAttackApplier : Il2CppSystem.Object
+    {
+        public HealAttackApplier(System.IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class BuffApplier : EffectApplierBase
+    {
+        public BuffApplier(System.IntPtr pointer) : base(pointer) { }
+    }
+}
