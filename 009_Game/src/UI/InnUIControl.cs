@@ -4,7 +4,7 @@ namespace Game.UI;
 /// Managed wrapper around the native inn screen controller. Every member forwards to the native
 /// object through cached field and method handles, so this class keeps no state of its own.
 /// </summary>
-public class InnUIControl : GameUIControlBase<InnUIView>
+public class InnUIControl : Game.Tool.UIControlBase<InnUIView>
 {
 	static InnUIControl()
 	{

@@ -2,18 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Core.Data;
 using Game.Battle;
-using Game.DataTable;
 using MyBox;
 using RotaryHeart.Lib.SerializableDictionary;
-using UIFramework;
 using UnityEngine;
 using UnityEngine.UI;
 
 namespace Game.UI
 {
-    public class InnUIView: GameUIViewBase
+    public class InnUIView: UIViewBase
     {
         public InnSpawnRole _innSpawnRole;
         public HeroTokenUI _heroTokenUI;

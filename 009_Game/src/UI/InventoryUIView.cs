@@ -1,5 +1,5 @@
 using System;
-using Backpack;
+using static Game.Backpack;
 using Game.Tool;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

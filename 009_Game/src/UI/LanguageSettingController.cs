@@ -1,9 +1,6 @@
-using Game.View;
-using Game.View.Manager;
 using Il2CppInterop.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
-using ModelEntitys;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

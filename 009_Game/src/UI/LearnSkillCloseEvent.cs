@@ -3,7 +3,6 @@ using System;
 using Game.Battle;
 using Game.Item;
 using Game.Tool;
-using UIFramework;
 using Object = Il2CppSystem.Object;
 using Type = System.Type;
 using Il2CppInterop.Common.Attributes;

@@ -9,7 +9,7 @@ using UnityEngine.ResourceManagement.ResourceProviders;
 
 namespace Game.UI;
 
-public class LoadingUIControl : GameUIControlBase<LoadingUIView>
+public class LoadingUIControl : Game.Tool.UIControlBase<LoadingUIView>
 {
 	public override unsafe string UIName
 	{

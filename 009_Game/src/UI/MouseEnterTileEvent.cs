@@ -24,23 +24,19 @@ public class MouseEnterTileEvent : Game.UI.MouseEvent
     }
     
     /// <summary>
-    /// Getter allocates a new wrapper each call; compare tiles by their native pointer, not by
-    /// managed reference.
+    /// The tile is a struct stored inline in the native object; the getter copies it out.
     /// </summary>
     public unsafe Game.Battle.HexTile Tile
     {
         get
         {
             var objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tile);
-            var tilePointer = *(nint*) objectPointer;
-            return tilePointer == 0 ? null : new Game.Battle.HexTile(tilePointer);
+            return *(Game.Battle.HexTile*) objectPointer;
         }
         set
         {
             var objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tile);
-            // Reference store must use the write barrier so the collector tracks the tile held by
-            // this event.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), objectPointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            *(Game.Battle.HexTile*) objectPointer = value;
         }
     }
     

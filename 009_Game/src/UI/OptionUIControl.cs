@@ -6,14 +6,7 @@ using Game.Tool;
 using Game.Dungeon;
 using DG.Tweening;
 using Game.UI;
-using Game.Module.Modifier;
 using UnityEngine;
-using Game.Module.VFSystem;
-using Game.Module.VFSystem.VFTools;
-using Game.CutScene;
-using BattleFrame;
-using Game.Module.Role;
-using Game.VContainer;
 using Game.Battle;
 using Game.GameFlow;
 

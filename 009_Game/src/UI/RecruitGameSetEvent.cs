@@ -135,7 +135,7 @@ namespace Game.UI
         // Metadata: System.Void Game.UI.RecruitGameSetArgumentEvent::.ctor(Game.UI.SpineSkinContorller/RoleSkinData player, Game.UI.SpineSkinContorller/RoleSkinData target)
         [Il2CppInterop.Common.Attributes.CallerCount(60)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0x1087A, RefRangeEnd = 0x108B6, XrefRangeStart = 0x1087A, XrefRangeEnd = 0x108B6, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
-        public unsafe RecruitGameSetArgumentEvent(global::Game.UI.SpineSkinContorller.RoleSkinData player, global::Game.UI.SpineSkinContorller.RoleSkinData target) : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Game.UI.RecruitGameSetArgumentEvent>.NativeClassPtr))
+        public unsafe RecruitGameSetArgumentEvent(global::SpineSkinContorller.RoleSkinData player, global::SpineSkinContorller.RoleSkinData target) : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Game.UI.RecruitGameSetArgumentEvent>.NativeClassPtr))
         {
             IntPtr exception;
             // Both arguments go into one native argument array in the order of the native
@@ -152,14 +152,14 @@ namespace Game.UI
             // unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
-        public unsafe global::Game.UI.SpineSkinContorller.RoleSkinData Player
+        public unsafe global::SpineSkinContorller.RoleSkinData Player
         {
             get
             {
                 IntPtr ptr = (System.IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(RecruitGameSetArgumentEvent.NativeFieldInfoPtr_Player));
                 IntPtr nativeValue = *(System.IntPtr*)(void*)ptr;
                 // A zero pointer yields null rather than an empty wrapper.
-                global::Game.UI.SpineSkinContorller.RoleSkinData result = (nativeValue == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Game.UI.SpineSkinContorller.RoleSkinData>(nativeValue);
+                global::SpineSkinContorller.RoleSkinData result = (nativeValue == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SpineSkinContorller.RoleSkinData>(nativeValue);
                 return result;
             }
             set
@@ -169,14 +169,14 @@ namespace Game.UI
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(RecruitGameSetArgumentEvent.NativeFieldInfoPtr_Player)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
-        public unsafe global::Game.UI.SpineSkinContorller.RoleSkinData Target
+        public unsafe global::SpineSkinContorller.RoleSkinData Target
         {
             get
             {
                 IntPtr ptr = (System.IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(RecruitGameSetArgumentEvent.NativeFieldInfoPtr_Target));
                 IntPtr nativeValue = *(System.IntPtr*)(void*)ptr;
                 // A zero pointer yields null rather than an empty wrapper.
-                global::Game.UI.SpineSkinContorller.RoleSkinData result = (nativeValue == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Game.UI.SpineSkinContorller.RoleSkinData>(nativeValue);
+                global::SpineSkinContorller.RoleSkinData result = (nativeValue == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SpineSkinContorller.RoleSkinData>(nativeValue);
                 return result;
             }
             set

@@ -5,6 +5,8 @@ namespace Game.UI
 {
     public class RecruitGameSubject : Game.Tool.Singleton<Game.UI.RecruitGameSubject>
     {
+        public RecruitGameSubject() { }
+
         public RecruitGameSubject(nint pointer) : base(pointer)
         {
         }

@@ -13,7 +13,7 @@ namespace Game.UI;
 /// Managed proxy for the native recruitment screen controller; every member forwards to native code
 /// through cached method pointers, so behaviour lives entirely on the native side.
 /// </summary>
-public class RecruitGameUIControl : GameUIControlBase<RecruitGameUIView>
+public class RecruitGameUIControl : Game.Tool.UIControlBase<RecruitGameUIView>
 {
 	public override unsafe string UIName
 	{

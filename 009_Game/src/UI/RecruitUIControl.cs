@@ -4,7 +4,7 @@ namespace Game.UI;
 /// This is a managed wrapper over the native recruitment screen controller. Every member forwards
 /// to native code through handles resolved in the static constructor.
 /// </summary>
-public class RecruitUIControl : GameUIControlBase<RecruitUIView>
+public class RecruitUIControl : Game.Tool.UIControlBase<RecruitUIView>
 {
     private static readonly System.IntPtr NativeFieldInfoPtr__waitForClose;
 

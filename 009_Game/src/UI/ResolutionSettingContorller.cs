@@ -1,8 +1,5 @@
-using Game.View;
-using Game.View.Manager;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
-using ModelEntitys;
 using TMPro;
 using UnityEngine;
 namespace Game.UI

@@ -4,8 +4,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Game.Item;
 using Game.Tool;
-using Game.Tool.AudioControl;
-using Game.Tool.UIStorer;
+using static Game.Tool.UIStorer;
 using UnityEngine;
 
 namespace Game.UI;

@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Game.Archive;
-using UI;
 using DG.Tweening;
 using FaceConfig = Config.RoleGenderFaceConfig;
 using ClothesConfig = Config.RoleGenderClothesConfig;

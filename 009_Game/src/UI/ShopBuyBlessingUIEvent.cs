@@ -1,4 +1,3 @@
-using Game.Systems;
 
 namespace Game.UI
 {

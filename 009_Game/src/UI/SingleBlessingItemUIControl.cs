@@ -8,7 +8,7 @@ namespace Game.UI;
 /// Managed wrapper over the native controller for the single blessing item screen. Every member
 /// forwards to native code through method or field handles resolved once in the static constructor.
 /// </summary>
-public class SingleBlessingItemUIControl : GameUIControlBase<SingleBlessingItemUIView>
+public class SingleBlessingItemUIControl : Game.Tool.UIControlBase<SingleBlessingItemUIView>
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_UIName_Public_Virtual_get_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_get_UIType_Public_Virtual_get_UIType_0;

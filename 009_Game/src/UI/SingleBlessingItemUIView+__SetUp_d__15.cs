@@ -11,7 +11,6 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Threading.Tasks;
 using TMPro;
-using UIFramework;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.Events;

@@ -2,17 +2,16 @@
 using System;
 using Game;
 using Game.Tool;
-using Game.Tool.UIStorer;
+using static Game.Tool.UIStorer;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Main;
 using UnityEngine;
 using UnityEngine.UI;
 using Runtime = Il2CppInterop.Runtime.Runtime;
 
 namespace Game.UI;
 
-public class SingleBuffInfoControl : GameUIControlBase<SingleBuffInfoView>
+public class SingleBuffInfoControl : Game.Tool.UIControlBase<SingleBuffInfoView>
 {
 	/// <summary>
 	/// Wrapper over the native state machine the game builds for its async HandleEvent. It holds

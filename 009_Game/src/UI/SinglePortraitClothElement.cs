@@ -1,7 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Game.Archive;
-using UI;
 using DG.Tweening;
 using FaceConfig = Config.RoleGenderFaceConfig;
 using ClothesConfig = Config.RoleGenderClothesConfig;

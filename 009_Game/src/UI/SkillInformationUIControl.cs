@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Game.UI
 {
-	public class SkillInformationUIControl: GameUIControlBase<SkillInformationUIView>
+	public class SkillInformationUIControl: Game.Tool.UIControlBase<SkillInformationUIView>
 	{
 		static SkillInformationUIControl()
 		{

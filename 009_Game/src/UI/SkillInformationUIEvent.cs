@@ -1,4 +1,3 @@
-using UIFramework;
 
 namespace Game.UI;
 

@@ -1,19 +1,14 @@
 using System.Threading.Tasks;
 using DG.Tweening;
-using Game.Data;
-using Game.Entity;
 using Game.Manager;
-using Game.Module;
 using Game.Tool;
 using TMPro;
-using UI.Manager;
-using UI.UIFramework;
 using UnityEngine;
 using UnityEngine.UI;
 
 namespace Game.UI;
 
-public partial class SkillInformationUIView : GameUIViewBase
+public partial class SkillInformationUIView : UIViewBase
 {
 	public TextMeshProUGUI _name;
 

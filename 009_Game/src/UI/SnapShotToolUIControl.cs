@@ -3,7 +3,6 @@ using Game.Tool;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using UIFramework;
 
 namespace Game.UI
 {
@@ -11,7 +10,7 @@ namespace Game.UI
 	/// Managed wrapper for the native controller. Every member forwards to the native object
 	/// through method pointers that the static constructor resolves once.
 	/// </summary>
-	public class SnapShotToolUIControl : GameUIControlBase<SnapShotToolUIView>
+	public class SnapShotToolUIControl : Game.Tool.UIControlBase<SnapShotToolUIView>
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_get_UIName_Public_Virtual_get_String_0;
 

@@ -10,7 +10,7 @@ using UnityEngine.UI;
 
 namespace Game.UI;
 
-public partial class StarInfoUIControl : GameUIControlBase<StarInfoUIView>
+public partial class StarInfoUIControl : Game.Tool.UIControlBase<StarInfoUIView>
 {
 	/// <summary>
 	/// Resolved once in the static constructor; the property accessors add its runtime offset to

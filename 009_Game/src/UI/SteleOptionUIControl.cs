@@ -1,16 +1,14 @@
 using DG.Tweening;
 using Game.Battle;
-using Game.Battle.Data;
 using Game.Dungeon;
 using Game.Tool;
-using Game.Tool.UIStorer;
+using static Game.Tool.UIStorer;
 using Game.UI;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Threading.Tasks;
-using UIFramework;
 using UnityEngine;
 
 namespace Game.UI

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;

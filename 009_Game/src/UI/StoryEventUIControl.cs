@@ -8,7 +8,7 @@ using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Threading.Tasks;
 namespace Game.UI
 {
-    public class StoryEventUIControl : GameUIControlBase<StoryEventUIView>
+    public class StoryEventUIControl : Game.Tool.UIControlBase<StoryEventUIView>
     {
         private static readonly nint NativeMethodInfoPtr_get_UIName_Public_Virtual_get_String_0;
         private static readonly nint NativeMethodInfoPtr_get_UIType_Public_Virtual_get_UIType_0;

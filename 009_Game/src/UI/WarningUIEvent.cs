@@ -1,4 +1,5 @@
 using Game.Tool;
+using Game.Tool.BattleFrame;
 
 namespace Game.UI
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Game.Tools;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
