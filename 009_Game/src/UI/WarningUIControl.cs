@@ -8,7 +8,7 @@ using Game.Tool;
 
 namespace Game.UI
 {
-    public class WarningUIControl : GameUIControlBase<WarningUIView>
+    public class WarningUIControl : Game.Tool.UIControlBase<WarningUIView>
     {
         public override string UIName => "WarningUI";
         public override UIStorer.UIType UIType => UIStorer.UIType.Top;
@@ -25,7 +25,7 @@ namespace Game.UI
             var uiEv = ev.Cast<WarningUIEvent>();
             // Returns the view's task so the caller can wait until the warning display has
             // finished.
-            return view.ShowWarning(uiEv.Message);
+            return _view.ShowMessage(uiEv.Message);
         }
     }
 }
