@@ -93,7 +93,7 @@ namespace Game
             {
                 void** __args = null;
                 // Load is static, so the instance pointer is passed as zero.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Static_Task_1_NumberFontConfig_0, default, __args, out var __exc);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Static_Task_1_NumberFontConfig_0, IntPtr.Zero, __args, out var __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 // Returns the native task that yields the config. Null is returned only when the
                 // runtime hands back no object.
