@@ -1,4 +1,4 @@
-// Types of files that are still kept out of the build (PlayerData.cs, Dungeon/DungeonContainer.cs, Dungeon/DungeonData.cs, 002 DungeonExcel.cs:
+// Types of files that are still kept out of the build (PlayerData.cs, Dungeon/DungeonContainer.cs, 002 DungeonExcel.cs and the others below:
 // each needs tens of classes of other parts first). Declared empty and partial, so the files that
 // name them (GameFlow/*State.cs, Tool/CheckAndPreLoadEvent.cs, Tool/StoryBase.cs,
 // Dungeon/SingleDungeonMapData.cs, Definitions.2.cs and the top-level proxies that hold battle roles) compile. The proxy states hand these objects to the native
@@ -18,9 +18,6 @@ namespace Game.Dungeon
     {
     }
 
-    public partial class DungeonData : Il2CppSystem.Object
-    {
-    }
 }
 
 namespace Game.Tool
@@ -50,19 +47,6 @@ namespace Game.Dungeon
     }
 }
 
-// UI/BattleMapCinemachineManager.cs (kept out: its camera switching calls a volume manager, a
-// combat manager and UI registers that no file has): the battle camera event (Battle/BattleEvents.cs)
-// hands its perform data to the native runtime, so that data is a native object here.
-namespace Game.UI
-{
-    public partial class BattleMapCinemachineManager : UnityEngine.MonoBehaviour
-    {
-        public partial class PerformData : Il2CppSystem.Object
-        {
-            public PerformData(System.IntPtr pointer) : base(pointer) { }
-        }
-    }
-}
 
 // Tool/EffectPlayer3D.cs (kept out: it loads through an item loader and reads effect data members
 // that no file has): the shield controller and shield effect pools hold effect players.
