@@ -1,3 +1,4 @@
+using Game.Tool;
 using Il2CppInterop.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
