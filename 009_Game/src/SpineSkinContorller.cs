@@ -19,7 +19,7 @@ using String = Il2CppSystem.String;
 /// Managed view of the native character-appearance component. It holds the skeleton, the
 /// combined-skin and mesh helpers, and applies RoleSkinData to them.
 /// </summary>
-public unsafe class SpineSkinContorller : MonoBehaviour
+public unsafe partial class SpineSkinContorller : MonoBehaviour
 {
     private static readonly IntPtr NativeFieldInfoPtr_skeletonAnimation;
     private static readonly IntPtr NativeFieldInfoPtr_character;
@@ -73,7 +73,7 @@ public unsafe class SpineSkinContorller : MonoBehaviour
     /// illustration tables. Every property reads or writes the native object's memory directly, so
     /// changes show up at once on the native side.
     /// </summary>
-    public class RoleSkinData : Il2CppSystem.Object
+    public partial class RoleSkinData : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_Gender;
         private static readonly IntPtr NativeFieldInfoPtr_SectType;

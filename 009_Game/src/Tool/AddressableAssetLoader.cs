@@ -10,7 +10,7 @@ namespace Game.Tool
     /// Holds one handle at a time: each load overwrites it, so only the latest load can be released
     /// through this instance.
     /// </summary>
-    public class AddressableAssetLoader<T> : Il2CppSystem.Object
+    public partial class AddressableAssetLoader<T> : Il2CppSystem.Object
     {
         //已加载的资源句柄
         public AsyncOperationHandle<T> _handle;
