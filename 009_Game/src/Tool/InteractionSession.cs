@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Game.Tool;
 
 /// <summary>두 캐릭터 간 진행 중인 상호작용 세션</summary>
-public class InteractionSession
+public partial class InteractionSession : Il2CppSystem.Object
 {
     public CharacterAgent Initiator { get; }
     public CharacterAgent Target { get; }
