@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace Game.UI
 {
-    public class TwoOptionUIControl : GameUIControlBase<TwoOptionUIView>
+    public partial class TwoOptionUIControl : GameUIControlBase<TwoOptionUIView>
     {
         public override string UIName => nameof(TwoOptionUIControl);
 
@@ -17,7 +17,7 @@ namespace Game.UI
             eventTable.Add(Il2CppType.Of<TwoOptionUIEvent>(), this);
         }
 
-        public override Il2CppSystem.Threading.Tasks.Task HandleEvent(IUIEvent ev)
+        public override System.Threading.Tasks.Task HandleEvent(IUIEvent ev)
         {
             var optionEv = ev.Cast<TwoOptionUIEvent>();
 
@@ -28,7 +28,7 @@ namespace Game.UI
             UIView.text.text = optionEv.text;
 
             // Completes immediately; the dialog does not await the user's choice.
-            return Il2CppSystem.Threading.Tasks.Task.CompletedTask;
+            return System.Threading.Tasks.Task.CompletedTask;
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Game.UI
     /// Managed proxy over the native two-choice view; the work itself runs natively and these
     /// members only marshal calls and field access.
     /// </summary>
-    public class TwoOptionUIView : GameUIViewBase
+    public partial class TwoOptionUIView : GameUIViewBase
     {
         // Fields
         private static readonly nint NativeFieldInfoPtr__content;
