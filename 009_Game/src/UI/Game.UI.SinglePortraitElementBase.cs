@@ -4,7 +4,7 @@ namespace Game.UI;
 /// This is the managed wrapper for a native portrait component. Every member forwards to native
 /// memory or native methods, and no state is kept on the managed side apart from the pointer.
 /// </summary>
-public class SinglePortraitElementBase : UnityEngine.MonoBehaviour
+public partial class SinglePortraitElementBase : UnityEngine.MonoBehaviour
 {
     private static readonly System.IntPtr NativeFieldInfoPtr__image;
     private static readonly System.IntPtr NativeFieldInfoPtr__range;

@@ -1,18 +1,14 @@
 using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;
-using FaceConfig = Config.RoleGenderFaceConfig;
-using ClothesConfig = Config.RoleGenderClothesConfig;
 using BodyType = Game.Archive.PlayerArchive.GenderType;
 using FaceDirection = Game.FacePointer_Controller.Direction;
 using Spine.Unity;
 using Spine;
 using UnityEngine.Events;
-using EventType = Game.Tool.Spine_Asset;
 using _Event = Spine.Event;
 using Game.Tool;
 using Game.Manager;
-using SpineSkin = UISpineComponent.SpineSkin;
 
 namespace Game.UI
 {
