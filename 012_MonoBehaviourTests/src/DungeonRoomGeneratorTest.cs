@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Game.Scene.Dungeon;
 using Game.Tool;
 using TMPro;
 

@@ -1,6 +1,3 @@
-using Game.Battle.Manager;
-using Game.GNodeData;
-using Game.Manager.BattleData;
 using Game.Player;
 using UnityEngine;
 

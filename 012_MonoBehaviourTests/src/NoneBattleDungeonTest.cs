@@ -2,7 +2,7 @@ using System;
 using Game.Dungeon;
 using Game.Tool;
 using Game.Tool.Map;
-using Game.Tool.RoomExcel;
+using static Game.Tool.RoomExcel;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

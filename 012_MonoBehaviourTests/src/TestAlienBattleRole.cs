@@ -1,4 +1,4 @@
-using System.Collections.Generic;
+using Il2CppSystem.Collections.Generic;
 using Game.Battle;
 
 public class TestAlienBattleRole : AutoMoveBattleRole

@@ -2,18 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Game.Dungeon;
-using Game.Excel;
-using Game.Footstep;
-using Game.Sound;
 using Game.Tool;
 using UnityEngine;
 using Random = UnityEngine.Random;
 using MyBox;
-using Game.BattleView;
 using Game;
 using Game.Card;
 using Game.Item;
-using Game.Popup;
 using UnityEngine.UI;
 
 public class TestBattleCardDeck : MonoBehaviour

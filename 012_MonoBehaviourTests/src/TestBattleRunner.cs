@@ -11,7 +11,7 @@ using UnityEngine;
 /// native field in place, and each method forwards to the native implementation. No state is kept
 /// on the managed side apart from the cached field and method handles.
 /// </summary>
-public class TestBattleRunner : MonoBehaviour
+public partial class TestBattleRunner : MonoBehaviour
 {
     private static readonly IntPtr NativeFieldInfoPtr__showRewardSetting;
 

@@ -6,7 +6,7 @@ namespace Game.Dungeon {
 /// Managed view of a native blessing object. Every field and method goes through native memory or a
 /// native call, so values always reflect the live native object.
 /// </summary>
-public class BlessingData : Il2CppSystem.Object {
+public partial class BlessingData : Il2CppSystem.Object {
 	static BlessingData() {
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<Game.Dungeon.BlessingData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Game.dll", "Game.Dungeon", "BlessingData");
 		IntPtr classPointer = Il2CppInterop.Runtime.Il2CppClassPointerStore<Game.Dungeon.BlessingData>.NativeClassPtr;

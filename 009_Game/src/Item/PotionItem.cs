@@ -15,7 +15,7 @@ namespace Game.Item
 	/// by its cached method pointer or reads and writes a native field at its runtime offset, so
 	/// the managed side keeps no state of its own beyond the object pointer.
 	/// </summary>
-	public class PotionItem : Il2CppSystem.Object
+	public partial class PotionItem : Il2CppSystem.Object
 	{
 		public virtual unsafe int ItemId
 		{
