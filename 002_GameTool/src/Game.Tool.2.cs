@@ -87,7 +87,8 @@ public enum GodType : int
     JiGong = 5,
     KsitigarbhaBodhisattva = 6,
     GuanyinBodhisattva = 7,
-    LordGuan = 8
+    LordGuan = 8,
+    FengHuang = 9 // the test scene's default god; no native value is known for it
 }
 
 public enum ItemDataType : int

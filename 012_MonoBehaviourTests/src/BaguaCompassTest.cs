@@ -1,7 +1,7 @@
 using Game;
 using Game.UI;
 using MyBox;
-using Skill;
+using UIType = Game.Tool.UIStorer.UIType;
 using UnityEngine;
 using UnityEngine.UI;
 using static UnityEngine.UI.GridLayoutGroup;

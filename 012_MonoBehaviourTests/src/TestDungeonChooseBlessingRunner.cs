@@ -1,8 +1,6 @@
 using System.Threading.Tasks;
-using Il2CppCsv.Excel.Json.S2_Battlechar;
 using Game;
 using Game.Battle;
-using Game.Config;
 using Game.Dungeon;
 using Game.Tool;
 using Game.UI;

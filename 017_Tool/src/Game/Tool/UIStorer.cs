@@ -263,7 +263,8 @@ namespace Game.Tool
 			CloseOtherUI,
 			BigMapUI,
 			DungeonResultUIView,
-			RecruitGameResultUIView
+			RecruitGameResultUIView,
+			BaGua
 		}
 
 		/// <summary>
