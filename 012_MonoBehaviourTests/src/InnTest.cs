@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using Game.Save;
-using Game.UI.Outgame;
 using Game.UI.Controller;
 using Game.UI.InformationUI;
 

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Game.UI
 {
     // Game.UI.SnapShotToolUIRoleSpineEvent
-    public unsafe class SnapShotToolUIRoleSpineEvent : Il2CppSystem.Object
+    public unsafe partial class SnapShotToolUIRoleSpineEvent : Il2CppSystem.Object
     {
         // Fields
         private static readonly System.IntPtr NativeFieldInfoPtr_Role;
