@@ -44,6 +44,8 @@ namespace Host
                 System.Console.Error.WriteLine($"No test scene runner named {name}.");
                 return 1;
             }
+            // The player runs the scene's async continuations on its own thread, frame by frame.
+            UnitySynchronizationContext.Install();
             new GameObject(runner.Name).AddComponent(runner);
             for (var frame = 0; frame < RunnerFrames; frame++)
             {

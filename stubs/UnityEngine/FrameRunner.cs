@@ -76,6 +76,7 @@ namespace UnityEngine
                 Call(c, "Start");
             }
             foreach (var b in Live()) Call(b, "Update");
+            UnitySynchronizationContext.ExecuteTasks();
             StepRoutines();
             foreach (var b in Live()) Call(b, "LateUpdate");
         }

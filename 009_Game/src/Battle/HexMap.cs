@@ -2,7 +2,7 @@ using System;
 
 namespace Game.Battle;
 
-public class HexMap : Il2CppSystem.Object
+public partial class HexMap : Il2CppSystem.Object
 {
 	public HexMap(IntPtr pointer) : base(pointer) { }
 }
