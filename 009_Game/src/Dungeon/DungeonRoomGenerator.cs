@@ -230,7 +230,7 @@ public class DungeonRoomGenerator : Il2CppSystem.Object
         set
         {
             nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__random), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__random), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
         }
     }
 
@@ -303,7 +303,7 @@ public class DungeonRoomGenerator : Il2CppSystem.Object
         // refillLogger.
         nint* ptr = stackalloc nint[4];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(roomSource);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(random);
+        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)random);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(pocketItems);
         ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(refillLogger);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IReadOnlyList_1_RoomExcel_IRandom_List_1_SingleDungeonRoomItem_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
