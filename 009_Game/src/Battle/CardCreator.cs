@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Game.Battle;
 using Game.Card;
+using Game.Tool;
 
 namespace Game.Battle;
 

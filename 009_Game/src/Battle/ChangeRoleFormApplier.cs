@@ -5,7 +5,6 @@ using Game.Tool.BattleFrame;
 using MyBox;
 using Newtonsoft.Json;
 using UnityEngine;
-using TargetSelector = System.Collections.Generic.Dictionary<Game.Battle.CommonAlignment, System.Collections.Generic.List<Game.Battle.CommonBattleSkill.SkillTarget>>;
 
 namespace Game.Battle;
 

@@ -5,7 +5,7 @@ using static Game.Tool.SkillExcel;
 
 namespace Game.Battle;
 
-public abstract class EffectApplierBase : Il2CppSystem.Object
+public abstract partial class EffectApplierBase : Il2CppSystem.Object
 {
     public EffectApplierBase(System.IntPtr pointer) : base(pointer)
     {

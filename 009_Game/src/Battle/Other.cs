@@ -50,7 +50,7 @@ namespace Game.Battle
     /// <summary>
     /// 指定技能Id
     /// </summary>
-    public class TargetSkillIdComponent
+    public partial class TargetSkillIdComponent
     {
         /// <summary>
         /// 技能Id

@@ -10,7 +10,7 @@ using IntPtr = global::System.IntPtr;
 
 namespace Game.Battle;
 
-public class SkillInput : Entity
+public partial class SkillInput : Entity
 {
 	private static readonly nint NativeFieldInfoPtr_CasterPlayerId;
 
