@@ -201,5 +201,17 @@ namespace Game.Tests
             var performer = new AddWorldEventActionUnitPerformer();
             Assert.Null(performer.PlayInner(new AddWorldEventActionUnit((WorldEvent)null), null));
         }
+
+        // A charge unit records where its role's charge ends; a second charge of the same role in
+        // one pass keeps the first.
+        [Fact]
+        public void ChargeMovementUnitRecordsOneChargePerRole()
+        {
+            var model = new BattleModel(null, null, new List<Player>(), 1);
+            new ChargeMovementActionUnit { PlayerId = 1, RoleId = 2, RoleEndPos = new HexTile { X = 3, Y = 1 }, Time = 0.5f }.ExecuteInner(model);
+
+            Assert.False(model.RoleChargeMovements.TryAdd(1, 2, new RoleChargeMovementParams(new HexTile(), default, 1f)));
+            Assert.True(model.RoleChargeMovements.TryAdd(1, 3, new RoleChargeMovementParams(new HexTile(), default, 1f)));
+        }
     }
 }

@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 
 namespace Game.Battle
 {
-    public class BattleModel : IBattleModel
+    public partial class BattleModel : IBattleModel
     {
         [Flags]
         public enum ModelState
