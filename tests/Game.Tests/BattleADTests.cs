@@ -213,5 +213,20 @@ namespace Game.Tests
             Assert.False(model.RoleChargeMovements.TryAdd(1, 2, new RoleChargeMovementParams(new HexTile(), default, 1f)));
             Assert.True(model.RoleChargeMovements.TryAdd(1, 3, new RoleChargeMovementParams(new HexTile(), default, 1f)));
         }
+
+        // Clearing a delayed movement finds the role in the model's table; an unknown role id is
+        // ignored.
+        [Fact]
+        public void ClearDelayMovementUnitResetsTheRolesDelay()
+        {
+            var role = MakeRole(4, 0, 0);
+            role.Movement.DelayMovementDist = 2.5;
+            var model = new BattleModel(null, null, new List<Player> { MakePlayer(1, Player.TeamType.Self, role) }, 1);
+
+            new ClearDelayMovementActionUnit { RoleId = 9 }.ExecuteInner(model);
+            Assert.Equal(2.5, role.Movement.DelayMovementDist);
+            new ClearDelayMovementActionUnit { RoleId = 4 }.ExecuteInner(model);
+            Assert.Equal(0.0, role.Movement.DelayMovementDist);
+        }
     }
 }
