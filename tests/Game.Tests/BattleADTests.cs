@@ -228,5 +228,24 @@ namespace Game.Tests
             new ClearDelayMovementActionUnit { RoleId = 4 }.ExecuteInner(model);
             Assert.Equal(0.0, role.Movement.DelayMovementDist);
         }
+
+        // The public cooldown drops by 5 once its interval has passed since the last drop; a
+        // player whose last drop is not yet behind the current time waits.
+        [Fact]
+        public void CheckUpdatePublicCDUnitLowersCooldownOncePerInterval()
+        {
+            double now = UnityEngine.Time.time;
+            var due = MakePlayer(1, Player.TeamType.Self);
+            due.PublicCD = 25; due.LastTimePublicCD = now - 5; due.LastTimePublicCDToUI = now - 5;
+            var waiting = MakePlayer(2, Player.TeamType.Enemy);
+            waiting.PublicCD = 10; waiting.LastTimePublicCD = now - 5; waiting.LastTimePublicCDToUI = now - 5;
+            var model = new BattleModel(null, null, new List<Player> { due, waiting }, 1);
+
+            new CheckUpdatePublicCDActionUnit().ExecuteInner(model);
+
+            Assert.Equal(20, due.PublicCD);
+            Assert.Equal(now, due.LastTimePublicCD);
+            Assert.Equal(10, waiting.PublicCD);
+        }
     }
 }

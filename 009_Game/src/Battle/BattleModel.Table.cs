@@ -1,7 +1,8 @@
 namespace Game.Battle
 {
     /// <summary>
-    /// The model's roles looked up as a table (ClearDelayMovementActionUnit reads it).
+    /// The model's players and roles looked up as a table (ClearDelayMovementActionUnit and
+    /// CheckUpdatePublicCDActionUnit read it).
     /// </summary>
     public partial class BattleModel
     {
@@ -11,7 +12,7 @@ namespace Game.Battle
     }
 
     /// <summary>
-    /// Looks roles up among the players of one model.
+    /// Looks players and roles up in one model.
     /// </summary>
     public class BattleRoleTable
     {
@@ -20,6 +21,14 @@ namespace Game.Battle
         public BattleRoleTable(BattleModel model)
         {
             _model = model;
+        }
+
+        /// <summary>
+        /// The model's players, in list order.
+        /// </summary>
+        public System.Collections.Generic.List<Player> GetPlayers()
+        {
+            return _model.Players;
         }
 
         /// <summary>
