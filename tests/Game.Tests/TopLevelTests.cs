@@ -14,14 +14,6 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>These tests make game objects and run frames through the Unity stand-in, whose scene is one for
-    /// the whole process, so they run alone rather than beside other classes' frames.</summary>
-    [CollectionDefinition(nameof(TopLevelTests), DisableParallelization = true)]
-    public class TopLevelTestsCollection
-    {
-    }
-
-    [Collection(nameof(TopLevelTests))]
     public class TopLevelTests
     {
         /// <summary>The save job: slots are written into one file under the persistent data folder, each save
