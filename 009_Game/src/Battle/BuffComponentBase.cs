@@ -8,7 +8,7 @@ namespace Game.Battle;
 /// Root of every buff component. It holds the buff id that identifies which buff a component
 /// belongs to. Subclasses add fields but share this identity.
 /// </summary>
-public class BuffComponentBase : Il2CppSystem.Object
+public partial class BuffComponentBase : Il2CppSystem.Object
 {
     private static readonly nint NativeFieldInfoPtr_BuffId;
 

@@ -82,7 +82,7 @@ public class EnemyUseSkillInputAction : InputActionBase
 
 	[CallerCount(0)]
 	[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 183628L, XrefRangeEnd = 183635L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
+	public override unsafe System.Collections.Generic.IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* arguments = stackalloc IntPtr[1];

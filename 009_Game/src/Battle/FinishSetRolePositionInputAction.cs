@@ -77,7 +77,7 @@ namespace Game.Battle
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 183957, XrefRangeEnd = 183963, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public override unsafe IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
+        public override unsafe System.Collections.Generic.IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];

@@ -24,6 +24,12 @@ namespace Game.Battle
         {
         }
 
+        // The constructor the managed input actions (StartGameInputAction, ...) run: each gets a
+        // native object of its own.
+        protected InputActionBase()
+        {
+        }
+
         public virtual unsafe BattleModel.ModelState ExecutableState
         {
             get
@@ -45,7 +51,9 @@ namespace Game.Battle
             return *(GameActionResult*)IL2CPP.il2cpp_object_unbox(result);
         }
 
-        public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
+        // A managed sequence, so the managed input actions' iterators override it; the native result is
+        // one too.
+        public virtual unsafe System.Collections.Generic.IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
         {
             void** args = stackalloc void*[1];
             args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(model);

@@ -12,7 +12,7 @@ namespace Game.Battle;
 /// </summary>
 public class PlayEffectActionUnitPerformer : ActionUnitPerformerBase<PlayEffectActionUnit>
 {
-    protected override Task PlayInner(PlayEffectActionUnit action, RoguelikeBattleControl control)
+    public override Il2CppSystem.Threading.Tasks.Task PlayInner(PlayEffectActionUnit action, RoguelikeBattleControl control)
     {
         var id = action.id;
         if (action.change)

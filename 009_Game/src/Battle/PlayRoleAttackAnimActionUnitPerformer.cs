@@ -12,7 +12,7 @@ namespace Game.Battle
 {
     public class PlayRoleAttackAnimActionUnitPerformer : ActionUnitPerformerBase<PlayRoleAttackAnimActionUnit> 
     {
-        protected override async Task PlayInner(PlayRoleAttackAnimActionUnit action, RoguelikeBattleControl control)
+        public override async Il2CppSystem.Threading.Tasks.Task PlayInner(PlayRoleAttackAnimActionUnit action, RoguelikeBattleControl control)
         {
             
             // 找到 RoleBehavior

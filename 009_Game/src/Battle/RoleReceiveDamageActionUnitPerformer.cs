@@ -15,7 +15,7 @@ namespace Game.Battle
     /// </summary>
     public class RoleReceiveDamageActionUnitPerformer : ActionUnitPerformerBase<RoleReceiveDamageActionUnit>
     {
-        protected override Task PlayInner(RoleReceiveDamageActionUnit action, RoguelikeBattleControl control)
+        public override Il2CppSystem.Threading.Tasks.Task PlayInner(RoleReceiveDamageActionUnit action, RoguelikeBattleControl control)
         {
             // Not awaited, so the hit effect never holds up the returned task.
             this.PlayAnimation(action, control);

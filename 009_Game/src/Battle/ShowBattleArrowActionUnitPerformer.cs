@@ -15,7 +15,7 @@ public class ShowBattleArrowActionUnitPerformer : ActionUnitPerformerBase<ShowBa
     /// <param name="action">应用表现所必需的信息。</param>
     /// <param name="control">战斗总控制器。</param>
     /// <returns>一个任务用以表示表现的时长。</returns>
-    protected override Task PlayInner(ShowBattleArrowActionUnit action, RoguelikeBattleControl control)
+    public override Il2CppSystem.Threading.Tasks.Task PlayInner(ShowBattleArrowActionUnit action, RoguelikeBattleControl control)
     {
         return ShowArrow(action.AttackerID, action.TargetID);
     }

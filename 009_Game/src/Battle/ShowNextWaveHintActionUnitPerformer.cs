@@ -13,7 +13,7 @@ public class ShowNextWaveHintActionUnitPerformer : ActionUnitPerformerBase<ShowN
     /// <param name="action">应用表现所必需的信息。</param>
     /// <param name="control">战斗总控制器。</param>
     /// <returns>一个任务用以表示表现的时长。</returns>
-    protected override Task PlayInner(ShowNextWaveHintActionUnit action, RoguelikeBattleControl control)
+    public override Il2CppSystem.Threading.Tasks.Task PlayInner(ShowNextWaveHintActionUnit action, RoguelikeBattleControl control)
     {
         // The returned task marks how long the hint lasts; the battle flow waits on it before
         // moving to the next step.

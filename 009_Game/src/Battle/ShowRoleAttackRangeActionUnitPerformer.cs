@@ -7,7 +7,7 @@ namespace Game.Battle
 {
 	public class ShowRoleAttackRangeActionUnitPerformer : ActionUnitPerformerBase<ShowRoleAttackRangeActionUnit>
 	{
-		public override async Task PlayInner(ShowRoleAttackRangeActionUnit action, RoguelikeBattleControl control)
+		public override async Il2CppSystem.Threading.Tasks.Task PlayInner(ShowRoleAttackRangeActionUnit action, RoguelikeBattleControl control)
 		{
 			foreach (int roleId in action.RoleIds)
 			{

@@ -4,7 +4,7 @@ namespace Game.Battle
 {
 	public class ShowSkillHintActionUnitPerformer : ActionUnitPerformerBase<ShowSkillHintActionUnit>
 	{
-		public override Task PlayInner(ShowSkillHintActionUnit action, RoguelikeBattleControl control)
+		public override Il2CppSystem.Threading.Tasks.Task PlayInner(ShowSkillHintActionUnit action, RoguelikeBattleControl control)
 		{
 			// The view is looked up by board position, not by RoleId.
 			ChessView viewByPosition = control.GetViewByPosition(action.Source.Column, action.Source.Row);

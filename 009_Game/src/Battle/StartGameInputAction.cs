@@ -9,7 +9,7 @@ namespace Game.Battle
     {
         public override BattleModel.ModelState ExecutableState { get; }
 
-        protected override GameActionResult CheckInner(BattleModel model)
+        public override GameActionResult CheckInner(BattleModel model)
         {
             return GameActionResult.Success;
         }
@@ -17,7 +17,7 @@ namespace Game.Battle
         /// <summary>
         /// Lazy iterator: units are built only as the caller enumerates.
         /// </summary>
-        protected override IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
+        public override IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
         {
             foreach (var player in model.Players)
             {

@@ -69,7 +69,7 @@ namespace Game.Battle
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 184285, XrefRangeEnd = 184291, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override global::Il2CppSystem.Collections.Generic.IEnumerable<global::Game.Tool.BattleFrame.IActionUnit> CreateActionUnitInner(global::Game.Battle.BattleModel model)
+        public unsafe override global::System.Collections.Generic.IEnumerable<global::Game.Tool.BattleFrame.IActionUnit> CreateActionUnitInner(global::Game.Battle.BattleModel model)
         {
             var intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(model);
             // Dispatch is virtual, so a subclass override of CreateActionUnitInner is the one that

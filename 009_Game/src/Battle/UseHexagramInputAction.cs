@@ -528,7 +528,7 @@ public class UseHexagramInputAction : InputActionBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 187006, XrefRangeEnd = 187012)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Game.Tool.BattleFrame.IActionUnit> CreateActionUnitInner(BattleModel model)
+    public override unsafe System.Collections.Generic.IEnumerable<Game.Tool.BattleFrame.IActionUnit> CreateActionUnitInner(BattleModel model)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(model);

@@ -36,7 +36,7 @@ public partial class WorldEvent : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	public unsafe virtual Il2CppSystem.Collections.Generic.IEnumerable<Game.Tool.BattleFrame.IActionUnit> CreateAction(BattleModel model)
+	public unsafe virtual System.Collections.Generic.IEnumerable<Game.Tool.BattleFrame.IActionUnit> CreateAction(BattleModel model)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);

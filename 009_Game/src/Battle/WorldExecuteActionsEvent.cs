@@ -99,7 +99,7 @@ public class WorldExecuteActionsEvent : WorldEvent
 
 	[CachedScanResults(RefRangeStart = 24478, RefRangeEnd = 24492, XrefRangeStart = 24478, XrefRangeEnd = 24492, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(14)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Game.Tool.BattleFrame.IActionUnit> CreateAction(BattleModel model)
+	public override unsafe System.Collections.Generic.IEnumerable<Game.Tool.BattleFrame.IActionUnit> CreateAction(BattleModel model)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);

@@ -20,7 +20,7 @@ namespace Game.UI
 
 
     //获取地图名自定义事件
-    public class BattleMapGetMapNameEvent
+    public partial class BattleMapGetMapNameEvent : Il2CppSystem.Object
     {
         /// <summary>
         /// MapName stays null until something assigns it after construction.
