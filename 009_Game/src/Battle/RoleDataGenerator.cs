@@ -73,7 +73,7 @@ namespace Game.Battle
             // expects value-type arguments as a pointer to the raw struct data, so the box is
             // unboxed first. The NotNull conversion throws on a null lightData instead of passing
             // a zero pointer into native code.
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) lightData));
+            args[0] = (IntPtr)(&lightData);
             var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountCharacter_Public_Static_CharacterType_LightData_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Same boxed-return handling as RandomGender: the enum value is copied out of the
@@ -94,7 +94,7 @@ namespace Game.Battle
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) random);
             // random may be null as in RandomGender, but lightData must not be, because the
             // NotNull conversion throws before the call.
-            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) lightData));
+            args[1] = (IntPtr)(&lightData);
             var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RandomBiography_Public_Static_Biography_Random_LightData_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr num = ptr;
