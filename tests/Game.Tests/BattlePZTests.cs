@@ -151,5 +151,23 @@ namespace Game.Tests
             Assert.Same(behavior, events._roleBehavior);
             Assert.Same(events, role.GetComponent<RoleAnimationEvents>());
         }
+
+        /// <summary>The shadow's setup: asked for a spotlight, it makes the spotlight pool for the hero
+        /// spotlight prefab and has the prefab loaded before taking one; otherwise it makes no pool.</summary>
+        [Fact]
+        public void ShadowMakesItsSpotlightPoolOnlyWhenAsked()
+        {
+            var without = new GameObject("shadow").AddComponent<Shadow>();
+            without.SetUp(false).GetAwaiter().GetResult();
+            Assert.Null(without.SpotlightPool);
+
+            // The spotlight prefab as the asset system serves it.
+            UnityEngine.AddressableAssets.Addressables.LoadAssetAsync<GameObject>("Prefab/Battle/HeroSpotlight").Result.AddComponent<HeroSpotlight>();
+            var with = new GameObject("shadow").AddComponent<Shadow>();
+            with.SetUp(true).GetAwaiter().GetResult();
+            Assert.Equal("Prefab/Battle/HeroSpotlight", with.SpotlightPool._key);
+            Assert.NotNull(with._spotlight);
+            Assert.NotSame(with.SpotlightPool._instance, with._spotlight.gameObject);
+        }
     }
 }
