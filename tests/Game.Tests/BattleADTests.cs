@@ -201,5 +201,51 @@ namespace Game.Tests
             var performer = new AddWorldEventActionUnitPerformer();
             Assert.Null(performer.PlayInner(new AddWorldEventActionUnit((WorldEvent)null), null));
         }
+
+        // A charge unit records where its role's charge ends; a second charge of the same role in
+        // one pass keeps the first.
+        [Fact]
+        public void ChargeMovementUnitRecordsOneChargePerRole()
+        {
+            var model = new BattleModel(null, null, new List<Player>(), 1);
+            new ChargeMovementActionUnit { PlayerId = 1, RoleId = 2, RoleEndPos = new HexTile { X = 3, Y = 1 }, Time = 0.5f }.ExecuteInner(model);
+
+            Assert.False(model.RoleChargeMovements.TryAdd(1, 2, new RoleChargeMovementParams(new HexTile(), default, 1f)));
+            Assert.True(model.RoleChargeMovements.TryAdd(1, 3, new RoleChargeMovementParams(new HexTile(), default, 1f)));
+        }
+
+        // Clearing a delayed movement finds the role in the model's table; an unknown role id is
+        // ignored.
+        [Fact]
+        public void ClearDelayMovementUnitResetsTheRolesDelay()
+        {
+            var role = MakeRole(4, 0, 0);
+            role.Movement.DelayMovementDist = 2.5;
+            var model = new BattleModel(null, null, new List<Player> { MakePlayer(1, Player.TeamType.Self, role) }, 1);
+
+            new ClearDelayMovementActionUnit { RoleId = 9 }.ExecuteInner(model);
+            Assert.Equal(2.5, role.Movement.DelayMovementDist);
+            new ClearDelayMovementActionUnit { RoleId = 4 }.ExecuteInner(model);
+            Assert.Equal(0.0, role.Movement.DelayMovementDist);
+        }
+
+        // The public cooldown drops by 5 once its interval has passed since the last drop; a
+        // player whose last drop is not yet behind the current time waits.
+        [Fact]
+        public void CheckUpdatePublicCDUnitLowersCooldownOncePerInterval()
+        {
+            double now = UnityEngine.Time.time;
+            var due = MakePlayer(1, Player.TeamType.Self);
+            due.PublicCD = 25; due.LastTimePublicCD = now - 5; due.LastTimePublicCDToUI = now - 5;
+            var waiting = MakePlayer(2, Player.TeamType.Enemy);
+            waiting.PublicCD = 10; waiting.LastTimePublicCD = now - 5; waiting.LastTimePublicCDToUI = now - 5;
+            var model = new BattleModel(null, null, new List<Player> { due, waiting }, 1);
+
+            new CheckUpdatePublicCDActionUnit().ExecuteInner(model);
+
+            Assert.Equal(20, due.PublicCD);
+            Assert.Equal(now, due.LastTimePublicCD);
+            Assert.Equal(10, waiting.PublicCD);
+        }
     }
 }
