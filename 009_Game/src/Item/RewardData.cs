@@ -6,7 +6,7 @@ using System;
 
 namespace Game.Item;
 
-public class RewardData : Il2CppSystem.Object
+public partial class RewardData : Il2CppSystem.Object
 {
     /// <summary>
     /// Handles for the Reward, Id and Value fields and the native methods, filled once by the
