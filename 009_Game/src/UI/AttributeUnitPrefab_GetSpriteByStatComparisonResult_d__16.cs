@@ -17,10 +17,10 @@ namespace Game.UI
             string SpriteName = "UnAssigned";
             switch (result)
             {
-                case CompareAttributeHelper.StatComparisonResult.Add:
+                case CompareAttributeHelper.StatComparisonResult.Increased:
                     SpriteName = "StatIncrease";
                     break;
-                case CompareAttributeHelper.StatComparisonResult.Subtraction:
+                case CompareAttributeHelper.StatComparisonResult.Decreased:
                     SpriteName = "StatDecrease";
                     break;
                 case CompareAttributeHelper.StatComparisonResult.Equal:
