@@ -13,7 +13,7 @@ namespace Game.Tool
     /// Keeps inactive instances of one addressable key for reuse; Get, GetSync and Recycle each
     /// hold _lock, so only one of them touches the stack at a time.
     /// </summary>
-    public class AddressableObjectPool<T> : Il2CppSystem.Object where T : MonoBehaviour
+    public partial class AddressableObjectPool<T> : Il2CppSystem.Object where T : MonoBehaviour
     {
         public string _key;
         public Transform _poolParent;

@@ -12,6 +12,7 @@ namespace Game.UI
         private static readonly IntPtr NativeFieldInfoPtr_LearnSkillEvent;
         private static readonly IntPtr NativeFieldInfoPtr_UseItemEvent;
         private static readonly IntPtr NativeFieldInfoPtr__closeEventTipAction;
+        private static readonly IntPtr NativeFieldInfoPtr_m_AssetFile;
 
         static ChangeItemUIView()
         {
@@ -22,9 +23,28 @@ namespace Game.UI
             NativeFieldInfoPtr_LearnSkillEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChangeItemUIView>.NativeClassPtr, "LearnSkillEvent");
             NativeFieldInfoPtr_UseItemEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChangeItemUIView>.NativeClassPtr, "UseItemEvent");
             NativeFieldInfoPtr__closeEventTipAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChangeItemUIView>.NativeClassPtr, "_closeEventTipAction");
+            NativeFieldInfoPtr_m_AssetFile = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChangeItemUIView>.NativeClassPtr, "m_AssetFile");
         }
 
         public ChangeItemUIView(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>
+        /// The asset address of the item buttons (ChangeItemUIPool keys its pools by it): the
+        /// view's static native field.
+        /// </summary>
+        public static unsafe string m_AssetFile
+        {
+            get
+            {
+                nint pointer = 0;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_AssetFile, &pointer);
+                return IL2CPP.Il2CppStringToManaged(pointer);
+            }
+            set
+            {
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_AssetFile, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+            }
+        }
 
         public sealed partial class _SetLearnedSkillUp_d__33
         {

@@ -16,7 +16,7 @@ namespace Game.UI;
 /// property reads or writes the native object's memory, and every method runs the native
 /// implementation.
 /// </summary>
-public class ChangeItemUnitUI : MonoBehaviour
+public partial class ChangeItemUnitUI : MonoBehaviour
 {
     private static readonly IntPtr NativeFieldInfoPtr__btnAnim;
     private static readonly IntPtr NativeFieldInfoPtr__itemName;
