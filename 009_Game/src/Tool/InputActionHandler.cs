@@ -6,7 +6,7 @@ namespace Game.Tool
     /// <summary>
     /// Wraps one named action and tracks performed callback registration with a counter.
     /// </summary>
-    public class InputActionHandler : Il2CppSystem.Object
+    public partial class InputActionHandler : Il2CppSystem.Object
     {
         public InputAction _action;
 
