@@ -60,5 +60,31 @@ namespace Game.Tests
 
             UnityEngine.Object.DestroyImmediate(view.gameObject);
         }
+
+        [Fact]
+        public void HandShortcutKeyPressGivesItsCardIndexUntilDisabled()
+        {
+            var go = new GameObject("PlayerInput");
+            go.AddComponent<UnityEngine.InputSystem.PlayerInput>();
+            go.AddComponent<Game.Tool.PlayerInputManager>();
+            var handler = new BattleHandShortCutHandler();
+            int? clicked = null;
+            handler.ClickCard = i => clicked = i;
+            handler.SetUp();
+            handler.Enable();
+
+            var actions = Game.Tool.PlayerInputManager._instance._playerInput.actions;
+            actions[Game.Tool.InputManager.BattleKeyboardMouse.SkillCard].Press();
+            Assert.Equal(5, clicked);
+            actions[Game.Tool.InputManager.BattleKeyboardMouse.MovementCard].Press();
+            Assert.Equal(0, clicked);
+
+            handler.Disable();
+            clicked = null;
+            actions[Game.Tool.InputManager.BattleKeyboardMouse.HandCard2].Press();
+            Assert.Null(clicked);
+            handler.Release();
+            UnityEngine.Object.DestroyImmediate(go);
+        }
     }
 }
