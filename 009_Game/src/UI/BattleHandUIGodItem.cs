@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace Game.UI;
 
-public class BattleHandUIGodItem : MonoBehaviour
+public partial class BattleHandUIGodItem : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr__divineAnimator;
 

@@ -6,7 +6,7 @@ namespace Game.UI
 	/// Proxy over a native pool object: every method forwards to the game's runtime, and the two
 	/// properties read and write the native fields directly by offset.
 	/// </summary>
-	public class BattleHandUIGodItemObjectPool : global::Il2CppSystem.Object
+	public partial class BattleHandUIGodItemObjectPool : global::Il2CppSystem.Object
 	{
 		private static readonly global::System.IntPtr NativeFieldInfoPtr__poolTable;
 
