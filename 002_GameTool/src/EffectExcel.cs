@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace Game.Tool;
 
-public class EffectExcel : ExcelBase<int>
+public partial class EffectExcel : ExcelBase<int>
 {
     // ReSharper disable InconsistentNaming
     private static readonly nint NativeFieldInfoPtr_effect_id;

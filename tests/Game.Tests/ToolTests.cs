@@ -228,5 +228,18 @@ namespace Game.Tests
             Assert.Equal((3, -2, "Grass_01"), (again.X, again.Y, again.ImageType));
             Assert.Null(again.TileType);
         }
+
+        [Fact]
+        public void TextParserReplacesTheTagsOfEffectTextAndFailsOnAValueOfTheWrongKind()
+        {
+            var tips = new System.Collections.Generic.List<Game.UI.ICardTipData>();
+            // A known tag gives its text, an unknown one vanishes, and stray colons go.
+            Assert.Equal("Deal {0} damage, then {0} more.",
+                TextParser.ParseEffectString("Deal {Param:3} damage{Unknown:x}{HideTriggerTimes}, then {Repeat:2} more:.", ref tips));
+            Assert.Equal("{0} and {1}", TextParser.ToCompositeFormat("{2} and {0}"));
+            // A card tag holds a card, not text: the text value cannot be read as one.
+            Assert.Throws<System.InvalidCastException>(() => TextParser.ParseEffectString("{SpecifyCard:7}", ref tips));
+            Assert.Empty(tips);
+        }
     }
 }

@@ -4,6 +4,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using Game.Battle;
 using Game.UI;
+using Game.Card;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
 
