@@ -7,7 +7,7 @@ namespace Game.Tool;
 /// <summary>
 /// Wrapper over the native ICanvasUI type; only the sorting-order call is exposed.
 /// </summary>
-public class ICanvasUI : Il2CppObjectBase {
+public partial class ICanvasUI : Il2CppObjectBase {
     private static readonly nint GetSortingOrderMethod;
 
     static ICanvasUI() {
