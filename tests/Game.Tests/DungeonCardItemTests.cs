@@ -83,5 +83,42 @@ namespace Game.Tests
             Assert.Equal(0.5f, ratios.FiveRatio);
             Assert.Null(ratios.Add(null));
         }
+    
+
+        [Fact]
+        public void VolumeSettingSetsTheMixerThroughItsSlidersAndMutes()
+        {
+            var go = new GameObject("Volume");
+            var volume = go.AddComponent<VolumeSettingContorller>();
+            var mixer = new UnityEngine.Audio.AudioMixer();
+            // What the inspector sets on the scene's object.
+            void Set(string field, object value) => typeof(VolumeSettingContorller)
+                .GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .SetValue(volume, value);
+            Set("_mixer", mixer);
+            foreach (var channel in new[] { "audio", "bgm", "sfx" })
+            {
+                Set("_" + channel + "Slider", go.AddComponent<UnityEngine.UI.Slider>());
+                Set("_" + channel + "PercentText", go.AddComponent<TMPro.TextMeshProUGUI>());
+                Set("_" + channel + "Img", go.AddComponent<UnityEngine.UI.Image>());
+            }
+            FrameRunner.Call(volume, "Start");
+
+            // With no saved level the mixer starts at its -80 dB floor.
+            Assert.True(mixer.GetFloat("Master", out var master));
+            Assert.Equal(-80f, master, 3);
+
+            var bgmSlider = (UnityEngine.UI.Slider)typeof(VolumeSettingContorller)
+                .GetField("_bgmSlider", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .GetValue(volume);
+            bgmSlider.value = 0.5f;
+            Assert.True(mixer.GetFloat("BGM", out var half));
+            Assert.Equal(-6.021f, half, 2);
+
+            // Muting moves the slider to 0; its listener sets the mixer floor and the label.
+            volume.MuteBGMAudio();
+            Assert.True(mixer.GetFloat("BGM", out var bgm));
+            Assert.Equal(-80f, bgm, 3);
+        }
     }
 }

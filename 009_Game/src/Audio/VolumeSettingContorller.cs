@@ -279,6 +279,7 @@ namespace Game.Audio
 			}
 		}
 
+		[SerializeField]
 		private AudioMixer _mixer;
 
 		private List<AudioMixer> _characterMixers;
@@ -314,7 +315,7 @@ namespace Game.Audio
 
 		private static string UNMUTE_ICON = "Assets/Sprites/Art/UI/MainUI/other/37a8a2937c6873f408183ce6e23b4611_n.png";
 
-		private AddressableSpriteLoader _spriteLoader;
+		private AddressableSpriteLoader _spriteLoader = new AddressableSpriteLoader();
 
 		private UnityAction<float> _onMasterChanged;
 
