@@ -74,7 +74,18 @@ public enum DungeonType : int
     TianbianMen = 4,
     DanxinMen = 5,
     QianjiGe = 6,
-    GanghoodEvent = 7
+    GanghoodEvent = 7,
+    Factory = 8,
+    Space = 9,
+    Research = 10,
+    Military = 11,
+    Cave = 12,
+    Tomb = 13,
+    Cartel = 14,
+    Secret = 15,
+    Abyss = 16,
+    Forgotten = 17,
+    Prison = 18
 }
 
 public enum GodType : int

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Game.Tool;
 
-public class RoomExcel : ExcelBase<int>
+public partial class RoomExcel : ExcelBase<int>
 {
     /// <summary>
     /// These numbers must equal the native enum values, because the native side reads and writes

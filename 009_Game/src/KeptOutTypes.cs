@@ -20,12 +20,6 @@ namespace Game.Dungeon
 
 }
 
-namespace Game.Tool
-{
-    public partial class DungeonExcel : Il2CppSystem.Object
-    {
-    }
-}
 
 
 // Dungeon/SingleSectMap.cs (kept out: it needs SingleDungeonMapData's reward lists and its own
