@@ -9,7 +9,7 @@ namespace Game.Dungeon;
 /// Managed wrapper over the native PickupRoomData; every member reads or writes the underlying
 /// native object.
 /// </summary>
-public class PickupRoomData : Il2CppSystem.Object
+public partial class PickupRoomData : Il2CppSystem.Object
 {
     private static readonly nint NativeFieldInfoPtr_ExitCount;
 
