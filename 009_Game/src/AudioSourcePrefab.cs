@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.Audio;
 using Game.Audio;
 
-public class AudioSourcePrefab : MonoBehaviour
+public partial class AudioSourcePrefab : MonoBehaviour
 {
     #region 属性
     public AudioSource _audioSource { get; set; }

@@ -12,7 +12,7 @@ namespace Game.Tool;
 /// memory directly, so values are shared with the game rather than copied.
 /// </summary>
 [Serializable]
-public class AudioNode : Il2CppSystem.Object
+public partial class AudioNode : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_StartTime;
 	private static readonly nint NativeFieldInfoPtr_SFXName;
