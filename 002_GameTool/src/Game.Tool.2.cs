@@ -99,6 +99,11 @@ public enum GodType : int
     KsitigarbhaBodhisattva = 6,
     GuanyinBodhisattva = 7,
     LordGuan = 8,
+    // the god families whose unlock PlayerData checks; no native value is known for them
+    Atheist = 10,
+    Taoist = 11,
+    Buddhist = 12,
+    Demon = 13,
     FengHuang = 9 // the test scene's default god; no native value is known for it
 }
 

@@ -15,7 +15,7 @@ namespace Game
     /// Graveyard of fallen heroes, keyed by slot numbers starting at 10000 that are reused once
     /// freed.
     /// </summary>
-    public class GraveyardRole : Il2CppSystem.Object
+    public partial class GraveyardRole : Il2CppSystem.Object
     {
 		/// <summary>
 		/// Left null until the first Add; AllGraveyardRoles and GetGraveyardRolesCount treat null

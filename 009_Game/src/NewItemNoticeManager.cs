@@ -6,7 +6,7 @@ using Il2CppSystem.Collections.Generic;
 
 namespace Game;
 
-public class NewItemNoticeManager : Il2CppSystem.Object
+public partial class NewItemNoticeManager : Il2CppSystem.Object
 {
 	public class NewItemInfo : Il2CppSystem.Object
 	{

@@ -252,7 +252,7 @@ namespace Game
         {
             // Seeds from the clock ticks, so two calls within the same tick pick the same role.
             // Returns null if GetRandom yields null on an empty graveyard.
-            return this.GraveyardRole.GraveRole.GetRandom(random: new Random((int)DateTime.Now.Ticks))?.Value;
+            return this.GraveyardRole.GraveRole.GetRandom(random: new System.Random((int)DateTime.Now.Ticks))?.Value;
         }
 
         public void GetTimeLineFixedRosterIds(int firstEventId = 415, int secondEventId = 418)

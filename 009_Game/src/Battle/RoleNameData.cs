@@ -11,7 +11,7 @@ namespace Game.Battle
     /// instance rather than holding its own copy.
     /// </summary>
     [Serializable]
-    public class RoleNameData : Il2CppSystem.Object
+    public partial class RoleNameData : Il2CppSystem.Object
     {
         // Constructors
         public RoleNameData( IntPtr il2CppPointer ) : base( il2CppPointer ) { }
