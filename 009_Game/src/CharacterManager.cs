@@ -13,7 +13,7 @@ using Spine.Unity;
 /// Managed proxy for the native CharacterManager, which holds the combined skin, skeleton animation
 /// and skeleton data used to swap character parts.
 /// </summary>
-public class CharacterManager : UnityEngine.MonoBehaviour
+public partial class CharacterManager : UnityEngine.MonoBehaviour
 {
     private static readonly nint NativeFieldInfoPtr_character;
     

@@ -179,7 +179,7 @@ public partial class BattleMapTile : MonoBehaviour
 
     public void ShowHint(ShowingTileData data)
     {
-        ITargetTile tileType = data.Type;
+        ITargetTile tileType = data.TargetType;
 
         // The first matching type wins. For a type with no match, the layer and colour stay as
         // they were, but the skill area hint below is still set.

@@ -10,7 +10,7 @@ namespace Game.Battle
     /// Proxy for the native hint tile that shows skill warnings and a countdown; state lives in
     /// native fields read at runtime offsets.
     /// </summary>
-    public class BattleSkillHintTile : MonoBehaviour
+    public partial class BattleSkillHintTile : MonoBehaviour
     {
         private static readonly System.IntPtr NativeFieldInfoPtr__roleFrontRenderer;
 

@@ -12,7 +12,7 @@ namespace Game.Battle;
 /// </summary>
 [Serializable]
 [StructLayout(LayoutKind.Explicit)]
-public struct HexTile
+public partial struct HexTile
 {
 	/// <summary>
 	/// X sits at offset 0 and Y at offset 4, giving an 8-byte struct with no padding; reordering

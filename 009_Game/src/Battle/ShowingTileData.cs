@@ -13,7 +13,7 @@ namespace Game.Battle
     /// reads or writes the native object's memory directly, so nothing is cached on the managed
     /// side.
     /// </summary>
-    public class ShowingTileData : Il2CppSystem.Object
+    public partial class ShowingTileData : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_TileTable;
 

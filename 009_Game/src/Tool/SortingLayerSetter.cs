@@ -4,7 +4,7 @@ using UnityEngine;
 namespace Game.Tool
 {
     [System.Serializable]
-    public struct GameSortingLayerData
+    public partial struct GameSortingLayerData
     {
         public GameSortingLayer.Layer Layer;
         public int SortingOrder;
@@ -21,7 +21,7 @@ namespace Game.Tool
         void SetOrder(GameSortingLayer.Layer layer, int sortingOrder = 0);
     }
     
-    public class SortingLayerSetter : MonoBehaviour, ILayerSetter
+    public partial class SortingLayerSetter : MonoBehaviour, ILayerSetter
     {
         protected SortingLayerSetter(System.IntPtr pointer) : base(pointer) { }
         public SortingLayerSetter() { }
