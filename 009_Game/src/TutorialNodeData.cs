@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RotaryHeart.Lib.SerializableDictionary;
 using UnityEngine;
+using Runtime = Il2CppInterop.Runtime.Runtime;
 
 namespace Game;
 
