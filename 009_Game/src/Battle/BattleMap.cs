@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Game.Battle;
 
 // The battle map's selection and targeting as BattleMapTile uses them (no file of the game holds it).
-public class BattleMap
+public partial class BattleMap
 {
     public static BattleMap Instance { get; } = new BattleMap();
 

@@ -15,7 +15,7 @@ public enum ActionState
     TargetSelecting,
 }
 
-public class BattleMgr
+public partial class BattleMgr
 {
     public static BattleMgr Instance { get; } = new BattleMgr();
 

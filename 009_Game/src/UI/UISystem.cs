@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace Game.UI
 {
     // The open-panel registry as BattleMapTile uses it (no file of the game holds it).
-    public static class UISystem
+    public static partial class UISystem
     {
         private static readonly HashSet<Type> ActiveUIs = new();
 
