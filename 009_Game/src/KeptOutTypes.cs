@@ -32,16 +32,6 @@ namespace Game.Dungeon
     }
 }
 
-// Dungeon/RoomBase.cs (kept out: its Start calls a story-preload event, a plot tool and a dialog
-// that no file has): DungeonHelper and IDungeonRoomHelper hand rooms to the native runtime.
-namespace Game.Dungeon
-{
-    public abstract partial class RoomBase : Il2CppSystem.Object
-    {
-    }
-}
-
-
 // Tool/EffectPlayer3D.cs (kept out: it loads through an item loader and reads effect data members
 // that no file has): the shield controller and shield effect pools hold effect players.
 namespace Game.Tool

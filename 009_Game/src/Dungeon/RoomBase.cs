@@ -28,7 +28,7 @@ namespace Game.Dungeon
         }
         
         public DungeonData Data;
-        public virtual Task Preload(DungeonData data) => Task.CompletedTask;
+        public virtual object Preload(DungeonData data) => Task.CompletedTask;
         public async Task<RoomResult> Start(DungeonData data, CancellationToken token)
         {
             // storyEvent
@@ -54,7 +54,7 @@ namespace Game.Dungeon
 
             return result;
         }
-        public abstract Task<RoomResult> StartInner(DungeonData data, CancellationToken token);
+        public virtual Task<RoomResult> StartInner(DungeonData data, CancellationToken token) => Await(StartInner(data, (Il2CppSystem.Threading.CancellationToken)token));
         public virtual Task PlayAfterPlot(DungeonData data, CancellationToken token)
         {
             // PlotTool gets the same plot before the dialog shows it.
