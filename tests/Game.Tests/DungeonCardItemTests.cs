@@ -120,5 +120,26 @@ namespace Game.Tests
             Assert.True(mixer.GetFloat("BGM", out var bgm));
             Assert.Equal(-80f, bgm, 3);
         }
+
+        [Fact]
+        public void RoomStartAwaitsTheStoryPreloadAndFailsWhenTheNativeRoomHandsBackNoTask()
+        {
+            Game.GameSettings.CurSceneConfigId = 7;
+            Game.Tool.CheckAndPreLoadEvent seen = null;
+            EventSystem.Register(EventGroup.CheckAndPreLoad, ev =>
+            {
+                seen = (Game.Tool.CheckAndPreLoadEvent)ev;
+                seen.ResultList.Add(true);
+            });
+            var data = new DungeonData();
+
+            var room = new EntranceRoom();
+
+            var result = room.Start(data, default).GetAwaiter().GetResult();
+
+            Assert.Equal("7", seen.Param);
+            Assert.Same(data, room.Data);
+            Assert.Equal(RoomBase.RoomResult.Fail, result);
+        }
     }
 }
