@@ -1,9 +1,8 @@
-// Types of files that are still kept out of the build (PlayerData.cs, Dungeon/DungeonContainer.cs, 002 DungeonExcel.cs and the others below:
-// each needs tens of classes of other parts first). Declared empty and partial, so the files that
-// name them (GameFlow/*State.cs, Tool/CheckAndPreLoadEvent.cs, Tool/StoryBase.cs,
-// Dungeon/SingleDungeonMapData.cs, Definitions.2.cs and the top-level proxies that hold battle roles) compile. The proxy states hand these objects to the native
-// runtime, so here they are Il2CppSystem.Object. Each file joins its declaration (marked partial)
-// when it comes in, and the declaration goes.
+// Types of files that are still kept out of the build (PlayerData.cs, Dungeon/DungeonContainer.cs,
+// Dungeon/SingleSectMap.cs and the battle and tool files below: each needs classes of other parts
+// first). Declared partial and without members, so the files in the build that name them compile;
+// the proxies hand these objects to the native runtime, so they are Il2CppSystem objects. Each
+// file joins its declaration (marked partial) when it comes in, and the declaration goes.
 namespace Game
 {
     public partial class PlayerData : Il2CppSystem.Object
