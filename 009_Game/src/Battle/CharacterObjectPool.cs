@@ -33,6 +33,7 @@ namespace Game.Battle
             var key = PrefabKey(role);
             var result = (await GameRoot.Pool.GetGameObject(key)).GetComponent<RoleBehavior>();
             result.transform.SetParent(parent);
+            result._key = key;
             SetSkeleton(role, result);
             return result;
         }
@@ -44,6 +45,7 @@ namespace Game.Battle
             // figure as the pool left it.
             var result = GameRoot.Pool.GetGameObject(key).Result.GetComponent<RoleBehavior>();
             result.transform.SetParent(parent);
+            result._key = key;
             return result;
         }
 

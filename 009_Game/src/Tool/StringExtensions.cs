@@ -5,6 +5,11 @@ namespace Game.Tool
 {
     public static class StringExtensions
     {
+        public static bool IsNotEmpty(this string text)
+        {
+            return !string.IsNullOrEmpty(text);
+        }
+
         /// <summary>
         /// Decrypts text stored with the game's triple-DES key, through EncryptionUtility.
         /// </summary>
