@@ -9,7 +9,7 @@ using Object = UnityEngine.Object;
 
 namespace Game.Battle
 {
-    public class CharacterObjectPool
+    public partial class CharacterObjectPool
     {
         private Dictionary<string, AddressableObjectPool<RoleBehavior>>
             _poolTable = new Dictionary<string, AddressableObjectPool<RoleBehavior>>();
