@@ -10,7 +10,7 @@ using UnityEngine;
 /// Managed wrapper over a native MonoBehaviour: every property and method forwards to the native
 /// object through the runtime, and this object holds no state of its own beyond that pointer.
 /// </summary>
-public class ArrowGuide : MonoBehaviour
+public partial class ArrowGuide : MonoBehaviour
 {
     private static readonly IntPtr NativeFieldInfoPtr_StartPoint;
     private static readonly IntPtr NativeFieldInfoPtr_TargetPoint;

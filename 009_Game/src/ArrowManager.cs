@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using DG.Tweening;
 using Game.Tool;
+using Il2Cpp;
+using static Game.Battle.Player;
 using Spine;
 using Spine.Unity;
 using UnityEngine;

@@ -15,7 +15,7 @@ namespace Il2Cpp;
 /// Managed view of the native ArrowData; every member reads or writes the native object, and its
 /// static constructor binds the class when the type is first used.
 /// </summary>
-public class ArrowData : Il2CppSystem.Object
+public partial class ArrowData : Il2CppSystem.Object
 {
   private static readonly IntPtr NativeFieldInfoPtr__StartPoint_k__BackingField;
   private static readonly IntPtr NativeFieldInfoPtr__EndPoint_k__BackingField;

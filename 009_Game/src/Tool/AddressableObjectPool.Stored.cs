@@ -6,7 +6,7 @@ namespace Game.Tool
     /// </summary>
     public partial class AddressableObjectPool<T>
     {
-        public AddressableObjectPool() : this(null, null)
+        public AddressableObjectPool() : this((string)null, null)
         {
         }
 
