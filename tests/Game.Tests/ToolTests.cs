@@ -47,6 +47,20 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void CharacterPoolKeyIsThePrefabWithTheFirstSubSkin()
+        {
+            var role = new Game.Battle.Role(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Game.Battle.Role>.NativeClassPtr));
+            Assert.Equal("default", Game.Battle.CharacterObjectPool.PrefabKey(role));
+
+            role.Template.Prefab = "hero";
+            role.Template.Skin.AddRange(new[] { 1, 2, 3 });
+            role.Skins.Add(new Game.Battle.RoleSkin { Id = 1 });
+            role.Skins.Add(new Game.Battle.RoleSkin { Id = 2, SubSkin = 3 });
+            role.Skins.Add(new Game.Battle.RoleSkin { Id = 3, SubSkin = 5 });
+            Assert.Equal("hero-3", Game.Battle.CharacterObjectPool.PrefabKey(role));
+        }
+
+        [Fact]
         public async System.Threading.Tasks.Task StoryPlayerPlaysUntilTheStoryIsMarkedCompletedOrInterrupted()
         {
             var story = new StoryBase();
