@@ -8,7 +8,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 namespace Game;
 
-public class SingleTutorialData : ScriptableObject
+public partial class SingleTutorialData : ScriptableObject
 {
 	private static readonly IntPtr NativeFieldInfoPtr_AllowSkip;
 

@@ -12,7 +12,7 @@ namespace Game;
 /// before it ends.
 /// </summary>
 [Serializable]
-public class SingleTutorialNodeData : Il2CppSystem.Object
+public partial class SingleTutorialNodeData : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_Image;
 

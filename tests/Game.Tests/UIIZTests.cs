@@ -75,5 +75,29 @@ namespace Game.Tests
             var star = new StarInfoUIControl(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StarInfoUIControl>.NativeClassPtr));
             Assert.Null(star.HandleEvent(new Game.Tool.IUIEvent(IntPtr.Zero)));
         }
+
+        [Fact]
+        public async Task TutorialScreenPushedOnTheGamesUIManagerFindsItsViewAndAnswersNoEvent()
+        {
+            var ui = UIManager.Instance;
+            var view = new GameObject("TutorialUI").AddComponent<TutorialUIView>();
+            var tutorial = new TutorialUIControl();
+
+            await ui.Push(tutorial);
+            Assert.Same(view, tutorial.View);
+
+            // The tutorial screen registers no event type, so the manager hands it nothing.
+            Assert.False(await ui.TriggerEvent(new Game.Tool.IUIEvent(IntPtr.Zero)));
+
+            // Opening the log panel shows every finished step written since the view woke.
+            view._logParent = new GameObject("Log");
+            view._logUI = new GameObject("LogText").AddComponent<TMPro.TextMeshProUGUI>();
+            view.ClickOpenLog(true);
+            Assert.True(view._logParent.activeSelf);
+            Assert.Equal(string.Empty, view._logUI.text);
+
+            await ui.Clear();
+            Object.DestroyImmediate(view.gameObject);
+        }
     }
 }

@@ -8,7 +8,7 @@ namespace Game.Tutorial
     /// through the native runtime, so this wrapper holds no state of its own beyond the object
     /// pointer.
     /// </summary>
-    public class TutorialNode : Il2CppSystem.Object
+    public partial class TutorialNode : Il2CppSystem.Object
     {
         /// <summary>
         /// Wraps a native object that already exists and allocates nothing. The pointer must refer

@@ -1,4 +1,4 @@
-using Il2CppSystem.Threading.Tasks;
+using System.Threading.Tasks;
 using Il2CppSystem.Collections.Generic;
 using Game.Tool;
 using UnityEngine.UI;

@@ -16,7 +16,7 @@ using Random = UnityEngine.Random;
 
 namespace Game.UI
 {
-    public class TutorialUIView : GameUIViewBase
+    public class TutorialUIView : UIViewBase
     {
         public TutorialNodeData _data;
 
