@@ -12,7 +12,7 @@ namespace Game.Dungeon
     {
         public override async Task Preload(DungeonData dungeonData)
         {
-            await base.Preload(dungeonData);
+            await (Task)base.Preload(dungeonData);
         }
 
         public override async Task<RoomResult> StartInner(DungeonData data, CancellationToken token)
@@ -23,7 +23,7 @@ namespace Game.Dungeon
             await base.StartInner(data, token);
             // Success is always reported, whatever the start-up did, unless it throws or is
             // cancelled.
-            return new RoomResult(isSuccess: true);
+            return RoomResult.Pass;
         }
     }
 }
