@@ -141,5 +141,20 @@ namespace Game.Tests
             Assert.Same(data, room.Data);
             Assert.Equal(RoomBase.RoomResult.Fail, result);
         }
+
+        [Fact]
+        public void ChestRoomSetsTheHeroWalkingToItsSpawnPointAndPasses()
+        {
+            var spawner = new GameObject("Spawner").AddComponent<RoomSpawner>();
+            spawner.PlayerPos = new GameObject("PlayerPos");
+            spawner.PlayerPos.transform.position = new Vector3(3f, 0f, 5f);
+            var room = new ChestRoom { spawner = spawner };
+
+            var result = room.StartInner(new DungeonData(), default(System.Threading.CancellationToken)).GetAwaiter().GetResult();
+
+            Assert.True(PlayerManager.Instance.heroManager.IsAutoMoving);
+            Assert.Equal(new Vector3(3f, 0f, 5f), PlayerManager.Instance.heroManager.AutoMoveTarget);
+            Assert.Equal(RoomBase.RoomResult.Pass, result);
+        }
     }
 }
