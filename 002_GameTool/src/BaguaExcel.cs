@@ -12,7 +12,7 @@ namespace Game.Tool;
 /// native method, so this wrapper holds no row data of its own. Field offsets and method handles
 /// are resolved once in the static constructor.
 /// </summary>
-public class BaguaExcel : ExcelBase<int>
+public partial class BaguaExcel : ExcelBase<int>
 {
     /// <summary>
     /// Native field handles. Each one becomes a byte offset into the native object through

@@ -30,7 +30,7 @@ public class BaguaCompassContainer : Singleton<BaguaCompassContainer>, IBaguaCom
     /// <summary>
     ///     八卦牌节点之间的连接线缓存
     /// </summary>
-    public Dictionary<Trigram, List<TrigramNode.NodeLine>> LineTable;
+    public Dictionary<Trigram, List<TrigramNode.NodeLink>> LineTable;
 
     /// <summary>
     /// 获取八卦牌的树结构根节点
@@ -71,13 +71,13 @@ public class BaguaCompassContainer : Singleton<BaguaCompassContainer>, IBaguaCom
         }
         else
         {
-            LineTable[trigram] = new List<TrigramNode.NodeLine>();
+            LineTable[trigram] = new List<TrigramNode.NodeLink>();
         }
 
 
 
         // 八卦盘中处在同一环上的节点，互相相邻
-        for (int i = (int)Trigram.SHUN; i <= (int)Trigram.KUN; i++)
+        for (int i = (int)Trigram.Xun; i <= (int)Trigram.Kun; i++)
         {
             // This walks every enum value from SHUN to KUN inclusive by its int value.
             Trigram nextTrigram = (Trigram)i;
@@ -93,7 +93,7 @@ public class BaguaCompassContainer : Singleton<BaguaCompassContainer>, IBaguaCom
 
 
             // Node1 is always this root, and Node2 is the neighbour.
-            LineTable[trigram].Add(new TrigramNode.NodeLine() { Node1 = rootNode, Node2 = nextNode });
+            LineTable[trigram].Add(new TrigramNode.NodeLink() { Node1 = rootNode, Node2 = nextNode });
         }
 
         return rootNode;

@@ -11,7 +11,7 @@ public static class BaguaCompassHelper
     /// <param name="line"></param>
     /// <param name="root"></param>
     /// <returns></returns>
-    public static bool IsLineUnlock(SingleTrigramSystem singleTrigram, TrigramNode.NodeLine line, TrigramNode root)
+    public static bool IsLineUnlock(SingleTrigramSystem singleTrigram, TrigramNode.NodeLink line, TrigramNode root)
     {
         // A line starting at the root never counts as unlocked. Both of its end nodes must be
         // unlocked.

@@ -12,7 +12,7 @@ namespace Game.Bagua
 {
     [Serializable]
     [MessagePackObject]
-    public class TrigramNode : Il2CppSystem.Object
+    public partial class TrigramNode : Il2CppSystem.Object
     {
         [Serializable]
         public struct Position
