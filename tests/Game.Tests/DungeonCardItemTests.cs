@@ -141,5 +141,20 @@ namespace Game.Tests
             Assert.Same(data, room.Data);
             Assert.Equal(RoomBase.RoomResult.Fail, result);
         }
+
+        [Fact]
+        public void CompassLineUnlocksOnlyWhenBothNodesAreUnlockedAndNotFromTheRoot()
+        {
+            var root = new Game.Bagua.TrigramNode("Qian", true) { IsUnlocked = true };
+            var xun = new Game.Bagua.TrigramNode("Xun", true) { IsUnlocked = true };
+            var kan = new Game.Bagua.TrigramNode("Kan", true);
+            var line = new Game.Bagua.TrigramNode.NodeLink { Node1 = xun, Node2 = kan };
+
+            Assert.False(Game.Bagua.BaguaCompassHelper.IsLineUnlock(null, new Game.Bagua.TrigramNode.NodeLink { Node1 = root, Node2 = xun }, root));
+            Assert.False(Game.Bagua.BaguaCompassHelper.IsLineUnlock(null, line, root));
+            kan.IsUnlocked = true;
+            Assert.True(Game.Bagua.BaguaCompassHelper.IsLineUnlock(null, line, root));
+            Assert.Equal(Game.Tool.Trigram.Qian, Game.Bagua.BaguaCompassHelper.Next(Game.Tool.Trigram.Xun, false));
+        }
     }
 }
