@@ -5,6 +5,7 @@ using System;
 using Game.Battle;
 using Game.Card;
 using Game.Tool;
+using static Game.Battle.ValueBuffComponent;
 
 /// <summary>
 /// 八卦盘
@@ -38,7 +39,7 @@ public partial class BaguaCompass
                 continue;
             }
             // 设置是否存在八卦牌
-            bool hasTrigram = trigram == Trigram.DUI;
+            bool hasTrigram = trigram == Trigram.Dui;
             // The handle from PropertyModifierAPI.Add goes into this trigram's Disposables list,
             // one per trigram per call.
             singleTrigram.Disposables.Add(

@@ -14,7 +14,7 @@ namespace Game.Bagua;
 /// that object's memory, or invokes its native methods, through handles resolved once in the static
 /// constructor.
 /// </summary>
-public class SingleTrigramSystem : Il2CppSystem.Object
+public partial class SingleTrigramSystem : Il2CppSystem.Object
 {
 	/// <summary>
 	/// The attribute maps this nested type to the native iterator type named in it. The pool and

@@ -9,13 +9,13 @@ namespace Game.Battle
     /// Managed wrapper over a native buff object; every property reads or writes native memory at
     /// an offset looked up once in the static constructor.
     /// </summary>
-    public class ValueBuffComponent : BuffComponentBase
+    public partial class ValueBuffComponent : BuffComponentBase
     {
         /// <summary>
         /// Holds the pieces that produce a final stat value: a base, an additive part, a multiplier
         /// and an optional forced value; the result comes from native AppliedValue.
         /// </summary>
-        public class ValueStorage : Il2CppSystem.Object
+        public partial class ValueStorage : Il2CppSystem.Object
         {
             /// <summary>
             /// Wraps an existing native object; the pointer must refer to a live native

@@ -8,7 +8,7 @@ namespace Game.Room
     /// <summary>
     /// Holds the preloaded rooms by key and the one the player is in.
     /// </summary>
-    public class RoomManager : Singleton<RoomManager>
+    public partial class RoomManager : Singleton<RoomManager>
     {
         private readonly Dictionary<string, IDisposable> _rooms = new();
 
