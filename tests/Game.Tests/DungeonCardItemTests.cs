@@ -156,5 +156,33 @@ namespace Game.Tests
             Assert.True(Game.Bagua.BaguaCompassHelper.IsLineUnlock(null, line, root));
             Assert.Equal(Game.Tool.Trigram.Qian, Game.Bagua.BaguaCompassHelper.Next(Game.Tool.Trigram.Xun, false));
         }
+
+        [Fact]
+        public void CompassAddsOneModifierPerTrigramHoldingOnlyForDui()
+        {
+            var dui = new Game.Bagua.SingleTrigramSystem();
+            var compass = new Game.Bagua.BaguaCompass
+            {
+                TrigramTable = new Dictionary<Game.Tool.Trigram, Game.Bagua.SingleTrigramSystem>
+                {
+                    [Game.Tool.Trigram.Dui] = dui,
+                    [Game.Tool.Trigram.Qian] = new Game.Bagua.SingleTrigramSystem(),
+                },
+            };
+            var container = Game.Bagua.BaguaCompassContainer.Instance;
+            container.TreeTable = new Dictionary<Game.Tool.Trigram, Game.Bagua.TrigramNode>
+            {
+                [Game.Tool.Trigram.Dui] = new Game.Bagua.TrigramNode("Dui", true),
+                [Game.Tool.Trigram.Qian] = new Game.Bagua.TrigramNode("Qian", true),
+            };
+            var role = new Game.Battle.BattleRole();
+
+            Game.Bagua.BaguaOtherBuffCalculator.CalculateAll(role, compass);
+
+            Assert.Equal(2, role.PropertyModifier.Entries.Count);
+            Assert.Equal(new[] { true, false }, role.PropertyModifier.Entries.ConvertAll(e => e.Condition()));
+            dui.Disposables[0].Dispose();
+            Assert.False(Assert.Single(role.PropertyModifier.Entries).Condition());
+        }
     }
 }
