@@ -156,5 +156,48 @@ namespace Game.Tests
             Assert.Equal(new Vector3(3f, 0f, 5f), PlayerManager.Instance.heroManager.AutoMoveTarget);
             Assert.Equal(RoomBase.RoomResult.Pass, result);
         }
+
+        [Fact]
+        public void CompassLineUnlocksOnlyWhenBothNodesAreUnlockedAndNotFromTheRoot()
+        {
+            var root = new Game.Bagua.TrigramNode("Qian", true) { IsUnlocked = true };
+            var xun = new Game.Bagua.TrigramNode("Xun", true) { IsUnlocked = true };
+            var kan = new Game.Bagua.TrigramNode("Kan", true);
+            var line = new Game.Bagua.TrigramNode.NodeLink { Node1 = xun, Node2 = kan };
+
+            Assert.False(Game.Bagua.BaguaCompassHelper.IsLineUnlock(null, new Game.Bagua.TrigramNode.NodeLink { Node1 = root, Node2 = xun }, root));
+            Assert.False(Game.Bagua.BaguaCompassHelper.IsLineUnlock(null, line, root));
+            kan.IsUnlocked = true;
+            Assert.True(Game.Bagua.BaguaCompassHelper.IsLineUnlock(null, line, root));
+            Assert.Equal(Game.Tool.Trigram.Qian, Game.Bagua.BaguaCompassHelper.Next(Game.Tool.Trigram.Xun, false));
+        }
+
+        [Fact]
+        public void CompassAddsOneModifierPerTrigramHoldingOnlyForDui()
+        {
+            var dui = new Game.Bagua.SingleTrigramSystem();
+            var compass = new Game.Bagua.BaguaCompass
+            {
+                TrigramTable = new Dictionary<Game.Tool.Trigram, Game.Bagua.SingleTrigramSystem>
+                {
+                    [Game.Tool.Trigram.Dui] = dui,
+                    [Game.Tool.Trigram.Qian] = new Game.Bagua.SingleTrigramSystem(),
+                },
+            };
+            var container = Game.Bagua.BaguaCompassContainer.Instance;
+            container.TreeTable = new Dictionary<Game.Tool.Trigram, Game.Bagua.TrigramNode>
+            {
+                [Game.Tool.Trigram.Dui] = new Game.Bagua.TrigramNode("Dui", true),
+                [Game.Tool.Trigram.Qian] = new Game.Bagua.TrigramNode("Qian", true),
+            };
+            var role = new Game.Battle.BattleRole();
+
+            Game.Bagua.BaguaOtherBuffCalculator.CalculateAll(role, compass);
+
+            Assert.Equal(2, role.PropertyModifier.Entries.Count);
+            Assert.Equal(new[] { true, false }, role.PropertyModifier.Entries.ConvertAll(e => e.Condition()));
+            dui.Disposables[0].Dispose();
+            Assert.False(Assert.Single(role.PropertyModifier.Entries).Condition());
+        }
     }
 }
