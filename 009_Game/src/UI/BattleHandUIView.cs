@@ -12,7 +12,7 @@ namespace Game.UI;
 /// Managed view over the native battle hand screen; every member reads native memory or invokes the
 /// native method, so this wrapper keeps no state of its own.
 /// </summary>
-public unsafe class BattleHandUIView : GameUIViewBase
+public unsafe partial class BattleHandUIView : GameUIViewBase
 {
 	/// <summary>
 	/// Read-only from managed code through the native getter; the setter method pointer is resolved
