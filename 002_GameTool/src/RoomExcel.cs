@@ -41,7 +41,8 @@ public partial class RoomExcel : ExcelBase<int>
         WaveBattleNormal = 11,
         WaveBattleHard = 12,
         TutorialBattle = 99,
-        SpecialTalk = 100
+        SpecialTalk = 100,
+        Size_2_2
     }
 
     /// <summary>

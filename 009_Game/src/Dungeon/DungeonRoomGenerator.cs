@@ -10,7 +10,7 @@ namespace Game.Dungeon;
 /// Proxy over a native generator; fields are read and written at native offsets and methods run
 /// through cached method pointers.
 /// </summary>
-public class DungeonRoomGenerator : Il2CppSystem.Object
+public partial class DungeonRoomGenerator : Il2CppSystem.Object
 {
     /// <summary>
     /// Proxy for the compiler-generated nested class holding the cached lambda used by

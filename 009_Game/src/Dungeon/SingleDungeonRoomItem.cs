@@ -16,7 +16,7 @@ namespace Game.Dungeon
   /// forwards to native code, so this class holds no managed state of its own.
   /// </summary>
   [Serializable]
-  public class SingleDungeonRoomItem : Il2CppSystem.Object
+  public partial class SingleDungeonRoomItem : Il2CppSystem.Object
   {
     private static readonly IntPtr NativeFieldInfoPtr_RoomId;
     private static readonly IntPtr NativeFieldInfoPtr_RoomType;
