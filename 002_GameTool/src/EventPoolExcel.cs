@@ -12,7 +12,7 @@ namespace Game.Tool;
 /// native object's memory or calls into the runtime, so a wrapper whose native pointer is zero
 /// throws on first use.
 /// </summary>
-public class EventPoolExcel : ExcelBase<string>
+public partial class EventPoolExcel : ExcelBase<string>
 {
 	private static readonly nint NativeFieldInfoPtr_refresh_year;
 

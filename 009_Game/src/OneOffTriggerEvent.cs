@@ -12,7 +12,7 @@ namespace Game;
 /// Managed view of a native game object. Each member forwards to the native method or field it
 /// names. The object's state lives in native memory, so this wrapper keeps no copy of its own.
 /// </summary>
-public class OneOffTriggerEvent : Il2CppSystem.Object
+public partial class OneOffTriggerEvent : Il2CppSystem.Object
 {
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("Game.OneOffTriggerEvent+<>c__DisplayClass38_0")]
 	public sealed class __c__DisplayClass38_0 : Il2CppSystem.Object

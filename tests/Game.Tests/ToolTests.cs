@@ -66,7 +66,7 @@ namespace Game.Tests
             var story = new StoryBase();
             story._TriggerData_k__BackingField = new TriggerExcel { Id = 20115 };
             story.StoryData = ScriptableObject.CreateInstance<ScriptableObject>();
-            var playerData = new Game.PlayerData();
+            var playerData = new Game.PlayerData { CompletedEvents = new System.Collections.Generic.HashSet<int>() };
             var player = new StoryPlayer();
 
             var play = player.PlayImmediately(story);

@@ -31,9 +31,9 @@ namespace Game.Tests
                 SaveSystem.DeleteSaveFile("first");
                 Assert.False(File.Exists(Path.Combine(folder, "Slots.json")));
 
-                SaveSystem.Save("first", new PlayerData());
-                SaveSystem.Save("second", new PlayerData());
-                SaveSystem.Save("first", new PlayerData());
+                SaveSystem.Save("first", new PlayerData { ActiveEvents = new System.Collections.Generic.HashSet<int> { 105415 } });
+                SaveSystem.Save("second", new PlayerData { ActiveEvents = new System.Collections.Generic.HashSet<int> { 105415 } });
+                SaveSystem.Save("first", new PlayerData { ActiveEvents = new System.Collections.Generic.HashSet<int> { 105415 } });
 
                 Assert.Equal(2, SaveSystem.LoadAll().Count);
                 Assert.NotNull(SaveSystem.Load("first"));

@@ -12,7 +12,7 @@ namespace Game.Tool.TimeLineTool
 	/// Managed view of a native ScriptableObject. Every property reads or writes the native
 	/// object's memory or calls its native getter, so no data is held on the managed side.
 	/// </summary>
-	public class TimeLineDataBase : ScriptableObject
+	public partial class TimeLineDataBase : ScriptableObject
 	{
 		/// <summary>
 		/// Order matters here. The class pointer must be resolved and the class initialised before
