@@ -145,5 +145,27 @@ namespace Game.Tests
             Assert.Null(manager.character);
             Assert.Same(manager, role.GetComponent<CharacterManager>());
         }
+
+        /// <summary>An event's reward is recorded once: a later call only tests membership, and an
+        /// event recorded with no reward (-1) never matches again. The chapter markers give the rank.</summary>
+        [Fact]
+        public void PlayerDataRecordsEachEventRewardOnceAndRanksByChapter()
+        {
+            var player = new PlayerData
+            {
+                EventsReward = new Dictionary<int, HashSet<int>>(),
+                CompletedEvents = new HashSet<int> { 415, 418 },
+                ActiveEvents = new HashSet<int>()
+            };
+            Assert.True(player.CheckOrInsertEventReward(7, 3));
+            Assert.True(player.CheckOrInsertEventReward(7, 3));
+            Assert.False(player.CheckOrInsertEventReward(7, 4));
+            Assert.True(player.CheckOrInsertEventReward(8, -1));
+            Assert.False(player.CheckOrInsertEventReward(8, -1));
+
+            player.GetTimeLineFixedRosterIds();
+            Assert.Equal(new[] { 105415, 105418 }, player.ActiveEvents.OrderBy(e => e));
+            Assert.Equal(8, player.ProcessRankLevel);
+        }
     }
 }
