@@ -31,9 +31,9 @@ namespace Game.Tests
                 SaveSystem.DeleteSaveFile("first");
                 Assert.False(File.Exists(Path.Combine(folder, "Slots.json")));
 
-                SaveSystem.Save("first", new PlayerData());
-                SaveSystem.Save("second", new PlayerData());
-                SaveSystem.Save("first", new PlayerData());
+                SaveSystem.Save("first", new PlayerData { ActiveEvents = new System.Collections.Generic.HashSet<int> { 105415 } });
+                SaveSystem.Save("second", new PlayerData { ActiveEvents = new System.Collections.Generic.HashSet<int> { 105415 } });
+                SaveSystem.Save("first", new PlayerData { ActiveEvents = new System.Collections.Generic.HashSet<int> { 105415 } });
 
                 Assert.Equal(2, SaveSystem.LoadAll().Count);
                 Assert.NotNull(SaveSystem.Load("first"));
@@ -144,6 +144,28 @@ namespace Game.Tests
             Assert.Same(skeleton, manager.skeletonAnim);
             Assert.Null(manager.character);
             Assert.Same(manager, role.GetComponent<CharacterManager>());
+        }
+
+        /// <summary>An event's reward is recorded once: a later call only tests membership, and an
+        /// event recorded with no reward (-1) never matches again. The chapter markers give the rank.</summary>
+        [Fact]
+        public void PlayerDataRecordsEachEventRewardOnceAndRanksByChapter()
+        {
+            var player = new PlayerData
+            {
+                EventsReward = new Dictionary<int, HashSet<int>>(),
+                CompletedEvents = new HashSet<int> { 415, 418 },
+                ActiveEvents = new HashSet<int>()
+            };
+            Assert.True(player.CheckOrInsertEventReward(7, 3));
+            Assert.True(player.CheckOrInsertEventReward(7, 3));
+            Assert.False(player.CheckOrInsertEventReward(7, 4));
+            Assert.True(player.CheckOrInsertEventReward(8, -1));
+            Assert.False(player.CheckOrInsertEventReward(8, -1));
+
+            player.GetTimeLineFixedRosterIds();
+            Assert.Equal(new[] { 105415, 105418 }, player.ActiveEvents.OrderBy(e => e));
+            Assert.Equal(8, player.ProcessRankLevel);
         }
     }
 }
