@@ -4,7 +4,7 @@ namespace Game.Battle;
 /// Wrapper over the native Game.Battle.Buff. Every member forwards to the native object through
 /// IL2CPP, so state lives on the native side and the wrapper holds only its pointer.
 /// </summary>
-public unsafe class Buff : global::Il2CppSystem.Object
+public unsafe partial class Buff : global::Il2CppSystem.Object
 {
     private static readonly global::System.IntPtr NativeFieldInfoPtr_Id;
 
