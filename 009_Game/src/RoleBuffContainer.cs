@@ -8,7 +8,7 @@ using Game.UI;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class RoleBuffContainer : MonoBehaviour
+public partial class RoleBuffContainer : MonoBehaviour
 {
 	public SortedDictionary<int, SingleBuffObject> BuffTable { get; set; } = new SortedDictionary<int, SingleBuffObject>();
 

@@ -120,6 +120,7 @@ namespace Game.Tool
                 ob.gameObject.SetActive(false);
                 ob.transform.SetParent(_poolParent);
                 if (ob is IPoolCallBack o) o.Recycle();
+                _onRecycle?.Invoke(ob);
                 _pools.Push(ob);
             }
             finally

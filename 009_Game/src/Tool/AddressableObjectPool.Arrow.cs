@@ -13,7 +13,7 @@ namespace Game.Tool
         {
         }
 
-        public Task<T> GetObject() => Get(_poolParent);
+        public Task<T> GetObject() => _create != null ? GetCreated() : Get(_poolParent);
 
         public Task ReleaseObject(T ob) => Recycle(ob);
     }

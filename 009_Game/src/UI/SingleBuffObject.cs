@@ -6,7 +6,7 @@ using UnityEngine.U2D;
 
 namespace Game.UI
 {
-    public class SingleBuffObject : MonoBehaviour
+    public partial class SingleBuffObject : MonoBehaviour
     {
         public SortingLayerSetter _layerSetter;
         public SpriteRenderer[] _buffStackCountImg;
