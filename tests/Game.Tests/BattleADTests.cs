@@ -24,7 +24,7 @@ namespace Game.Tests
             return player;
         }
 
-        static BattleRole MakeRole(int id, int x, int y)
+        internal static BattleRole MakeRole(int id, int x, int y)
         {
             var role = new BattleRole();
             role.Id = id;

@@ -29,13 +29,7 @@ namespace Game.Tests
             return new BattleModel(null, null, players, 1);
         }
 
-        static BattleRole MakeRole(int id, int x, int y)
-        {
-            var role = new BattleRole();
-            role.Id = id;
-            role.Position = new HexTile { X = x, Y = y };
-            return role;
-        }
+        static BattleRole MakeRole(int id, int x, int y) => BattleADTests.MakeRole(id, x, y);
 
         /// <summary>The move-signal job: a role answers a move signal whose tile is within its move and the
         /// signal's range, unless the signal's own team holds that tile.</summary>
