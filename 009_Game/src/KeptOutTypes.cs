@@ -42,21 +42,10 @@ namespace Game.Battle
     }
 }
 
-// Battle/EffectRange.cs, Battle/HealAttackApplier.cs and Battle/BuffApplier.cs (kept out: they call
-// tables, model, input and role members that no file has): the heal buff, the heal skill's main
-// part and the magic circle hold them as the native objects they are.
+// Battle/BuffApplier.cs (kept out: it calls tables, model, input and role members that no file
+// has): the magic circle holds it as the native object it is.
 namespace Game.Battle
 {
-    public partial class EffectRange : Il2CppSystem.Object
-    {
-        public EffectRange(System.IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class HealAttackApplier : Il2CppSystem.Object
-    {
-        public HealAttackApplier(System.IntPtr pointer) : base(pointer) { }
-    }
-
     public partial class BuffApplier : EffectApplierBase
     {
         public BuffApplier(System.IntPtr pointer) : base(pointer) { }

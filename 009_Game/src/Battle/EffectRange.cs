@@ -7,7 +7,7 @@ using Game.Tool;
 namespace Game.Battle
 {
     [System.Serializable]
-    public class EffectRange
+    public partial class EffectRange
     {
         /// <summary>
         /// 阴区的半径，不包括 阴区中心的格子
@@ -28,7 +28,7 @@ namespace Game.Battle
         /// the row.
         /// </summary>
         public EffectRange(int Id, bool ToAlly) {
-            var data = Tables.Instance.TbEffect.Get(Id);
+            var data = EffectExcelManager.Instance.GetExcelByID(Id);
             this.Range = data.Range;
             this.ToAlly = ToAlly;
         }
@@ -47,11 +47,11 @@ namespace Game.Battle
                 targets.Add(pos);
             }
             for (int i = 0; i < targets.Count; i++) {
-                var cell = model.data.GetRole(targets[i]);
+                var cell = model.IsRoleTile(targets[i], out var role) ? role : null;
                 // A null excludedRoleIds skips no one; an empty tile yields nothing.
                 if (cell != null && (excludedRoleIds == null || !excludedRoleIds.Contains(cell.Id))) {
                     // With ToAlly false, units of every team pass this test.
-                    if ((!this.ToAlly || cell.TeamType == casterTeam)) {
+                    if ((!this.ToAlly || cell.Team == casterTeam)) {
                         yield return cell;
                     }
                 }

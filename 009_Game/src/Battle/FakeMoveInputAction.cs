@@ -9,14 +9,14 @@ namespace Game.Battle
     public partial class FakeMoveInputAction : InputActionBase
     {
         public override BattleModel.ModelState ExecutableState { get; }
-        protected override GameActionResult CheckInner(BattleModel model)
+        public override GameActionResult CheckInner(BattleModel model)
         {
             // Always succeeds, so a virtual move is never rejected at the check stage; any
             // filtering has to happen while the intentions are turned into actions.
             return new GameActionSuccessResult();
         }
 
-        protected override IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
+        public override IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
         {
             // 生成行为
             var storer = model.latest.crossTickState.currentIntentionStorer;

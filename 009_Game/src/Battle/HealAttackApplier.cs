@@ -5,7 +5,7 @@ using Game.Tool.BattleFrame;
 
 namespace Game.Battle;
 
-public class HealAttackApplier
+public partial class HealAttackApplier
 {
     /// <summary>
     /// 判断源属性基准类型

@@ -6,7 +6,7 @@ namespace Game.Battle
 {
 	public class NormalCard : AbstractCardBase
 	{
-		public override IReadOnlyList<Type> RequireInputComponents
+		public override Il2CppSystem.Collections.Generic.IReadOnlyList<Il2CppSystem.Type> RequireInputComponents
 		{
 			get
 			{
@@ -24,7 +24,7 @@ namespace Game.Battle
 
 		public void SetFinalTarget(BattleModel model, SkillInput input)
 		{
-			input.Set<TargetSelection>(this.Skill.FinalTarget);
+			this.Skill.SetFinalTarget(model, input);
 		}
 
 		public override AbstractCardBase Clone()
@@ -42,7 +42,7 @@ namespace Game.Battle
 			return !this.Skill.IsNonDisplay();
 		}
 
-		public List<Type> _requireInputComponents;
+		public Il2CppSystem.Collections.Generic.List<Il2CppSystem.Type> _requireInputComponents;
 
 		public SkillExecutor Skill;
 	}

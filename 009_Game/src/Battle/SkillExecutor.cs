@@ -14,7 +14,7 @@ namespace Game.Battle;
 /// Wrapper around the native SkillExecutor object. Every member forwards to the native runtime, so
 /// this managed object holds no state of its own beyond the pointer it wraps.
 /// </summary>
-public class SkillExecutor : Object
+public partial class SkillExecutor : Object
 {
 	/// <summary>
 	/// Native iterator object behind CoolDown. Its fields hold the iterator's position and its

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Game.Battle;
 
-public class SkillMainPartApplierBase : Il2CppSystem.Object
+public partial class SkillMainPartApplierBase : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_AfterEffects;
 
@@ -95,7 +95,7 @@ public class SkillMainPartApplierBase : Il2CppSystem.Object
     }
 
     [CallerCount(0)]
-    public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<Game.Tool.BattleFrame.IActionUnit> Execute(BattleModel model, SkillInput input)
+    public virtual unsafe System.Collections.Generic.IEnumerable<Game.Tool.BattleFrame.IActionUnit> Execute(BattleModel model, SkillInput input)
     {
         IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(model);

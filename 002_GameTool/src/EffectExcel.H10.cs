@@ -1,0 +1,12 @@
+namespace Game.Tool;
+
+/// <summary>
+/// The area an effect row reaches (EffectRange reads it): the radius in tiles around the centre
+/// and whether only the caster's own team is affected. Read from the row's columns like the others.
+/// </summary>
+public partial class EffectExcel
+{
+    public int Range { get; set; }
+
+    public bool ToAlly { get; set; }
+}
