@@ -1,12 +1,119 @@
+using System.Collections.Generic;
+using System.Linq;
 using Game.Battle;
+using Game.Tool;
 using Game.Tool.BattleFrame;
 using Il2CppInterop.Runtime;
 using Xunit;
+using NativeList = Il2CppSystem.Collections.Generic.List<Game.Battle.BattleRole>;
 
 namespace Game.Tests
 {
+    using Player = Game.Battle.Player;
+
     public class BattleEOTests
     {
+        static BattleModel MakeModel(params (Player.TeamType team, BattleRole[] roles)[] teams)
+        {
+            var players = new List<Player>();
+            foreach (var (team, roles) in teams)
+            {
+                var player = new Player(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player>.NativeClassPtr));
+                player.Id = players.Count + 1;
+                player.Team = team;
+                player.Roles = new NativeList();
+                player.Traps = new NativeList();
+                foreach (var role in roles)
+                {
+                    role.Team = team;
+                    player.Roles.Add(role);
+                }
+                players.Add(player);
+            }
+            return new BattleModel(null, null, players, 1);
+        }
+
+        static BattleRole MakeRole(int id, int x, int y, int hp = 0, int maxHp = 0)
+        {
+            var role = BattleADTests.MakeRole(id, x, y);
+            role.CurrentHp = hp;
+            role.MaxHp = maxHp;
+            return role;
+        }
+
+        // The job: an effect range read from its row picks the roles standing exactly Range tiles
+        // from the centre; with ToAlly only the caster's team, and the excluded ids never.
+        [Fact]
+        public void AnEffectRangePicksTheRolesOnItsRing()
+        {
+            var near = MakeRole(1, 1, 0);
+            var ally = MakeRole(2, 2, 0);
+            var excluded = MakeRole(3, 0, 2);
+            var enemy = MakeRole(4, -2, 0);
+            var model = MakeModel((Player.TeamType.Self, new[] { near, ally, excluded }), (Player.TeamType.Enemy, new[] { enemy }));
+            var centre = new HexTile { X = 0, Y = 0 };
+
+            Assert.Equal(12, HexTile.ring(centre, 2, false).Count());
+            Assert.Equal(19, HexTile.ring(centre, 2, true).Count());
+
+            var row = new EffectExcel { Range = 2, ToAlly = false };
+            var anyTeam = new EffectRange(row, 1).GetEffectedRole(model, centre, Player.TeamType.Self, new HashSet<int> { 3 });
+            Assert.Equal(new[] { ally, enemy }.OrderBy(r => r.Id), anyTeam.OrderBy(r => r.Id));
+
+            row.ToAlly = true;
+            Assert.Equal(new[] { ally, excluded }.OrderBy(r => r.Id), new EffectRange(row, 1).GetEffectedRole(model, centre, Player.TeamType.Self).OrderBy(r => r.Id));
+        }
+
+        // The job: the kill-if-hp-low applier kills the hit roles whose share of health is below
+        // its ratio, once walked; dead ones and healthier ones are left, and no damage is dealt
+        // while the model allows none.
+        [Fact]
+        public void KillIfHpLowKillsOnlyTheHitRolesBelowTheRatio()
+        {
+            var low = MakeRole(1, 0, 0, hp: 10, maxHp: 100);
+            var healthy = MakeRole(2, 1, 0, hp: 50, maxHp: 100);
+            var model = MakeModel((Player.TeamType.Enemy, new[] { low, healthy }));
+            var input = new SkillInput(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkillInput>.NativeClassPtr));
+            input.Hits.Add((1, 1));
+            input.Hits.Add((1, 2));
+            var applier = new KillIfHpLowApplier { _hpRatio = 0.2f };
+
+            var units = applier.Execute(model, input);
+            Assert.Equal(10, low.CurrentHp);
+            Assert.Empty(units);
+            Assert.Equal(10, low.CurrentHp);
+
+            model.IsAllowDamage = true;
+            Assert.Empty(applier.Execute(model, input));
+            Assert.Equal(0, low.CurrentHp);
+            Assert.Equal(50, healthy.CurrentHp);
+        }
+
+        // The job: the heal applier sets the caster's heal power from its skill, then heals every
+        // target that takes heals by that much; a target gone from the battle or without a heal
+        // effect is skipped. The host's tables hold no skill, so the power is 0 and nobody gains.
+        [Fact]
+        public void HealAttackSetsThePowerFromTheSkillAndSkipsTargetsThatTakeNoHeal()
+        {
+            var caster = MakeRole(1, 0, 0);
+            var hurt = MakeRole(2, 1, 0, hp: 40, maxHp: 100);
+            var noEffect = MakeRole(3, 2, 0, hp: 10, maxHp: 100);
+            var model = MakeModel((Player.TeamType.Self, new[] { caster, hurt, noEffect }));
+            var heal = new HealResultComponent { Power = 99 };
+            caster.Add(heal);
+            hurt.Add(new HealEffectComponent());
+            var input = new SkillInput(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkillInput>.NativeClassPtr)) { Caster = caster };
+            input._targetRefIDs.AddRange(new[] { 2, 3, 77 });
+            var applier = new HealAttackApplier { _skillId = 5 };
+
+            var units = applier.Execute(model, input);
+            Assert.Equal(99, heal.Power);
+            Assert.Empty(units);
+            Assert.Equal(0, heal.Power);
+            Assert.Equal(40, hurt.CurrentHp);
+            Assert.Equal(10, noEffect.CurrentHp);
+        }
+
         class SettingsApplier : EffectApplierBase
         {
             public SettingsApplier(int effectId, int[] values) : base(effectId, values, default, "Attack") { }

@@ -186,7 +186,7 @@ namespace Game.Battle
     /// Holds the outcome of one heal. The healing entries and the health from before the heal are
     /// kept in separate lists.
     /// </summary>
-    public class HealResultComponent : Il2CppSystem.Object
+    public partial class HealResultComponent : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_HealList;
 

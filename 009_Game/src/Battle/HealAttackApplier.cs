@@ -38,7 +38,7 @@ public partial class HealAttackApplier
         var heal = healResultComponent.GetHeal(cardInput, model);
         foreach (var targetRefId in cardInput._targetRefIDs)
         {
-            var targetRole = model.GetRoleByRefId(targetRefId);
+            var targetRole = model.GetRole(targetRefId);
             // Targets that have left the battle or lack a heal effect are skipped without
             // producing steps.
             if (targetRole == null)

@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+
+namespace Game.Battle
+{
+    /// <summary>
+    /// The roles looked up by player and role id, and damage dealt to one of them
+    /// (KillIfHpLowApplier).
+    /// </summary>
+    public partial class BattleModel
+    {
+        /// <summary>
+        /// Each player's roles by role id, under the player's id; built from Players on each read.
+        /// </summary>
+        public Dictionary<int, Dictionary<int, BattleRole>> Heros
+        {
+            get
+            {
+                var heros = new Dictionary<int, Dictionary<int, BattleRole>>();
+                foreach (var player in Players)
+                {
+                    var roles = new Dictionary<int, BattleRole>();
+                    foreach (var role in player.Roles)
+                    {
+                        roles[role.Id] = role;
+                    }
+                    heros[player.Id] = roles;
+                }
+                return heros;
+            }
+        }
+
+        /// <summary>
+        /// Takes damage off the target's health, down to 0 at most, while the model allows damage.
+        /// </summary>
+        public void DoDamage(BattleRole target, int damage, int damageType, BattleRole caster, int skillSource, int targetUnique = 0)
+        {
+            if (!IsAllowDamage || target == null)
+            {
+                return;
+            }
+            target.CurrentHp = System.Math.Max(0, target.CurrentHp - damage);
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace Game.Battle;
+
+/// <summary>
+/// What a hit-based applier reads off its input (KillIfHpLowApplier): the hits as (player id, role
+/// id) pairs, the damage type and source to deal under, and the caster.
+/// </summary>
+public partial class SkillInput
+{
+    public List<(int, int)> Hits { get; set; } = new List<(int, int)>();
+
+    public int DamageType { get; set; }
+
+    public BattleRole Caster { get; set; }
+
+    public int SkillSource { get; set; }
+}
+
+/// <summary>
+/// What a heal reads off its input (HealAttackApplier): the caster and the ids of the roles to heal.
+/// </summary>
+public partial class SkillInput
+{
+    public BattleRole _caster => Caster;
+
+    public List<int> _targetRefIDs { get; set; } = new List<int>();
+}
