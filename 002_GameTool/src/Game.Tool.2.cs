@@ -179,7 +179,9 @@ public enum RoleValueType : int
     LifeDrain = 22,
     ChainStrike = 23,
     SpreadAttack = 24,
-    Penetration = 25
+    Penetration = 25,
+    hpPercentage = 26,
+    lostHpPercentage = 27
 }
 
 /// <summary>

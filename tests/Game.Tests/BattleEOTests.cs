@@ -114,6 +114,34 @@ namespace Game.Tests
             Assert.Equal(10, noEffect.CurrentHp);
         }
 
+        // The job: a mind technique's chance for an effect row, by the row's kind (10000 is
+        // certain); a buff's chance takes its raising effect's chance on top, as that lookup gives it.
+        [Fact]
+        public void AMindTechniqueChanceFollowsTheEffectRowKind()
+        {
+            ConfigHelper.Effects[9101] = new EffectExcel { type = "uniqueSkill" };
+            ConfigHelper.Effects[9102] = new BuffEffectExcel { type = "Buff", buffId = 9201 };
+            ConfigHelper.Buffs[9201] = new BuffExcel { probability = 2500, probabilityUpEffectId = 9101 };
+            ConfigHelper.Effects[9103] = new ImmunityBuffEffectExcel { type = "immunityBuffEffect", buffProbability = 4000 };
+            ConfigHelper.Effects[9104] = new BuffEffectExcel { type = "BuffEffect", buffId = 9201 };
+            ConfigHelper.Effects[9105] = new MindTechniqueBuffEffectExcel { type = "BuffEffect", buffId = 0 };
+
+            Assert.Equal(1f, MindTechniqueHelper.GetProbability(9101));
+            Assert.Equal(0.2501f, MindTechniqueHelper.GetProbability(9102), 5);
+            Assert.Equal(0.4f, MindTechniqueHelper.GetProbability(9103));
+            // A "BuffEffect" row that is no mind technique row, one with no buff, and an unknown id.
+            Assert.Equal(0f, MindTechniqueHelper.GetProbability(9104));
+            Assert.Equal(0f, MindTechniqueHelper.GetProbability(9105));
+            Assert.Equal(0f, MindTechniqueHelper.GetProbability(9999));
+
+            // Per target: scaled by the health the target has lost; another kind gives 0.
+            var lost = new EffectExcel { type = "attackHpLostPercentage", value1 = 5000 };
+            ConfigHelper.Effects[9106] = lost;
+            var role = MakeRole(1, 0, 0, hp: 25, maxHp: 100);
+            Assert.Equal(0.375f, MindTechniqueHelper.GetProbabilityFunction(9106)(role));
+            Assert.Equal(0f, MindTechniqueHelper.GetProbabilityFunction(9101)(role));
+        }
+
         class SettingsApplier : EffectApplierBase
         {
             public SettingsApplier(int effectId, int[] values) : base(effectId, values, default, "Attack") { }
