@@ -142,6 +142,29 @@ namespace Game.Tests
             Assert.Equal(0f, MindTechniqueHelper.GetProbabilityFunction(9101)(role));
         }
 
+        // The job: the edict puts its debuff on every role hostile to the caster, as the fortune
+        // teller counts them, after a leading null; allies and the teller are left.
+        [Fact]
+        public void TheEdictDebuffsEveryRoleHostileToTheCaster()
+        {
+            var caster = MakeRole(1, 0, 0);
+            var ally = MakeRole(2, 1, 0);
+            var teller = new FortuneTeller { Id = 3 };
+            var foe1 = MakeRole(4, 3, 0);
+            var foe2 = MakeRole(5, 4, 0);
+            var model = MakeModel((Player.TeamType.Self, new[] { caster, ally, teller }), (Player.TeamType.Enemy, new[] { foe1, foe2 }));
+            var input = new SkillInput(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkillInput>.NativeClassPtr)) { Caster = caster };
+
+            var units = new MazhuEdictDebuffApplier(107).Execute(model, input).ToList();
+            Assert.Equal(3, units.Count);
+            Assert.Null(units[0]);
+            Assert.All(units.Skip(1), unit => Assert.IsType<AddOrModifyBuffActionUnit>(Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(unit.Pointer)));
+
+            // With no fortune teller in the battle there is nobody to judge who is hostile.
+            var noTeller = MakeModel((Player.TeamType.Self, new[] { MakeRole(6, 0, 0) }));
+            Assert.Throws<System.NullReferenceException>(() => new MazhuEdictDebuffApplier(107).Execute(noTeller, input).ToList());
+        }
+
         class SettingsApplier : EffectApplierBase
         {
             public SettingsApplier(int effectId, int[] values) : base(effectId, values, default, "Attack") { }

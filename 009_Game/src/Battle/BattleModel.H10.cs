@@ -42,3 +42,47 @@ namespace Game.Battle
         }
     }
 }
+
+namespace Game.Battle
+{
+    /// <summary>
+    /// Every role of the battle, and a role that serves the battle as a helper (the fortune teller),
+    /// as MazhuEdictDebuffApplier reads them.
+    /// </summary>
+    public partial class BattleModel
+    {
+        /// <summary>
+        /// The players' roles, players in list order.
+        /// </summary>
+        public List<BattleRole> RoleList
+        {
+            get
+            {
+                var roles = new List<BattleRole>();
+                foreach (var player in Players)
+                {
+                    foreach (var role in player.Roles)
+                    {
+                        roles.Add(role);
+                    }
+                }
+                return roles;
+            }
+        }
+
+        /// <summary>
+        /// The first role of that kind (e.g. the fortune teller), or null when the battle has none.
+        /// </summary>
+        public T GetUtil<T>() where T : BattleRole
+        {
+            foreach (var role in RoleList)
+            {
+                if (role is T util)
+                {
+                    return util;
+                }
+            }
+            return null;
+        }
+    }
+}

@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace Game.Battle
 {
-	public class FortuneTeller : global::Game.Battle.BattleRole
+	public partial class FortuneTeller : global::Game.Battle.BattleRole
 	{
 		// Fields
 		public HexTile LastPosition;

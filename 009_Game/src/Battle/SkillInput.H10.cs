@@ -26,3 +26,14 @@ public partial class SkillInput
 
     public List<int> _targetRefIDs { get; set; } = new List<int>();
 }
+
+/// <summary>
+/// What a buffing applier reads off its input (MazhuEdictDebuffApplier): the casting role and an
+/// effect row of the skill by its id.
+/// </summary>
+public partial class SkillInput
+{
+    public BattleRole CastRole => Caster;
+
+    public Game.Tool.EffectExcel GetSkillEffect(int effectId) => Game.Tool.ConfigHelper.GetEffect(effectId);
+}

@@ -1,0 +1,23 @@
+using static Game.Tool.SkillExcel;
+
+namespace Game.Battle;
+
+/// <summary>
+/// The constructors the table-made appliers run (MazhuEdictDebuffApplier,
+/// IncreaseSummonCreatureDamageApplier): the effect id, its values and target as the other
+/// constructors keep them; the level and the text parameter are the applier's own to keep.
+/// </summary>
+public abstract partial class EffectApplierBase
+{
+    public EffectApplierBase(int effectId, int[] values, int level, SkillTarget target, string param)
+    {
+        EffectId = effectId;
+        Values = values;
+        Target = target;
+    }
+
+    public EffectApplierBase(int effectId)
+    {
+        EffectId = effectId;
+    }
+}
