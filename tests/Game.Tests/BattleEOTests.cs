@@ -165,6 +165,41 @@ namespace Game.Tests
             Assert.Throws<System.NullReferenceException>(() => new MazhuEdictDebuffApplier(107).Execute(noTeller, input).ToList());
         }
 
+        class DueEvent : WorldEvent
+        {
+            public int Played;
+
+            public override IEnumerable<IActionUnit> CreateAction(BattleModel model)
+            {
+                Played++;
+                yield break;
+            }
+        }
+
+        // The job: a virtual move always passes its check; its units are the current role's stored
+        // intentions (none without the native runtime), checked for deaths and broken for the world
+        // events that are due, each of which plays once and leaves the model.
+        [Fact]
+        public void AFakeMovePassesItsCheckAndBreaksForDueWorldEvents()
+        {
+            var model = MakeModel((Player.TeamType.Self, new[] { MakeRole(1, 0, 0) }));
+            var due = new DueEvent { Tick = 3 };
+            var later = new DueEvent { Tick = 9 };
+            model.WorldEvents = new List<WorldEvent> { due, later };
+            model.Timer.Tick = 5;
+            var move = new FakeMoveInputAction();
+
+            Assert.Equal(GameActionResult.Success, move.CheckInner(model));
+            Assert.Empty(move.CreateActionUnitInner(model));
+            Assert.Equal(2, model.WorldEvents.Count);
+
+            var unit = new IActionUnit(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IActionUnit>.NativeClassPtr));
+            Assert.Equal(new[] { unit }, new[] { unit }.BreakForPlotEvents(model).ToArray());
+            Assert.Equal(1, due.Played);
+            Assert.Equal(0, later.Played);
+            Assert.Equal(new WorldEvent[] { later }, model.WorldEvents);
+        }
+
         class SettingsApplier : EffectApplierBase
         {
             public SettingsApplier(int effectId, int[] values) : base(effectId, values, default, "Attack") { }

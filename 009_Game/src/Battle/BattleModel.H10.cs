@@ -86,3 +86,40 @@ namespace Game.Battle
         }
     }
 }
+
+namespace Game.Battle
+{
+    /// <summary>
+    /// The roles as a table (FakeMoveInputAction checks them all for deaths) and the intentions of
+    /// the role taking its turn.
+    /// </summary>
+    public partial class BattleModel
+    {
+        public BattleRoleTable roles => Table;
+
+        /// <summary>
+        /// The intention storer of the role taking its turn; null when no role is taking its turn
+        /// or the intentions hold none for it.
+        /// </summary>
+        public SingleRoleIntentionStorer CurrentIntentionStorer
+        {
+            get
+            {
+                var table = RoleIntentionManager?.IntentionTable;
+                if (table == null || !TryGetCurrentRole(out var role) || role == null)
+                {
+                    return null;
+                }
+                return table.TryGetValue(role.Id, out var storer) ? storer : null;
+            }
+        }
+    }
+
+    public partial class BattleRoleTable
+    {
+        /// <summary>
+        /// Every role of every player, players in list order.
+        /// </summary>
+        public IEnumerable<BattleRole> All() => _model.RoleList;
+    }
+}

@@ -13,13 +13,13 @@ namespace Game.Battle
         {
             // Always succeeds, so a virtual move is never rejected at the check stage; any
             // filtering has to happen while the intentions are turned into actions.
-            return new GameActionSuccessResult();
+            return GameActionResult.Success;
         }
 
         public override IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
         {
             // 生成行为
-            var storer = model.latest.crossTickState.currentIntentionStorer;
+            var storer = model.CurrentIntentionStorer;
             var actions = CreateActionFromIntentionStorer(model, storer);
 
             // 创建检测阵亡的原子事件。
