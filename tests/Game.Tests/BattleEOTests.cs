@@ -200,6 +200,28 @@ namespace Game.Tests
             Assert.Equal(new WorldEvent[] { later }, model.WorldEvents);
         }
 
+        // The job: a jump moves the role on the selected tile to column 8 of its row once walked,
+        // then runs the input's steps on it.
+        [Fact]
+        public void AJumpMovesTheSelectedRoleToColumnEightThenRunsTheSteps()
+        {
+            var jumper = MakeRole(2, 3, 4);
+            var model = MakeModel((Player.TeamType.Self, new[] { MakeRole(1, 0, 0), jumper }));
+            var tile = new TargetTileComponent { OccupantRoleID = 2 };
+            var input = new SkillInput(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkillInput>.NativeClassPtr));
+            input.Components = new Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, Game.Tool.IComponent>();
+            input.Components.Add(Il2CppInterop.Runtime.Il2CppType.Of<TargetTileComponent>(), new Game.Tool.IComponent(tile.Pointer));
+            var unit = new IActionUnit(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IActionUnit>.NativeClassPtr));
+            BattleRole ranOn = null;
+            input.RunActions.Add((m, role) => { ranOn = role; return new[] { unit }; });
+
+            var units = new JumpApplier().Execute(model, input);
+            Assert.Equal(3, jumper.Position.X);
+            Assert.Equal(new[] { unit }, units.ToArray());
+            Assert.Equal(new HexTile { X = 8, Y = 4 }, jumper.Position);
+            Assert.Same(jumper, ranOn);
+        }
+
         class SettingsApplier : EffectApplierBase
         {
             public SettingsApplier(int effectId, int[] values) : base(effectId, values, default, "Attack") { }

@@ -33,3 +33,29 @@ public partial class BattleRole
 
     public void Add<T>(T component) where T : class => _components[typeof(T)] = component;
 }
+
+/// <summary>
+/// Where a role stands, as a position to read and move (JumpApplier): x and y are the column and
+/// row of its tile.
+/// </summary>
+public partial class BattleRole
+{
+    public RoleTransform Transform => new RoleTransform(this);
+}
+
+public class RoleTransform
+{
+    private readonly BattleRole _role;
+
+    public RoleTransform(BattleRole role)
+    {
+        _role = role;
+    }
+
+    public UnityEngine.Vector3 GetPosition() => new UnityEngine.Vector3(_role.Position.X, _role.Position.Y, 0f);
+
+    public void SetPosition(UnityEngine.Vector3 position)
+    {
+        _role.Position = new HexTile { X = (int)position.x, Y = (int)position.y };
+    }
+}

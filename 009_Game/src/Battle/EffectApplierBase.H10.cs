@@ -21,3 +21,21 @@ public abstract partial class EffectApplierBase
         EffectId = effectId;
     }
 }
+
+/// <summary>
+/// The steps an applier runs on a role after its own (JumpApplier), in order, as they are walked.
+/// </summary>
+public abstract partial class EffectApplierBase
+{
+    protected System.Collections.Generic.IEnumerable<Game.Tool.BattleFrame.IActionUnit> CreateActions(BattleModel model, BattleRole role,
+        System.Collections.Generic.IEnumerable<System.Func<BattleModel, BattleRole, System.Collections.Generic.IEnumerable<Game.Tool.BattleFrame.IActionUnit>>> runActions)
+    {
+        foreach (var run in runActions)
+        {
+            foreach (var unit in run(model, role))
+            {
+                yield return unit;
+            }
+        }
+    }
+}

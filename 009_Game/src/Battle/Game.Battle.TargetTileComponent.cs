@@ -13,7 +13,7 @@ namespace Game.Battle;
 /// Managed view over a TargetTileComponent object in the game's IL2CPP runtime; every property
 /// reads or writes the native object's memory directly, so nothing is cached on this side.
 /// </summary>
-public class TargetTileComponent : Il2CppSystem.Object
+public partial class TargetTileComponent : Il2CppSystem.Object
 {
 	static TargetTileComponent()
 	{

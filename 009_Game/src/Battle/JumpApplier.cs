@@ -14,7 +14,7 @@ namespace Game.Battle
         public override IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input)
         {
             var tileComponent = TargetTileComponent.GetComponent(input.SelectedTileEntity);
-            var role = BattleModelUtil.GetRole(model, tileComponent.OccupantRoleID);
+            var role = model.GetRole(tileComponent.OccupantRoleID);
 
             // Only x changes; y and z keep the unit's current values, so the unit keeps its height
             // and depth on the field.

@@ -37,3 +37,15 @@ public partial class SkillInput
 
     public Game.Tool.EffectExcel GetSkillEffect(int effectId) => Game.Tool.ConfigHelper.GetEffect(effectId);
 }
+
+/// <summary>
+/// What a jump reads off its input (JumpApplier): the entity holding the selected tile (the input
+/// itself) and the steps to run on the role once it has landed.
+/// </summary>
+public partial class SkillInput
+{
+    public Game.Tool.Entity SelectedTileEntity => this;
+
+    public List<System.Func<BattleModel, BattleRole, IEnumerable<Game.Tool.BattleFrame.IActionUnit>>> RunActions { get; set; }
+        = new List<System.Func<BattleModel, BattleRole, IEnumerable<Game.Tool.BattleFrame.IActionUnit>>>();
+}
