@@ -222,6 +222,44 @@ namespace Game.Tests
             Assert.Same(jumper, ranOn);
         }
 
+        static Unit MakeUnit(int index, params string[] tags)
+        {
+            var unit = new Unit
+            {
+                unitIndex = index,
+                abilities = Enumerable.Range(0, 8).Select(_ => new UnitAbility()).ToArray(),
+                attribute = new UnitAttribute { _baseAbility = Enumerable.Repeat(1000f, 8).ToArray() },
+            };
+            if (tags != null) unit.creature = new Creature { pvData = new CreatureData { extraTag = tags.ToList() } };
+            return unit;
+        }
+
+        // The job: the summon bonus raises every creature's ability by 0.2% a skill level of its
+        // base (ability 4 for creatures tagged 2035, ability 7 for the others), and asks the view to
+        // show each; units that are no creature are left.
+        [Fact]
+        public void TheSummonBonusRaisesEachCreaturesAbilityFromItsBase()
+        {
+            var tagged = MakeUnit(1, "2035");
+            var plain = MakeUnit(2);
+            var notCreature = MakeUnit(3, null);
+            var model = MakeModel();
+            foreach (var unit in new[] { tagged, plain, notCreature }) model.datas.Add(unit, null);
+            var input = new SkillInput(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkillInput>.NativeClassPtr)) { skillLevel = 5 };
+            var applier = new IncreaseSummonCreatureDamageApplier(1, new int[0], 5, default, "");
+
+            var units = applier.Execute(model, input).Cast<UpdateUnitAttributeAction>().ToList();
+            Assert.Equal(new[] { 1, 2 }, units.Select(u => u.UnitIndex));
+            Assert.Equal(1010f, tagged.abilities[4]._baseValue, 3);
+            Assert.Equal(0f, tagged.abilities[7]._baseValue);
+            Assert.Equal(1010f, plain.abilities[7]._baseValue, 3);
+            Assert.All(notCreature.abilities, a => Assert.Equal(0f, a._baseValue));
+
+            // Set from the base, so a second trigger does not compound.
+            applier.Execute(model, input);
+            Assert.Equal(1010f, tagged.abilities[4]._baseValue, 3);
+        }
+
         class SettingsApplier : EffectApplierBase
         {
             public SettingsApplier(int effectId, int[] values) : base(effectId, values, default, "Attack") { }

@@ -123,3 +123,15 @@ namespace Game.Battle
         public IEnumerable<BattleRole> All() => _model.RoleList;
     }
 }
+
+namespace Game.Battle
+{
+    /// <summary>
+    /// The fighting units of the battle (IncreaseSummonCreatureDamageApplier walks them), each with
+    /// the data kept for it.
+    /// </summary>
+    public partial class BattleModel
+    {
+        public Dictionary<Unit, object> datas = new Dictionary<Unit, object>();
+    }
+}

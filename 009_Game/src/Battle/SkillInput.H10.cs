@@ -49,3 +49,11 @@ public partial class SkillInput
     public List<System.Func<BattleModel, BattleRole, IEnumerable<Game.Tool.BattleFrame.IActionUnit>>> RunActions { get; set; }
         = new List<System.Func<BattleModel, BattleRole, IEnumerable<Game.Tool.BattleFrame.IActionUnit>>>();
 }
+
+/// <summary>
+/// The level of the skill the input casts (IncreaseSummonCreatureDamageApplier scales by it).
+/// </summary>
+public partial class SkillInput
+{
+    public int skillLevel { get; set; }
+}
