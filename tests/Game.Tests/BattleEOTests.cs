@@ -260,6 +260,50 @@ namespace Game.Tests
             Assert.Equal(1010f, tagged.abilities[4]._baseValue, 3);
         }
 
+        class OneUnitApplier : EffectApplierBase
+        {
+            public readonly IActionUnit Unit = new IActionUnit(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IActionUnit>.NativeClassPtr));
+
+            public override IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input)
+            {
+                yield return Unit;
+            }
+        }
+
+        // The job: a normal skill's main part runs its attack (the native runtime's; none on the
+        // host), then the units of each after-effect in order.
+        [Fact]
+        public void ANormalSkillRunsItsAttackThenItsAfterEffects()
+        {
+            var first = new OneUnitApplier();
+            var second = new OneUnitApplier();
+            var attack = new AttackApplier(RoleValueType.Atk, 1f);
+            var main = new NormalSkillMainPartApplier(new List<EffectApplierBase> { first, second }, attack);
+
+            Assert.Equal(new[] { first.Unit, second.Unit }, main.Execute(null, null).ToArray());
+        }
+
+        // The job: a normal card is checked on its command alone, and a copy shares its skill but
+        // asks for no input kinds.
+        [Fact]
+        public void ANormalCardChecksItsCommandAndItsCopySharesTheSkill()
+        {
+            var skill = new SkillExecutor(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkillExecutor>.NativeClassPtr));
+            var card = new NormalCard { Skill = skill, _requireInputComponents = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Type>() };
+            card._requireInputComponents.Add(Il2CppInterop.Runtime.Il2CppType.Of<TargetTileComponent>());
+            var input = new SkillInput(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkillInput>.NativeClassPtr));
+
+            Assert.Equal(GameActionResult.Success, card.Check(null, input));
+            Assert.Equal(GameActionResult.CardInputComponentNotExist, card.Check(null, null));
+            Assert.Single(card.RequireInputComponents);
+            // A skill with no animation before it is not shown.
+            Assert.False(card.HasAnimation());
+
+            var copy = Assert.IsType<NormalCard>(card.Clone());
+            Assert.Same(skill, copy.Skill);
+            Assert.Null(copy.RequireInputComponents);
+        }
+
         class SettingsApplier : EffectApplierBase
         {
             public SettingsApplier(int effectId, int[] values) : base(effectId, values, default, "Attack") { }

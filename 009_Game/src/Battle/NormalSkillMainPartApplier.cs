@@ -25,7 +25,7 @@ namespace Game.Battle
             // enumeration stops early, they never run.
             foreach (var sbe in AfterEffects)
             {
-                sbe.Execute(model, input);
+                foreach (var unit in sbe.Execute(model, input)) yield return unit;
             }
         }
     }
