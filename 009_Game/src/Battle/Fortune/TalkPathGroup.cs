@@ -246,13 +246,13 @@ public class TalkPathGroup : PathGroupBase
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 28972, XrefRangeEnd = 28983, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe override Task Execute(List<RoleBehavior> roles)
+	public unsafe override System.Threading.Tasks.Task Execute(System.Collections.Generic.List<RoleBehavior> roles)
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// One argument slot on the stack holds the native pointer of the roles list; a null list
 		// is passed as a zero pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)roles);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr((List<RoleBehavior>)roles);
 		IntPtr intPtr2 = default(IntPtr);
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Task_List_1_RoleBehavior_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -264,7 +264,7 @@ public class TalkPathGroup : PathGroupBase
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 28983, XrefRangeEnd = 28997, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe override Task Pause(RoleBehavior fortuneRole, RoleBehavior triggerRole)
+	public unsafe override System.Threading.Tasks.Task Pause(RoleBehavior fortuneRole, RoleBehavior triggerRole)
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The argument order must match the native signature: the fortune role first, then the
@@ -283,7 +283,7 @@ public class TalkPathGroup : PathGroupBase
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 28997, XrefRangeEnd = 29017, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe override Task Resume()
+	public unsafe override System.Threading.Tasks.Task Resume()
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = default(IntPtr);
