@@ -10,7 +10,7 @@ using UnityEngine;
 
 namespace Game.Battle;
 
-public class CharacterShieldController : Il2CppSystem.Object
+public partial class CharacterShieldController : Il2CppSystem.Object
 {
 	[ObfuscatedName("Game.Battle.CharacterShieldController+<>c__DisplayClass23_0")]
 	public sealed class __c__DisplayClass23_0 : Il2CppSystem.Object

@@ -18,12 +18,12 @@ namespace Game.Battle
             get { return BattleModel.ModelState.User; }
         }
 
-        protected override GameActionResult CheckInner(BattleModel model)
+        public override GameActionResult CheckInner(BattleModel model)
         {
             return GameActionResult.CanExecute;
         }
 
-        protected override IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
+        public override IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
         {
             foreach (IActionUnit unit in DrawNCards(model, PlayerId, Count))
             {

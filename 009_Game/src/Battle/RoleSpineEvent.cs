@@ -9,7 +9,7 @@ namespace Game.Battle
     /// <summary>
     /// Proxy for a native type that has no fields or methods of its own beyond construction.
     /// </summary>
-    public  class RoleSpineEvent : Il2CppSystem.Object
+    public partial class RoleSpineEvent : Il2CppSystem.Object
     {
         // Constructors
         public RoleSpineEvent( IntPtr il2CppPointer ) : base( il2CppPointer ) { }
