@@ -32,16 +32,6 @@ namespace Game.Tool
     }
 }
 
-// Battle/CheckCriticalHitHappensActionUnit.cs (kept out: it reads a level config, battle utilities
-// and constants that no file has): its performer (Battle/Game.2.cs) names it.
-namespace Game.Battle
-{
-    public partial class CheckCriticalHitHappensActionUnit : ActionUnitBase
-    {
-        public CheckCriticalHitHappensActionUnit(System.IntPtr pointer) : base(pointer) { }
-    }
-}
-
 // Battle/EffectRange.cs, Battle/HealAttackApplier.cs and Battle/BuffApplier.cs (kept out: they call
 // tables, model, input and role members that no file has): the heal buff, the heal skill's main
 // part and the magic circle hold them as the native objects they are.

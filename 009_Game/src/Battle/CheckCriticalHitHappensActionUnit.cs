@@ -1,7 +1,7 @@
 
 namespace Game.Battle;
 
-public class CheckCriticalHitHappensActionUnit : ActionUnitBase
+public partial class CheckCriticalHitHappensActionUnit : ActionUnitBase
 {
     public int AttackerPlayerId;
     public int AttackerRoleId;
