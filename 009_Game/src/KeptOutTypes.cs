@@ -46,9 +46,4 @@ namespace Game.Battle
     {
         public HealAttackApplier(System.IntPtr pointer) : base(pointer) { }
     }
-
-    public partial class BuffApplier : EffectApplierBase
-    {
-        public BuffApplier(System.IntPtr pointer) : base(pointer) { }
-    }
 }
