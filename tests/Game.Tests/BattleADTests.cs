@@ -247,5 +247,91 @@ namespace Game.Tests
             Assert.Equal(now, due.LastTimePublicCD);
             Assert.Equal(10, waiting.PublicCD);
         }
+
+        static AbstractCardBase MakeCard() =>
+            new AbstractCardBase(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbstractCardBase>.NativeClassPtr));
+
+        // Drawing takes cards off the top of the player's deck, one unit a card, and stops when the
+        // deck runs out.
+        [Fact]
+        public void DrawCardInputActionDrawsFromTheTopOfTheDeckUntilItRunsOut()
+        {
+            var player = MakePlayer(10, Player.TeamType.Self);
+            var first = MakeCard();
+            var second = MakeCard();
+            player.CardManager = new CardManager(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CardManager>.NativeClassPtr));
+            player.CardManager.Deck = new Il2CppSystem.Collections.Generic.List<AbstractCardBase>();
+            player.CardManager.Deck.Add(first);
+            player.CardManager.Deck.Add(second);
+            var model = new BattleModel(null, null, new List<Player> { player }, 1);
+
+            var action = new DrawCardInputAction { PlayerId = 10, Count = 1 };
+            Assert.Equal(BattleModel.ModelState.User, action.ExecutableState);
+            Assert.Equal(GameActionResult.Success, action.CheckInner(model));
+            var drawn = action.CreateActionUnitInner(model).Cast<SingleActionUnit>().ToList();
+            Assert.Same(first, Assert.Single(drawn).Card);
+            Assert.IsType<CardBattleVisualObject_DrawAction>(drawn[0].VisualObject);
+
+            // Three asked, one left: one unit, and the deck is empty.
+            Assert.Single(new DrawCardInputAction { PlayerId = 10, Count = 3 }.CreateActionUnitInner(model));
+            Assert.Equal(0, player.CardManager.Deck.Count);
+            Assert.Empty(DrawCardInputAction.DrawNCards(model, 10, 2));
+        }
+
+        // Moving a role onto a tile where another role of its player stands swaps the two; an empty
+        // tile or an unknown role gives no unit.
+        [Fact]
+        public void ChangeRolePositionInputActionSwapsWithTheRoleOnTheTile()
+        {
+            var hero = MakeRole(1, 0, 0);
+            var friend = MakeRole(2, 3, 1);
+            hero.PlayerId = 10;
+            friend.PlayerId = 10;
+            var model = new BattleModel(null, null, new List<Player> { MakePlayer(10, Player.TeamType.Self, hero, friend) }, 1);
+
+            var action = new ChangeRolePositionInputAction(10, 1, new HexTile { X = 3, Y = 1 });
+            Assert.True(action.ExecutableState.HasFlag(BattleModel.ModelState.Running));
+            var unit = Assert.Single(action.CreateActionUnitInner(model));
+            unit.Execute(model);
+            Assert.Equal(new HexTile { X = 3, Y = 1 }, hero.Position);
+            Assert.Equal(new HexTile { X = 0, Y = 0 }, friend.Position);
+
+            Assert.Empty(new ChangeRolePositionInputAction(10, 1, new HexTile { X = 5, Y = 5 }).CreateActionUnitInner(model));
+            Assert.Empty(new ChangeRolePositionInputAction(10, 9, new HexTile { X = 0, Y = 0 }).CreateActionUnitInner(model));
+        }
+
+        // A hit is critical below the base chance plus a step per point of critical over the
+        // receiver's resistance; resistance above critical counts as none, and the points stop at
+        // the ceiling.
+        [Fact]
+        public void CriticalHitCheckComparesTheRollWithTheAttributes()
+        {
+            var model = new BattleModel(null, null, new List<Player>(), 1);
+            var attacker = model.BattleLevelConfig.GetRoleAttributes(1, 1);
+            var receiver = model.BattleLevelConfig.GetRoleAttributes(2, 2);
+            bool Check(int roll)
+            {
+                var unit = new CheckCriticalHitHappensActionUnit { AttackerPlayerId = 1, AttackerRoleId = 1, ReceiverPlayerId = 2, ReceiverRoleId = 2, RandomValue = roll };
+                unit.ExecuteInner(model);
+                return unit.CritcalHappens;
+            }
+
+            attacker.Base[AttributeStringKey.FloorCritical] = 2;
+            attacker.Changes[AttributeStringKey.FloorCritical] = 1;
+            receiver.Base[AttributeStringKey.ResistCritical] = 1;
+            int threshold = BattleConstant.NormalCritical + 2 * BattleConstant.WeaknessCritical;
+            Assert.True(Check(threshold - 1));
+            Assert.False(Check(threshold));
+
+            receiver.Base[AttributeStringKey.ResistCritical] = 50;
+            Assert.True(Check(BattleConstant.NormalCritical - 1));
+            Assert.False(Check(BattleConstant.NormalCritical));
+
+            receiver.Base[AttributeStringKey.ResistCritical] = 0;
+            attacker.Base[AttributeStringKey.FloorCritical] = 1000;
+            int ceiling = BattleConstant.NormalCritical + BattleConstant.Critical * BattleConstant.WeaknessCritical;
+            Assert.True(Check(ceiling - 1));
+            Assert.False(Check(ceiling));
+        }
     }
 }

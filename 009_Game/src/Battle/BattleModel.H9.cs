@@ -17,3 +17,29 @@ namespace Game.Battle
         }
     }
 }
+
+namespace Game.Battle
+{
+    public partial class BattleModel
+    {
+        /// <summary>
+        /// The first role with this id, players in list order (GetRole); false if none has it.
+        /// </summary>
+        public bool TryGetRole(int roleId, out BattleRole role)
+        {
+            role = GetRole(roleId);
+            return role != null;
+        }
+
+        /// <summary>
+        /// The roles of the player with this id; none for an unknown player.
+        /// </summary>
+        public System.Collections.Generic.IEnumerable<BattleRole> GetPlayerRoles(int playerId)
+        {
+            var player = GetPlayer(playerId);
+            if (player?.Roles == null)
+                return System.Linq.Enumerable.Empty<BattleRole>();
+            return player.Roles;
+        }
+    }
+}

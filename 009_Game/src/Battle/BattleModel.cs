@@ -17,6 +17,11 @@ namespace Game.Battle
             PrepareStage = 1 << 1,
             RoleAction = 1 << 2,
             GameOver = 1 << 3,
+            User = 1 << 6,
+            Running = 1 << 7,
+            WatcherAction = 1 << 8,
+            HardGuideStep = 1 << 9,
+            Prepare = 1 << 10,
         }
 
         public enum Type

@@ -24,7 +24,7 @@ namespace Game.Battle
         public override GameActionResult CheckInner(BattleModel model)
         {
             // Every check passes here.
-            return GameActionResult.Successful;
+            return GameActionResult.Success;
         }
 
         public override IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)

@@ -20,7 +20,7 @@ namespace Game.Battle
 
         public override GameActionResult CheckInner(BattleModel model)
         {
-            return GameActionResult.CanExecute;
+            return GameActionResult.Success;
         }
 
         public override IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
