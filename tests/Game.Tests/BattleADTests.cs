@@ -200,6 +200,7 @@ namespace Game.Tests
 
             var performer = new AddWorldEventActionUnitPerformer();
             Assert.Null(performer.PlayInner(new AddWorldEventActionUnit((WorldEvent)null), null));
+            Assert.Null(new CheckUpdateAttackTargetActionUnitPerformer().PlayInner(new CheckUpdateAttackTargetActionUnit(), null));
         }
 
         // A charge unit records where its role's charge ends; a second charge of the same role in
@@ -332,6 +333,42 @@ namespace Game.Tests
             int ceiling = BattleConstant.NormalCritical + BattleConstant.Critical * BattleConstant.WeaknessCritical;
             Assert.True(Check(ceiling - 1));
             Assert.False(Check(ceiling));
+        }
+
+        // A role keeps a target it may attack; a target that has gone into stealth is dropped, the
+        // target stops listing the role as its attacker and the relations are rebuilt.
+        [Fact]
+        public void CheckUpdateAttackTargetDropsATargetItCannotAttack()
+        {
+            var hero = MakeRole(1, 0, 0);
+            var enemy = MakeRole(2, 1, 0);
+            hero.PlayerId = 10;
+            enemy.PlayerId = 20;
+            enemy.ExecutorTable = new Il2CppSystem.Collections.Generic.Dictionary<int, SkillExecutor>();
+            enemy.ExecutorTable.Add(1, null);
+            var model = new BattleModel(null, null, new List<Player> { MakePlayer(10, Player.TeamType.Self, hero), MakePlayer(20, Player.TeamType.Enemy, enemy) }, 1);
+            hero.AttackTarget = enemy;
+            model.Table.UpdateRelation();
+            Assert.Equal(new[] { hero }, enemy.AttackedList);
+
+            var unit = new CheckUpdateAttackTargetActionUnit { Role = hero };
+            unit.ExecuteInner(model);
+            Assert.Same(enemy, hero.AttackTarget);
+
+            enemy.Stealth = true;
+            unit.ExecuteInner(model);
+            Assert.Null(hero.AttackTarget);
+            Assert.Empty(enemy.AttackedList);
+
+            // Each rule alone forbids the attack.
+            enemy.Stealth = false;
+            Assert.False(unit.CannotAttackTarget(model, hero, enemy));
+            Assert.True(unit.CannotAttackTarget(model, hero, hero));
+            hero.Tags.Add(1117);
+            Assert.True(unit.CannotAttackTarget(model, hero, enemy));
+            hero.Tags.Clear();
+            enemy.ExecutorTable.Clear();
+            Assert.True(unit.CannotAttackTarget(model, hero, enemy));
         }
     }
 }

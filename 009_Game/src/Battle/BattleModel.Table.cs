@@ -14,7 +14,7 @@ namespace Game.Battle
     /// <summary>
     /// Looks players and roles up in one model.
     /// </summary>
-    public class BattleRoleTable
+    public partial class BattleRoleTable
     {
         private readonly BattleModel _model;
 

@@ -14,6 +14,25 @@ namespace Game.Battle
 
         /// <summary>Where the role stands.</summary>
         public RoleResident _resident => new RoleResident(this);
+
+        /// <summary>The role this role attacks (CheckUpdateAttackTargetActionUnit drops it).</summary>
+        public BattleRole AttackTarget;
+
+        /// <summary>The roles attacking this role.</summary>
+        public System.Collections.Generic.List<BattleRole> AttackedList = new System.Collections.Generic.List<BattleRole>();
+
+        /// <summary>The role's tags by id.</summary>
+        public System.Collections.Generic.HashSet<int> Tags = new System.Collections.Generic.HashSet<int>();
+
+        /// <summary>Whether the role is hidden from its enemies.</summary>
+        public bool Stealth;
+
+        public bool IsStealth() => Stealth;
+
+        public bool HasTag(int tag) => Tags.Contains(tag);
+
+        /// <summary>Whether the role has a skill card to act with (a skill executor).</summary>
+        public bool HasCard() => ExecutorTable != null && ExecutorTable.Count > 0;
     }
 
     /// <summary>

@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace Game.Battle
 {
-    public class CheckUpdateAttackTargetActionUnit : ActionUnitBase
+    public partial class CheckUpdateAttackTargetActionUnit : ActionUnitBase
     {
         public override void ExecuteInner(BattleModel model)
         {
