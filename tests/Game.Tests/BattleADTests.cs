@@ -201,6 +201,12 @@ namespace Game.Tests
             var performer = new AddWorldEventActionUnitPerformer();
             Assert.Null(performer.PlayInner(new AddWorldEventActionUnit((WorldEvent)null), null));
             Assert.Null(new CheckUpdateAttackTargetActionUnitPerformer().PlayInner(new CheckUpdateAttackTargetActionUnit(), null));
+
+            // The first-target performer sends one get-role event per role on the map, to the host.
+            var control = new RoguelikeBattleControl(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RoguelikeBattleControl>.NativeClassPtr));
+            control.BattleRoles = new Il2CppSystem.Collections.Generic.List<RoleBehavior>();
+            control.BattleRoles.Add(null);
+            Assert.True(new CalculateFirstTargetActionUnitPerformer().PlayInner(new CalculateFirstTargetActionUnit(), control).IsCompleted);
         }
 
         // A charge unit records where its role's charge ends; a second charge of the same role in
