@@ -207,6 +207,11 @@ namespace Game.Tests
             control.BattleRoles = new Il2CppSystem.Collections.Generic.List<RoleBehavior>();
             control.BattleRoles.Add(null);
             Assert.True(new CalculateFirstTargetActionUnitPerformer().PlayInner(new CalculateFirstTargetActionUnit(), control).IsCompleted);
+
+            // The buff applier is the native one: its steps come from the host, which has none.
+            var buffApplier = new BuffApplier(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BuffApplier>.NativeClassPtr));
+            Assert.Null(buffApplier.Execute(model, null));
+            BuffApplier.CheckToSetBuffValue(model, null, null, null);
         }
 
         // A charge unit records where its role's charge ends; a second charge of the same role in
@@ -375,6 +380,29 @@ namespace Game.Tests
             hero.Tags.Clear();
             enemy.ExecutorTable.Clear();
             Assert.True(unit.CannotAttackTarget(model, hero, enemy));
+        }
+
+        // Each role the effect hit gets the effect's buff at the applier's level, given by the
+        // instigator, one add-buff unit a role in hit order.
+        [Fact]
+        public void ApplyBuffByAffectedRoleCountAddsTheBuffToEachHitRole()
+        {
+            var caster = MakeRole(1, 0, 0);
+            var first = MakeRole(2, 1, 0);
+            var second = MakeRole(3, 2, 0);
+            first.PlayerId = 20;
+            second.PlayerId = 20;
+            var model = new BattleModel(null, null, new List<Player>(), 1);
+            var applier = new ApplyBuffByAffectedRoleCountApplier(7001, new[] { 3, 5 }, default, null) { Instigator = caster };
+            applier.AffectedRoles.Add(first);
+            applier.AffectedRoles.Add(second);
+
+            var buffs = applier.Execute(model, null)
+                .Select(u => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AddBuffActionUnit>(u.Pointer).AddingBuff)
+                .ToList();
+            Assert.Equal(new[] { 2, 3 }, buffs.Select(b => b.RoleId));
+            Assert.All(buffs, b => Assert.Equal((7001, 20, 3), (b.Id, b.PlayerId, b.IntParameter)));
+            Assert.Empty(new ApplyBuffByAffectedRoleCountApplier().Execute(model, null));
         }
     }
 }

@@ -43,3 +43,24 @@ namespace Game.Battle
         }
     }
 }
+
+namespace Game.Battle
+{
+    public partial class BattleModel
+    {
+        /// <summary>
+        /// Puts the buff of this effect id and level, given by the instigator, on the target: the
+        /// unit that adds it (AddBuffActionUnit), seen as the native action unit it is.
+        /// </summary>
+        public System.Collections.Generic.IEnumerable<Game.Tool.BattleFrame.IActionUnit> AddBuff(BattleRole instigator, BattleRole target, int effectId, int level)
+        {
+            var buff = new Buff(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Buff>.NativeClassPtr));
+            buff.Id = effectId;
+            buff.PlayerId = target.PlayerId;
+            buff.RoleId = target.Id;
+            buff.IntParameter = level;
+            var unit = new AddBuffActionUnit(buff) { AddingBuff = buff };
+            yield return new Game.Tool.BattleFrame.IActionUnit(unit.Pointer);
+        }
+    }
+}
