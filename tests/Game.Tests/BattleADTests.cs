@@ -404,5 +404,28 @@ namespace Game.Tests
             Assert.All(buffs, b => Assert.Equal((7001, 20, 3), (b.Id, b.PlayerId, b.IntParameter)));
             Assert.Empty(new ApplyBuffByAffectedRoleCountApplier().Execute(model, null));
         }
+
+        // A share of each target's current health comes off, at least one point, with a damage
+        // text for each and one pause at the end.
+        [Fact]
+        public void DealDamageRatioTakesAShareOfCurrentHealthAndAtLeastOne()
+        {
+            var strong = MakeRole(1, 0, 0);
+            var weak = MakeRole(2, 1, 0);
+            strong.CurrentHp = 250;
+            weak.CurrentHp = 3;
+            var model = new BattleModel(null, null, new List<Player>(), 1);
+            var applier = new DealDamageRatioApplier { _value = 15 };
+            applier.Target.Add(strong);
+            applier.Target.Add(weak);
+
+            var units = applier.Execute(model, null).ToList();
+            foreach (var unit in units) unit.Execute(model);
+
+            Assert.Equal((213, 2), (strong.CurrentHp, weak.CurrentHp));
+            Assert.Equal(new[] { 37, 1 }, units.OfType<FloatDamageTextUnit>().Select(t => t.Damage));
+            Assert.All(units.OfType<FloatDamageTextUnit>(), t => Assert.Equal(1, t.UnitValue));
+            Assert.IsType<WaitTimeUnit>(units.Last());
+        }
     }
 }

@@ -9,7 +9,7 @@ namespace Game.Battle
     /// <summary>
     /// 按比例伤害
     /// </summary>
-    public class DealDamageRatioApplier : EffectApplierBase
+    public partial class DealDamageRatioApplier : EffectApplierBase
     {
         public int _unitValue;
 
