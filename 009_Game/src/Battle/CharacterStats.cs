@@ -8,7 +8,7 @@ using Game.UI;
 
 namespace Game.Battle
 {
-    public class CharacterStats : MonoBehaviour
+    public partial class CharacterStats : MonoBehaviour
     {
         public RoleState RoleState{ get; protected set; }
         public GameSortingLayer.Layer Layer { get; private set; }
