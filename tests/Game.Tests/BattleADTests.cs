@@ -427,5 +427,27 @@ namespace Game.Tests
             Assert.All(units.OfType<FloatDamageTextUnit>(), t => Assert.Equal(1, t.UnitValue));
             Assert.IsType<WaitTimeUnit>(units.Last());
         }
+
+        // A role's stats keep its state and hand it back when it is removed, clearing the shield
+        // through the native shield controller; once destroyed, the controller is gone and a
+        // shield resume only warns.
+        [Fact]
+        public void CharacterStatsHandBackTheirStateAndDropTheShieldOnDestroy()
+        {
+            var stats = new UnityEngine.GameObject("Role").AddComponent<CharacterStats>();
+            var shield = new CharacterShieldController(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterShieldController>.NativeClassPtr));
+            var field = typeof(CharacterStats).GetField("_shieldController", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            field.SetValue(stats, shield);
+            var state = new UnityEngine.GameObject("State").AddComponent<Game.UI.RoleState>();
+
+            stats.SetState(state);
+            stats.InitializeHpAndShield(10, 4, 8);
+            Assert.Same(state, stats.RemoveRoleState());
+            Assert.Null(stats.RoleState);
+
+            UnityEngine.Object.DestroyImmediate(stats.gameObject);
+            Assert.Null(field.GetValue(stats));
+            stats.ResumeShieldEffect(3, CharacterShieldController.ShieldType.Normal);
+        }
     }
 }
