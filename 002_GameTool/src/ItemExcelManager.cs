@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace Game.Tool
 {
-    public class ItemExcelManager : ExcelManagerBase<int, ItemExcel, ItemExcelManager>
+    public partial class ItemExcelManager : ExcelManagerBase<int, ItemExcel, ItemExcelManager>
     {
         public int GetIdBySkillId(int skillId)
         {
