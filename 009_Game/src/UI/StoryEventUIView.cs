@@ -6,7 +6,7 @@ using UnityEngine.UI;
 
 namespace Game.UI
 {
-    public class StoryEventUIView : GameUIViewBase
+    public partial class StoryEventUIView : GameUIViewBase
     {
         public Button _enterButton;
         public StoryEventUIInfo _storyEventUIInfo;
