@@ -11,7 +11,7 @@ using UnityEngine.UI;
 
 namespace Game.UI
 {
-    public class GameUIViewBase : Game.Tool.UIViewBase
+    public partial class GameUIViewBase : Game.Tool.UIViewBase
     {
         public GameUIViewBase(IntPtr pointer) : base(pointer) { }
         public unsafe GameObject _container

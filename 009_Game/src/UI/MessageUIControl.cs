@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 
 namespace Game.UI
 {
-    public class MessageUIControl : GameUIControlBase<MessageUIView>
+    public partial class MessageUIControl : GameUIControlBase<MessageUIView>
     {
         public override string UIName => "MessageUI";
         public override UIStorer.UIType UIType => UIStorer.UIType.Page;
@@ -18,12 +18,12 @@ namespace Game.UI
         public override void Register(Dictionary<Type, IUIController> eventTable)
         {
             // Dictionary.Add throws if either event type is already registered.
-            eventTable.Add(typeof(MessageUIEvent), this);
+            eventTable.Add(typeof(Game.Manager.MessageUIEvent), this);
             eventTable.Add(typeof(GameUIEvent), this);
         }
         public async override Task HandleEvent(IUIEvent ev)
         {
-            if (ev is MessageUIEvent openEv)
+            if (ev is Game.Manager.MessageUIEvent openEv)
             {
                 if (openEv.isShow)
                 {
@@ -34,7 +34,7 @@ namespace Game.UI
                     }
                     else
                     {
-                        tips = ConfigProvider.GetDissertation(ev.type);
+                        tips = ConfigProvider.GetDissertation(openEv.type);
                     }
 
                     UIConfigData data = new UIConfigData()
@@ -56,7 +56,7 @@ namespace Game.UI
                     // if cancellation lands after the delay ends.
                     if (token.IsCancellationRequested)
                     {
-                        Game.Log("操作已被中断");
+                        UnityEngine.Debug.Log("操作已被中断");
                     }
                     else
                     {

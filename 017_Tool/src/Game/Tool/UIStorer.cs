@@ -11,7 +11,7 @@ using UnityEngine;
 
 namespace Game.Tool
 {
-	public class UIStorer : Il2CppSystem.Object
+	public partial class UIStorer : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Wraps an existing native object and runs no native constructor, so the object's state is
