@@ -1,7 +1,7 @@
 namespace Game.Tool
 {
     /// <summary>The game's log.</summary>
-    public static class Console
+    public static partial class Console
     {
         public static void LogError(string message)
         {

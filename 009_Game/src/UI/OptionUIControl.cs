@@ -9,6 +9,7 @@ using Game.UI;
 using UnityEngine;
 using Game.Battle;
 using Game.GameFlow;
+using Console = Game.Tool.Console;
 
 namespace Game.UI
 {
@@ -16,7 +17,7 @@ namespace Game.UI
 	/// This controller handles the options, check-up and loading-tip events registered below, and
 	/// wires the exit buttons for dungeon or town.
 	/// </summary>
-	public class OptionUIControl : GameUIControlBase<OptionUIView>
+	public partial class OptionUIControl : GameUIControlBase<OptionUIView>
 	{
 		private DungeonData _data;
 
@@ -373,7 +374,7 @@ namespace Game.UI
 		{
 			OnClickRetreatEvt value = new OnClickRetreatEvt
 			{
-				SouceType = OnClickRetreatEvt.SouceType.Option
+				SouceType = OnClickRetreatEvt.Source.Option
 			};
 			base.GetController(typeof(OnClickRetreatEvt)).HandleEvent(value);
 			this.CloseOptionView();
@@ -396,7 +397,7 @@ namespace Game.UI
 		{
 			OnClickRetreatEvt value = new OnClickRetreatEvt
 			{
-				SouceType = OnClickRetreatEvt.SouceType.Option
+				SouceType = OnClickRetreatEvt.Source.Option
 			};
 			base.GetController(typeof(OnClickRetreatEvt)).HandleEvent(value);
 			this.CloseOptionView();

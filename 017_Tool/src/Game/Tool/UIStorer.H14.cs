@@ -7,5 +7,10 @@ namespace Game.Tool
 	public partial class UIStorer
 	{
 		public const string UIName_Message = "MessageUI";
+
+		public enum UIName
+		{
+			OptionUI,
+		}
 	}
 }
