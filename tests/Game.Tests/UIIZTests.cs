@@ -99,5 +99,132 @@ namespace Game.Tests
             await ui.Clear();
             Object.DestroyImmediate(view.gameObject);
         }
+            [Fact]
+        public async Task OptionScreenRestoresTheStoredVolumesThroughTheAudioManagerWhenLoadingEnds()
+        {
+            var ui = UIManager.Instance;
+            var widgets = new GameObject("OptionUI").AddComponent<OptionUIViewComponent>();
+            widgets._loadingTip_Tmp = new GameObject("Tip").AddComponent<TMPro.TextMeshProUGUI>();
+            var audio = Game.Audio.AudioManager.Instance;
+            audio._mixer = new UnityEngine.Audio.AudioMixer();
+            var option = new OptionUIControl();
+            await ui.Push(option);
+
+            // A loading tip is shown by its key; the loading's end applies the stored volume and clears it.
+            Assert.True(await ui.TriggerEvent(new OpenDisplayLoadingUIEvent { Text = "NoSuchTip" }));
+            Assert.Equal(Game.Tool.CharacterValues.NotFound, widgets._loadingTip_Tmp.text);
+            Game.Tool.GameDataMgr.instance.SetData("Game", ("MusicVolume", 0.5f));
+            Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
+
+            Assert.Equal(0.5f, Game.Audio.CSPData._data.bgmVolume);
+            Assert.True(audio._mixer.GetFloat("BGM", out var bgm));
+            Assert.Equal(-6.02f, bgm, 2);
+            Assert.Equal(string.Empty, widgets._loadingTip_Tmp.text);
+
+            await ui.Clear();
+            Game.Audio.CSPData._data.bgmVolume = 1f;
+            Object.DestroyImmediate(widgets.gameObject);
+            Object.DestroyImmediate(audio.gameObject);
+        }
+
+        [Fact]
+        public async Task OptionScreenFlipsAStoredOnOffSettingOnlyWhenItsStoredValueMatches()
+        {
+            var ui = UIManager.Instance;
+            var widgets = new GameObject("OptionUI").AddComponent<OptionUIViewComponent>();
+            widgets._loadingTip_Tmp = new GameObject("Tip").AddComponent<TMPro.TextMeshProUGUI>();
+            var option = new OptionUIControl();
+            await ui.Push(option);
+            var setting = Game.Tool.SingletonUsing<Game.Tool.GlobalSetting>.Instance;
+            var (vsync, fog, mute) = (setting.Vsync, setting.FogEffectsToggle, setting.MuteAudioInBackground);
+
+            // One stored on/off value is read by several settings: false flips the vsync and is
+            // assigned to muting in the background, but does not flip the fog or the subtitles.
+            Game.Tool.GameDataMgr.instance.SetData("Game", ("Vsync", false));
+            Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
+            Assert.Equal(!vsync, setting.Vsync);
+            Assert.Equal(fog, setting.FogEffectsToggle);
+            Assert.False(setting.MuteAudioInBackground);
+
+            // Only the text "false" flips the scheme intensity.
+            var intensity = setting.ReduceEvilSchemeIntensity;
+            Game.Tool.GameDataMgr.instance.SetData("Game", ("Scheme", "no"));
+            Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
+            Assert.Equal(intensity, setting.ReduceEvilSchemeIntensity);
+            Game.Tool.GameDataMgr.instance.SetData("Game", ("Scheme", "false"));
+            Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
+            Assert.Equal(!intensity, setting.ReduceEvilSchemeIntensity);
+
+            await ui.Clear();
+            setting.MuteAudioInBackground = mute;
+            Object.DestroyImmediate(widgets.gameObject);
+        }
+
+        [Fact]
+        public async Task MessageScreenShowsTheTipsAndClosesTheBoxWhenItsTimeIsUp()
+        {
+            var ui = UIManager.Instance;
+            var view = new GameObject("MessageUI").AddComponent<Game.UI.MessageUIView>();
+            var tips = new GameObject("_tips");
+            tips.transform.SetParent(view.transform);
+            var label = new GameObject("Label").AddComponent<TMPro.TextMeshProUGUI>();
+            label.transform.SetParent(tips.transform);
+            var control = new MessageUIControl();
+
+            // Entering the screen sets the view up with its box closed.
+            await ui.Push(control);
+            Assert.Same(view, control.View);
+            Assert.False(view.gameObject.activeSelf);
+
+            // The box opens with the event's tips and, MessageTime - 1 seconds later, closes again.
+            Game.Manager.GameManager.MessageTime = 1;
+            var open = new Game.Manager.MessageUIEvent { isShow = true, opentips = "Saved" };
+            var handled = ui.TriggerEvent(open);
+            Assert.Equal("Saved", label.text);
+            Assert.True(await handled);
+            Assert.False(view.gameObject.activeSelf);
+            Assert.DoesNotContain(view, PageManager.Pages);
+
+            await ui.Clear();
+            Game.Manager.GameManager.MessageTime = 5;
+            Object.DestroyImmediate(view.gameObject);
+        }
+
+        [Fact]
+        public void SkillPopupOpensAbovePlayerOnlyWhileThePlayerHasControl()
+        {
+            var view = new GameObject("SkillInformationUI").AddComponent<SkillInformationUIView>();
+            view._panel = new GameObject("Panel").AddComponent<RectTransform>();
+            view.gameObject.SetActive(false);
+            var game = Game.Manager.GameManager.Instance;
+
+            // No player on the map: nothing opens.
+            view.OpenUI();
+            Assert.False(view.gameObject.activeSelf);
+
+            game.Player = new GameObject("Player").AddComponent<Game.Manager.GamePlayer>();
+            game.Player.transform.position = new Vector3(2f, 1f, 0f);
+            game.IsPlayerControlLost = true;
+            view.OpenUI();
+            Assert.False(view.gameObject.activeSelf);
+
+            game.IsPlayerControlLost = false;
+            view.OpenUI();
+            Assert.True(view.gameObject.activeSelf);
+            Assert.Equal(new Vector3(2f, 2.6f, 0f), view._panel.position);
+
+            Object.DestroyImmediate(game.Player.gameObject);
+            game.Player = null;
+            Object.DestroyImmediate(view._panel.gameObject);
+            Object.DestroyImmediate(view.gameObject);
+        }
+
+        [Fact]
+        public void PotionSlotCountCheckThrowsWithoutAPotion()
+        {
+            var slot = new GameObject("Potion").AddComponent<SinglePotionItem>();
+            Assert.Throws<NullReferenceException>(() => slot.CheckCount());
+            Object.DestroyImmediate(slot.gameObject);
+        }
     }
 }

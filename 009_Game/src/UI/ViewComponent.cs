@@ -30,7 +30,7 @@ namespace Game.UI
             for (var i = 0; i < root.childCount; i++)
             {
                 var child = root.GetChild(i);
-                if (child.name == name) return child;
+                if (child.gameObject.name == name) return child;
                 var found = FindChild(child, name);
                 if (found != null) return found;
             }
