@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 namespace Game.UI;
 
-public class HeroTokenUI : MonoBehaviour
+public partial class HeroTokenUI : MonoBehaviour
 {
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 96955, RefRangeEnd = 96956, XrefRangeStart = 96916, XrefRangeEnd = 96955, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -127,7 +127,7 @@ public class HeroTokenUI : MonoBehaviour
 	/// One token per hero, holding two objects: Live for a living hero and Dead for a fallen one.
 	/// </summary>
 	[Serializable]
-	public class HeroToken : Il2CppSystem.Object
+	public partial class HeroToken : Il2CppSystem.Object
 	{
 		[CallerCount(2964)]
 		[CachedScanResults(RefRangeStart = 2261, RefRangeEnd = 5225, XrefRangeStart = 2261, XrefRangeEnd = 5225, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

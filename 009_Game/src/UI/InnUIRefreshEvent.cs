@@ -4,7 +4,7 @@ namespace Game.UI
     /// <summary>
     /// Carries no data; receiving it is the request to refresh.
     /// </summary>
-    public class InnUIRefreshEvent
+    public partial class InnUIRefreshEvent
     {
         public InnUIRefreshEvent() { }
     }

@@ -4,7 +4,7 @@ namespace Game.UI
     /// <summary>
     /// Carries no data; its arrival alone asks for the screen's removal.
     /// </summary>
-    public class InnUIRemoveEvent
+    public partial class InnUIRemoveEvent
     {
         public InnUIRemoveEvent() { }
     }

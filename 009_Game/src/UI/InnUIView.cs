@@ -10,7 +10,7 @@ using UnityEngine.UI;
 
 namespace Game.UI
 {
-    public class InnUIView: UIViewBase
+    public partial class InnUIView: UIViewBase
     {
         public InnSpawnRole _innSpawnRole;
         public HeroTokenUI _heroTokenUI;

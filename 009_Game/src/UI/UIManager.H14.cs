@@ -1,3 +1,4 @@
+using System.Linq;
 using Game.Tool;
 
 namespace Game.UI
@@ -9,5 +10,15 @@ namespace Game.UI
     public partial class UIManager
     {
         public string LocalizationString(string key) => Localization.GetString(key);
+
+        /// <summary>
+        /// Closes the open screens of this name, top first (UI/InnUIView's close button); each is
+        /// released as it closes.
+        /// </summary>
+        public async System.Threading.Tasks.Task CloseUI(string uiName, bool release)
+        {
+            foreach (var screen in _stack.Where(c => c.UIName == uiName).Reverse().ToList())
+                await Pop(screen);
+        }
     }
 }
