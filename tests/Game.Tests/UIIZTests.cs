@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Game.Battle;
 using Game.UI;
@@ -225,6 +227,52 @@ namespace Game.Tests
             var slot = new GameObject("Potion").AddComponent<SinglePotionItem>();
             Assert.Throws<NullReferenceException>(() => slot.CheckCount());
             Object.DestroyImmediate(slot.gameObject);
+        }
+            [Fact]
+        public async Task InnDrawsEachRecruitableRoleOnceAndShowsThemWithTheirEvents()
+        {
+            DataProperty.AllRecruitRoleList[1] = new RecruitRoleData { Id = 1, PlayerHash = "a" };
+            DataProperty.AllRecruitRoleList[2] = new RecruitRoleData { Id = 2, PlayerHash = "b" };
+            DataProperty.AllRecruitRoleList[3] = new RecruitRoleData { Id = 3, PlayerHash = "c" };
+            DataProperty.RecruitRoleStatusMap[1] = true;
+            DataProperty.RecruitRoleStatusMap[2] = true;
+            DataProperty.RecruitRoleStatusMap[3] = false;
+            var highlighted = new List<int>();
+            var spawned = -1;
+            Func<object, object[], Task> highlight = (sender, args) => { highlighted.Add(((RecruitRoleData)args[0]).Id); return Task.CompletedTask; };
+            Func<object, object[], Task> count = (sender, args) => { spawned = (int)args[0]; return Task.CompletedTask; };
+            TriggerRegister.Register(EventName.HeighlightRole, highlight);
+            TriggerRegister.Register(EventName.UpdateSpawnRoleCount, count);
+            var view = new GameObject("InnUI").AddComponent<InnUIView>();
+
+            // Five places but two recruitable roles: each is drawn and highlighted once, the
+            // role that cannot be recruited never.
+            await view.SpawnPlayerRoles();
+            Assert.Equal(new[] { 1, 2 }, highlighted.OrderBy(id => id));
+            Assert.Equal(2, spawned);
+            Assert.Equal(new[] { 1, 2 }, view.ViewPresenter.Roles.Keys.OrderBy(id => id));
+            Assert.Equal(new[] { 1, 2 }, view._roleToEventMap.Keys.OrderBy(id => id));
+
+            // A refresh marks the shown roles its finder picks.
+            await view.UpdateRoleHints(new InnUIRefreshEvent { RoleFinder = id => id == 2 });
+            Assert.Equal(new[] { 2 }, view.ViewPresenter.MarkedRoles);
+            view.RemoveAllRoles();
+            Assert.Empty(view.ViewPresenter.Roles);
+
+            TriggerRegister.Unregister(EventName.HeighlightRole, highlight);
+            TriggerRegister.Unregister(EventName.UpdateSpawnRoleCount, count);
+            DataProperty.AllRecruitRoleList.Clear();
+            DataProperty.RecruitRoleStatusMap.Clear();
+            Object.DestroyImmediate(view.gameObject);
+        }
+
+        [Fact]
+        public void InnSkillAndStoryControllersForwardTheirEventsToTheHost()
+        {
+            var ev = new Game.Tool.IUIEvent(IntPtr.Zero);
+            Assert.Null(new InnUIControl(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InnUIControl>.NativeClassPtr)).HandleEvent(ev));
+            Assert.Null(new SkillInformationUIControl(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkillInformationUIControl>.NativeClassPtr)).HandleEvent(ev));
+            Assert.Null(new StoryEventUIControl(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StoryEventUIControl>.NativeClassPtr)).HandleEvent(ev));
         }
     }
 }
