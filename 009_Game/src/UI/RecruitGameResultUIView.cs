@@ -7,6 +7,7 @@ using Game.Battle;
 using Random = UnityEngine.Random;
 using Tween = DG.Tweening.Tween;
 using DG.Tweening;
+using static Game.Tool.UIStorer;
 namespace Game.UI
 {
     public class RecruitGameResultUIView : GameUIViewBase
