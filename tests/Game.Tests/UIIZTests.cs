@@ -274,5 +274,41 @@ namespace Game.Tests
             Assert.Null(new SkillInformationUIControl(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkillInformationUIControl>.NativeClassPtr)).HandleEvent(ev));
             Assert.Null(new StoryEventUIControl(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StoryEventUIControl>.NativeClassPtr)).HandleEvent(ev));
         }
+            [Fact]
+        public async Task RecruitResultShowsTheWinnersPanelPortraitAndLevelOnlyForAKnownHero()
+        {
+            var view = new GameObject("RecruitGameResultUI").AddComponent<RecruitGameResultUIView>();
+            view._success = new GameObject("Success");
+            view._fail = new GameObject("Fail");
+            view._success.SetActive(false);
+            view._fail.SetActive(false);
+            view._portrait = new GameObject("Portrait").AddComponent<PortraitUI>();
+            view._levelText = new GameObject("Level").AddComponent<TMPro.TextMeshProUGUI>();
+            view._heroNameSuccess = new GameObject("Name").AddComponent<TMPro.TextMeshProUGUI>();
+            view._heroNameFail = new GameObject("NameFail").AddComponent<TMPro.TextMeshProUGUI>();
+            var role = new RecruitRole();
+
+            // A hero the player does not have yet leaves the level text as it was.
+            view._levelText.text = "-";
+            await view.SetResult(role, false);
+            Assert.True(view._fail.activeSelf);
+            Assert.False(view._success.activeSelf);
+            Assert.False(role.IsHeroSelected);
+            Assert.Equal("-", view._levelText.text);
+
+            // A won hero is selected, its portrait shown by its template id, and its level read.
+            Utility.PropertyManager.GetRoleDataInstance().HeroDic[(uint)role.TID] = new Utility.HeroData { Level = 3 };
+            await view.SetResult(role, true);
+            Assert.True(view._success.activeSelf);
+            Assert.True(role.IsHeroSelected);
+            Assert.Equal(role.TID, view._portrait.DisplayedTid);
+            Assert.Equal("Lv.3", view._levelText.text);
+
+            Utility.PropertyManager.GetRoleDataInstance().HeroDic.Clear();
+            foreach (var o in new Component[] { view, view._portrait, view._levelText, view._heroNameSuccess, view._heroNameFail })
+                Object.DestroyImmediate(o.gameObject);
+            Object.DestroyImmediate(view._success);
+            Object.DestroyImmediate(view._fail);
+        }
     }
 }
