@@ -6,7 +6,7 @@ using Game.Tool;
 
 namespace Game
 {
-    public static class ConfigManager
+    public static partial class ConfigManager
     {
         public static ConfigTable<PotionItemConfig> TbPotionItem { get; } = new ConfigTable<PotionItemConfig>();
 
@@ -14,7 +14,7 @@ namespace Game
     }
 
     /// <summary>Rows of one config table by id.</summary>
-    public class ConfigTable<TRow> where TRow : class
+    public partial class ConfigTable<TRow> where TRow : class
     {
         private readonly Dictionary<int, TRow> _rows = new Dictionary<int, TRow>();
 
@@ -25,7 +25,7 @@ namespace Game
     }
 
     /// <summary>A potion's row: the indices of the player attributes its description shows.</summary>
-    public class PotionItemConfig
+    public partial class PotionItemConfig
     {
         public List<int> Index { get; set; } = new List<int>();
     }

@@ -5,7 +5,7 @@ using Game.Tool;
 
 namespace Game.Dungeon
 {
-    public class DungeonManager : MonoSingleton<DungeonManager>
+    public partial class DungeonManager : MonoSingleton<DungeonManager>
     {
         public DungeonData dungeonData;
 

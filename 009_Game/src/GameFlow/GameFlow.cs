@@ -6,7 +6,7 @@ using Game.Tool;
 
 namespace Game.GameFlow
 {
-    public static class GameFlow
+    public static partial class GameFlow
     {
         public static void Broadcast<T>(T ev)
         {

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Game.Manager
 {
-    public class GameManager
+    public partial class GameManager
     {
         public static GameManager Instance { get; } = new GameManager();
 
@@ -20,7 +20,7 @@ namespace Game.Manager
     }
 
     /// <summary>The player's object on the map.</summary>
-    public class GamePlayer : MonoBehaviour
+    public partial class GamePlayer : MonoBehaviour
     {
         public Vector3 GetPosition() => transform.position;
     }

@@ -7,13 +7,13 @@ using Game.UI;
 
 namespace Game.Player
 {
-    public class PlayerController : Singleton<PlayerController>
+    public partial class PlayerController : Singleton<PlayerController>
     {
         public PlayerAttributes MainPlayer { get; } = new PlayerAttributes();
     }
 
     /// <summary>The main player's attribute values by attribute index.</summary>
-    public class PlayerAttributes
+    public partial class PlayerAttributes
     {
         public Dictionary<int, int> Values { get; } = new Dictionary<int, int>();
 

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace Game.Tool
 {
-    public class EventManager : Singleton<EventManager>
+    public partial class EventManager : Singleton<EventManager>
     {
         private readonly Dictionary<string, Action<object>> _listeners = new Dictionary<string, Action<object>>();
 
@@ -27,7 +27,7 @@ namespace Game.Tool
     }
 
     /// <summary>The names of the events sent through EventManager.</summary>
-    public static class EventNameDefine
+    public static partial class EventNameDefine
     {
         public const string OnClickPotionIcon = "OnClickPotionIcon";
     }

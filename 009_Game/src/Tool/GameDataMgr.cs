@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace Game.Tool
 {
-    public class GameDataMgr
+    public partial class GameDataMgr
     {
         public static GameDataMgr instance { get; } = new GameDataMgr();
 

@@ -3,7 +3,7 @@
 // flow registers its state query); the sender does not wait for them.
 namespace Game.Tool
 {
-    public static class GameEventCenter
+    public static partial class GameEventCenter
     {
         public static void SendEvent<T>(T ev, object sender)
         {
@@ -12,7 +12,7 @@ namespace Game.Tool
     }
 
     /// <summary>Where the tutorial stands.</summary>
-    public class TutorialPlotManager : MonoSingleton<TutorialPlotManager>
+    public partial class TutorialPlotManager : MonoSingleton<TutorialPlotManager>
     {
         public bool IsTutorialEnd { get; set; }
 
@@ -20,7 +20,7 @@ namespace Game.Tool
     }
 
     /// <summary>The extra save data of a run, kept by the run's environment data.</summary>
-    public static class RabbitSaveData
+    public static partial class RabbitSaveData
     {
         private static readonly System.Collections.Generic.Dictionary<object, object> _saved = new System.Collections.Generic.Dictionary<object, object>();
 
@@ -36,13 +36,13 @@ namespace Game.Tool
         }
     }
 
-    public class RabbitAddonData
+    public partial class RabbitAddonData
     {
         public int CurrPuzzleGuard { get; set; }
     }
 
     /// <summary>Marks an event that no screen handled.</summary>
-    public static class UIEventExtensions
+    public static partial class UIEventExtensions
     {
         public static void IUnhandle(this IUIEvent ev)
         {

@@ -6,7 +6,7 @@ using Game.Audio;
 
 namespace Game.Tool
 {
-    public class GlobalSetting
+    public partial class GlobalSetting
     {
         public bool ReduceEvilSchemeIntensity { get; set; }
         public bool UltraModeState { get; set; }

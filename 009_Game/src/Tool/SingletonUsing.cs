@@ -3,21 +3,21 @@
 // the scene's one MonoSingleton T.
 namespace Game.Tool
 {
-    public static class SingletonUsing<T> where T : class, new()
+    public static partial class SingletonUsing<T> where T : class, new()
     {
         private static T _instance;
 
         public static T Instance => _instance ??= new T();
     }
 
-    public static class SingletonCore<T> where T : class, new()
+    public static partial class SingletonCore<T> where T : class, new()
     {
         private static T _instance;
 
         public static T Instance => _instance ??= new T();
     }
 
-    public static class SingletonMono<T> where T : MonoSingleton<T>
+    public static partial class SingletonMono<T> where T : MonoSingleton<T>
     {
         public static T Instance => MonoSingleton<T>.Instance;
     }

@@ -4,7 +4,7 @@ using TMPro;
 
 namespace Game.Tool
 {
-    public static class TextLocalExtensions
+    public static partial class TextLocalExtensions
     {
         public static void SetTextByLocalId(this TMP_Text text, int localId)
         {

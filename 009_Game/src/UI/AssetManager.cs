@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 
 namespace Game.UI
 {
-    public static class AssetManager
+    public static partial class AssetManager
     {
         public static Task<T> LoadAssetAsync<T>(string path) where T : UnityEngine.Object
         {
@@ -17,7 +17,7 @@ namespace Game.UI
         Textures,
     }
 
-    public static class ResourceRoot
+    public static partial class ResourceRoot
     {
         /// <summary>The folder of the kind, ending in a slash, e.g. Assets/Textures/.</summary>
         public static string GetResourcePatch(EResourceCategory category) => $"Assets/{category}/";

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Game.UI
 {
-    public class GamePanel : MonoBehaviour
+    public partial class GamePanel : MonoBehaviour
     {
         public Action<string> _broadcastFunc;
     }

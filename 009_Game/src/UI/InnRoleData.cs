@@ -11,14 +11,14 @@ using UnityEngine;
 namespace Game.UI
 {
     /// <summary>A recruitable role: its id, the hash its portrait is named by, and its first star.</summary>
-    public class RecruitRoleData
+    public partial class RecruitRoleData
     {
         public int Id { get; set; }
         public string PlayerHash { get; set; }
         public int InitialStar { get; set; }
     }
 
-    public static class DataProperty
+    public static partial class DataProperty
     {
         public static Dictionary<int, RecruitRoleData> AllRecruitRoleList { get; } = new Dictionary<int, RecruitRoleData>();
 
@@ -31,7 +31,7 @@ namespace Game.UI
         public static HashSet<RecruitRole> RecruitedRoles { get; } = new HashSet<RecruitRole>();
     }
 
-    public static class JsonDataManager
+    public static partial class JsonDataManager
     {
         /// <summary>The recruitable role of this id, or null.</summary>
         public static RecruitRoleData GetRecruitRoleByPlayer(int id)
@@ -41,13 +41,13 @@ namespace Game.UI
     }
 
     /// <summary>The events the roles bring, by role id.</summary>
-    public static class GlobalEventFactory
+    public static partial class GlobalEventFactory
     {
         public static Dictionary<int, ITriggerEvent> NormalEvents { get; } = new Dictionary<int, ITriggerEvent>();
     }
 
     /// <summary>The actor at the head of the screens' queue.</summary>
-    public class UIQueueManager
+    public partial class UIQueueManager
     {
         public static UIQueueManager Instance { get; } = new UIQueueManager();
 
@@ -55,7 +55,7 @@ namespace Game.UI
     }
 
     /// <summary>The roles the inn shows, their portraits and which of them are marked.</summary>
-    public class InnViewPresenter
+    public partial class InnViewPresenter
     {
         public Dictionary<int, Sprite> Roles { get; } = new Dictionary<int, Sprite>();
 

@@ -8,13 +8,13 @@ using Il2CppInterop.Runtime.Injection;
 namespace Game.UI
 {
     /// <summary>Opens the check-up view (credits and build details).</summary>
-    public class OpenCheckUpUIEvent : IUIEvent
+    public partial class OpenCheckUpUIEvent : IUIEvent
     {
         public OpenCheckUpUIEvent() : base(ClassInjector.DerivedConstructorPointer<OpenCheckUpUIEvent>()) { }
     }
 
     /// <summary>Opens the options, in a dungeon or in town.</summary>
-    public class OpenOptionUIEvent : IUIEvent
+    public partial class OpenOptionUIEvent : IUIEvent
     {
         public OpenOptionUIEvent() : base(ClassInjector.DerivedConstructorPointer<OpenOptionUIEvent>()) { }
         public bool isOnDungeon;
@@ -23,31 +23,31 @@ namespace Game.UI
         public bool isPlayingTutorial;
     }
 
-    public class DungeonStartedEvent : IUIEvent
+    public partial class DungeonStartedEvent : IUIEvent
     {
         public DungeonStartedEvent() : base(ClassInjector.DerivedConstructorPointer<DungeonStartedEvent>()) { }
     }
 
-    public class RetreatFromBattleEvent : IUIEvent
+    public partial class RetreatFromBattleEvent : IUIEvent
     {
         public RetreatFromBattleEvent() : base(ClassInjector.DerivedConstructorPointer<RetreatFromBattleEvent>()) { }
     }
 
     /// <summary>Shows a loading tip; Text is its localization key.</summary>
-    public class OpenDisplayLoadingUIEvent : IUIEvent
+    public partial class OpenDisplayLoadingUIEvent : IUIEvent
     {
         public OpenDisplayLoadingUIEvent() : base(ClassInjector.DerivedConstructorPointer<OpenDisplayLoadingUIEvent>()) { }
         public string Text;
     }
 
     /// <summary>Ends the loading: the stored settings are applied and the tip cleared.</summary>
-    public class CloseDisplayLoadingUIEvent : IUIEvent
+    public partial class CloseDisplayLoadingUIEvent : IUIEvent
     {
         public CloseDisplayLoadingUIEvent() : base(ClassInjector.DerivedConstructorPointer<CloseDisplayLoadingUIEvent>()) { }
     }
 
     /// <summary>A click sound of the screens.</summary>
-    public class OnClickAudioEvent : IUIEvent
+    public partial class OnClickAudioEvent : IUIEvent
     {
         public OnClickAudioEvent() : base(ClassInjector.DerivedConstructorPointer<OnClickAudioEvent>()) { }
         public UISound AudioType;
@@ -60,7 +60,7 @@ namespace Game.UI
     }
 
     /// <summary>A retreat asked from a screen; SouceType says which.</summary>
-    public class OnClickRetreatEvt : IUIEvent
+    public partial class OnClickRetreatEvt : IUIEvent
     {
         public OnClickRetreatEvt() : base(ClassInjector.DerivedConstructorPointer<OnClickRetreatEvt>()) { }
 

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 
 namespace Game.UI
 {
-    public class OptionUIViewComponent : MonoBehaviour
+    public partial class OptionUIViewComponent : MonoBehaviour
     {
         public TextMeshProUGUI _buildInformation, _buildNumber, _version, _ichRegulations, _AuthorInformation,
             _productionPlanning, _planner, _screenwriter, _director, _character, _sceneDrawing, _special,

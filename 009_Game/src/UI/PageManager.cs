@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Game.UI
 {
-    public static class PageManager
+    public static partial class PageManager
     {
         private static readonly List<GameUIViewBase> _pages = new List<GameUIViewBase>();
 
@@ -25,19 +25,19 @@ namespace Game.UI
     }
 
     /// <summary>The text a page opens with, sent to it as JSON.</summary>
-    public class UIConfigData
+    public partial class UIConfigData
     {
         public string tips;
     }
 
     /// <summary>The configured texts of the screens, by screen layer.</summary>
-    public static class ConfigProvider
+    public static partial class ConfigProvider
     {
         public static string GetDissertation(Game.Tool.UIStorer.UIType type) => Game.Tool.Localization.GetString(type.ToString());
     }
 
     /// <summary>A screen event of the game as a whole, that the message screen also answers.</summary>
-    public class GameUIEvent : Game.Tool.IUIEvent
+    public partial class GameUIEvent : Game.Tool.IUIEvent
     {
         public GameUIEvent() : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<GameUIEvent>()) { }
     }

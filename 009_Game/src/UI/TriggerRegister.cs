@@ -16,7 +16,7 @@ namespace Game.UI
         RemoveRoleTrigger,
     }
 
-    public static class TriggerRegister
+    public static partial class TriggerRegister
     {
         private static readonly Dictionary<EventName, List<Func<object, object[], Task>>> _handlers = new Dictionary<EventName, List<Func<object, object[], Task>>>();
 

@@ -4,21 +4,21 @@ using System.Collections.Generic;
 
 namespace Game.UI
 {
-    public static class Utility
+    public static partial class Utility
     {
-        public static class PropertyManager
+        public static partial class PropertyManager
         {
             private static readonly RoleData _roleData = new RoleData();
 
             public static RoleData GetRoleDataInstance() => _roleData;
         }
 
-        public class RoleData
+        public partial class RoleData
         {
             public Dictionary<uint, HeroData> HeroDic { get; } = new Dictionary<uint, HeroData>();
         }
 
-        public class HeroData
+        public partial class HeroData
         {
             public int Level { get; set; }
         }

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Game.UI
 {
-    public class ViewComponent
+    public partial class ViewComponent
     {
         public Transform Transform { get; }
 
