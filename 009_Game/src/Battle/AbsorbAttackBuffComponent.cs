@@ -10,7 +10,7 @@ namespace Game.Battle
 	/// Managed proxy for a buff part that absorbs a share of an attack for the fighter named by
 	/// AbsorbedRoleId.
 	/// </summary>
-	public class AbsorbAttackBuffComponent : BuffComponentBase
+	public partial class AbsorbAttackBuffComponent : BuffComponentBase
 	{
 		/// <summary>
 		/// Stored as a plain int. Its scale is defined by the native battle code and is not changed

@@ -32,7 +32,7 @@ public class AbsorbAttackEffectApplier : EffectApplierBase
             {
                 AbsorbedAttack = absorbedAtk,
                 BuffedAttack = 0,
-                BuffId = new(1),
+                BuffId = 1,
                 BuffType = BuffType.AbsorbAtk,
                 EndEvent = new(SkillEventId.OnRoleDead, 1, 1)
             };

@@ -11,7 +11,7 @@ namespace Game.Battle
     /// Gives each chosen target one buff drawn at random from a fixed candidate list, after the
     /// applier's own buff logic has run.
     /// </summary>
-    public class ApplyRandomBuffApplier: EffectApplierBase
+    public partial class ApplyRandomBuffApplier: EffectApplierBase
     {
         public List<int> _possibleBuffIds;
 
@@ -30,7 +30,7 @@ namespace Game.Battle
             }
         }
 
-        public override Il2CppSystem.Collections.Generic.IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input)
+        public override System.Collections.Generic.IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input)
         {
             foreach (var role in GetApplyBuffLogic(model,input))
             {

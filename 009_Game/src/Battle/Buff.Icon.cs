@@ -34,5 +34,6 @@ public enum BuffType
 {
     None,
     ROLE_HIT_SPR,
-    EON_BOX_CALLBACK
+    EON_BOX_CALLBACK,
+    AbsorbAtk
 }
