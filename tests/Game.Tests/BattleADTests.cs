@@ -449,5 +449,107 @@ namespace Game.Tests
             Assert.Null(field.GetValue(stats));
             stats.ResumeShieldEffect(3, CharacterShieldController.ShieldType.Normal);
         }
+        static SkillInput MakeInput(BattleRole caster)
+        {
+            var input = new SkillInput(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkillInput>.NativeClassPtr));
+            input.Caster = caster;
+            return input;
+        }
+
+        // The receiver takes a share of the target's attack (truncated), the caster keeps the absorb
+        // buff and the amount, only the caster's absorb buffs on the target restart, one effect flies,
+        // and only the first queried role is handled.
+        [Fact]
+        public void AbsorbAttackMovesAShareOfTheTargetsAttackToTheFirstQueriedRole()
+        {
+            var caster = MakeRole(1, 0, 0);
+            var target = MakeRole(2, 1, 0);
+            var later = MakeRole(3, 2, 0);
+            caster.Atk = 100;
+            target.Atk = 250;
+            later.Atk = 40;
+            var casterBuff = new AbsorbAttackBuffComponent { BattleUnit = caster, AbsorbedAttack = 20 };
+            var otherBuff = new AbsorbAttackBuffComponent { BattleUnit = later, AbsorbedAttack = 20 };
+            target.AbsorbAtkBuffComponent.Buffs.Add(casterBuff);
+            target.AbsorbAtkBuffComponent.Buffs.Add(otherBuff);
+            var input = MakeInput(caster);
+            input.Context[IOHelper.TargetRole] = target;
+            var applier = new AbsorbAttackEffectApplier { AbsorbRatio = 30 };
+            applier.AffectedRoles.Add(caster);
+            applier.AffectedRoles.Add(later);
+
+            var units = applier.Execute(new BattleModel(null, null, new List<Player>(), 1), input).ToList();
+
+            Assert.IsType<PlayPathEffectUnit>(Assert.Single(units));
+            Assert.Equal((175, 250, 40), (caster.Atk, target.Atk, later.Atk));
+            var absorbed = Assert.Single(caster.AbsorbedAttackBuff.Buffs);
+            Assert.Equal((75, 0, BuffType.AbsorbAtk), (absorbed.AbsorbedAttack, absorbed.BuffedAttack, absorbed.BuffType));
+            Assert.Equal(75, caster.SteadAttDict[caster.UserId]);
+            Assert.Equal((20, 0), (casterBuff.BuffedAttack, otherBuff.BuffedAttack));
+        }
+
+        // Each target gets the applier's own buff first, then one random-buff command aimed at it.
+        [Fact]
+        public void ApplyRandomBuffGivesItsOwnBuffThenOneRandomBuffPerTarget()
+        {
+            var first = MakeRole(2, 1, 0);
+            var second = MakeRole(3, 2, 0);
+            var applier = new ApplyRandomBuffApplier(7001, new[] { 41, 42 }, default, "random") { _value = 9 };
+            applier.AffectedRoles.Add(first);
+            applier.AffectedRoles.Add(second);
+
+            var units = applier.Execute(new BattleModel(null, null, new List<Player>(), 1), MakeInput(first)).ToList();
+
+            Assert.Equal(new[] { 2, 3 }, units.Take(2).Select(u => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AddBuffActionUnit>(u.Pointer).AddingBuff.RoleId));
+            var commands = units.Skip(2).Cast<ApplyBuffSkillCommand>().ToList();
+            Assert.Equal(new[] { first, second }, commands.Select(c => c.Role));
+            Assert.All(commands, c => Assert.Equal((9, "random"), (c.EffectId, c.LogDescription)));
+            Assert.Equal(new[] { 41, 42 }, applier._possibleBuffIds.ToArray());
+        }
+
+        // Each target gets a new buff with one component of the configured type holding the value.
+        [Fact]
+        public void BuffFinalDamageModifyGivesEachTargetAComponentWithTheValue()
+        {
+            var first = MakeRole(2, 1, 0);
+            var second = MakeRole(3, 2, 0);
+            var applier = new BuffFinalDamageModifyApplier { _value = 1.5f, _buffComponentType = typeof(IBuffViewModel) };
+            applier.AffectedRoles.Add(first);
+            applier.AffectedRoles.Add(second);
+
+            var units = applier.Execute(new BattleModel(null, null, new List<Player>(), 1), MakeInput(first)).Cast<AddBuffComponentUnit>().ToList();
+
+            Assert.Equal(new[] { first, second }, units.Select(u => u.Role));
+            Assert.Equal(new[] { 2, 3 }, units.Select(u => u.Buff.RoleId));
+            Assert.All(units, u => Assert.Equal(1.5f, Assert.IsType<IBuffViewModel>(Assert.Single(u.Components)).Value));
+        }
+
+        static void AddComponent<T>(Game.Tool.Entity entity, Il2CppSystem.Object component)
+        {
+            entity.Components ??= new Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, Game.Tool.IComponent>();
+            entity.Components[Il2CppType.Of<T>()] = new Game.Tool.IComponent(component.Pointer);
+        }
+
+        // A skill card asks for the inputs its skill's weapons add, and none while its player has
+        // material picks pending; a card that is no skill card asks for none (null).
+        [Fact]
+        public void CardCreatorGivesTheWeaponInputsOfTheCardsSkill()
+        {
+            var player = new Game.Tool.Entity();
+            var skill = new SkillData { Id = 90101 };
+            SkillConfig.Skills[skill.Id] = skill;
+            var weaponInput = new IBattleComponent(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IBattleComponent>.NativeClassPtr));
+            AttachedWeaponInputWithSkill.WeaponInputs[skill.Id] = new List<IBattleComponent> { weaponInput };
+            var data = new Game.Card.CardData();
+            AddComponent<SkillCard>(data, new SkillCard { Player = player, Skill = skill });
+
+            Assert.Equal(new[] { weaponInput }, CardCreator.CreateCardRequireInput(data));
+            Assert.Null(CardCreator.CreateCardRequireInput(new Game.Card.CardData()));
+
+            var picks = new EntityPickMeterial();
+            picks.SelectedTasks.Add(1);
+            AddComponent<EntityPickMeterial>(player, picks);
+            Assert.Empty(CardCreator.CreateCardRequireInput(data));
+        }
     }
 }
