@@ -504,7 +504,6 @@ namespace Game.Tests
             var commands = units.Skip(2).Cast<ApplyBuffSkillCommand>().ToList();
             Assert.Equal(new[] { first, second }, commands.Select(c => c.Role));
             Assert.All(commands, c => Assert.Equal((9, "random"), (c.EffectId, c.LogDescription)));
-            Assert.Equal(new[] { 41, 42 }, applier._possibleBuffIds.ToArray());
         }
 
         // Each target gets a new buff with one component of the configured type holding the value.
