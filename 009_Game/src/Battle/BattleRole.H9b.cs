@@ -5,8 +5,8 @@ namespace Game.Battle
 {
     /// <summary>
     /// Role members that AbsorbAttackEffectApplier uses and no file holds: the role's id as a user,
-    /// its attributes, the attack buffs it has absorbed and that absorb from it, the attack it took
-    /// from each role, and its view in the scene.
+    /// its attributes, the attack buffs it has absorbed and that absorb from it, the attack its
+    /// absorbs gave each role, and its view in the scene.
     /// </summary>
     public partial class BattleRole
     {
@@ -20,7 +20,7 @@ namespace Game.Battle
         /// <summary>The buffs that absorb this role's attack.</summary>
         public AbsorbAttackBuffs AbsorbAtkBuffComponent { get; } = new AbsorbAttackBuffs();
 
-        /// <summary>The attack this role took, by the user id of the role it took it from.</summary>
+        /// <summary>The attack this role's absorbs gave, by the user id of the role that received it.</summary>
         public Dictionary<int, int> SteadAttDict { get; } = new Dictionary<int, int>();
 
         private RoleRecyclable _recyclable;
