@@ -32,22 +32,3 @@ namespace Game.Tool
     }
 }
 
-// Battle/CheckCriticalHitHappensActionUnit.cs (kept out: it reads a level config, battle utilities
-// and constants that no file has): its performer (Battle/Game.2.cs) names it.
-namespace Game.Battle
-{
-    public partial class CheckCriticalHitHappensActionUnit : ActionUnitBase
-    {
-        public CheckCriticalHitHappensActionUnit(System.IntPtr pointer) : base(pointer) { }
-    }
-}
-
-// Battle/BuffApplier.cs (kept out: it calls tables, model, input and role members that no file
-// has): the magic circle holds it as the native object it is.
-namespace Game.Battle
-{
-    public partial class BuffApplier : EffectApplierBase
-    {
-        public BuffApplier(System.IntPtr pointer) : base(pointer) { }
-    }
-}
