@@ -12,7 +12,7 @@ namespace Game.Battle;
 /// Managed proxy for the native battle action type; every member forwards to the game's runtime
 /// through cached method and field handles.
 /// </summary>
-public class ActionUnitBase : Il2CppSystem.Object
+public partial class ActionUnitBase : Il2CppSystem.Object
 {
 	private static readonly nint NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_IBattleModel_0;
 
