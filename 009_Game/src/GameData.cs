@@ -5,7 +5,7 @@ namespace Game
     /// <summary>
     /// The running game's shared data: the artifacts the player holds, by their objects.
     /// </summary>
-    public class GameData : Game.Tool.Singleton<GameData>
+    public partial class GameData : Game.Tool.Singleton<GameData>
     {
         public List<UnityEngine.Object> MyArtifactLinks = new List<UnityEngine.Object>();
     }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Game
 {
-    public class GameDataManager : Tool.Singleton<GameDataManager>
+    public partial class GameDataManager : Tool.Singleton<GameDataManager>
     {
         public System.Collections.Generic.Dictionary<int, string> IdMapper { get; set; }
 

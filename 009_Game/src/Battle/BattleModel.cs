@@ -17,6 +17,8 @@ namespace Game.Battle
             PrepareStage = 1 << 1,
             RoleAction = 1 << 2,
             GameOver = 1 << 3,
+            Playing = 1 << 4,
+            Recording = 1 << 5,
         }
 
         public enum Type

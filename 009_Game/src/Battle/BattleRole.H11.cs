@@ -17,3 +17,33 @@ public partial class BattleRole
         set => *(int*) ((nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order)) = value;
     }
 }
+
+/// <summary>
+/// The role's battle data and item data as the input actions and events read them
+/// (UsePotionInputAction, SuicideEvent): made on first use and kept with the role.
+/// </summary>
+public partial class BattleRole
+{
+    private BattleRoleData _data;
+
+    private RoleItemData _itemData;
+
+    public BattleRoleData Data => _data ??= new BattleRoleData(this);
+
+    public RoleItemData ItemData => _itemData ??= new RoleItemData();
+}
+
+/// <summary>
+/// The fighter seen as its character (SuicideEvent reads Role as an ICharacter), and its death.
+/// </summary>
+public partial class BattleRole
+{
+    public Role Role => this;
+
+    /// <summary>The role dies: no life left, and the dead state.</summary>
+    public void Die()
+    {
+        CurrentHp = 0;
+        State = RoleState.Dead;
+    }
+}

@@ -10,7 +10,7 @@ namespace Game.Battle
     /// the state it runs in, checks itself against the model and makes its action units; a proxy
     /// that does not override one forwards it to the native virtual method.
     /// </summary>
-    public abstract class InputActionBase : Il2CppSystem.Object
+    public abstract partial class InputActionBase : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeClassPtr = IL2CPP.GetIl2CppClass("Game.dll", "Game.Battle", "InputActionBase");
 

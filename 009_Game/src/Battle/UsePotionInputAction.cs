@@ -37,36 +37,36 @@ public class UsePotionInputAction : InputActionBase
 		if (!_potionItem.Exsit())
 		{
 			GlobalDebug.LogError("体力值为0无法使用药水");
-			return new GameActionResult(result: false);
+			return GameActionResult.Fail;
 		}
 		if(_potionItem.Count <= 0)
 		{
 			GlobalDebug.LogError("药水不足！！！");
-			return new GameActionResult(result: false);
+			return GameActionResult.Fail;
 		}
 		if (_potionItem.PotionData == null)
 		{
 			GlobalDebug.LogError("药水需携带的信息不全");
-			return new GameActionResult(result: false);
+			return GameActionResult.Fail;
 		}
 		// Only attack potions grant a spell, so only they need the target role and its existing
 		// spells checked.
-		if(_potionItem.PotionData.actType == Game.Role.attackType.specialAttack || _potionItem.PotionData.actType == Game.Role.attackType.superSpecialAttack)
+		if(_potionItem.PotionData.actType == Role.attackType.specialAttack || _potionItem.PotionData.actType == Role.attackType.superSpecialAttack)
 		{
 			if(!base.Model.TryGetRoleByID(_roleId,out var role))
 			{
 				GlobalDebug.LogError("没能获取到攻击者");
-				return new GameActionResult(result: false);
+				return GameActionResult.Fail;
 			}
 			// A role that already has the potion's spell is refused, so the spell is never granted
 			// twice to that role.
 			if (role.Data.RoleStateData.Spells.Contains(_potionItem.PotionData.spellId))
 			{
 				GlobalDebug.LogError("该角色已具有相关的法术，不能再使用药水");
-				return new GameActionResult(result: false);
+				return GameActionResult.Fail;
 			}
 		}
-		return new GameActionResult(result: true);
+		return GameActionResult.Success;
 	}
     public override IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
     {
@@ -82,15 +82,15 @@ public class UsePotionInputAction : InputActionBase
                     // The life change uses role2's attack data as the receiver and the chosen
                     // role's attack and item data as the source.
                     yield return new RoleLifeChangeActUnit(roleId, _potionItem.PotionData.actType, role2.Data.RoleAttackData, _potionItem.PotionData.petion, _potionItem.PotionData.actType, 0, role.Data.RoleAttackData, role.ItemData, -1, role, ItemStaticData.ItemType.Potion);
-                    if (_potionItem.PotionData.actType == Game.Role.attackType.specialAttack)
+                    if (_potionItem.PotionData.actType == Role.attackType.specialAttack)
                     {
                         role2.Data.SetRoleSpecialAttackID(_potionItem.PotionData.attackId);
                     }
-                    else if (_potionItem.PotionData.actType == Game.Role.attackType.superSpecialAttack) 
+                    else if (_potionItem.PotionData.actType == Role.attackType.superSpecialAttack) 
                     {
                         role2.Data.SetRoleSuperSpecialAttackID(_potionItem.PotionData.attackId);
                     }
-                    if(_potionItem.PotionData.actType == Game.Role.attackType.specialAttack || _potionItem.PotionData.actType == Game.Role.attackType.superSpecialAttack)
+                    if(_potionItem.PotionData.actType == Role.attackType.specialAttack || _potionItem.PotionData.actType == Role.attackType.superSpecialAttack)
                     {
                         role2.Data.SetRoleSpell(_potionItem.PotionData.spellId);
 						var spellData = GameApplication.Instance.GameDataManager.gameData.Spells[_potionItem.PotionData.spellId];
