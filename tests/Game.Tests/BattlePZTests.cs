@@ -31,6 +31,160 @@ namespace Game.Tests
 
         static BattleRole MakeRole(int id, int x, int y) => BattleADTests.MakeRole(id, x, y);
 
+        static BattleModel MakePlayers(params (int playerId, BattleRole[] roles)[] players)
+        {
+            var list = new List<Player>();
+            foreach (var (playerId, roles) in players)
+            {
+                var player = new Player(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player>.NativeClassPtr));
+                player.Id = playerId;
+                player.Roles = new NativeList();
+                foreach (var role in roles) player.Roles.Add(role);
+                player.Traps = new NativeList();
+                list.Add(player);
+            }
+            return new BattleModel(null, null, list, 1);
+        }
+
+        static List<T> Units<T>(IEnumerable<Game.Tool.BattleFrame.IActionUnit> units) where T : ActionUnitBase
+        {
+            var result = new List<T>();
+            foreach (var unit in units) result.Add(Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(unit.Pointer));
+            return result;
+        }
+
+        /// <summary>The start-game job: each player's roles get their turn units in their order, player by
+        /// player; roles of one order keep their list order.</summary>
+        [Fact]
+        public void StartGameQueuesEachPlayersRolesInTheirOrder()
+        {
+            var a = MakeRole(1, 0, 0); a.Order = 2;
+            var b = MakeRole(2, 1, 0); b.Order = 1;
+            var c = MakeRole(3, 2, 0); c.Order = 1;
+            var d = MakeRole(4, 3, 0); d.Order = 0;
+            var model = MakePlayers((1, new[] { a, b, c }), (2, new[] { d }));
+
+            var units = Units<PlayerActionUnit>(new StartGameInputAction().CreateActionUnitInner(model));
+
+            Assert.Equal(new[] { 2, 3, 1, 4 }, units.ConvertAll(u => u.Role.Id));
+        }
+
+        /// <summary>The role-replacing job: each (old, new) pair hands the old role's form-change,
+        /// unique-skill and evolution behaviours to the new role, pairs in order; other kinds keep the old id.</summary>
+        [Fact]
+        public void ReplaceRoleHandsOverOnlyFormUniqueAndEvolutionBehaviours()
+        {
+            var model = MakePlayers();
+            var form = new BehaviorMainUnit { RoleId = 1 };
+            var evolution = new BehaviorMainUnit { RoleId = 1 };
+            var dispel = new BehaviorMainUnit { RoleId = 1 };
+            model.BehaviorData.AddMainBehavior(PerformType.CHANGE_FORM, 1, form);
+            model.BehaviorData.AddMainBehavior(PerformType.EVOLUTION, 2, evolution);
+            model.BehaviorData.AddMainBehavior(PerformType.DISPEL, 1, dispel);
+            var map = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<int, int>>();
+            map.Add(new Il2CppSystem.ValueTuple<int, int>(1, 5));
+            map.Add(new Il2CppSystem.ValueTuple<int, int>(5, 7));
+
+            new ReplaceRoleActionUnit(map).ExecuteInner(model);
+
+            // The second pair sees the first one's result.
+            Assert.Equal(7, form.RoleId);
+            Assert.Equal(7, evolution.RoleId);
+            Assert.Equal(1, dispel.RoleId);
+        }
+
+        static (BattleModel model, BattleRole chosen, BattleRole other) PotionModel()
+        {
+            var chosen = MakeRole(1, 0, 0);
+            var other = MakeRole(2, 1, 0);
+            chosen.MaxHp = other.MaxHp = 100;
+            chosen.CurrentHp = 50;
+            other.CurrentHp = 95;
+            var model = MakePlayers((7, new[] { chosen, other }));
+            return (model, chosen, other);
+        }
+
+        static UsePotionInputAction Potion(BattleModel model, Game.Item.PotionData data, int quantity, int roleId)
+        {
+            var item = new Game.Item.PotionItem(30, quantity) { PotionData = data };
+            return new UsePotionInputAction(item, roleId) { Model = model, OwnerId = 7 };
+        }
+
+        /// <summary>The potion job: a heal potion makes one life change per role of the owner, each healing
+        /// within the role's maximum.</summary>
+        [Fact]
+        public void PotionHealsEveryRoleOfItsOwner()
+        {
+            var (model, chosen, other) = PotionModel();
+            var action = Potion(model, new Game.Item.PotionData { actType = Role.attackType.normalAttack, petion = 20 }, 1, 1);
+
+            Assert.Equal(Game.Tool.BattleFrame.GameActionResult.Success, action.CheckInner(model));
+            var units = Units<RoleLifeChangeActUnit>(action.CreateActionUnitInner(model));
+            Assert.Equal(new[] { 1, 2 }, units.ConvertAll(u => u.RoleId));
+            units.ForEach(u => u.ExecuteInner(model));
+
+            Assert.Equal(70, chosen.CurrentHp);
+            Assert.Equal(100, other.CurrentHp);
+        }
+
+        /// <summary>An attack potion grants its attack and spell to every role of the owner and raises the
+        /// maximum spirit by the spell's need; a role that has the spell already is refused.</summary>
+        [Fact]
+        public void AttackPotionGrantsItsSpellOnceAndRaisesMaxSpirit()
+        {
+            var (model, chosen, other) = PotionModel();
+            GameData.Instance.Spells[900] = new SpellData { spellNum = 2 };
+            other.Data.RoleStateData.Spirit = 20;
+            other.Data.RoleStateData.MaxSpirit = 50;
+            var data = new Game.Item.PotionData { actType = Role.attackType.superSpecialAttack, attackId = 44, spellId = 900 };
+            var action = Potion(model, data, 1, 1);
+
+            Assert.Equal(Game.Tool.BattleFrame.GameActionResult.Success, action.CheckInner(model));
+            Assert.Equal(2, Units<RoleLifeChangeActUnit>(action.CreateActionUnitInner(model)).Count);
+
+            Assert.Equal(44, other.Data.RoleAttackData.SuperSpecialAttackId);
+            Assert.Equal(0, other.Data.RoleAttackData.SpecialAttackId);
+            Assert.Contains(900, other.Data.RoleStateData.Spells);
+            Assert.Equal(120, other.Data.RoleStateData.MaxSpirit);
+            // The chosen role has the spell now: the same potion is refused for it.
+            Assert.Equal(Game.Tool.BattleFrame.GameActionResult.Fail, action.CheckInner(model));
+        }
+
+        /// <summary>A potion is refused when it is no item, none is left, it has no battle data, or the chosen
+        /// role of an attack potion is missing; a missing owner makes no units.</summary>
+        [Fact]
+        public void PotionIsRefusedWithoutItemCountDataOrRole()
+        {
+            var (model, _, _) = PotionModel();
+            var heal = new Game.Item.PotionData { petion = 5 };
+            var fail = Game.Tool.BattleFrame.GameActionResult.Fail;
+
+            Assert.Equal(fail, new UsePotionInputAction(new Game.Item.PotionItem(0, 1) { PotionData = heal }, 1) { Model = model }.CheckInner(model));
+            Assert.Equal(fail, Potion(model, heal, 0, 1).CheckInner(model));
+            Assert.Equal(fail, Potion(model, null, 1, 1).CheckInner(model));
+            Assert.Equal(fail, Potion(model, new Game.Item.PotionData { actType = Role.attackType.specialAttack }, 1, 9).CheckInner(model));
+
+            var unowned = Potion(model, heal, 1, 1);
+            unowned.OwnerId = 8;
+            Assert.Empty(unowned.CreateActionUnitInner(model));
+        }
+
+        /// <summary>The suicide event: every role made from the named character dies; others live.</summary>
+        [Fact]
+        public void SuicideEventKillsTheRolesOfItsCharacter()
+        {
+            var a = MakeRole(1, 0, 0); a.NpcId = 300; a.CurrentHp = 10;
+            var b = MakeRole(2, 1, 0); b.NpcId = 301; b.CurrentHp = 10;
+            var c = MakeRole(3, 2, 0); c.NpcId = 300; c.CurrentHp = 10;
+            var model = MakePlayers((1, new[] { a, b }), (2, new[] { c }));
+
+            Assert.Empty(new SuicideEvent { RoleId = 300 }.CreateAction(model));
+
+            Assert.Equal((0, BattleRole.RoleState.Dead), (a.CurrentHp, a.State));
+            Assert.Equal((0, BattleRole.RoleState.Dead), (c.CurrentHp, c.State));
+            Assert.Equal((10, BattleRole.RoleState.Idle), (b.CurrentHp, b.State));
+        }
+
         /// <summary>The move-signal job: a role answers a move signal whose tile is within its move and the
         /// signal's range, unless the signal's own team holds that tile.</summary>
         [Fact]

@@ -6,14 +6,15 @@ namespace Game.Item
     /// </summary>
     public partial class PotionItem
     {
-        public int Count => Quantity;
+        // The native auto-property getters read these backing fields.
+        public int Count => _Quantity_k__BackingField;
 
         public PotionData PotionData { get; set; }
 
         /// <summary>An item of no id is no item.</summary>
         public bool Exsit()
         {
-            return ItemId != 0;
+            return _ItemId_k__BackingField != 0;
         }
     }
 }
