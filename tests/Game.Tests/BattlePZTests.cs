@@ -185,6 +185,23 @@ namespace Game.Tests
             Assert.Equal((10, BattleRole.RoleState.Idle), (b.CurrentHp, b.State));
         }
 
+        /// <summary>The world-event removal: the frame of the unit's tick records the running event as removed;
+        /// a tick without a frame records nothing.</summary>
+        [Fact]
+        public void RemovingAWorldEventIsRecordedInItsTicksFrame()
+        {
+            var model = MakePlayers();
+            var frame = new ActFrameData();
+            model.DataTable.ActFrames[5] = frame;
+            model.EventId = 12;
+
+            new RemoveWorldEventActionUnit { Tick = 5 }.ExecuteInner(model);
+            new RemoveWorldEventActionUnit { Tick = 6 }.ExecuteInner(model);
+
+            Assert.Equal(new[] { 12 }, frame.RemovedWorldEventIdList);
+            Assert.False(model.DataTable.ActFrames.ContainsKey(6));
+        }
+
         /// <summary>The move-signal job: a role answers a move signal whose tile is within its move and the
         /// signal's range, unless the signal's own team holds that tile.</summary>
         [Fact]

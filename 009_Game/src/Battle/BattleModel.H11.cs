@@ -67,3 +67,22 @@ namespace Game.Battle
         }
     }
 }
+
+namespace Game.Battle
+{
+    /// <summary>The battle's data table by frame, and the id of the world event the model runs (RemoveWorldEventActionUnit).</summary>
+    public partial class BattleModel
+    {
+        private BattleDataTable _dataTable;
+
+        public BattleDataTable DataTable => _dataTable ??= new BattleDataTable();
+
+        /// <summary>The id of the world event being run; whoever runs an event sets it.</summary>
+        public long EventId { get; set; }
+
+        public long GetEventId()
+        {
+            return EventId;
+        }
+    }
+}
