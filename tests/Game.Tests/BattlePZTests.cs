@@ -202,6 +202,69 @@ namespace Game.Tests
             Assert.False(model.DataTable.ActFrames.ContainsKey(6));
         }
 
+        static BuffEffect[] Buffs(BattleModel model, params (int player, int id, bool skill)[] buffs)
+        {
+            var list = new List<BuffEffect>();
+            foreach (var (player, id, skill) in buffs) list.Add(new BuffEffect { PlayerId = player, BuffId = id, IsSkillBuff = skill });
+            model.DataTable.BuffEffects.AddRange(list);
+            return list.ToArray();
+        }
+
+        static Il2CppSystem.Collections.Generic.List<int> Indexes(params int[] values)
+        {
+            var list = new Il2CppSystem.Collections.Generic.List<int>();
+            foreach (var value in values) list.Add(value);
+            return list;
+        }
+
+        /// <summary>The random-buff removal: the players owning the chosen buffs lose their non-skill buffs;
+        /// removing fewer than chosen plays the slide kind of the dispel, through the next waiting applier of
+        /// that kind, whose show gets both nodes for the role's dispel behaviours only.</summary>
+        [Fact]
+        public void RemovingRandomBuffsPlaysTheSlideDispelOnTheRolesShow()
+        {
+            var model = MakePlayers();
+            var buffs = Buffs(model, (1, 10, false), (1, 11, true), (2, 12, false), (1, 13, false));
+            var applier = new DispelApplier(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DispelApplier>.NativeClassPtr)) { Type = DispelApplier.DispelType.SequenceSlide };
+            model.DataTable.DispelApplier.Add(applier);
+            var performIndex = model.BehaviorData.AddPerformUnit(PerformType.DISPEL, new BehaviorPerformUnit { DataId = 77 });
+            model.BehaviorData.AddMainBehavior(PerformType.DISPEL, 1, new BehaviorMainUnit { RoleId = 5, PerformIndex = performIndex });
+            model.BehaviorData.AddMainBehavior(PerformType.DISPEL, 1, new BehaviorMainUnit { RoleId = 6, PerformIndex = performIndex });
+            model.BehaviorData.AddMainBehavior(PerformType.CHANGE_FORM, 1, new BehaviorMainUnit { RoleId = 5 });
+
+            new RemoveNRandomBuffActionUnit
+            {
+                DispelType = DispelApplier.DispelType.Sequence, RemovingCount = 1, PlayerId = 1, RoleId = 5,
+                RemovingBuffIndexes = Indexes(0, 3), TimeStamp = 40,
+            }.ExecuteInner(model);
+
+            Assert.Equal(new[] { buffs[1], buffs[2] }, model.DataTable.BuffEffects);
+            Assert.Equal((40, 40), (buffs[0].RemovedTimeStamp, buffs[3].RemovedTimeStamp));
+            Assert.Equal(2, applier._dispelCount);
+            Assert.Equal(new[] { ("SequenceSlide", 40, 0, 77), ("Dispel.Main", 40, 0, 77) },
+                applier.ShowBehavior.Nodes.ConvertAll(n => (n.node.Name, n.node.TimeStamp, n.performIndex, n.dataId)));
+            Assert.Null(model.DataTable.DispelApplier.GetNextDispelApplier(DispelApplier.DispelType.SequenceSlide));
+        }
+
+        /// <summary>Removing as many as chosen keeps the dispel's kind; with no applier waiting, the removed
+        /// buffs leave the dispel schedule and the others stay on it.</summary>
+        [Fact]
+        public void RemovingBuffsWithoutAnApplierDropsThemFromTheSchedule()
+        {
+            var model = MakePlayers();
+            var buffs = Buffs(model, (1, 10, false), (2, 12, false));
+            model.DataTable.DispelSchedule[buffs[0]] = 50;
+            model.DataTable.DispelSchedule[buffs[1]] = 50;
+            var slide = new DispelApplier(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DispelApplier>.NativeClassPtr)) { Type = DispelApplier.DispelType.Slide };
+            model.DataTable.DispelApplier.Add(slide);
+
+            new RemoveNRandomBuffActionUnit { DispelType = DispelApplier.DispelType.Positive, RemovingCount = 1, RemovingBuffIndexes = Indexes(1) }.ExecuteInner(model);
+
+            Assert.Equal(new[] { buffs[0] }, model.DataTable.BuffEffects);
+            Assert.Equal(new[] { buffs[0] }, model.DataTable.DispelSchedule.Keys);
+            Assert.Equal(0, slide._dispelCount);
+        }
+
         /// <summary>The move-signal job: a role answers a move signal whose tile is within its move and the
         /// signal's range, unless the signal's own team holds that tile.</summary>
         [Fact]

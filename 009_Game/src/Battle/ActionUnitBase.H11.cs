@@ -10,3 +10,9 @@ public partial class ActionUnitBase
 {
 	public static implicit operator IActionUnit(ActionUnitBase unit) => unit == null ? null : new IActionUnit(unit.Pointer);
 }
+
+/// <summary>The time stamp of the unit in the battle's record: its removals and show nodes are stamped with it.</summary>
+public partial class ActionUnitBase
+{
+	public int TimeStamp { get; set; }
+}

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Game.Battle;
 
-public class DispelApplier : EffectApplierBase
+public partial class DispelApplier : EffectApplierBase
 {
 	private static readonly IntPtr NativeFieldInfoPtr_Type;
 
@@ -547,6 +547,9 @@ public class DispelApplier : EffectApplierBase
 	{
 		None,
 		Positive,
-		Negative
+		Negative,
+		Sequence,
+		SequenceSlide,
+		Slide
 	}
 }
