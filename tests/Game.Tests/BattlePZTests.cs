@@ -265,6 +265,41 @@ namespace Game.Tests
             Assert.Equal(0, slide._dispelCount);
         }
 
+        /// <summary>Runs frames until the task is done, with the player's context on this thread.</summary>
+        static void RunUntilDone(System.Func<System.Threading.Tasks.Task> start)
+        {
+            var previous = System.Threading.SynchronizationContext.Current;
+            UnitySynchronizationContext.Install();
+            try
+            {
+                var task = start();
+                for (int i = 0; i < 200 && !task.IsCompleted; i++) FrameRunner.RunFrame();
+                Assert.True(task.IsCompletedSuccessfully);
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(previous);
+            }
+        }
+
+        /// <summary>The role's moves: the body goes from the start to the end over the time, and a parabola
+        /// starts where the body floats and lands exactly on the end.</summary>
+        [Fact]
+        public void RoleBodyMovesToTheEndOverTheTime()
+        {
+            var behavior = new GameObject("role").AddComponent<RoleBehavior>();
+            behavior.view_body = new GameObject("body");
+            behavior.view_floating = new GameObject("floating");
+            behavior.view_body.transform.position = new Vector3(0, 3, 0);
+
+            RunUntilDone(() => behavior.MoveRole(Vector3.zero, 0.5f, new Vector3(4, 0, 0)));
+            Assert.Equal(new Vector3(4, 0, 0), behavior.view_body.transform.position);
+
+            behavior.view_floating.transform.position = new Vector3(4, -1, 0);
+            RunUntilDone(() => behavior.MoveParabola(new Vector3(4, 0, 0), new[] { 0.3f }, new Vector3(0, 2, 0)));
+            Assert.Equal(new Vector3(0, 2, 0), behavior.view_body.transform.position);
+        }
+
         /// <summary>The move-signal job: a role answers a move signal whose tile is within its move and the
         /// signal's range, unless the signal's own team holds that tile.</summary>
         [Fact]

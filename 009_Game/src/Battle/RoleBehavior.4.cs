@@ -75,6 +75,7 @@ namespace Game.Battle
 	        var timer = AnimationTimer.Get(times[0], AnimationTimer.CurveByEaseType(Ease.InSine));
 	        while (!timer.IsEnd)
 	        {
+		        timer.DeltaProgress(Time.deltaTime);
 		        view_body.transform.position = Vector3.Lerp(start, end, timer.Progress) +
 		                                       Vector3.Lerp(globalHeightVector, Vector3.zero, timer.Progress);
 		        await Task.Yield();
