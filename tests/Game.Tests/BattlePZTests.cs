@@ -300,6 +300,69 @@ namespace Game.Tests
             Assert.Equal(new Vector3(0, 2, 0), behavior.view_body.transform.position);
         }
 
+        static T Native<T>() where T : Il2CppSystem.Object
+            => (T)System.Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+        /// <summary>The attack-range show: each role's piece shows its indicator and is busy while the show's
+        /// sequence runs, then is free again; the performer is done after the last piece. A role without a
+        /// piece is skipped at once.</summary>
+        [Fact]
+        public void AttackRangeShowsTheIndicatorForTheShowsTimeThenHidesIt()
+        {
+            var control = Native<RoguelikeBattleControl>();
+            var piece = new GameObject("piece").AddComponent<ChessView>();
+            piece.RoleId = 3;
+            control.RoleManager.Add(piece);
+            var performer = new ShowRoleAttackRangeActionUnitPerformer();
+            var action = Native<ShowRoleAttackRangeActionUnit>();
+            action.RoleId = 3;
+
+            var shownFrames = 0;
+            RunUntilDone(async () =>
+            {
+                var play = performer.PlayInner(action, control);
+                while (!play.IsCompleted)
+                {
+                    if (piece.View.IsAttackIndicatorActive && piece.ActionSolver.IsPerformingAction) shownFrames++;
+                    await System.Threading.Tasks.Task.Yield();
+                }
+            });
+
+            Assert.True(shownFrames > 0);
+            Assert.False(piece.View.IsAttackIndicatorActive);
+            Assert.False(piece.ActionSolver.IsPerformingAction);
+            Assert.True(performer.IsDone);
+
+            var missing = Native<ShowRoleAttackRangeActionUnit>();
+            missing.RoleId = 9;
+            var other = new ShowRoleAttackRangeActionUnitPerformer();
+            Assert.True(other.PlayInner(missing, control).IsCompleted);
+            Assert.True(other.IsDone);
+        }
+
+        /// <summary>The skill-hint show: the hint of the unit's role, kind and skill is shown over the piece
+        /// standing on the unit's source tile.</summary>
+        [Fact]
+        public void SkillHintIsShownOverThePieceOnTheSourceTile()
+        {
+            var control = Native<RoguelikeBattleControl>();
+            var piece = new GameObject("piece").AddComponent<ChessView>();
+            piece.RoleId = 5;
+            piece.Tile = new HexTile { X = 2, Y = 1 };
+            control.RoleManager.Add(piece);
+            var action = Native<ShowSkillHintActionUnit>();
+            action.RoleId = 3;
+            action.Source = new HexTile { X = 2, Y = 1 };
+            action.SkillType = RoleSkillCDData.Type.Blessing;
+            action.Hint = Native<SkillHintBase>();
+            action.Hint.SkillId = 12;
+            var performer = new ShowSkillHintActionUnitPerformer();
+
+            Assert.True(performer.PlayInner(action, control).IsCompleted);
+
+            Assert.Equal((3, RoleSkillCDData.Type.Blessing, 12, piece), performer.m_hintView.Shown);
+        }
+
         /// <summary>The move-signal job: a role answers a move signal whose tile is within its move and the
         /// signal's range, unless the signal's own team holds that tile.</summary>
         [Fact]

@@ -28,3 +28,17 @@ namespace Game.Battle
 		}
 	}
 }
+
+namespace Game.Battle
+{
+	/// <summary>A performer tells it is done with its show (ShowRoleAttackRangeActionUnitPerformer).</summary>
+	public partial class ActionUnitPerformerBase<T>
+	{
+		public bool IsDone { get; private set; }
+
+		protected void Done()
+		{
+			IsDone = true;
+		}
+	}
+}

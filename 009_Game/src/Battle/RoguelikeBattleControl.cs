@@ -7,7 +7,7 @@ using Object = Il2CppSystem.Object;
 
 namespace Game.Battle;
 
-public class RoguelikeBattleControl : BattleControl
+public partial class RoguelikeBattleControl : BattleControl
 {
     public unsafe BattleModel DataModel {[CallerCount(96)][CachedScanResults(RefRangeStart = 187110, RefRangeEnd = 187206, XrefRangeStart = 187109, XrefRangeEnd = 187110, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get

@@ -10,7 +10,7 @@ namespace Game.Battle;
 /// Wrapper for the native attack-range action; it carries a player id and a role id, and the work
 /// happens in native code.
 /// </summary>
-public class ShowRoleAttackRangeActionUnit : ActionUnitBase
+public partial class ShowRoleAttackRangeActionUnit : ActionUnitBase
 {
 	private static readonly nint NativeFieldInfoPtr_PlayerId;
 

@@ -11,7 +11,7 @@ namespace Game.Battle;
 /// Wrapper for the native skill-hint action: a role id, a hint object, and two flags stored as
 /// single bytes.
 /// </summary>
-public class ShowSkillHintActionUnit : ActionUnitBase
+public partial class ShowSkillHintActionUnit : ActionUnitBase
 {
 	private static readonly nint NativeFieldInfoPtr_RoleId;
 

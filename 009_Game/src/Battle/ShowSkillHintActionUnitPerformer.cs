@@ -2,7 +2,7 @@ using System.Threading.Tasks;
 
 namespace Game.Battle
 {
-	public class ShowSkillHintActionUnitPerformer : ActionUnitPerformerBase<ShowSkillHintActionUnit>
+	public partial class ShowSkillHintActionUnitPerformer : ActionUnitPerformerBase<ShowSkillHintActionUnit>
 	{
 		public override Il2CppSystem.Threading.Tasks.Task PlayInner(ShowSkillHintActionUnit action, RoguelikeBattleControl control)
 		{
