@@ -363,6 +363,24 @@ namespace Game.Tests
             Assert.Equal((3, RoleSkillCDData.Type.Blessing, 12, piece), performer.m_hintView.Shown);
         }
 
+        /// <summary>The battle-arrow show: the arrow prefab is loaded, an instance is made in the trash, and its
+        /// arrow is set from the unit's attacker to its target.</summary>
+        [Fact]
+        public void BattleArrowIsMadeFromThePrefabBetweenAttackerAndTarget()
+        {
+            UnityEngine.AddressableAssets.Addressables.LoadAssetAsync<GameObject>(BattleCommon.BattleArrowAssetAddress).Result.AddComponent<BattleArrow>();
+            var action = Native<ShowBattleArrowActionUnit>();
+            action.AttackRoleId = 4;
+            action.TargetRoleId = 8;
+            var control = Native<RoguelikeBattleControl>();
+
+            RunUntilDone(async () => await new ShowBattleArrowActionUnitPerformer().PlayInner(action, control));
+
+            var arrows = MonoBehaviourProvider.Get().GetComponentsInChildren<BattleArrow>();
+            var arrow = Assert.Single(arrows);
+            Assert.Equal((4, 8), (arrow.AttackerId, arrow.TargetId));
+        }
+
         /// <summary>The move-signal job: a role answers a move signal whose tile is within its move and the
         /// signal's range, unless the signal's own team holds that tile.</summary>
         [Fact]

@@ -17,7 +17,7 @@ public class ShowBattleArrowActionUnitPerformer : ActionUnitPerformerBase<ShowBa
     /// <returns>一个任务用以表示表现的时长。</returns>
     public override Il2CppSystem.Threading.Tasks.Task PlayInner(ShowBattleArrowActionUnit action, RoguelikeBattleControl control)
     {
-        return ShowArrow(action.AttackerID, action.TargetID);
+        return ShowArrow(action.AttackRoleId, action.TargetRoleId);
     }
 
     /// <summary>
