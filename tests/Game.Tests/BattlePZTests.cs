@@ -381,6 +381,35 @@ namespace Game.Tests
             Assert.Equal((4, 8), (arrow.AttackerId, arrow.TargetId));
         }
 
+        /// <summary>The random summon: one effect is summoned on a free tile within the range of the caster's
+        /// tile; none when every tile in range is taken.</summary>
+        [Fact]
+        public void RandomSummonTakesAFreeTileInRangeOrNone()
+        {
+            var self = Native<SelfTargetRoleComponent>();
+            self.hexTile = new HexTile { X = 3, Y = 3 };
+            var input = Native<SkillInput>();
+            input.Components = new Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, IComponent>();
+            input.Components.Add(Il2CppType.Of<SelfTargetRoleComponent>(), new IComponent(self.Pointer));
+            var around = HexTileUtils.GetTilesArround(self.hexTile, 1, isLimitedRange: true);
+            Assert.Equal(6, around.Count);
+            var roles = new List<BattleRole> { MakeRole(1, 3, 3) };
+            for (int i = 1; i < around.Count; i++) roles.Add(MakeRole(i + 1, around[i].X, around[i].Y));
+            var model = MakePlayers((1, roles.ToArray()));
+            BattleDataHandler.GetInstance().Model = model;
+            // The applier's settings, as its table sets them.
+            var applier = new RandomSummonApplier();
+            typeof(RandomSummonApplier).GetField("_summonEffectId", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(applier, 610);
+            typeof(RandomSummonApplier).GetField("_range", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(applier, 1);
+
+            var summon = Assert.IsType<SummonEffectActionUnit>(Assert.Single(Units<ActionUnitBase>(applier.Execute(model, input))));
+            Assert.Equal((610, 0, around[0]), (summon.EffectId, summon.XOffset, summon.HexTile));
+
+            model.Players[0].Roles.Add(MakeRole(9, around[0].X, around[0].Y));
+            Assert.Empty(applier.Execute(model, input));
+            BattleDataHandler.GetInstance().Model = null;
+        }
+
         /// <summary>The move-signal job: a role answers a move signal whose tile is within its move and the
         /// signal's range, unless the signal's own team holds that tile.</summary>
         [Fact]

@@ -47,3 +47,9 @@ public partial class BattleRole
         State = RoleState.Dead;
     }
 }
+
+/// <summary>The tile the role stands on, as the summoning appliers name it.</summary>
+public partial class BattleRole
+{
+    public HexTile tile => Position;
+}

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Game.Battle
 {
-    public unsafe class GetRandomActionUnit : ActionUnitBase
+    public unsafe partial class GetRandomActionUnit : ActionUnitBase
     {
         private static readonly IntPtr NativeFieldInfoPtr_RandomCount;
 

@@ -11,7 +11,7 @@ namespace Game.Battle
     /// Self-targeting variant; its constructors run the base static setup first, so the base field
     /// handles are ready too.
     /// </summary>
-    public class SelfTargetRoleComponent : TargetRoleComponent
+    public partial class SelfTargetRoleComponent : TargetRoleComponent
     {
         static SelfTargetRoleComponent()
         {

@@ -13,7 +13,7 @@ namespace Game.Tool;
 /// Native-backed container that maps a runtime type to one component instance; the dictionary key
 /// is the type, so it holds at most one component per type.
 /// </summary>
-public class Entity : Il2CppSystem.Object
+public partial class Entity : Il2CppSystem.Object
 {
     public unsafe Dictionary<Il2CppSystem.Type, IComponent> Components
     {
