@@ -410,6 +410,50 @@ namespace Game.Tests
             BattleDataHandler.GetInstance().Model = null;
         }
 
+        static SkillInput InputWith<T>(T component) where T : Il2CppSystem.Object
+        {
+            var input = Native<SkillInput>();
+            input.Components = new Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, IComponent>();
+            input.Components.Add(Il2CppType.Of<T>(), new IComponent(component.Pointer));
+            return input;
+        }
+
+        /// <summary>The buff replacing: on the caster, every round stack of each listed buff becomes one lifetime
+        /// stack of the replacing buff; the taunt border buff becomes the global setting's effect.</summary>
+        [Fact]
+        public void ReplacingBuffsTurnsEachRoundStackIntoALifetimeStack()
+        {
+            var caster = MakeRole(1, 0, 0);
+            var model = MakePlayers((1, new[] { caster }));
+            var self = Native<SelfTargetRoleComponent>();
+            self.TargetRoleId = 1;
+            caster.BattleUnitModel.RoundBuffs[100] = 3;
+            caster.BattleUnitModel.RoundBuffs[8050100] = 1;
+            caster.BattleUnitModel.RoundBuffs[200] = 2;
+            GameGlobalSetting.Instance.parameters.m_tauntBorderSkillEffect = 555;
+            var applier = new ReplaceBuffApplier(900, new[] { 100, 8050100, 300 }, Game.Tool.SkillExcel.SkillTarget.Self);
+
+            var units = Units<ActionUnitBase>(applier.Execute(model, InputWith(self)));
+            units.ForEach(u => u.ExecuteInner(model));
+
+            Assert.Equal(4, units.Count);
+            Assert.Equal(new Dictionary<int, int> { [900] = 3, [555] = 1 }, caster.BattleUnitModel.LifeTimeBuffs);
+            Assert.Equal(new Dictionary<int, int> { [200] = 2 }, caster.BattleUnitModel.RoundBuffs);
+        }
+
+        /// <summary>A buff is not replaced by itself; buff 8050650 replaced by the taunt border buff turns
+        /// into buff 0; others turn into the replacing buff.</summary>
+        [Fact]
+        public void ReplacementFollowsTheBuffsReplacingRules()
+        {
+            var byTaunt = new ReplaceBuffApplier(new[] { 8050650 }, 8050100);
+            Assert.False(byTaunt.CheckReplace(8050100, out _));
+            Assert.True(byTaunt.CheckReplace(8050650, out var zero));
+            Assert.Equal(0, zero);
+            Assert.True(byTaunt.CheckReplace(7, out var other));
+            Assert.Equal(8050100, other);
+        }
+
         /// <summary>The move-signal job: a role answers a move signal whose tile is within its move and the
         /// signal's range, unless the signal's own team holds that tile.</summary>
         [Fact]

@@ -53,3 +53,11 @@ public partial class BattleRole
 {
     public HexTile tile => Position;
 }
+
+/// <summary>The role's buffs by how long they last, made on first use and kept with the role.</summary>
+public partial class BattleRole
+{
+    private BattleUnitModel _battleUnitModel;
+
+    public BattleUnitModel BattleUnitModel => _battleUnitModel ??= new BattleUnitModel(Id);
+}
