@@ -19,6 +19,11 @@ namespace Game.Battle
             GameOver = 1 << 3,
             Playing = 1 << 4,
             Recording = 1 << 5,
+            User = 1 << 6,
+            Running = 1 << 7,
+            WatcherAction = 1 << 8,
+            HardGuideStep = 1 << 9,
+            Prepare = 1 << 10,
         }
 
         public enum Type
