@@ -454,6 +454,22 @@ namespace Game.Tests
             Assert.Equal(8050100, other);
         }
 
+        /// <summary>The slice's proxies joined to the host: a trap's stats is a component that keeps the parent
+        /// stored in its native field, and a proxy performer forwards its play to the host, which runs no
+        /// native body.</summary>
+        [Fact]
+        public void TrapStatsKeepTheirParentAndProxyPerformersForwardToTheHost()
+        {
+            var trap = new GameObject("trap").AddComponent<TrapCharacterStats>();
+            var parent = new GameObject("states").transform;
+            trap._roleStateParent = parent;
+            Assert.Same(parent, trap._roleStateParent);
+            Assert.Same(trap, trap.gameObject.GetComponent<CharacterStats>());
+
+            var unit = new ReplaceRoleActionUnit(new Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<int, int>>());
+            Assert.Null(new ReplaceRoleActionUnitPerformer().PlayInner(unit, Native<RoguelikeBattleControl>()));
+        }
+
         /// <summary>The move-signal job: a role answers a move signal whose tile is within its move and the
         /// signal's range, unless the signal's own team holds that tile.</summary>
         [Fact]
