@@ -49,3 +49,21 @@ public abstract partial class EffectApplierBase
         }
     }
 }
+
+/// <summary>
+/// The tornado summoning of the appliers (SummonTornadoApplier): the roles its target names, under
+/// the second name that applier calls them by, and the unit that summons a tornado on a role.
+/// </summary>
+public abstract partial class EffectApplierBase
+{
+    protected IEnumerable<BattleRole> GetTagets(BattleModel model, SkillInput input)
+    {
+        return GetTargets(model, input);
+    }
+
+    /// <summary>A tornado of the strength summoned by the caster onto the target's tile.</summary>
+    protected IEnumerable<Game.Tool.BattleFrame.IActionUnit> SummonTornado(BattleModel model, SkillInput input, BattleRole caster, BattleRole target, float strength)
+    {
+        yield return new SummonTornadoActionUnit(caster.Id, target.Id, target.Position, strength);
+    }
+}
