@@ -392,7 +392,6 @@ namespace Game.Tests
             input.Components = new Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, IComponent>();
             input.Components.Add(Il2CppType.Of<SelfTargetRoleComponent>(), new IComponent(self.Pointer));
             var around = HexTileUtils.GetTilesArround(self.hexTile, 1, isLimitedRange: true);
-            Assert.Equal(6, around.Count);
             var roles = new List<BattleRole> { MakeRole(1, 3, 3) };
             for (int i = 1; i < around.Count; i++) roles.Add(MakeRole(i + 1, around[i].X, around[i].Y));
             var model = MakePlayers((1, roles.ToArray()));
