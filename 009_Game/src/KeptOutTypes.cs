@@ -8,10 +8,7 @@ namespace Game.Dungeon
     public partial class DungeonContainer : Il2CppSystem.Object
     {
     }
-
 }
-
-
 
 // Dungeon/SingleSectMap.cs (kept out: it needs SingleDungeonMapData's reward lists and its own
 // other part, which no file holds): BigMap, DungeonShowData and the big map UI name it, and the
@@ -29,21 +26,5 @@ namespace Game.Tool
 {
     public partial class EffectPlayer3D : UnityEngine.MonoBehaviour
     {
-    }
-}
-
-// Battle/EffectRange.cs, Battle/HealAttackApplier.cs and Battle/BuffApplier.cs (kept out: they call
-// tables, model, input and role members that no file has): the heal buff, the heal skill's main
-// part and the magic circle hold them as the native objects they are.
-namespace Game.Battle
-{
-    public partial class EffectRange : Il2CppSystem.Object
-    {
-        public EffectRange(System.IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class HealAttackApplier : Il2CppSystem.Object
-    {
-        public HealAttackApplier(System.IntPtr pointer) : base(pointer) { }
     }
 }
