@@ -20,8 +20,6 @@ public abstract partial class EffectApplierBase
         _logDescription = logDescription;
     }
 
-    protected SkillTarget _target => Target;
-
     protected string _logDescription;
 
     /// <summary>The caster for a Self effect, else the roles the effect hit.</summary>

@@ -3,13 +3,11 @@ using System.Collections.Generic;
 namespace Game.Battle;
 
 /// <summary>
-/// What AbsorbAttackEffectApplier reads off its input: the casting role and the values the input
-/// carries by key (IOHelper names the keys).
+/// What AbsorbAttackEffectApplier reads off its input besides the caster (SkillInput.H10.cs): the
+/// values the input carries by key (IOHelper names the keys).
 /// </summary>
 public partial class SkillInput
 {
-    public BattleRole Caster { get; set; }
-
     public Dictionary<string, object> Context { get; } = new Dictionary<string, object>();
 }
 
