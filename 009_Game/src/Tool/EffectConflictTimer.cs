@@ -9,7 +9,7 @@ using Object = UnityEngine.Object;
 
 namespace Game.Tool
 {
-    public class EffectConflictTimer : EffectPlayerTimerBase
+    public partial class EffectConflictTimer : EffectPlayerTimerBase
     {
         //环境效果
         [SerializeField] private Animator _environment;
@@ -24,7 +24,7 @@ namespace Game.Tool
 
         [SerializeField] private float _checkDelayTime;
 
-        public override async Task Play(CancellationToken token)
+        public override async Il2CppSystem.Threading.Tasks.Task Play(Il2CppSystem.Threading.CancellationToken token)
         {
             // With nothing to animate, the base playback is skipped as well.
             if (_environment == null && _title == null && _checkPlayer == null)
@@ -32,7 +32,7 @@ namespace Game.Tool
                 return;
             }
 
-            await base.Play(token);
+            await (base.Play(token) ?? Il2CppSystem.Threading.Tasks.Task.CompletedTask);
 
             // PlayCheck starts without being awaited so its delay runs alongside the title and
             // environment animations; both tasks must end before Play returns.
@@ -102,9 +102,9 @@ namespace Game.Tool
             await _checkPlayer.Play(token);
         }
 
-        public override async Task SetUp(EffectData effectData)
+        public override async Il2CppSystem.Threading.Tasks.Task SetUp(EffectData effectData)
         {
-            await base.SetUp(effectData);
+            await (base.SetUp(effectData) ?? Il2CppSystem.Threading.Tasks.Task.CompletedTask);
 
             if (_checkPlayer != null)
             {

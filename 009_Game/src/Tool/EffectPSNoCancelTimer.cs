@@ -17,7 +17,7 @@ public class EffectPSNoCancelTimer : EffectPlayerTimerBase
     /// <summary>
     /// effectData is ignored and the returned task is already complete.
     /// </summary>
-    public override System.Threading.Tasks.Task SetUp(EffectData effectData)
+    public override Il2CppSystem.Threading.Tasks.Task SetUp(EffectData effectData)
     {
         return Task.CompletedTask;
     }
@@ -25,7 +25,7 @@ public class EffectPSNoCancelTimer : EffectPlayerTimerBase
     /// The token is never read, so cancellation has no effect; the method has no await, so every
     /// system is started before the returned task completes.
     /// </summary>
-    public override async System.Threading.Tasks.Task Play(CancellationToken token)
+    public override async Il2CppSystem.Threading.Tasks.Task Play(Il2CppSystem.Threading.CancellationToken token)
     {
         foreach (var particle in _psList)
         {

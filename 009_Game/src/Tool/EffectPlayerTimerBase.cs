@@ -14,7 +14,7 @@ namespace Game.Tool;
 /// Managed proxy for the native timer base; derived timers override SetUp and Play on the native
 /// side.
 /// </summary>
-public class EffectPlayerTimerBase : MonoBehaviour
+public partial class EffectPlayerTimerBase : MonoBehaviour
 {
     private static readonly IntPtr NativeMethodInfoPtr_SetUp_Public_Abstract_Virtual_New_Task_EffectData_0;
 
