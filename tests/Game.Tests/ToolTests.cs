@@ -1,3 +1,4 @@
+using System.Linq;
 using Game.Tool;
 using Game.Tool.Map;
 using Game.Tool.Signal;
@@ -254,6 +255,46 @@ namespace Game.Tests
             // A card tag holds a card, not text: the text value cannot be read as one.
             Assert.Throws<System.InvalidCastException>(() => TextParser.ParseEffectString("{SpecifyCard:7}", ref tips));
             Assert.Empty(tips);
+        }
+    
+
+        class FirstPick : IRandom
+        {
+            public int Next() => 0;
+        }
+
+        static RewardExcel Reward(int id, int weight, int amount)
+        {
+            return new RewardExcel(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RewardExcel>.NativeClassPtr)) { id = id, weight = weight, value = amount };
+        }
+
+        [Fact]
+        public void RewardFunctionSpendsTheWeightOnRewardsAndGivesThemToThePlayer()
+        {
+            Game.Item.ItemManager.currentPlayerItemController = new Game.Item.PlayerItemController();
+            var pool = new System.Collections.Generic.List<RewardExcel> { Reward(1, 10, 5), Reward(2, 20, 1), Reward(3, 30, 2) };
+
+            // A budget of 40 with the first pick each time: 20 first (it leaves less than the
+            // weight spread), then the cheapest twice.
+            var rewards = RewardFunction.CreateRewards(new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<RewardExcel>> { [7] = pool },
+                new System.Collections.Generic.Dictionary<int, int> { [7] = 40 }, new FirstPick());
+
+            Assert.Equal(new[] { (2, 1), (1, 5), (1, 5) }, rewards.Select(r => (r.Id, r.Value)));
+            Assert.Equal(10, Game.Item.ItemManager.currentPlayerItemController.GetCount(1));
+            Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => RewardFunction.CreateRewards(
+                new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<RewardExcel>>(), new System.Collections.Generic.Dictionary<int, int> { [8] = 10 }, new FirstPick()));
+        }
+
+        [Fact]
+        public void RewardGroupTooSmallForTwoRewardsGivesOneCheapestReward()
+        {
+            Game.Item.ItemManager.currentPlayerItemController = new Game.Item.PlayerItemController();
+            RewardManager.RewardExcelsByGroupDict[90] = new System.Collections.Generic.List<RewardExcel> { Reward(4, 30, 3), Reward(5, 25, 2) };
+
+            var rewards = RewardFunction.CreateRewardsByGroup(new[] { 90 }, 40, 100, new FirstPick());
+
+            Assert.Equal((5, 2), (rewards.Single().Id, rewards.Single().Value));
+            Assert.Equal(2, Game.Item.ItemManager.currentPlayerItemController.GetCount(5));
         }
     }
 }
