@@ -296,5 +296,18 @@ namespace Game.Tests
             Assert.Equal((5, 2), (rewards.Single().Id, rewards.Single().Value));
             Assert.Equal(2, Game.Item.ItemManager.currentPlayerItemController.GetCount(5));
         }
+    
+
+        [Fact]
+        public void RecruitConditionsTestTheRolesCharacterAndWeapon()
+        {
+            var role = new Game.Battle.RecruitRole { Character = Game.Battle.Role.CharacterType.Guerrilla };
+            role._role.WeaponType = WeaponType.Spear;
+
+            Assert.True(new CharacterCondition(Game.Battle.Role.CharacterType.Guerrilla).IsValid(role));
+            Assert.False(new CharacterCondition(Game.Battle.Role.CharacterType.Pioneer).IsValid(role));
+            Assert.False(new WeaponCondition(WeaponType.Sword).IsValid(role));
+            Assert.True(new WeaponCondition(WeaponType.Spear).IsValid(role));
+        }
     }
 }
