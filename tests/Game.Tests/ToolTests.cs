@@ -309,5 +309,23 @@ namespace Game.Tests
             Assert.False(new WeaponCondition(WeaponType.Sword).IsValid(role));
             Assert.True(new WeaponCondition(WeaponType.Spear).IsValid(role));
         }
+    
+
+        [Fact]
+        public void EscapeRunsTheRegisteredActionOnlyWhenNotInTheEscapeMenu()
+        {
+            int runs = 0;
+            var escape = new UnityEngine.InputSystem.InputAction();
+            escape.Enable();
+            escape.performed += EscHandler.Instance.ClickButton;
+            EscHandler.Instance.RegisterAction((System.Action)(() => runs++), true);
+
+            escape.Press();
+            Game.GameFlow.GetGameFlowStateEvent.CurrentOperation = Game.GameFlow.OperationState.EscGetState;
+            escape.Press();
+            Game.GameFlow.GetGameFlowStateEvent.CurrentOperation = Game.GameFlow.OperationState.None;
+
+            Assert.Equal(1, runs);
+        }
     }
 }
