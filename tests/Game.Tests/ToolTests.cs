@@ -327,5 +327,17 @@ namespace Game.Tests
 
             Assert.Equal(1, runs);
         }
+    
+
+        [Fact]
+        public void EffectAudioPlayerPlaysItsSoundWhenItStarts()
+        {
+            var player = new GameObject("HitEffect").AddComponent<EffectAudioPlayer>();
+            player._sfxName = "Hit_Spark";
+
+            FrameRunner.RunFrame();
+
+            Assert.Contains(Game.Audio.SFXManager.Instance.gameObject.GetComponents<AudioSource>(), s => s.clip.name == "Hit_Spark");
+        }
     }
 }

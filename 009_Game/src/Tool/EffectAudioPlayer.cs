@@ -34,7 +34,7 @@ namespace Game.Tool
                 await Task.Delay(TimeSpan.FromSeconds(_delay));
             }
 
-            GameAudioManager.Instance.PlaySfx(_sfxName);
+            SFXManager.Instance.Play(_sfxName);
         }
     }
 }
