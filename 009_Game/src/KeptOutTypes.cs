@@ -23,15 +23,6 @@ namespace Game.Dungeon
     }
 }
 
-// Tool/EffectPlayer3D.cs (kept out: it loads through an item loader and reads effect data members
-// that no file has): the shield controller and shield effect pools hold effect players.
-namespace Game.Tool
-{
-    public partial class EffectPlayer3D : UnityEngine.MonoBehaviour
-    {
-    }
-}
-
 // Battle/CheckCriticalHitHappensActionUnit.cs (kept out: it reads a level config, battle utilities
 // and constants that no file has): its performer (Battle/Game.2.cs) names it.
 namespace Game.Battle

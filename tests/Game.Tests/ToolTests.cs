@@ -339,5 +339,36 @@ namespace Game.Tests
 
             Assert.Contains(Game.Audio.SFXManager.Instance.gameObject.GetComponents<AudioSource>(), s => s.clip.name == "Hit_Spark");
         }
+    
+
+        class RecordingSetter : EffectSetter
+        {
+            public EffectData Seen;
+
+            public override Il2CppSystem.Threading.Tasks.Task SetUp(EffectData data)
+            {
+                Seen = data;
+                return System.Threading.Tasks.Task.CompletedTask;
+            }
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task EffectPlayerPlacesItsEffectSetsUpItsSettersAndStartsItsTimer()
+        {
+            var effect = new GameObject("ConflictEffect");
+            var player = effect.AddComponent<EffectPlayer3D>();
+            effect.AddComponent<EffectConflictTimer>();
+            var setter = new GameObject("Title").AddComponent<RecordingSetter>();
+            setter.transform.SetParent(effect.transform);
+            var data = new EffectData("Conflict") { Name = "Conflict", EffectPosID = 1 };
+
+            await player.SetUp(data);
+            await player.Play(default);
+
+            Assert.Same(data, player.Data);
+            Assert.Same(data, setter.Seen);
+            // Placement 1 puts the loaded effect under the player, beside the setter.
+            Assert.Equal(2, effect.transform.childCount);
+        }
     }
 }

@@ -8,7 +8,7 @@ namespace Game.Tool;
 /// <summary>
 /// Named effect entry that derives from Entity; only the Name field is exposed here.
 /// </summary>
-public class EffectData : Entity
+public partial class EffectData : Entity
 {
     private static readonly IntPtr NativeFieldInfoPtr_Name;
     private static readonly IntPtr NativeMethodInfoPtr_Ctor;

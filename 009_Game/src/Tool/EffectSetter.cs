@@ -7,7 +7,7 @@ namespace Game.Tool;
 /// Base of the effect's setter components: EffectPlayer hands each setter the effect's data through
 /// SetUp, which every setter overrides (the proxies forward it to their native method).
 /// </summary>
-public class EffectSetter : MonoBehaviour
+public partial class EffectSetter : MonoBehaviour
 {
     public EffectSetter(IntPtr pointer) : base(pointer)
     {
