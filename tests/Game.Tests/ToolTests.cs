@@ -370,5 +370,27 @@ namespace Game.Tests
             // Placement 1 puts the loaded effect under the player, beside the setter.
             Assert.Equal(2, effect.transform.childCount);
         }
+    
+
+        [Fact]
+        public async System.Threading.Tasks.Task RolesMiddlePositionAsksTheBattleMapForBothRoles()
+        {
+            var roles = new System.Collections.Generic.Dictionary<int, Game.Battle.RoleBehavior>
+            {
+                [1] = new GameObject("First").AddComponent<Game.Battle.RoleBehavior>(),
+                [2] = new GameObject("Second").AddComponent<Game.Battle.RoleBehavior>(),
+            };
+            roles[2].transform.position = new Vector3(4, 2, 0);
+            AsyncEventSystem<Game.UI.BattleMapGetRoleEvent>.Register(typeof(Game.UI.BattleMapGetRoleEvent), ev =>
+            {
+                ev.Role = roles[ev.RoleId];
+                return System.Threading.Tasks.Task.CompletedTask;
+            });
+
+            var middle = await new EffectRolesMiddlePositionComponent { FirstRoleId = 1, SecondRoleId = 2 }.GetPosition();
+
+            AsyncEventSystem<Game.UI.BattleMapGetRoleEvent>._actionTable.Clear();
+            Assert.Equal(new Vector3(2, 1, 0), middle);
+        }
     }
 }
