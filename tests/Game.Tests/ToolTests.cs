@@ -392,5 +392,23 @@ namespace Game.Tests
             AsyncEventSystem<Game.UI.BattleMapGetRoleEvent>._actionTable.Clear();
             Assert.Equal(new Vector3(2, 1, 0), middle);
         }
+    
+
+        [Fact]
+        public async System.Threading.Tasks.Task TilePositionComponentGetsThePositionOfTheTileTheBattleMapFinds()
+        {
+            var tile = new GameObject("Tile_3_-2").AddComponent<Game.Battle.BattleMapTile>();
+            tile.transform.position = new Vector3(1.5f, -2, 0);
+            AsyncEventSystem<Game.UI.BattleMapGetTileEvent>.Register(typeof(Game.UI.BattleMapGetTileEvent), ev =>
+            {
+                ev.TileObject = ev.Position.X == 3 && ev.Position.Y == -2 ? tile : null;
+                return System.Threading.Tasks.Task.CompletedTask;
+            });
+
+            var position = await new EffectTilePositionComponent { Tile = new Game.Battle.HexTile { X = 3, Y = -2 } }.GetPosition();
+
+            AsyncEventSystem<Game.UI.BattleMapGetTileEvent>._actionTable.Clear();
+            Assert.Equal(new Vector3(1.5f, -2, 0), position);
+        }
     }
 }

@@ -32,11 +32,11 @@ namespace Game.Tool
         {
             var _tile = new BattleMapGetTileEvent(Tile);
 
-            // Read Position only after this await completes, because the battle map supplies the
+            // Read the tile only after this await completes, because the battle map supplies the
             // tile's position in answer to the event.
             await _tile.UniTask;
 
-            return _tile.Position;
+            return _tile.TileObject.transform.position;
         }
     }
 

@@ -203,7 +203,7 @@ public class HideMapTilEvent : Il2CppSystem.Object
 /// <summary>
 /// Carries a hex position in and returns the found tile object out through TileObject.
 /// </summary>
-public class BattleMapGetTileEvent : Il2CppSystem.Object
+public partial class BattleMapGetTileEvent : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_Position;
 
