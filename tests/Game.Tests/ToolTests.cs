@@ -410,5 +410,36 @@ namespace Game.Tests
             AsyncEventSystem<Game.UI.BattleMapGetTileEvent>._actionTable.Clear();
             Assert.Equal(new Vector3(1.5f, -2, 0), position);
         }
+    
+
+        [Fact]
+        public async System.Threading.Tasks.Task FlipSetterMirrorsItsPartsWhenTheCasterFacesLeft()
+        {
+            var setter = new GameObject("Slash").AddComponent<EffectFlipZSetter>();
+            setter._flipTargets = new[] { new GameObject("Blade").transform };
+            setter._defaultFaceRight = new Vector3(1, 2, 1);
+            var data = new EffectData("Slash");
+            data._position.Set(EParameterName.FaceDirection, Game.Battle.BattleRole.FaceDirection.Left);
+
+            await setter.SetupData(data);
+
+            Assert.Equal(new Vector3(-1, -2, -1), setter._flipTargets[0].localScale);
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task FlyPlayerWithoutParticlesHidesItsEffect()
+        {
+            var effect = new GameObject("Arrow");
+            var flyItem = new GameObject("ArrowHead");
+            flyItem.transform.SetParent(effect.transform);
+            var player = effect.AddComponent<EffectFlyPlayer>();
+            player._flyItem = flyItem.transform;
+            player.EffectDataComponent = new EffectDataComponent(0.5f, "Arrow");
+
+            await player.Play(default(System.Threading.CancellationToken));
+
+            Assert.True(flyItem.activeSelf);
+            Assert.False(effect.activeSelf);
+        }
     }
 }

@@ -8,7 +8,7 @@ namespace Game.Battle
     /// Base timer whose PassedTime is always 0, so it ends only on cancellation or when Duration is
     /// 0 or less.
     /// </summary>
-    public class AnimationTimer : Il2CppSystem.Object
+    public partial class AnimationTimer : Il2CppSystem.Object
     {
         public float StartTime;
         public float Duration;

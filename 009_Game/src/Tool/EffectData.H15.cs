@@ -2,8 +2,9 @@ using UnityEngine;
 
 namespace Game.Tool;
 
-// What an effect player (EffectPlayer3D) reads from an effect's data: its name, the bullet image it
-// loads (path and loaded sprite) and which of the effect's placements it takes.
+// What an effect player (EffectPlayer3D) and its setters read from an effect's data: its name, the
+// bullet image it loads (path and loaded sprite), which of the effect's placements it takes, and the
+// values it is placed with (facing, caster, sorting).
 public partial class EffectData
 {
     public string name => Name;
@@ -13,4 +14,6 @@ public partial class EffectData
     public Sprite BulletImage { get; set; }
 
     public int EffectPosID { get; set; }
+
+    public EffectParameters _position { get; } = new EffectParameters();
 }

@@ -23,7 +23,7 @@ namespace Game.Tool
         {
         }
 
-        public override async Task SetUp(EffectData data)
+        public override async Il2CppSystem.Threading.Tasks.Task SetUp(EffectData data)
         {
             // Assets load first so the effect is ready before the owning role is looked up.
             await CheckLoadObj();

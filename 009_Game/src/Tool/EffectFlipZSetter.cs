@@ -13,7 +13,7 @@ namespace Game.Tool
         public Transform[] _flipTargets;
         public Vector3 _defaultFaceRight;
 
-        public override async Task SetUp(EffectData data)
+        public override async Il2CppSystem.Threading.Tasks.Task SetUp(EffectData data)
         {
             var dir = await data._position.Get<BattleRole.FaceDirection>(EParameterName.FaceDirection);
             var isDefaultFaceRight = dir == BattleRole.FaceDirection.Right;

@@ -46,7 +46,7 @@ namespace Game.Tool
         {
             _camera = camera;
         }
-        public override async Task SetUp(EffectData effectData)
+        public override async Il2CppSystem.Threading.Tasks.Task SetUp(EffectData effectData)
         {
             var component = this.GetComponent<EffectFlyToRotationComponent>();
             // Without the component, _startPos and _endPos keep their previous values (zero on
@@ -59,7 +59,7 @@ namespace Game.Tool
         }
 
 
-        public override async Task Play(CancellationToken token)
+        public override async Il2CppSystem.Threading.Tasks.Task Play(Il2CppSystem.Threading.CancellationToken token)
         {
             _flyItem.gameObject.SetActive(true);
             if (EffectDataComponent == null)

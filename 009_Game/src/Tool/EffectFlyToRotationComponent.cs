@@ -11,7 +11,7 @@ using UnityEngine;
 
 namespace Game.Tool
 {
-	public class EffectFlyToRotationComponent : Il2CppSystem.Object
+	public partial class EffectFlyToRotationComponent : Il2CppSystem.Object
 	{
 		public unsafe int StartRoleId
 		{

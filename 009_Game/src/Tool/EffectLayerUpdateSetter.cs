@@ -16,7 +16,7 @@ namespace Game.Tool
             Unregister();
         }
 
-        public override async Task SetUp(EffectData data)
+        public override async Il2CppSystem.Threading.Tasks.Task SetUp(EffectData data)
         {
             // Drops any earlier subscription first, so running setup again never adds a second
             // handler.

@@ -1,3 +1,5 @@
+using UnityEngine;
+
 namespace Game.Tool;
 
 /// <summary>
@@ -8,7 +10,7 @@ public class EffectSpriteSetter : EffectSetter
     private SpriteRenderer[]? _spriteRenderers;
     private WeaponImageNameConfig _weaponConfig;
 
-    public override async Task SetUp(EffectData data)
+    public override async Il2CppSystem.Threading.Tasks.Task SetUp(EffectData data)
     {
         var assetName = await this.LoadPicture(data.target);
 

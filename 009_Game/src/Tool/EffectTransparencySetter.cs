@@ -19,7 +19,7 @@ public class EffectTransparencySetter : EffectSetter
         this.StopListenEvents();
     }
 
-    public override async Task SetUp(EffectData data)
+    public override async Il2CppSystem.Threading.Tasks.Task SetUp(EffectData data)
     {
         // Each targeting step re-evaluates visibility through SetClickable.
         ListenEvent(BattleClause.SkillPrepare, this.SetClickable);
