@@ -441,5 +441,32 @@ namespace Game.Tests
             Assert.True(flyItem.activeSelf);
             Assert.False(effect.activeSelf);
         }
+    
+
+        [Fact]
+        public async System.Threading.Tasks.Task TransparencySetterHidesItsParticlesWhileASkillWaitsForATarget()
+        {
+            var setter = new GameObject("Aura").AddComponent<EffectTransparencySetter>();
+            var particles = new GameObject("Glow").AddComponent<ParticleSystem>();
+            // The particle list is a private field the scene fills.
+            typeof(EffectTransparencySetter).GetField("_psList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .SetValue(setter, new[] { particles });
+            await setter.SetupData(new EffectData("Aura"));
+
+            Game.Battle.BattleLogic.Instance.SkillState = Game.Battle.BattleSkillState.CastNotSetTarget;
+            await Game.Battle.BattleLogic.Instance.Reach(Game.Battle.BattleClause.SkillPrepare, null);
+            Assert.False(particles.gameObject.activeSelf);
+
+            Game.Battle.BattleLogic.Instance.SkillState = Game.Battle.BattleSkillState.TargetSet;
+            await Game.Battle.BattleLogic.Instance.Reach(Game.Battle.BattleClause.AfterTargetConfirm, null);
+            Assert.True(particles.gameObject.activeSelf);
+
+            // A disabled setter no longer follows the turn.
+            setter.enabled = false;
+            Game.Battle.BattleLogic.Instance.SkillState = Game.Battle.BattleSkillState.CastNotSetTarget;
+            await Game.Battle.BattleLogic.Instance.Reach(Game.Battle.BattleClause.SetTarget, null);
+            Game.Battle.BattleLogic.Instance.SkillState = Game.Battle.BattleSkillState.None;
+            Assert.True(particles.gameObject.activeSelf);
+        }
     }
 }

@@ -1,12 +1,32 @@
+using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
+using Game.Battle;
 
 namespace Game.Tool;
 
 // How an effect player (EffectPlayer3D) hands a setter the effect's data: the setter keeps it and
-// sets itself up with it.
+// sets itself up with it. A setter may also follow the battle's turn steps until it stops listening.
 public partial class EffectSetter
 {
     protected EffectData _effectData;
+
+    private readonly List<(BattleClause clause, Func<RoleSpineEvent, Task> listener)> _listenings = new List<(BattleClause, Func<RoleSpineEvent, Task>)>();
+
+    protected void ListenEvent(BattleClause clause, Func<RoleSpineEvent, Task> listener)
+    {
+        BattleLogic.Instance.AddListener(clause, listener);
+        _listenings.Add((clause, listener));
+    }
+
+    protected void StopListenEvents()
+    {
+        foreach (var (clause, listener) in _listenings)
+        {
+            BattleLogic.Instance.RemoveListener(clause, listener);
+        }
+        _listenings.Clear();
+    }
 
     public async Task SetupData(EffectData data)
     {

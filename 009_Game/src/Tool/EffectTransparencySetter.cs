@@ -1,3 +1,5 @@
+using System.Threading.Tasks;
+using UnityEngine;
 using Game.Battle;
 
 namespace Game.Tool;
