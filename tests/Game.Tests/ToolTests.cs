@@ -468,5 +468,31 @@ namespace Game.Tests
             Game.Battle.BattleLogic.Instance.SkillState = Game.Battle.BattleSkillState.None;
             Assert.True(particles.gameObject.activeSelf);
         }
+    
+
+        [Fact]
+        public void MovingAgentWalksItsRouteAndTurnsBackAtTheEnd()
+        {
+            var boss = new GameObject("TownBoss");
+            var navigator = new GameObject("Route").AddComponent<MoveRouteNavigator>();
+            navigator.transform.SetParent(boss.transform);
+            var first = new GameObject("Waypoint1").transform;
+            first.position = new Vector3(2, 0, 5);
+            var second = new GameObject("Waypoint2").transform;
+            second.position = new Vector3(4, 1, 5);
+            navigator._routes.Add(new MoveRouteNavigator.Route { waypoints = { first, second } });
+            var agent = boss.AddComponent<MoveCharacterAgent>();
+            agent.bossData.moveSpeed = new Vector2(3, 3);
+
+            agent.InitState(null, null);
+            // The walk keeps the agent's own depth.
+            Assert.Equal(new Vector3(2, 0, 0), boss.transform.position);
+
+            // Half a second after arriving it walks on, and at the last waypoint it turns back.
+            FrameRunner.RunFrames(40);
+            Assert.Equal(new Vector3(4, 1, 0), boss.transform.position);
+            Assert.Equal(-1, agent._moveDirection);
+            Object.Destroy(boss);
+        }
     }
 }

@@ -6,7 +6,7 @@ namespace Game.Tool
     /// Wrapper over a native game object: every member forwards to the native runtime, and no agent
     /// logic runs in this managed class.
     /// </summary>
-    public class CharacterAgent : UnityEngine.MonoBehaviour
+    public partial class CharacterAgent : UnityEngine.MonoBehaviour
     {
         // Metadata: Game.dll - Game.Tool.CharacterAgent
         private static readonly nint NativeFieldInfoPtr__basicStates;

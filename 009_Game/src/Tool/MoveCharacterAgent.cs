@@ -20,7 +20,7 @@ public class MoveCharacterAgent : CharacterAgent
     public int                                 _moveDirection;
     public bool                                _isMoving;
 
-    public override void InitState(RoleSlot slot, List<CharacterAgent> activeAgents)
+    public override void InitState(RoleSlot slot, Il2CppSystem.Collections.Generic.List<CharacterAgent> activeAgents)
     {
         // 移动路线
         MoveRouteNavigator moveRouteNavigator = WorldEntity?.GetComponentInDirectChildren<MoveRouteNavigator>();
@@ -159,7 +159,7 @@ public class MoveCharacterAgent : CharacterAgent
     }
 
 
-    protected override void EndInteraction()
+    public override void EndInteraction()
     {
         base.EndInteraction();
         // 交互结束后，继续正常移动
@@ -181,7 +181,7 @@ public class MoveCharacterAgent : CharacterAgent
         interactTarget = null;
     }
 
-    protected override void ResetAgentState()
+    public override void ResetAgentState()
     {
         base.ResetAgentState();
         agentState = AgentState.Normal;
@@ -190,14 +190,14 @@ public class MoveCharacterAgent : CharacterAgent
         ResetInteractionState();
     }
 
-    protected override void OnDisable()
+    public override void OnDisable()
     {
         base.OnDisable();
         // Resetting on disable kills the tween, so no OnComplete fires on an inactive object.
         ResetAgentState();
     }
 
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         ResetAgentState();
         base.OnDestroy();
