@@ -494,5 +494,29 @@ namespace Game.Tests
             Assert.Equal(-1, agent._moveDirection);
             Object.Destroy(boss);
         }
+    
+
+        [Fact]
+        public async System.Threading.Tasks.Task FlipUpdateSetterFindsTheRoleItsEffectIsAimedAt()
+        {
+            var target = new GameObject("Target").AddComponent<Game.Battle.RoleBehavior>();
+            AsyncEventSystem<Game.UI.BattleMapGetRoleEvent>.Register(typeof(Game.UI.BattleMapGetRoleEvent), ev =>
+            {
+                ev.Role = ev.RoleId == 7 ? target : null;
+                return System.Threading.Tasks.Task.CompletedTask;
+            });
+            var effect = new GameObject("Shockwave");
+            var player = effect.AddComponent<EffectPlayer3D>();
+            var setter = new GameObject("Flip").AddComponent<EffectFlipUpdateSetter>();
+            setter.transform.SetParent(effect.transform);
+            var data = new EffectData("Shockwave") { ParentData = new EffectData("Skill") { TargetOid = 7 } };
+
+            await player.SetUp(data);
+
+            AsyncEventSystem<Game.UI.BattleMapGetRoleEvent>._actionTable.Clear();
+            Assert.Same(target, setter._target);
+            // The lookup event went back to its pool clean.
+            Assert.Null(Game.UI.BattleMapGetRoleEvent.Get().Role);
+        }
     }
 }

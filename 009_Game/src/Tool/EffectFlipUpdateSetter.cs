@@ -32,7 +32,7 @@ namespace Game.Tool
             // be reused and its fields reset.
             var getRoleEv = BattleMapGetRoleEvent.Get();
             getRoleEv.CharaInfoId = data.ParentData.TargetOid;
-            await EventSystem.Instance.SendEventAsync(getRoleEv);
+            await AsyncEventSystem<BattleMapGetRoleEvent>.Trigger(getRoleEv);
             _target = getRoleEv.Role;
             getRoleEv.Recycle();
         }

@@ -28,6 +28,18 @@ public partial class EffectSetter
         _listenings.Clear();
     }
 
+    /// <summary>
+    /// Waits until the effect player this setter belongs to has loaded its effect data.
+    /// </summary>
+    protected async Task CheckLoadObj()
+    {
+        var player = GetComponentInParent<EffectPlayer3D>();
+        while (player != null && player.Data == null)
+        {
+            await Task.Yield();
+        }
+    }
+
     public async Task SetupData(EffectData data)
     {
         _effectData = data;
