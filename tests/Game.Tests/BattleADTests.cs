@@ -200,6 +200,18 @@ namespace Game.Tests
 
             var performer = new AddWorldEventActionUnitPerformer();
             Assert.Null(performer.PlayInner(new AddWorldEventActionUnit((WorldEvent)null), null));
+            Assert.Null(new CheckUpdateAttackTargetActionUnitPerformer().PlayInner(new CheckUpdateAttackTargetActionUnit(), null));
+
+            // The first-target performer sends one get-role event per role on the map, to the host.
+            var control = new RoguelikeBattleControl(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RoguelikeBattleControl>.NativeClassPtr));
+            control.BattleRoles = new Il2CppSystem.Collections.Generic.List<RoleBehavior>();
+            control.BattleRoles.Add(null);
+            Assert.True(new CalculateFirstTargetActionUnitPerformer().PlayInner(new CalculateFirstTargetActionUnit(), control).IsCompleted);
+
+            // The buff applier is the native one: its steps come from the host, which has none.
+            var buffApplier = new BuffApplier(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BuffApplier>.NativeClassPtr));
+            Assert.Null(buffApplier.Execute(model, null));
+            BuffApplier.CheckToSetBuffValue(model, null, null, null);
         }
 
         // A charge unit records where its role's charge ends; a second charge of the same role in
@@ -246,6 +258,196 @@ namespace Game.Tests
             Assert.Equal(20, due.PublicCD);
             Assert.Equal(now, due.LastTimePublicCD);
             Assert.Equal(10, waiting.PublicCD);
+        }
+
+        static AbstractCardBase MakeCard() =>
+            new AbstractCardBase(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbstractCardBase>.NativeClassPtr));
+
+        // Drawing takes cards off the top of the player's deck, one unit a card, and stops when the
+        // deck runs out.
+        [Fact]
+        public void DrawCardInputActionDrawsFromTheTopOfTheDeckUntilItRunsOut()
+        {
+            var player = MakePlayer(10, Player.TeamType.Self);
+            var first = MakeCard();
+            var second = MakeCard();
+            player.CardManager = new CardManager(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CardManager>.NativeClassPtr));
+            player.CardManager.Deck = new Il2CppSystem.Collections.Generic.List<AbstractCardBase>();
+            player.CardManager.Deck.Add(first);
+            player.CardManager.Deck.Add(second);
+            var model = new BattleModel(null, null, new List<Player> { player }, 1);
+
+            var action = new DrawCardInputAction { PlayerId = 10, Count = 1 };
+            Assert.Equal(BattleModel.ModelState.User, action.ExecutableState);
+            Assert.Equal(GameActionResult.Success, action.CheckInner(model));
+            var drawn = action.CreateActionUnitInner(model).Cast<SingleActionUnit>().ToList();
+            Assert.Same(first, Assert.Single(drawn).Card);
+            Assert.IsType<CardBattleVisualObject_DrawAction>(drawn[0].VisualObject);
+
+            // Three asked, one left: one unit, and the deck is empty.
+            Assert.Single(new DrawCardInputAction { PlayerId = 10, Count = 3 }.CreateActionUnitInner(model));
+            Assert.Equal(0, player.CardManager.Deck.Count);
+            Assert.Empty(DrawCardInputAction.DrawNCards(model, 10, 2));
+        }
+
+        // Moving a role onto a tile where another role of its player stands swaps the two; an empty
+        // tile or an unknown role gives no unit.
+        [Fact]
+        public void ChangeRolePositionInputActionSwapsWithTheRoleOnTheTile()
+        {
+            var hero = MakeRole(1, 0, 0);
+            var friend = MakeRole(2, 3, 1);
+            hero.PlayerId = 10;
+            friend.PlayerId = 10;
+            var model = new BattleModel(null, null, new List<Player> { MakePlayer(10, Player.TeamType.Self, hero, friend) }, 1);
+
+            var action = new ChangeRolePositionInputAction(10, 1, new HexTile { X = 3, Y = 1 });
+            Assert.True(action.ExecutableState.HasFlag(BattleModel.ModelState.Running));
+            var unit = Assert.Single(action.CreateActionUnitInner(model));
+            unit.Execute(model);
+            Assert.Equal(new HexTile { X = 3, Y = 1 }, hero.Position);
+            Assert.Equal(new HexTile { X = 0, Y = 0 }, friend.Position);
+
+            Assert.Empty(new ChangeRolePositionInputAction(10, 1, new HexTile { X = 5, Y = 5 }).CreateActionUnitInner(model));
+            Assert.Empty(new ChangeRolePositionInputAction(10, 9, new HexTile { X = 0, Y = 0 }).CreateActionUnitInner(model));
+        }
+
+        // A hit is critical below the base chance plus a step per point of critical over the
+        // receiver's resistance; resistance above critical counts as none, and the points stop at
+        // the ceiling.
+        [Fact]
+        public void CriticalHitCheckComparesTheRollWithTheAttributes()
+        {
+            var model = new BattleModel(null, null, new List<Player>(), 1);
+            var attacker = model.BattleLevelConfig.GetRoleAttributes(1, 1);
+            var receiver = model.BattleLevelConfig.GetRoleAttributes(2, 2);
+            bool Check(int roll)
+            {
+                var unit = new CheckCriticalHitHappensActionUnit { AttackerPlayerId = 1, AttackerRoleId = 1, ReceiverPlayerId = 2, ReceiverRoleId = 2, RandomValue = roll };
+                unit.ExecuteInner(model);
+                return unit.CritcalHappens;
+            }
+
+            attacker.Base[AttributeStringKey.FloorCritical] = 2;
+            attacker.Changes[AttributeStringKey.FloorCritical] = 1;
+            receiver.Base[AttributeStringKey.ResistCritical] = 1;
+            int threshold = BattleConstant.NormalCritical + 2 * BattleConstant.WeaknessCritical;
+            Assert.True(Check(threshold - 1));
+            Assert.False(Check(threshold));
+
+            receiver.Base[AttributeStringKey.ResistCritical] = 50;
+            Assert.True(Check(BattleConstant.NormalCritical - 1));
+            Assert.False(Check(BattleConstant.NormalCritical));
+
+            receiver.Base[AttributeStringKey.ResistCritical] = 0;
+            attacker.Base[AttributeStringKey.FloorCritical] = 1000;
+            int ceiling = BattleConstant.NormalCritical + BattleConstant.Critical * BattleConstant.WeaknessCritical;
+            Assert.True(Check(ceiling - 1));
+            Assert.False(Check(ceiling));
+        }
+
+        // A role keeps a target it may attack; a target that has gone into stealth is dropped, the
+        // target stops listing the role as its attacker and the relations are rebuilt.
+        [Fact]
+        public void CheckUpdateAttackTargetDropsATargetItCannotAttack()
+        {
+            var hero = MakeRole(1, 0, 0);
+            var enemy = MakeRole(2, 1, 0);
+            hero.PlayerId = 10;
+            enemy.PlayerId = 20;
+            enemy.ExecutorTable = new Il2CppSystem.Collections.Generic.Dictionary<int, SkillExecutor>();
+            enemy.ExecutorTable.Add(1, null);
+            var model = new BattleModel(null, null, new List<Player> { MakePlayer(10, Player.TeamType.Self, hero), MakePlayer(20, Player.TeamType.Enemy, enemy) }, 1);
+            hero.AttackTarget = enemy;
+            model.Table.UpdateRelation();
+            Assert.Equal(new[] { hero }, enemy.AttackedList);
+
+            var unit = new CheckUpdateAttackTargetActionUnit { Role = hero };
+            unit.ExecuteInner(model);
+            Assert.Same(enemy, hero.AttackTarget);
+
+            enemy.Stealth = true;
+            unit.ExecuteInner(model);
+            Assert.Null(hero.AttackTarget);
+            Assert.Empty(enemy.AttackedList);
+
+            // Each rule alone forbids the attack.
+            enemy.Stealth = false;
+            Assert.False(unit.CannotAttackTarget(model, hero, enemy));
+            Assert.True(unit.CannotAttackTarget(model, hero, hero));
+            hero.Tags.Add(1117);
+            Assert.True(unit.CannotAttackTarget(model, hero, enemy));
+            hero.Tags.Clear();
+            enemy.ExecutorTable.Clear();
+            Assert.True(unit.CannotAttackTarget(model, hero, enemy));
+        }
+
+        // Each role the effect hit gets the effect's buff at the applier's level, given by the
+        // instigator, one add-buff unit a role in hit order.
+        [Fact]
+        public void ApplyBuffByAffectedRoleCountAddsTheBuffToEachHitRole()
+        {
+            var caster = MakeRole(1, 0, 0);
+            var first = MakeRole(2, 1, 0);
+            var second = MakeRole(3, 2, 0);
+            first.PlayerId = 20;
+            second.PlayerId = 20;
+            var model = new BattleModel(null, null, new List<Player>(), 1);
+            var applier = new ApplyBuffByAffectedRoleCountApplier(7001, new[] { 3, 5 }, default, null) { Instigator = caster };
+            applier.AffectedRoles.Add(first);
+            applier.AffectedRoles.Add(second);
+
+            var buffs = applier.Execute(model, null)
+                .Select(u => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AddBuffActionUnit>(u.Pointer).AddingBuff)
+                .ToList();
+            Assert.Equal(new[] { 2, 3 }, buffs.Select(b => b.RoleId));
+            Assert.All(buffs, b => Assert.Equal((7001, 20, 3), (b.Id, b.PlayerId, b.IntParameter)));
+            Assert.Empty(new ApplyBuffByAffectedRoleCountApplier().Execute(model, null));
+        }
+
+        // A share of each target's current health comes off, at least one point, with a damage
+        // text for each and one pause at the end.
+        [Fact]
+        public void DealDamageRatioTakesAShareOfCurrentHealthAndAtLeastOne()
+        {
+            var strong = MakeRole(1, 0, 0);
+            var weak = MakeRole(2, 1, 0);
+            strong.CurrentHp = 250;
+            weak.CurrentHp = 3;
+            var model = new BattleModel(null, null, new List<Player>(), 1);
+            var applier = new DealDamageRatioApplier { _value = 15 };
+            applier.Target.Add(strong);
+            applier.Target.Add(weak);
+
+            var units = applier.Execute(model, null).ToList();
+            foreach (var unit in units) unit.Execute(model);
+
+            Assert.Equal((213, 2), (strong.CurrentHp, weak.CurrentHp));
+            Assert.Equal(new[] { 37, 1 }, units.OfType<FloatDamageTextUnit>().Select(t => t.Damage));
+            Assert.All(units.OfType<FloatDamageTextUnit>(), t => Assert.Equal(1, t.UnitValue));
+            Assert.IsType<WaitTimeUnit>(units.Last());
+        }
+
+        // A role's stats keep its state and hand it back when it is removed, clearing the shield
+        // through the native shield controller; once destroyed, the controller is gone and a
+        // shield resume only warns.
+        [Fact]
+        public void CharacterStatsHandBackTheirStateAndDropTheShieldOnDestroy()
+        {
+            var stats = new UnityEngine.GameObject("Role").AddComponent<CharacterStats>();
+            var shield = new CharacterShieldController(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterShieldController>.NativeClassPtr));
+            var field = typeof(CharacterStats).GetField("_shieldController", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            field.SetValue(stats, shield);
+            var state = new UnityEngine.GameObject("State").AddComponent<Game.UI.RoleState>();
+
+            stats.SetState(state);
+            stats.InitializeHpAndShield(10, 4, 8);
+            Assert.Same(state, stats.RemoveRoleState());
+            Assert.Null(stats.RoleState);
+
+            UnityEngine.Object.DestroyImmediate(stats.gameObject);
+            Assert.Null(field.GetValue(stats));
+            stats.ResumeShieldEffect(3, CharacterShieldController.ShieldType.Normal);
         }
     }
 }
