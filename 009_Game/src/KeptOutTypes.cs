@@ -19,12 +19,3 @@ namespace Game.Dungeon
     {
     }
 }
-
-// Tool/EffectPlayer3D.cs (kept out: it loads through an item loader and reads effect data members
-// that no file has): the shield controller and shield effect pools hold effect players.
-namespace Game.Tool
-{
-    public partial class EffectPlayer3D : UnityEngine.MonoBehaviour
-    {
-    }
-}
