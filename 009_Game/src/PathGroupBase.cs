@@ -49,7 +49,7 @@ public abstract partial class PathGroupBase : MonoBehaviour
 }
 
 [Serializable]
-public class PathPoint 
+public partial class PathPoint
 {
     public List<Transform> Point;
     public float Duration;

@@ -7,7 +7,7 @@ using Game.Manager;
 using UnityEngine;
 
 [System.Serializable]
-public class SmallWanderPathGroup : PathGroupBase
+public partial class SmallWanderPathGroup : PathGroupBase
 {
     public Transform StartPoint;
 
