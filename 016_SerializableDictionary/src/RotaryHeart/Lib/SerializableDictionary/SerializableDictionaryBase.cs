@@ -3,7 +3,7 @@
 namespace RotaryHeart.Lib.SerializableDictionary {
     // Generated from RotaryHeart.Lib.SerializableDictionary.SerializableDictionaryBase`2
     [System.Serializable]
-    public class SerializableDictionaryBase<TKey, TValue> : DrawableDictionary {
+    public partial class SerializableDictionaryBase<TKey, TValue> : DrawableDictionary {
         // System.Void RotaryHeart.Lib.SerializableDictionary.SerializableDictionaryBase`2::CopyFrom(System.Collections.Generic.IDictionary`2<TKey,TValue> src)
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1153905, RefRangeEnd = 1153906, XrefRangeStart = 1153886, XrefRangeEnd = 1153905, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
