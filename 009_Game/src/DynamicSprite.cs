@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 #pragma warning disable CS0109
-public class DynamicSprite : MonoBehaviour
+public partial class DynamicSprite : MonoBehaviour
 {
 	/// <summary>
 	/// Wraps an already existing native object at this address; no native constructor runs.

@@ -1,4 +1,5 @@
 using DG.Tweening;
+using Game.Tool;
 using MoreMountains.Feedbacks;
 using System;
 using TMPro;
