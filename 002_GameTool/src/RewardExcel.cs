@@ -9,7 +9,7 @@ namespace Game.Tool
     /// Managed proxy for one native reward row; each property reads or writes the native field in
     /// place, so changes are seen by native code at once.
     /// </summary>
-    public class RewardExcel : ExcelBase<int>
+    public partial class RewardExcel : ExcelBase<int>
     {
         private static readonly nint NativeFieldInfoPtr_reward_id;
         private static readonly nint NativeFieldInfoPtr_reward_group;

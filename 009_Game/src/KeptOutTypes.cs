@@ -13,16 +13,6 @@ namespace Game.Dungeon
 
 
 
-// Dungeon/SingleSectMap.cs (kept out: it needs SingleDungeonMapData's reward lists and its own
-// other part, which no file holds): BigMap, DungeonShowData and the big map UI name it, and the
-// proxies hand it to the native runtime.
-namespace Game.Dungeon
-{
-    public partial class SingleSectMap : Il2CppSystem.Object
-    {
-    }
-}
-
 // Tool/EffectPlayer3D.cs (kept out: it loads through an item loader and reads effect data members
 // that no file has): the shield controller and shield effect pools hold effect players.
 namespace Game.Tool

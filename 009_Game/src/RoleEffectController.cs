@@ -8,5 +8,5 @@ public abstract class RoleEffectController : MonoBehaviour
     protected RoleEffectController(System.IntPtr pointer) : base(pointer) { }
     protected RoleEffectController() { }
 
-    public abstract void UpdateEffect(string effectName);
+    public virtual void UpdateEffect(string effectName) { }
 }

@@ -3,7 +3,7 @@ using Game.Item;
 
 namespace Game.Dungeon
 {
-    public class SingleDungeonMapData : Il2CppSystem.Object
+    public partial class SingleDungeonMapData : Il2CppSystem.Object
     {
         public int DungeonId;
         /// <summary>
