@@ -5,7 +5,7 @@ namespace Game.UI;
 /// native object this wrapper points to, and each method forwards to the native method through the
 /// runtime invoke API. The wrapper itself holds no portrait state.
 /// </summary>
-public class PortraitUI : UnityEngine.MonoBehaviour
+public partial class PortraitUI : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// Keys for both the element and height dictionaries. Unity serializes enums by their numeric
