@@ -14,7 +14,7 @@ namespace Game.Tool
 	/// Managed handle over a native listener object. Every member forwards to the native runtime,
 	/// so this wrapper keeps no state of its own beyond the native pointer.
 	/// </summary>
-	public class DirectionInputListener : Il2CppSystem.Object
+	public partial class DirectionInputListener : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Native field and method handles. They stay zero until the static constructor resolves

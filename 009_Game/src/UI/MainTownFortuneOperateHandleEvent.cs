@@ -9,7 +9,7 @@ namespace Game.UI
     /// Wraps a native MainTownFortuneOperateHandleEvent whose DoRegister flag selects register
     /// versus unregister of the fortune controls.
     /// </summary>
-    public class MainTownFortuneOperateHandleEvent : Il2CppSystem.Object
+    public partial class MainTownFortuneOperateHandleEvent : Il2CppSystem.Object
     {
         public unsafe MainTownFortuneOperateHandleEvent(IntPtr pointer) : base(pointer)
         {
