@@ -9,7 +9,7 @@ namespace Game.Battle
 	/// Managed view of the native battle map; every member reads or calls into native memory, so a
 	/// wrapper must not outlive the object it points at.
 	/// </summary>
-	public class MapData : HexMap
+	public partial class MapData : HexMap
 	{
 		[CallerCount(5)]
 		[CachedScanResults(RefRangeStart = 171780, RefRangeEnd = 171785, XrefRangeStart = 171762, XrefRangeEnd = 171780, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -4,7 +4,7 @@ using Il2CppSystem.Threading.Tasks;
 
 namespace Game.Tutorial
 {
-    public abstract class TutorialBattleActionBase : TutorialActionBase
+    public abstract partial class TutorialBattleActionBase : TutorialActionBase
     {
         public RoguelikeBattleControl _battleControl;
         public TutorialBattleActionBase(TutorialActionData data) : base(data) { }

@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using Game.Battle;
 using Game.UI;
 using UnityEngine;
 
