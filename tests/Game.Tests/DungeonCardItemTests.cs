@@ -199,5 +199,44 @@ namespace Game.Tests
             dui.Disposables[0].Dispose();
             Assert.False(Assert.Single(role.PropertyModifier.Entries).Condition());
         }
+            sealed class CountingRandom : Game.Tool.IRandom
+        {
+            int next;
+
+            public int Next() => next++;
+        }
+
+        /// <summary>A sect map rolls its dungeons: how many from its count range, each of type 3 at a level
+        /// from its level range, and the player's data counts the dungeons of each type rolled.</summary>
+        [Fact]
+        public void SectMapRollsItsDungeonsAndThePlayerCountsThem()
+        {
+            var map = new SingleSectMap { MinCount = 1, MaxCount = 3, MinLevel = 4, MaxLevel = 6 };
+            map.RewardPools[3] = new List<Game.Tool.RewardExcel> { new Game.Tool.RewardExcel() };
+            map.RewardCount[3] = 2;
+            var player = new PlayerData();
+
+            map.CreateDungeons(new CountingRandom(), player);
+
+            var dungeon = Assert.Single(map.CurrentDungeons);
+            Assert.Equal(3, dungeon.DungeonType);
+            Assert.Equal(5, dungeon.DungeonId);
+            Assert.Equal(1, player.ForceDropCountsDegree[3]);
+            var copy = map.Clone();
+            Assert.Equal(5, Assert.Single(copy.CurrentDungeons).DungeonId);
+            Assert.NotSame(dungeon, copy.CurrentDungeons[0]);
+        }
+
+        /// <summary>The guided-path step lays the role's next cells on the battle map, in order.</summary>
+        [Fact]
+        public void GuidedPathStepLaysTheCellsOnTheBattleMap()
+        {
+            var step = new TutorialSetRoleNextTickAction(new TutorialActionData());
+
+            step.Execute(null);
+
+            var cells = Game.Battle.BattleMap.Instance.becomeGuideMoveCache;
+            Assert.Equal(new[] { (5f, 1f), (2f, 1f), (2f, 3f), (5f, 4f) }, System.Linq.Enumerable.Select(cells, c => (c.X, c.Y)));
+        }
     }
 }

@@ -167,5 +167,80 @@ namespace Game.Tests
             Assert.Equal(new[] { 105415, 105418 }, player.ActiveEvents.OrderBy(e => e));
             Assert.Equal(8, player.ProcessRankLevel);
         }
+            /// <summary>The small wander group walks a role from the point it stands on along each point's first
+        /// link to the end of the chain.</summary>
+        [Fact]
+        public void SmallWanderGroupWalksTheRoleAlongTheFirstLinks()
+        {
+            var end = new PathPoint { Position = new Vector3(4, 0, 0) };
+            var middle = new PathPoint { Position = new Vector3(2, 0, 0), PathPoints = { end } };
+            var start = new PathPoint { Position = Vector3.zero, PathPoints = { middle } };
+            var group = new GameObject("Wander").AddComponent<SmallWanderPathGroup>();
+            group.Points = new List<PathPoint> { start, middle, end };
+            var role = new GameObject("Walker").AddComponent<Game.Battle.RoleBehavior>();
+            var mover = role.gameObject.AddComponent<Game.Manager.GridMovementController>();
+
+            group.Execute(new List<Game.Battle.RoleBehavior> { role }).Wait();
+
+            Assert.Equal(end.Position, mover.CurrentGridPosition);
+            Assert.Equal(end.Position, role.transform.position);
+        }
+
+        /// <summary>A role standing on no point of the group ends the walk: the roles after it stay put.</summary>
+        [Fact]
+        public void SmallWanderGroupStopsAtARoleOffItsPoints()
+        {
+            var end = new PathPoint { Position = new Vector3(4, 0, 0) };
+            var start = new PathPoint { Position = Vector3.zero, PathPoints = { end } };
+            var group = new GameObject("Wander").AddComponent<SmallWanderPathGroup>();
+            group.Points = new List<PathPoint> { start, end };
+            var lost = new GameObject("Lost").AddComponent<Game.Battle.RoleBehavior>();
+            lost.gameObject.AddComponent<Game.Manager.GridMovementController>().CurrentGridPosition = new Vector3(9, 9, 0);
+            var next = new GameObject("Next").AddComponent<Game.Battle.RoleBehavior>();
+            var nextMover = next.gameObject.AddComponent<Game.Manager.GridMovementController>();
+
+            group.Execute(new List<Game.Battle.RoleBehavior> { lost, next }).Wait();
+
+            Assert.Equal(Vector3.zero, nextMover.CurrentGridPosition);
+        }
+
+        /// <summary>Disabling a fighter clears the looping sounds of its animations, except the loop clip
+        /// itself and the trails.</summary>
+        [Fact]
+        public void FighterAudioClearsEveryLoopButItsOwnClipAndTheTrails()
+        {
+            var fighter = new GameObject("Fighter");
+            var spine = fighter.AddComponent<SpineController>();
+            var attack = new SpineController.AnimationDeriveInfo { audioClipName = "Swing", loopWeaponVoice = true };
+            var trail = new SpineController.AnimationDeriveInfo { audioClipName = "Whoosh", loopWeaponVoice = true };
+            var hum = new SpineController.AnimationDeriveInfo { audioClipName = "Hum", loopWeaponVoice = true };
+            spine.AnimationDeriveInfos["attack"] = attack;
+            spine.AnimationDeriveInfos["attack_trail"] = trail;
+            spine.AnimationDeriveInfos["idle"] = hum;
+            var audio = fighter.AddComponent<RoleSpineAudioController>();
+            audio._loopAudioclipName = "Hum";
+
+            audio.ClearAllLoopingAudio();
+
+            Assert.Equal(string.Empty, attack.audioClipName);
+            Assert.False(attack.loopWeaponVoice);
+            Assert.Equal("Whoosh", trail.audioClipName);
+            Assert.Equal("Hum", hum.audioClipName);
+        }
+
+        /// <summary>The head bone of a model type comes from the config's table; a type not in it has none.</summary>
+        [Fact]
+        public void BoneNameConfigGivesTheHeadBoneOfATypeInItsTable()
+        {
+            var config = ScriptableObject.CreateInstance<BoneNameConfig>();
+            config._headBoneTable = new BoneNameConfig.BoneNameTable();
+            config._headBoneTable._dict = new Il2CppSystem.Collections.Generic.Dictionary<NpcExcel.ModelType, string>();
+            config._headBoneTable._dict.Add(NpcExcel.ModelType.Hero, "bone_head");
+
+            Assert.True(config.TryGetHeadBoneName(NpcExcel.ModelType.Hero, out var bone));
+            Assert.Equal("bone_head", bone);
+            Assert.False(config.TryGetHeadBoneName(NpcExcel.ModelType.Alien, out bone));
+            Assert.Null(bone);
+        }
     }
 }
