@@ -8,7 +8,7 @@ namespace Game
     /// parameter fields apply and the rest are left unused.
     /// </summary>
     [Serializable]
-    public class TutorialActionData : Il2CppSystem.Object
+    public partial class TutorialActionData : Il2CppSystem.Object
     {
         /// <summary>
         /// Values are stored by number in the data, so each explicit number must stay fixed;

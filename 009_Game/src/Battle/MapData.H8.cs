@@ -10,3 +10,15 @@ namespace Game.Battle
         }
     }
 }
+
+namespace Game.Battle
+{
+    public partial class MapData
+    {
+        /// <summary>What a grid of the map holds, as the battle map screen's path search reports it.</summary>
+        public enum GridType
+        {
+            Empty
+        }
+    }
+}

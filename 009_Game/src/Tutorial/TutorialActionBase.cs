@@ -15,7 +15,7 @@ namespace Game.Tutorial
     /// <summary>
     /// 教程操作抽象类
     /// </summary>
-    public abstract class TutorialActionBase : Il2CppSystem.Object, IDisposable
+    public abstract partial class TutorialActionBase : Il2CppSystem.Object, IDisposable
     {
         public TutorialActionData _data;
         public TutorialActionBase(IntPtr pointer) : base(pointer) { }

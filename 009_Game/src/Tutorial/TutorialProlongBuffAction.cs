@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using Game.Battle;
 using Game.UI;
 
 namespace Game.Tutorial

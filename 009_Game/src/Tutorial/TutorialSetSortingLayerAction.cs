@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using Game.Battle;
 using Game.UI;
 
 namespace Game.Tutorial

@@ -362,7 +362,7 @@ namespace Game.UI
 	/// A lookup request: the sender sets RoleId and the receiver is expected to fill Role, which
 	/// stays null until then.
 	/// </summary>
-	public class BattleMapGetRoleEvent : Il2CppSystem.Object
+	public partial class BattleMapGetRoleEvent : Il2CppSystem.Object
 	{
 		// Fields
 		private static readonly nint NativeFieldInfoPtr_RoleId;

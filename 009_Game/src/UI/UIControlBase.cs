@@ -12,7 +12,7 @@ namespace Game.UI
     /// resumed, exited and released as the screen stack changes. Each step does nothing unless
     /// the screen overrides it.
     /// </summary>
-    public abstract class UIControlBase : IUIController
+    public abstract partial class UIControlBase : IUIController
     {
         protected UIControlBase() : base(ClassInjector.DerivedConstructorPointer<UIControlBase>())
         {
