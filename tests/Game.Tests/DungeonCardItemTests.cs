@@ -238,5 +238,32 @@ namespace Game.Tests
             var cells = Game.Battle.BattleMap.Instance.becomeGuideMoveCache;
             Assert.Equal(new[] { (5f, 1f), (2f, 1f), (2f, 3f), (5f, 4f) }, System.Linq.Enumerable.Select(cells, c => (c.X, c.Y)));
         }
+            /// <summary>The prolonged-buff step adds its buff, finds the grid of the marked unit of camp 2, asks
+        /// the map for it, waits for the map's selection of that grid and sets the next step.</summary>
+        [Fact]
+        public void ProlongBuffStepPicksTheMarkedUnitsGridAndSetsTheNextStep()
+        {
+            var camp = new Game.Battle.BattleCtrl.Camp { Id = 2 };
+            camp.Units[1] = new Game.Battle.BattleCtrl.Unit { conf = { Code = "30001A45" }, GridId = 7 };
+            Game.Battle.BattleCtrl.GetBattleInfo().Camps[2] = camp;
+            var map = new Game.UI.UIBattleMap();
+            Game.UI.UIManager.Instance.Push(map).Wait();
+            map.SelectGrid(7);
+            var data = new TutorialActionData();
+            try
+            {
+                new TutorialProlongBuffAction(data).Execute(null);
+
+                Assert.Contains((10001, 0), Game.Battle.BattleCtrl.CheatBuffs);
+                Assert.Equal(7, Game.Battle.BattleMap.Instance.SelectedRoleId);
+                Assert.Equal(3004205, data.NextId);
+                Assert.True(SerializationFunctions.Enabled);
+            }
+            finally
+            {
+                Game.UI.UIManager.Instance.Pop(map).Wait();
+                Game.Battle.BattleCtrl.GetBattleInfo().Camps.Remove(2);
+            }
+        }
     }
 }
