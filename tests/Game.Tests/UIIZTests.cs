@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Game.Battle;
 using Game.UI;
@@ -98,6 +100,215 @@ namespace Game.Tests
 
             await ui.Clear();
             Object.DestroyImmediate(view.gameObject);
+        }
+            [Fact]
+        public async Task OptionScreenRestoresTheStoredVolumesThroughTheAudioManagerWhenLoadingEnds()
+        {
+            var ui = UIManager.Instance;
+            var widgets = new GameObject("OptionUI").AddComponent<OptionUIViewComponent>();
+            widgets._loadingTip_Tmp = new GameObject("Tip").AddComponent<TMPro.TextMeshProUGUI>();
+            var audio = Game.Audio.AudioManager.Instance;
+            audio._mixer = new UnityEngine.Audio.AudioMixer();
+            var option = new OptionUIControl();
+            await ui.Push(option);
+
+            // A loading tip is shown by its key; the loading's end applies the stored volume and clears it.
+            Assert.True(await ui.TriggerEvent(new OpenDisplayLoadingUIEvent { Text = "NoSuchTip" }));
+            Assert.Equal(Game.Tool.CharacterValues.NotFound, widgets._loadingTip_Tmp.text);
+            Game.Tool.GameDataMgr.instance.SetData("Game", ("MusicVolume", 0.5f));
+            Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
+
+            Assert.Equal(0.5f, Game.Audio.CSPData._data.bgmVolume);
+            Assert.True(audio._mixer.GetFloat("BGM", out var bgm));
+            Assert.Equal(-6.02f, bgm, 2);
+            Assert.Equal(string.Empty, widgets._loadingTip_Tmp.text);
+
+            await ui.Clear();
+            Game.Audio.CSPData._data.bgmVolume = 1f;
+            Object.DestroyImmediate(widgets.gameObject);
+            Object.DestroyImmediate(audio.gameObject);
+        }
+
+        [Fact]
+        public async Task OptionScreenFlipsAStoredOnOffSettingOnlyWhenItsStoredValueMatches()
+        {
+            var ui = UIManager.Instance;
+            var widgets = new GameObject("OptionUI").AddComponent<OptionUIViewComponent>();
+            widgets._loadingTip_Tmp = new GameObject("Tip").AddComponent<TMPro.TextMeshProUGUI>();
+            var option = new OptionUIControl();
+            await ui.Push(option);
+            var setting = Game.Tool.SingletonUsing<Game.Tool.GlobalSetting>.Instance;
+            var (vsync, fog, mute) = (setting.Vsync, setting.FogEffectsToggle, setting.MuteAudioInBackground);
+
+            // One stored on/off value is read by several settings: false flips the vsync and is
+            // assigned to muting in the background, but does not flip the fog or the subtitles.
+            Game.Tool.GameDataMgr.instance.SetData("Game", ("Vsync", false));
+            Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
+            Assert.Equal(!vsync, setting.Vsync);
+            Assert.Equal(fog, setting.FogEffectsToggle);
+            Assert.False(setting.MuteAudioInBackground);
+
+            // Only the text "false" flips the scheme intensity.
+            var intensity = setting.ReduceEvilSchemeIntensity;
+            Game.Tool.GameDataMgr.instance.SetData("Game", ("Scheme", "no"));
+            Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
+            Assert.Equal(intensity, setting.ReduceEvilSchemeIntensity);
+            Game.Tool.GameDataMgr.instance.SetData("Game", ("Scheme", "false"));
+            Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
+            Assert.Equal(!intensity, setting.ReduceEvilSchemeIntensity);
+
+            await ui.Clear();
+            setting.MuteAudioInBackground = mute;
+            Object.DestroyImmediate(widgets.gameObject);
+        }
+
+        [Fact]
+        public async Task MessageScreenShowsTheTipsAndClosesTheBoxWhenItsTimeIsUp()
+        {
+            var ui = UIManager.Instance;
+            var view = new GameObject("MessageUI").AddComponent<Game.UI.MessageUIView>();
+            var tips = new GameObject("_tips");
+            tips.transform.SetParent(view.transform);
+            var label = new GameObject("Label").AddComponent<TMPro.TextMeshProUGUI>();
+            label.transform.SetParent(tips.transform);
+            var control = new MessageUIControl();
+
+            // Entering the screen sets the view up with its box closed.
+            await ui.Push(control);
+            Assert.Same(view, control.View);
+            Assert.False(view.gameObject.activeSelf);
+
+            // The box opens with the event's tips and, MessageTime - 1 seconds later, closes again.
+            Game.Manager.GameManager.MessageTime = 1;
+            var open = new Game.Manager.MessageUIEvent { isShow = true, opentips = "Saved" };
+            var handled = ui.TriggerEvent(open);
+            Assert.Equal("Saved", label.text);
+            Assert.True(await handled);
+            Assert.False(view.gameObject.activeSelf);
+            Assert.DoesNotContain(view, PageManager.Pages);
+
+            await ui.Clear();
+            Game.Manager.GameManager.MessageTime = 5;
+            Object.DestroyImmediate(view.gameObject);
+        }
+
+        [Fact]
+        public void SkillPopupOpensAbovePlayerOnlyWhileThePlayerHasControl()
+        {
+            var view = new GameObject("SkillInformationUI").AddComponent<SkillInformationUIView>();
+            view._panel = new GameObject("Panel").AddComponent<RectTransform>();
+            view.gameObject.SetActive(false);
+            var game = Game.Manager.GameManager.Instance;
+
+            // No player on the map: nothing opens.
+            view.OpenUI();
+            Assert.False(view.gameObject.activeSelf);
+
+            game.Player = new GameObject("Player").AddComponent<Game.Manager.GamePlayer>();
+            game.Player.transform.position = new Vector3(2f, 1f, 0f);
+            game.IsPlayerControlLost = true;
+            view.OpenUI();
+            Assert.False(view.gameObject.activeSelf);
+
+            game.IsPlayerControlLost = false;
+            view.OpenUI();
+            Assert.True(view.gameObject.activeSelf);
+            Assert.Equal(new Vector3(2f, 2.6f, 0f), view._panel.position);
+
+            Object.DestroyImmediate(game.Player.gameObject);
+            game.Player = null;
+            Object.DestroyImmediate(view._panel.gameObject);
+            Object.DestroyImmediate(view.gameObject);
+        }
+
+        [Fact]
+        public void PotionSlotCountCheckThrowsWithoutAPotion()
+        {
+            var slot = new GameObject("Potion").AddComponent<SinglePotionItem>();
+            Assert.Throws<NullReferenceException>(() => slot.CheckCount());
+            Object.DestroyImmediate(slot.gameObject);
+        }
+            [Fact]
+        public async Task InnDrawsEachRecruitableRoleOnceAndShowsThemWithTheirEvents()
+        {
+            DataProperty.AllRecruitRoleList[1] = new RecruitRoleData { Id = 1, PlayerHash = "a" };
+            DataProperty.AllRecruitRoleList[2] = new RecruitRoleData { Id = 2, PlayerHash = "b" };
+            DataProperty.AllRecruitRoleList[3] = new RecruitRoleData { Id = 3, PlayerHash = "c" };
+            DataProperty.RecruitRoleStatusMap[1] = true;
+            DataProperty.RecruitRoleStatusMap[2] = true;
+            DataProperty.RecruitRoleStatusMap[3] = false;
+            var highlighted = new List<int>();
+            var spawned = -1;
+            Func<object, object[], Task> highlight = (sender, args) => { highlighted.Add(((RecruitRoleData)args[0]).Id); return Task.CompletedTask; };
+            Func<object, object[], Task> count = (sender, args) => { spawned = (int)args[0]; return Task.CompletedTask; };
+            TriggerRegister.Register(EventName.HeighlightRole, highlight);
+            TriggerRegister.Register(EventName.UpdateSpawnRoleCount, count);
+            var view = new GameObject("InnUI").AddComponent<InnUIView>();
+
+            // Five places but two recruitable roles: each is drawn and highlighted once, the
+            // role that cannot be recruited never.
+            await view.SpawnPlayerRoles();
+            Assert.Equal(new[] { 1, 2 }, highlighted.OrderBy(id => id));
+            Assert.Equal(2, spawned);
+            Assert.Equal(new[] { 1, 2 }, view.ViewPresenter.Roles.Keys.OrderBy(id => id));
+            Assert.Equal(new[] { 1, 2 }, view._roleToEventMap.Keys.OrderBy(id => id));
+
+            // A refresh marks the shown roles its finder picks.
+            await view.UpdateRoleHints(new InnUIRefreshEvent { RoleFinder = id => id == 2 });
+            Assert.Equal(new[] { 2 }, view.ViewPresenter.MarkedRoles);
+            view.RemoveAllRoles();
+            Assert.Empty(view.ViewPresenter.Roles);
+
+            TriggerRegister.Unregister(EventName.HeighlightRole, highlight);
+            TriggerRegister.Unregister(EventName.UpdateSpawnRoleCount, count);
+            DataProperty.AllRecruitRoleList.Clear();
+            DataProperty.RecruitRoleStatusMap.Clear();
+            Object.DestroyImmediate(view.gameObject);
+        }
+
+        [Fact]
+        public void InnSkillAndStoryControllersForwardTheirEventsToTheHost()
+        {
+            var ev = new Game.Tool.IUIEvent(IntPtr.Zero);
+            Assert.Null(new InnUIControl(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InnUIControl>.NativeClassPtr)).HandleEvent(ev));
+            Assert.Null(new SkillInformationUIControl(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkillInformationUIControl>.NativeClassPtr)).HandleEvent(ev));
+            Assert.Null(new StoryEventUIControl(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StoryEventUIControl>.NativeClassPtr)).HandleEvent(ev));
+        }
+            [Fact]
+        public async Task RecruitResultShowsTheWinnersPanelPortraitAndLevelOnlyForAKnownHero()
+        {
+            var view = new GameObject("RecruitGameResultUI").AddComponent<RecruitGameResultUIView>();
+            view._success = new GameObject("Success");
+            view._fail = new GameObject("Fail");
+            view._success.SetActive(false);
+            view._fail.SetActive(false);
+            view._portrait = new GameObject("Portrait").AddComponent<PortraitUI>();
+            view._levelText = new GameObject("Level").AddComponent<TMPro.TextMeshProUGUI>();
+            view._heroNameSuccess = new GameObject("Name").AddComponent<TMPro.TextMeshProUGUI>();
+            view._heroNameFail = new GameObject("NameFail").AddComponent<TMPro.TextMeshProUGUI>();
+            var role = new RecruitRole();
+
+            // A hero the player does not have yet leaves the level text as it was.
+            view._levelText.text = "-";
+            await view.SetResult(role, false);
+            Assert.True(view._fail.activeSelf);
+            Assert.False(view._success.activeSelf);
+            Assert.False(role.IsHeroSelected);
+            Assert.Equal("-", view._levelText.text);
+
+            // A won hero is selected, its portrait shown by its template id, and its level read.
+            Utility.PropertyManager.GetRoleDataInstance().HeroDic[(uint)role.TID] = new Utility.HeroData { Level = 3 };
+            await view.SetResult(role, true);
+            Assert.True(view._success.activeSelf);
+            Assert.True(role.IsHeroSelected);
+            Assert.Equal(role.TID, view._portrait.DisplayedTid);
+            Assert.Equal("Lv.3", view._levelText.text);
+
+            Utility.PropertyManager.GetRoleDataInstance().HeroDic.Clear();
+            foreach (var o in new Component[] { view, view._portrait, view._levelText, view._heroNameSuccess, view._heroNameFail })
+                Object.DestroyImmediate(o.gameObject);
+            Object.DestroyImmediate(view._success);
+            Object.DestroyImmediate(view._fail);
         }
     }
 }
