@@ -16,7 +16,8 @@ namespace Game.Tool
         /// <summary>
         /// The rewards that drop: must-gain rows always, a random row when a roll in [0, 100) is
         /// below its weight; ids in excludeIds never drop. With maxCount at 0 or more, at most that
-        /// many drop. A null list gives an empty one.
+        /// many drop; with fewer than minCount dropped, the first rewards not dropped are added up to
+        /// it. log writes the count. A null list gives an empty one.
         /// </summary>
         public static List<RewardExcel> GetDropRewardsList(List<RewardExcel> rewards, IRandom random, int maxCount, int minCount, List<int> excludeIds, bool log)
         {
@@ -36,6 +37,17 @@ namespace Game.Tool
                     break;
                 }
                 if (reward.Type == (int)RewardExcel.GainRewardType.Must || random.Range(0, 100, null) < reward.weight)
+                {
+                    dropped.Add(reward);
+                }
+            }
+            foreach (var reward in rewards)
+            {
+                if (dropped.Count >= minCount)
+                {
+                    break;
+                }
+                if (!dropped.Contains(reward) && (excludeIds == null || !excludeIds.Contains(reward.Id)))
                 {
                     dropped.Add(reward);
                 }
