@@ -469,6 +469,82 @@ namespace Game.Tests
             Assert.Null(new ReplaceRoleActionUnitPerformer().PlayInner(unit, Native<RoguelikeBattleControl>()));
         }
 
+        static BattleRole Fighter(int id, Player.TeamType team, int x, int y, int hp)
+        {
+            var role = MakeRole(id, x, y);
+            role.Team = team;
+            role.CurrentHp = hp;
+            role.BuffCarrier = Native<BuffCarrier>();
+            role.BuffCarrier.BuffTable = new Il2CppSystem.Collections.Generic.Dictionary<int, Buff>();
+            return role;
+        }
+
+        static void GiveBuff(BattleRole role, int effectType, BattleRole from, string configId)
+        {
+            var buff = Native<Buff>();
+            buff.Id = role.BuffCarrier.BuffTable.Count;
+            buff.EffectType = effectType;
+            buff.FromCharacter = from;
+            buff.config = new BuffConfig { id = configId };
+            role.BuffCarrier.BuffTable.Add(buff.Id, buff);
+        }
+
+        /// <summary>The buff spreading: a killed target's buffs of the listed effect types spread from their
+        /// caster to the living roles of the other side in the range around the caster, but not to a role
+        /// that has a buff of that row already; other buffs and targets not killed spread nothing.</summary>
+        [Fact]
+        public void KilledTargetsBuffsSpreadAroundTheirCaster()
+        {
+            var caster = Fighter(1, Player.TeamType.Self, 3, 3, 10);
+            var around = HexTileUtils.GetTilesArround(caster.Position, 1, isLimitedRange: true);
+            var dead = Fighter(2, Player.TeamType.Enemy, 9, 9, 0);
+            var near = Fighter(3, Player.TeamType.Enemy, around[0].X, around[0].Y, 10);
+            var burning = Fighter(4, Player.TeamType.Enemy, around[1].X, around[1].Y, 10);
+            var fallen = Fighter(5, Player.TeamType.Enemy, around[2].X, around[2].Y, 0);
+            var ally = Fighter(6, Player.TeamType.Self, around[3].X, around[3].Y, 10);
+            var model = MakePlayers((1, new[] { caster, ally }), (2, new[] { dead, near, burning, fallen }));
+            GiveBuff(dead, 7, caster, "burn");
+            GiveBuff(dead, 8, caster, "slow");
+            GiveBuff(burning, 7, caster, "burn");
+            var enemy = Native<EnemyTargetRoleComponent>();
+            enemy.TargetRoleId = 2;
+            var input = InputWith(enemy);
+            input.Caster = caster;
+            var applier = new SpreadOutBuffWhenTargetDeadApplier { _effectRange = new EffectRange { Range = 1 }, _effectTypes = new[] { 7 } };
+            // The applier's target, as its table sets it.
+            typeof(EffectApplierBase).GetProperty("Target").SetValue(applier, Game.Tool.SkillExcel.SkillTarget.Target);
+
+            Assert.Empty(applier.Execute(model, input));
+            input.parameter.deadTargets.Add(2);
+            var units = Units<SpreadBuffActionUnit>(applier.Execute(model, input));
+            units.ForEach(u => u.ExecuteInner(model));
+
+            var unit = Assert.Single(units);
+            Assert.Same(near, unit.Target);
+            var spread = Assert.Single(near.buffs.Values);
+            Assert.Equal(("burn", caster), (spread.config.id, spread.FromCharacter));
+            Assert.Single(burning.buffs.Values);
+        }
+
+        /// <summary>The tornado: each role the applier targets gets a tornado of strength 500 from the input's caster.</summary>
+        [Fact]
+        public void TornadoIsSummonedOnEachTargetedRole()
+        {
+            var caster = MakeRole(1, 0, 0);
+            var target = MakeRole(2, 4, 1);
+            var model = MakePlayers((1, new[] { caster }), (2, new[] { target }));
+            var enemy = Native<EnemyTargetRoleComponent>();
+            enemy.TargetRoleId = 2;
+            var input = InputWith(enemy);
+            input.Caster = caster;
+            var applier = new SummonTornadoApplier();
+            // The applier's target, as its table sets it.
+            typeof(EffectApplierBase).GetProperty("Target").SetValue(applier, Game.Tool.SkillExcel.SkillTarget.Target);
+
+            var tornado = Assert.Single(Units<SummonTornadoActionUnit>(applier.Execute(model, input)));
+            Assert.Equal((1, 2, target.Position, 500f), (tornado.CasterId, tornado.TargetId, tornado.Tile, tornado.Strength));
+        }
+
         /// <summary>The move-signal job: a role answers a move signal whose tile is within its move and the
         /// signal's range, unless the signal's own team holds that tile.</summary>
         [Fact]

@@ -61,3 +61,14 @@ public partial class BattleRole
 
     public BattleUnitModel BattleUnitModel => _battleUnitModel ??= new BattleUnitModel(Id);
 }
+
+/// <summary>The role's id, tile and buffs under the names the spreading applier uses.</summary>
+public partial class BattleRole
+{
+    public int reqId => Id;
+
+    public HexTile pos => Position;
+
+    /// <summary>The buffs the role carries, by their id in its carrier.</summary>
+    public Il2CppSystem.Collections.Generic.Dictionary<int, Buff> buffs => BuffCarrier.BuffTable;
+}

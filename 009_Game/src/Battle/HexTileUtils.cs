@@ -12,16 +12,11 @@ namespace Game.Battle
         public static List<HexTile> GetTilesArround(HexTile center, int range, bool isLimitedRange)
         {
             var tiles = new List<HexTile>();
-            for (int y = center.Y - range; y <= center.Y + range; y++)
+            foreach (HexTile tile in HexTile.ring(center, range, isLimitedRange))
             {
-                for (int x = center.X - range - 1; x <= center.X + range + 1; x++)
+                if (!tile.Equals(center))
                 {
-                    var tile = new HexTile { X = x, Y = y };
-                    int distance = HexTile.Distance(center.Pos, tile.Pos);
-                    if (distance > 0 && (isLimitedRange ? distance <= range : distance == range))
-                    {
-                        tiles.Add(tile);
-                    }
+                    tiles.Add(tile);
                 }
             }
             return tiles;
