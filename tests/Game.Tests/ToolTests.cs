@@ -1,3 +1,4 @@
+using System.Linq;
 using Game.Tool;
 using Game.Tool.Map;
 using Game.Tool.Signal;
@@ -254,6 +255,268 @@ namespace Game.Tests
             // A card tag holds a card, not text: the text value cannot be read as one.
             Assert.Throws<System.InvalidCastException>(() => TextParser.ParseEffectString("{SpecifyCard:7}", ref tips));
             Assert.Empty(tips);
+        }
+    
+
+        class FirstPick : IRandom
+        {
+            public int Next() => 0;
+        }
+
+        static RewardExcel Reward(int id, int weight, int amount)
+        {
+            return new RewardExcel(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RewardExcel>.NativeClassPtr)) { id = id, weight = weight, value = amount };
+        }
+
+        [Fact]
+        public void RewardFunctionSpendsTheWeightOnRewardsAndGivesThemToThePlayer()
+        {
+            Game.Item.ItemManager.currentPlayerItemController = new Game.Item.PlayerItemController();
+            var pool = new System.Collections.Generic.List<RewardExcel> { Reward(1, 10, 5), Reward(2, 20, 1), Reward(3, 30, 2) };
+
+            // A budget of 40 with the first pick each time: 20 first (it leaves less than the
+            // weight spread), then the cheapest twice.
+            var rewards = RewardFunction.CreateRewards(new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<RewardExcel>> { [7] = pool },
+                new System.Collections.Generic.Dictionary<int, int> { [7] = 40 }, new FirstPick());
+
+            Assert.Equal(new[] { (2, 1), (1, 5), (1, 5) }, rewards.Select(r => (r.Id, r.Value)));
+            Assert.Equal(10, Game.Item.ItemManager.currentPlayerItemController.GetCount(1));
+            Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => RewardFunction.CreateRewards(
+                new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<RewardExcel>>(), new System.Collections.Generic.Dictionary<int, int> { [8] = 10 }, new FirstPick()));
+        }
+
+        [Fact]
+        public void RewardGroupTooSmallForTwoRewardsGivesOneCheapestReward()
+        {
+            Game.Item.ItemManager.currentPlayerItemController = new Game.Item.PlayerItemController();
+            RewardManager.RewardExcelsByGroupDict[90] = new System.Collections.Generic.List<RewardExcel> { Reward(4, 30, 3), Reward(5, 25, 2) };
+
+            var rewards = RewardFunction.CreateRewardsByGroup(new[] { 90 }, 40, 100, new FirstPick());
+
+            Assert.Equal((5, 2), (rewards.Single().Id, rewards.Single().Value));
+            Assert.Equal(2, Game.Item.ItemManager.currentPlayerItemController.GetCount(5));
+        }
+    
+
+        [Fact]
+        public void RecruitConditionsTestTheRolesCharacterAndWeapon()
+        {
+            var role = new Game.Battle.RecruitRole { Character = Game.Battle.Role.CharacterType.Guerrilla };
+            role._role.WeaponType = WeaponType.Spear;
+
+            Assert.True(new CharacterCondition(Game.Battle.Role.CharacterType.Guerrilla).IsValid(role));
+            Assert.False(new CharacterCondition(Game.Battle.Role.CharacterType.Pioneer).IsValid(role));
+            Assert.False(new WeaponCondition(WeaponType.Sword).IsValid(role));
+            Assert.True(new WeaponCondition(WeaponType.Spear).IsValid(role));
+        }
+    
+
+        [Fact]
+        public void EscapeRunsTheRegisteredActionOnlyWhenNotInTheEscapeMenu()
+        {
+            int runs = 0;
+            var escape = new UnityEngine.InputSystem.InputAction();
+            escape.Enable();
+            escape.performed += EscHandler.Instance.ClickButton;
+            EscHandler.Instance.RegisterAction((System.Action)(() => runs++), true);
+
+            escape.Press();
+            Game.GameFlow.GetGameFlowStateEvent.CurrentOperation = Game.GameFlow.OperationState.EscGetState;
+            escape.Press();
+            Game.GameFlow.GetGameFlowStateEvent.CurrentOperation = Game.GameFlow.OperationState.None;
+
+            Assert.Equal(1, runs);
+        }
+    
+
+        [Fact]
+        public void EffectAudioPlayerPlaysItsSoundWhenItStarts()
+        {
+            var player = new GameObject("HitEffect").AddComponent<EffectAudioPlayer>();
+            player._sfxName = "Hit_Spark";
+
+            FrameRunner.RunFrame();
+
+            Assert.Contains(Game.Audio.SFXManager.Instance.gameObject.GetComponents<AudioSource>(), s => s.clip.name == "Hit_Spark");
+        }
+    
+
+        class RecordingSetter : EffectSetter
+        {
+            public EffectData Seen;
+
+            public override Il2CppSystem.Threading.Tasks.Task SetUp(EffectData data)
+            {
+                Seen = data;
+                return System.Threading.Tasks.Task.CompletedTask;
+            }
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task EffectPlayerPlacesItsEffectSetsUpItsSettersAndStartsItsTimer()
+        {
+            var effect = new GameObject("ConflictEffect");
+            var player = effect.AddComponent<EffectPlayer3D>();
+            effect.AddComponent<EffectConflictTimer>();
+            var setter = new GameObject("Title").AddComponent<RecordingSetter>();
+            setter.transform.SetParent(effect.transform);
+            var data = new EffectData("Conflict") { Name = "Conflict", EffectPosID = 1 };
+
+            await player.SetUp(data);
+            await player.Play(default);
+
+            Assert.Same(data, player.Data);
+            Assert.Same(data, setter.Seen);
+            // Placement 1 puts the loaded effect under the player, beside the setter.
+            Assert.Equal(2, effect.transform.childCount);
+        }
+    
+
+        [Fact]
+        public async System.Threading.Tasks.Task RolesMiddlePositionAsksTheBattleMapForBothRoles()
+        {
+            var roles = new System.Collections.Generic.Dictionary<int, Game.Battle.RoleBehavior>
+            {
+                [1] = new GameObject("First").AddComponent<Game.Battle.RoleBehavior>(),
+                [2] = new GameObject("Second").AddComponent<Game.Battle.RoleBehavior>(),
+            };
+            roles[2].transform.position = new Vector3(4, 2, 0);
+            AsyncEventSystem<Game.UI.BattleMapGetRoleEvent>.Register(typeof(Game.UI.BattleMapGetRoleEvent), ev =>
+            {
+                ev.Role = roles[ev.RoleId];
+                return System.Threading.Tasks.Task.CompletedTask;
+            });
+
+            var middle = await new EffectRolesMiddlePositionComponent { FirstRoleId = 1, SecondRoleId = 2 }.GetPosition();
+
+            AsyncEventSystem<Game.UI.BattleMapGetRoleEvent>._actionTable.Clear();
+            Assert.Equal(new Vector3(2, 1, 0), middle);
+        }
+    
+
+        [Fact]
+        public async System.Threading.Tasks.Task TilePositionComponentGetsThePositionOfTheTileTheBattleMapFinds()
+        {
+            var tile = new GameObject("Tile_3_-2").AddComponent<Game.Battle.BattleMapTile>();
+            tile.transform.position = new Vector3(1.5f, -2, 0);
+            AsyncEventSystem<Game.UI.BattleMapGetTileEvent>.Register(typeof(Game.UI.BattleMapGetTileEvent), ev =>
+            {
+                ev.TileObject = ev.Position.X == 3 && ev.Position.Y == -2 ? tile : null;
+                return System.Threading.Tasks.Task.CompletedTask;
+            });
+
+            var position = await new EffectTilePositionComponent { Tile = new Game.Battle.HexTile { X = 3, Y = -2 } }.GetPosition();
+
+            AsyncEventSystem<Game.UI.BattleMapGetTileEvent>._actionTable.Clear();
+            Assert.Equal(new Vector3(1.5f, -2, 0), position);
+        }
+    
+
+        [Fact]
+        public async System.Threading.Tasks.Task FlipSetterMirrorsItsPartsWhenTheCasterFacesLeft()
+        {
+            var setter = new GameObject("Slash").AddComponent<EffectFlipZSetter>();
+            setter._flipTargets = new[] { new GameObject("Blade").transform };
+            setter._defaultFaceRight = new Vector3(1, 2, 1);
+            var data = new EffectData("Slash");
+            data._position.Set(EParameterName.FaceDirection, Game.Battle.BattleRole.FaceDirection.Left);
+
+            await setter.SetupData(data);
+
+            Assert.Equal(new Vector3(-1, -2, -1), setter._flipTargets[0].localScale);
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task FlyPlayerWithoutParticlesHidesItsEffect()
+        {
+            var effect = new GameObject("Arrow");
+            var flyItem = new GameObject("ArrowHead");
+            flyItem.transform.SetParent(effect.transform);
+            var player = effect.AddComponent<EffectFlyPlayer>();
+            player._flyItem = flyItem.transform;
+            player.EffectDataComponent = new EffectDataComponent(0.5f, "Arrow");
+
+            await player.Play(default(System.Threading.CancellationToken));
+
+            Assert.True(flyItem.activeSelf);
+            Assert.False(effect.activeSelf);
+        }
+    
+
+        [Fact]
+        public async System.Threading.Tasks.Task TransparencySetterHidesItsParticlesWhileASkillWaitsForATarget()
+        {
+            var setter = new GameObject("Aura").AddComponent<EffectTransparencySetter>();
+            var particles = new GameObject("Glow").AddComponent<ParticleSystem>();
+            // The particle list is a private field the scene fills.
+            typeof(EffectTransparencySetter).GetField("_psList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .SetValue(setter, new[] { particles });
+            await setter.SetupData(new EffectData("Aura"));
+
+            Game.Battle.BattleLogic.Instance.SkillState = Game.Battle.BattleSkillState.CastNotSetTarget;
+            await Game.Battle.BattleLogic.Instance.Reach(Game.Battle.BattleClause.SkillPrepare, null);
+            Assert.False(particles.gameObject.activeSelf);
+
+            Game.Battle.BattleLogic.Instance.SkillState = Game.Battle.BattleSkillState.TargetSet;
+            await Game.Battle.BattleLogic.Instance.Reach(Game.Battle.BattleClause.AfterTargetConfirm, null);
+            Assert.True(particles.gameObject.activeSelf);
+
+            // A disabled setter no longer follows the turn.
+            setter.enabled = false;
+            Game.Battle.BattleLogic.Instance.SkillState = Game.Battle.BattleSkillState.CastNotSetTarget;
+            await Game.Battle.BattleLogic.Instance.Reach(Game.Battle.BattleClause.SetTarget, null);
+            Game.Battle.BattleLogic.Instance.SkillState = Game.Battle.BattleSkillState.None;
+            Assert.True(particles.gameObject.activeSelf);
+        }
+    
+
+        [Fact]
+        public void MovingAgentWalksItsRouteAndTurnsBackAtTheEnd()
+        {
+            var boss = new GameObject("TownBoss");
+            var navigator = new GameObject("Route").AddComponent<MoveRouteNavigator>();
+            navigator.transform.SetParent(boss.transform);
+            var first = new GameObject("Waypoint1").transform;
+            first.position = new Vector3(2, 0, 5);
+            var second = new GameObject("Waypoint2").transform;
+            second.position = new Vector3(4, 1, 5);
+            navigator._routes.Add(new MoveRouteNavigator.Route { waypoints = { first, second } });
+            var agent = boss.AddComponent<MoveCharacterAgent>();
+            agent.bossData.moveSpeed = new Vector2(3, 3);
+
+            agent.InitState(null, null);
+            // The walk keeps the agent's own depth.
+            Assert.Equal(new Vector3(2, 0, 0), boss.transform.position);
+
+            // Half a second after arriving it walks on, and at the last waypoint it turns back.
+            FrameRunner.RunFrames(40);
+            Assert.Equal(new Vector3(4, 1, 0), boss.transform.position);
+            Assert.Equal(-1, agent._moveDirection);
+            Object.Destroy(boss);
+        }
+    
+
+        [Fact]
+        public async System.Threading.Tasks.Task FlipUpdateSetterFindsTheRoleItsEffectIsAimedAt()
+        {
+            var target = new GameObject("Target").AddComponent<Game.Battle.RoleBehavior>();
+            AsyncEventSystem<Game.UI.BattleMapGetRoleEvent>.Register(typeof(Game.UI.BattleMapGetRoleEvent), ev =>
+            {
+                ev.Role = ev.RoleId == 7 ? target : null;
+                return System.Threading.Tasks.Task.CompletedTask;
+            });
+            var effect = new GameObject("Shockwave");
+            var player = effect.AddComponent<EffectPlayer3D>();
+            var setter = new GameObject("Flip").AddComponent<EffectFlipUpdateSetter>();
+            setter.transform.SetParent(effect.transform);
+            var data = new EffectData("Shockwave") { ParentData = new EffectData("Skill") { TargetOid = 7 } };
+
+            await player.SetUp(data);
+
+            AsyncEventSystem<Game.UI.BattleMapGetRoleEvent>._actionTable.Clear();
+            Assert.Same(target, setter._target);
+            // The lookup event went back to its pool clean.
+            Assert.Null(Game.UI.BattleMapGetRoleEvent.Get().Role);
         }
     }
 }

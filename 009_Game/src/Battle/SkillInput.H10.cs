@@ -4,13 +4,15 @@ namespace Game.Battle;
 
 /// <summary>
 /// What a hit-based applier reads off its input (KillIfHpLowApplier): the hits as (player id, role
-/// id) pairs and the damage type and source to deal under (the caster is SkillInput.H9b.cs's).
+/// id) pairs, the damage type and source to deal under, and the caster.
 /// </summary>
 public partial class SkillInput
 {
     public List<(int, int)> Hits { get; set; } = new List<(int, int)>();
 
     public int DamageType { get; set; }
+
+    public BattleRole Caster { get; set; }
 
     public int SkillSource { get; set; }
 }
