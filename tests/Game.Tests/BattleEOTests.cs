@@ -304,6 +304,19 @@ namespace Game.Tests
             Assert.Null(copy.RequireInputComponents);
         }
 
+        // The proxy: a talk path group on a scene object hands its roles, pauses and resumes to
+        // the native runtime, which runs no body on the host, so no task comes back.
+        [Fact]
+        public void ATalkPathGroupHandsItsWorkToTheHost()
+        {
+            var group = new UnityEngine.GameObject("talk").AddComponent<Game.Battle.Fortune.TalkPathGroup>();
+            Assert.NotEqual(System.IntPtr.Zero, group.Pointer);
+            Assert.Equal(0, group.RequiredRoleCount);
+            Assert.Null(group.Execute(new List<RoleBehavior>()));
+            Assert.Null(group.Pause(null, null));
+            Assert.Null(group.Resume());
+        }
+
         class SettingsApplier : EffectApplierBase
         {
             public SettingsApplier(int effectId, int[] values) : base(effectId, values, default, "Attack") { }
