@@ -180,6 +180,7 @@ public enum RoleValueType : int
     ChainStrike = 23,
     SpreadAttack = 24,
     Penetration = 25,
+    // Named by MindTechniqueHelper; no native value is known for these.
     hpPercentage = 26,
     lostHpPercentage = 27
 }
