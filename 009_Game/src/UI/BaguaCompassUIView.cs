@@ -63,7 +63,8 @@ public class BaguaCompassUIView : GameUIViewBase
 		// null instance pointer from reaching the native call.
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(compass);
+		// The compass is a plain C# object with no native twin, so the native side receives null.
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr((object)compass as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
 		// The callback may be null. Il2CppObjectBaseToPtr turns a null wrapper into a zero
 		// pointer, so the native side receives null rather than a managed failure.
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(closeCallback);
