@@ -27,7 +27,7 @@ namespace Game.Tool
         public async Task SetData(BattleRoleInfoUIView.BuffData buff)
         {
             EffectExcel effectExcel =
-                GlobalData.Instance.ExcelAllData.GetEffectConfig("SingleBattle",(int)buff.buffId);
+                GlobalData.Instance.ExcelAllData.GetEffectConfig("SingleBattle",(int)buff.Id);
             // Unknown effect id: returns before anything is loaded, leaving icon, marks and text
             // as they were.
             if (effectExcel == null)
