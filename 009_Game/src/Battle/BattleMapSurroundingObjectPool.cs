@@ -9,7 +9,7 @@ namespace Game.Battle
 	/// <summary>
 	/// Holds reusable battle-map scenery objects, pooled per scenery name.
 	/// </summary>
-	public class BattleMapSurroundingObjectPool : Il2CppSystem.Object
+	public partial class BattleMapSurroundingObjectPool : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Keyed by scenery name; each entry owns one addressable pool.

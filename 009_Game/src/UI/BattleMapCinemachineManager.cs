@@ -6,7 +6,7 @@ using UIMgr = Game.UI.UIManager;
 
 namespace Game.UI
 {
-    public class BattleMapCinemachineManager : MonoBehaviour
+    public partial class BattleMapCinemachineManager : MonoBehaviour
     {
         public CinemachineCamera _cinemachineCameraMain;
         public CinemachineCamera _cinemachineCameraSub;
