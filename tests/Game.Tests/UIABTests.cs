@@ -86,5 +86,65 @@ namespace Game.Tests
             handler.Release();
             UnityEngine.Object.DestroyImmediate(go);
         }
+        [Fact]
+        public async Task CompassScreenOpensTheBackButtonOnItsEventAndAgainWhenUncovered()
+        {
+            var ui = new UIManager();
+            var go = new GameObject("BaguaCompassUI");
+            var view = go.AddComponent<BaguaCompassUIView>();
+            var compass = new BaguaCompassUIControl();
+            await ui.Push(compass);
+            Assert.Same(view, compass.View);
+
+            Assert.True(await ui.TriggerEvent(new BaguaCompassUIEvent()));
+            Assert.Equal("BackBtnUI", UIStack.ExclusiveOverlay);
+
+            // A screen on top takes the overlay; popping it uncovers the compass, which reopens it.
+            var cover = new BattleLoadingUIControl();
+            await ui.Push(cover);
+            await UIStack.OpenExclusiveOverlay("Other");
+            await ui.Pop(cover);
+            Assert.Equal("BackBtnUI", UIStack.ExclusiveOverlay);
+
+            // The compass registers by assignment: a second compass screen takes the event over
+            // instead of being refused.
+            var second = new BaguaCompassUIControl();
+            await ui.Push(second);
+            Assert.Same(second, ui.GetController(typeof(BaguaCompassUIEvent)));
+
+            // The plain compass has no native twin; the native set up receives it as null.
+            view.SetUp(new Game.Bagua.BaguaCompass(), null);
+            await ui.Clear();
+            UnityEngine.Object.DestroyImmediate(go);
+        }
+
+        [Fact]
+        public void BlackSmithTreeIconShowsItsLockedOrOpenIconAndOnlyAnOpenOneTakesAClick()
+        {
+            Game.Tool.ConfigSystem.Instance.StartEffectTable[7001] = new Game.Tool.StartEffect { Id = 7001, ItemIconPath = "Forge/Sword-1" };
+            var go = new GameObject("TreeItem");
+            var image = go.AddComponent<UnityEngine.UI.Image>();
+            var item = go.AddComponent<BlackSmithTreeItmeUIView>();
+            typeof(BlackSmithTreeItmeUIView).GetField("_image", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(item, image);
+            var smith = BlackSmithSystem.Instance;
+            smith.OnIconBtnClick(0);
+
+            // A locked icon loads the "-2" picture and ignores clicks.
+            item.SetDate(7001, true);
+            Assert.Equal("Forge/Sword-2.png", image.sprite.name);
+            item.OnPointerClick(null);
+            Assert.Equal(0, smith.SelectedId);
+
+            item.SetDate(7001, false);
+            Assert.Equal("Forge/Sword-1.png", image.sprite.name);
+            item.OnPointerClick(null);
+            Assert.Equal(7001, smith.SelectedId);
+
+            // An id without a start effect row keeps the icon it had, but the item takes the id.
+            item.SetDate(9999, false);
+            Assert.Equal("Forge/Sword-1.png", image.sprite.name);
+            Assert.Equal(9999, item.ID);
+            UnityEngine.Object.DestroyImmediate(go);
+        }
     }
 }
