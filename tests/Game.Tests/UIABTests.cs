@@ -86,6 +86,7 @@ namespace Game.Tests
             handler.Release();
             UnityEngine.Object.DestroyImmediate(go);
         }
+
         [Fact]
         public async Task CompassScreenOpensTheBackButtonOnItsEventAndAgainWhenUncovered()
         {
