@@ -147,5 +147,41 @@ namespace Game.Tests
             Assert.Equal(9999, item.ID);
             UnityEngine.Object.DestroyImmediate(go);
         }
+
+        [Fact]
+        public async Task RecruitBadgeTakesItsColoursFromTheRoleRankAndShowsItsInfoWhileHovered()
+        {
+            var go = new GameObject("RecruitReward");
+            var badge = go.AddComponent<BigMapUIRecruitReward>();
+            badge._icon = new GameObject("Icon").AddComponent<UnityEngine.UI.Image>();
+            badge._gradient = new GameObject("Gradient").AddComponent<UnityEngine.UI.Image>();
+            badge._pattern = new GameObject("Pattern").AddComponent<UnityEngine.UI.Image>();
+            badge._customInfo = new CustomInfoUI("Rank", "Recruit", "A recruited role");
+            badge._gradientColor = new[] { "#FFFFFF", "#FF0000" };
+            // A colour that does not parse leaves the pattern's tint as it was.
+            badge._patternColor = new[] { "#FFFFFF", "not a colour" };
+            var role = new Game.Battle.RecruitRole { RankLevel = 1 };
+
+            await badge.SetUp(role);
+            Assert.Equal("Recruit/ui_zhaomu_ue_touming2", badge._icon.sprite.name);
+            Assert.Equal(Color.red, badge._gradient.color);
+            Assert.Equal(Color.white, badge._pattern.color);
+
+            badge.OnPointerEnter(null);
+            Assert.True(badge._customInfo.IsShown);
+            badge.OnPointerExit(null);
+            Assert.False(badge._customInfo.IsShown);
+
+            // The rank indexes the colour lists: a rank past their end fails the set up.
+            role.RankLevel = 2;
+            await Assert.ThrowsAsync<IndexOutOfRangeException>(() => badge.SetUp(role));
+
+            // Destroying the badge lets go of its sprite and its loader.
+            var loader = badge._spriteLoader;
+            badge.OnDestroy();
+            Assert.Null(badge._spriteLoader);
+            Assert.Null(loader.GetSpriteByName("Recruit/ui_zhaomu_ue_touming2"));
+            UnityEngine.Object.DestroyImmediate(go);
+        }
     }
 }

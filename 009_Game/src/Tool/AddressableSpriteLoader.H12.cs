@@ -5,8 +5,9 @@ using UnityEngine;
 namespace Game.Tool;
 
 /// <summary>
-/// The sprite loads the effect icons and the black smith tree icons call: a load awaited by name,
-/// and a preload that keeps the sprite so it can be read by name afterwards.
+/// The sprite loads the effect icons, the black smith tree icons and the recruit badges call: a
+/// load awaited by name or by atlas and name, and a preload that keeps the sprite so it can be read
+/// by name afterwards until it is unloaded.
 /// </summary>
 public partial class AddressableSpriteLoader
 {
@@ -26,5 +27,22 @@ public partial class AddressableSpriteLoader
     public Sprite GetSpriteByName(string imageName)
     {
         return _preloaded.TryGetValue(imageName, out var sprite) ? sprite : null;
+    }
+
+    /// <summary>Loads the sprite of the atlas and keeps it, as Preload does, under its name.</summary>
+    public async Task<Sprite> LoadAssetAsync(string atlasName, string imageName)
+    {
+        await Preload(atlasName + "/" + imageName);
+        return GetSpriteByName(atlasName + "/" + imageName);
+    }
+
+    /// <summary>Forgets the sprite, so it is no longer read by name.</summary>
+    public void UnloadAsset(Sprite sprite)
+    {
+        foreach (var name in new List<string>(_preloaded.Keys))
+        {
+            if (_preloaded[name] == sprite)
+                _preloaded.Remove(name);
+        }
     }
 }

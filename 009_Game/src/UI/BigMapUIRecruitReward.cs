@@ -49,13 +49,12 @@ namespace Game.UI
         {
             // Each SetUp call provisions a new loader and replaces the previous reference.
             _spriteLoader = AddressableManager.Instance.ProvisionSpriteLoader();
-            Definitions def = role._talent._definitions;
 
             // load icon sprite
             _icon.sprite = await _spriteLoader.LoadAssetAsync("Recruit", "ui_zhaomu_ue_touming2");
 
             // role rank color
-            ApplyRankColors(def.Rank);
+            ApplyRankColors(role.RankLevel);
         }
 
         public virtual void OnPointerEnter(PointerEventData eventData)

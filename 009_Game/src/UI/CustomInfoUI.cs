@@ -10,7 +10,7 @@ namespace Game.UI;
 /// Managed proxy for the native CustomInfoUI data holder; every property reads or writes the native
 /// object's fields directly, so no copy is kept on the managed side.
 /// </summary>
-public class CustomInfoUI : Il2CppSystem.Object
+public partial class CustomInfoUI : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_Title;
 
