@@ -183,5 +183,83 @@ namespace Game.Tests
             Assert.Null(loader.GetSpriteByName("Recruit/ui_zhaomu_ue_touming2"));
             UnityEngine.Object.DestroyImmediate(go);
         }
+
+        static T Child<T>(GameObject parent, string name) where T : Component
+        {
+            var go = new GameObject(name);
+            go.transform.SetParent(parent.transform);
+            return go.AddComponent<T>();
+        }
+
+        [Fact]
+        public async Task CheatPanelInDevelopModeWiresItsButtonsAndItsWinBeatsEveryEnemyANextFrame()
+        {
+            var root = new GameObject("BattleCheatUI");
+            var view = root.AddComponent<BattleCheatUIView>();
+            var panel = new GameObject("ShowDamage");
+            panel.transform.SetParent(root.transform);
+            view._showDamageGO = panel;
+            foreach (var text in new[] { "Show", "ModelLog", "ModelInfo" }) Child<UnityEngine.UI.Text>(panel, text);
+            foreach (var button in new[] { "Win", "WinBattle", "WinDungeon", "ShowDamageBtn", "ShowApproBtn", "ShowModelLogBtn", "CloseBtn", "ReStart" })
+                Child<UnityEngine.UI.Button>(panel, button);
+            var content = new GameObject("Content");
+            content.transform.SetParent(panel.transform);
+            foreach (var part in new[] { "Container", "Damage", "Model", "ModelLog" }) Child<Transform>(content, part);
+            GameObject Part(string name) => panel.transform.Find("Content/" + name).gameObject;
+
+            var fight = new Game.Manager.RoguelikeFightData();
+            var enemy = new Game.Manager.FightRole();
+            var hero = new Game.Manager.FightRole();
+            fight.RoleList[Game.Manager.BattleArmy.EnemyForce].Add(Game.Manager.LogicGroup.Role, enemy);
+            fight.RoleList[Game.Manager.BattleArmy.PlayerForce].Add(Game.Manager.LogicGroup.Role, hero);
+            Game.Manager.GameEntry.Data.Set(fight);
+            var beaten = 0;
+            Action<Game.Manager.MessageServiceData> onBeat = m => beaten++;
+            Game.Manager.GameEntry.Message.Subscribe(Game.Manager.MessageConst.Fight_Force_EnemyBeat, onBeat);
+
+            // Outside develop mode the panel wires nothing; in it, every button gets its handler.
+            Game.Manager.GameEntry.Config.SetConfig("game/comparetype", new Game.Manager.GeneralConfigData { Second = "Release" });
+            await view.OnResume();
+            panel.transform.Find("Win").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+            Assert.False(enemy.IsDestroyed);
+            Game.Manager.GameEntry.Config.SetConfig("game/comparetype", new Game.Manager.GeneralConfigData { Second = "Develop" });
+            await view.OnResume();
+            Assert.True(root.activeSelf);
+
+            panel.transform.Find("ShowApproBtn").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+            Assert.Equal((true, false, true, false), (Part("Container").activeSelf, Part("Damage").activeSelf, Part("Model").activeSelf, Part("ModelLog").activeSelf));
+            panel.transform.Find("CloseBtn").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+            Assert.False(Part("Container").activeSelf);
+            Assert.True(Part("Model").activeSelf);
+
+            // Win destroys the enemies only; the beaten message goes out a frame later.
+            panel.transform.Find("Win").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+            Assert.True(enemy.IsDestroyed);
+            Assert.False(hero.IsDestroyed);
+            Assert.Equal(0, beaten);
+            UnityEngine.FrameRunner.RunFrames(2);
+            Assert.Equal(1, beaten);
+
+            // A battle switched off hides the panel.
+            Game.Manager.GameEntry.Config.SetConfig("BattleState", new Game.Manager.GeneralConfigData { Second = "DisableBattle" });
+            await view.OnResume();
+            Assert.False(root.activeSelf);
+
+            Game.Manager.GameEntry.Message.Unsubscribe(Game.Manager.MessageConst.Fight_Force_EnemyBeat, onBeat);
+            Game.Manager.GameEntry.Config.SetConfig("BattleState", null);
+            Game.Manager.GameEntry.Config.SetConfig("game/comparetype", null);
+            UnityEngine.Object.DestroyImmediate(root);
+        }
+
+        [Fact]
+        public void CheatDamageLineSumsTheStackedIncreasesAndMarksElites()
+        {
+            var damage = new Game.Battle.SkillDamageData(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Game.Battle.SkillDamageData>.NativeClassPtr));
+            damage.DamageStack.AddDamageBuffs["Rage"] = 0.25f;
+            damage.DamageStack.CarryEffectDic[301] = 0.5f;
+            var model = new Game.Battle.BattleModel(null, null, new System.Collections.Generic.List<Game.Battle.Player>(), 1) { Name = "Wolf", IsElite = true };
+
+            Assert.Equal("Name:Wolf(精英怪)\nDamage:0\nType:" + damage.Type + "\n增伤%:75%", BattleCheatUIView.CreateDamageText(damage, model));
+        }
     }
 }

@@ -13,7 +13,7 @@ namespace Game.Battle;
 /// native object's memory directly, so changes are seen by game code at once. FinalDamage and Clone
 /// run the game's own methods rather than managed copies of them.
 /// </summary>
-public class SkillDamageData : DamageData
+public partial class SkillDamageData : DamageData
 {
 	private static readonly IntPtr NativeFieldInfoPtr_ConflictDamageRatio;
 

@@ -252,7 +252,7 @@ namespace Game.UI
             }
             
             //拼接字符串
-            return "Name:" + model.Name + Elite + "\nDamage:" + damage.ResultValue + "\nType:" + damage.Type + "\n增伤%:"+ buff * 100 +"%";
+            return "Name:" + model.Name + Elite + "\nDamage:" + damage.FinalDamage(model) + "\nType:" + damage.Type + "\n增伤%:"+ buff * 100 +"%";
         }
 
         private string CreateAppro(BattleModel model)

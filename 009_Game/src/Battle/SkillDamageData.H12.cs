@@ -1,0 +1,14 @@
+using Game.Tool;
+
+namespace Game.Battle;
+
+/// <summary>
+/// The hit as the battle cheat panel prints it: the damage increases stacked on it and its type
+/// (the role value its base damage comes from).
+/// </summary>
+public partial class SkillDamageData
+{
+	public DamageStack DamageStack { get; } = new DamageStack();
+
+	public RoleValueType Type => BaseDamageSourceType;
+}
