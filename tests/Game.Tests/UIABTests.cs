@@ -261,5 +261,48 @@ namespace Game.Tests
 
             Assert.Equal("Name:Wolf(精英怪)\nDamage:0\nType:" + damage.Type + "\n增伤%:75%", BattleCheatUIView.CreateDamageText(damage, model));
         }
+
+        [Fact]
+        public async Task BigMapChosenPointQueuesTheWayFocusesItAndClosesBackToTheSectMap()
+        {
+            var ui = UIManager.Instance;
+            var go = new GameObject("BigMapUI");
+            var view = go.AddComponent<BigMapUIView>();
+            var tower = go.AddComponent<BigMapUICenterTower>();
+            tower._animator = go.AddComponent<Animator>();
+            view._centerTower = tower;
+            view.ExitMap = tower;
+            var player = new Game.PlayerData();
+            Game.Tool.AccountManager.Instance.CurrentAccount.accountData.playerData = player;
+            var way = player.PlayerMapData.GotoPath;
+            way.Path.Enqueue("Old");
+
+            // A point on another floor: the way is cleared and gets the top floor and the sects.
+            var map = new BigMapUIControl();
+            await ui.Push(map);
+            Assert.Same(view, map.View);
+            var ev = new MapPointEvent { CurrentFloor = 2 };
+            ev.MapFloor.Push(1);
+            ev.MapFloor.Push(3);
+            ev.Path.AddRange(new[] { "Gate", "Hall" });
+            Assert.True(await ui.TriggerEvent(ev));
+            Assert.Equal(new[] { 3 }, way.MapFloor);
+            Assert.Equal(new[] { "Gate", "Hall" }, way.Path);
+            Assert.Same(way, FocusData.Path);
+            Assert.Equal(2, FocusData.Floor);
+            Assert.True(ev.Response.IsSuccess);
+            Assert.False(ui.IsInStack(map));
+            Assert.True(UISystem.IsActiveUI<SectMapUIControl>());
+
+            // A point on the floor in view only clears the way.
+            await ui.Push(map);
+            Assert.True(await ui.TriggerEvent(new MapPointEvent { CurrentFloor = 2 }));
+            Assert.Empty(way.MapFloor);
+            Assert.Empty(way.Path);
+            Assert.False(ui.IsInStack(map));
+
+            await ui.Clear();
+            UnityEngine.Object.DestroyImmediate(go);
+        }
     }
 }

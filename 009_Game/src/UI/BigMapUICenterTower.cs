@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Game.UI;
 
-public class BigMapUICenterTower : MonoBehaviour
+public partial class BigMapUICenterTower : MonoBehaviour
 {
     public Animator _animator;
 

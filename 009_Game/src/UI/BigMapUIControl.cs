@@ -10,7 +10,7 @@ using Random = UnityEngine.Random;
 
 namespace Game.UI
 {
-    public class BigMapUIControl : GameUIControlBase<BigMapUIView>
+    public partial class BigMapUIControl : GameUIControlBase<BigMapUIView>
     {
         public override Game.Tool.UIStorer.UIType UIType => Game.Tool.UIStorer.UIType.BigMapUI;
 

@@ -14,7 +14,7 @@ namespace Game.UI
 	/// A wrapper for the native world-map view. Every member forwards to the runtime object behind
 	/// Pointer, so the state lives natively and not in this managed object.
 	/// </summary>
-	public class BigMapUIView : GameUIViewBase
+	public partial class BigMapUIView : GameUIViewBase
 	{
 		private static readonly IntPtr NativeFieldInfoPtr__dungeonTable;
 

@@ -8,7 +8,7 @@ namespace Game.Tool
 	/// Managed proxy for the native Game.Tool.IUIEvent; it holds only the native pointer, and the
 	/// handlers receive instances of it.
 	/// </summary>
-	public class IUIEvent : Il2CppObjectBase
+	public partial class IUIEvent : Il2CppObjectBase
 	{
 		static IUIEvent()
 		{

@@ -1,0 +1,7 @@
+namespace Game
+{
+    public partial class PlayerData
+    {
+        public PlayerMapData PlayerMapData { get; } = new PlayerMapData();
+    }
+}
