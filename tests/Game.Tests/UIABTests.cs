@@ -304,5 +304,48 @@ namespace Game.Tests
             await ui.Clear();
             UnityEngine.Object.DestroyImmediate(go);
         }
+
+        [Fact]
+        public async Task MapEntranceBuildsTheMapTakesItsSceneryFromThePoolAndThenSetsTheCameraLook()
+        {
+            var root = new GameObject("BattleMapEntrance");
+            var view = root.AddComponent<BattleMapEntranceView>();
+            view._container = new GameObject("Container").transform;
+            view._decorationPoolParent = new GameObject("Decorations").transform;
+            view._cameraVolume = root.AddComponent<UnityEngine.Rendering.Volume>();
+            view._surroundingManager = root.AddComponent<BattleMapSurroudingManager>();
+            view._surroundingPool = new Game.Battle.BattleMapSurroundingObjectPool();
+            // The scenery pool of the "Forest" set already holds one scenery object.
+            var scenery = new GameObject("Forest").AddComponent<BattleMapSurroudingManager>();
+            var forest = new Game.Tool.AddressableObjectPool<BattleMapSurroudingManager>("Forest", null);
+            forest._pools = new System.Collections.Generic.Stack<BattleMapSurroudingManager>();
+            forest._pools.Push(scenery);
+            view._surroundingPool._poolTable = new Il2CppSystem.Collections.Generic.Dictionary<string, Game.Tool.AddressableObjectPool<BattleMapSurroudingManager>>();
+            view._surroundingPool._poolTable["Forest"] = forest;
+
+            var tiles = new Il2CppSystem.Collections.Generic.List<Game.Tool.Map.MapDataContainer.TileData>();
+            foreach (var (x, y) in new[] { (0, 0), (3, 1) })
+            {
+                var tile = new Game.Tool.Map.MapDataContainer.TileData(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Game.Tool.Map.MapDataContainer.TileData>.NativeClassPtr));
+                tile.X = x;
+                tile.Y = y;
+                tile.Width = 1;
+                tile.Height = 1;
+                tiles.Add(tile);
+            }
+            var map = new Game.Tool.Map.MapDataContainer(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Game.Tool.Map.MapDataContainer>.NativeClassPtr));
+            map.MapName = "Gate";
+            map.Tiles = tiles;
+            var look = ScriptableObject.CreateInstance<UnityEngine.Rendering.VolumeProfile>();
+
+            await view.GenerateMap(map, "Forest", look);
+            var built = view._container.Find("Gate");
+            Assert.Same(map, built.GetComponent<Game.Tool.Map.MapLoader>().MapData);
+            // The ground spans four cells across and two down, a hundredth of a unit per cell.
+            Assert.Equal(new Vector3(4 / 100f, 1f, 2 / 100f), built.Find("MapPlane").localScale);
+            Assert.Same(view._decorationPoolParent, scenery.transform.parent);
+            Assert.Same(look, view._cameraVolume.profile);
+            UnityEngine.Object.DestroyImmediate(root);
+        }
     }
 }
