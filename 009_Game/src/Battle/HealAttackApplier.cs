@@ -5,7 +5,7 @@ using Game.Tool.BattleFrame;
 
 namespace Game.Battle;
 
-public class HealAttackApplier
+public partial class HealAttackApplier
 {
     /// <summary>
     /// 判断源属性基准类型
@@ -38,7 +38,7 @@ public class HealAttackApplier
         var heal = healResultComponent.GetHeal(cardInput, model);
         foreach (var targetRefId in cardInput._targetRefIDs)
         {
-            var targetRole = model.GetRoleByRefId(targetRefId);
+            var targetRole = model.GetRole(targetRefId);
             // Targets that have left the battle or lack a heal effect are skipped without
             // producing steps.
             if (targetRole == null)
