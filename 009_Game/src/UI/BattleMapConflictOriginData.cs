@@ -12,7 +12,7 @@ namespace Game.UI
     /// <summary>
     /// 记录冲突需要的数据
     /// </summary>
-    public class BattleMapConflictOriginData : Object
+    public partial class BattleMapConflictOriginData : Object
     {
         /// <summary>
         /// 设置冲突刚开始的数据
@@ -94,7 +94,7 @@ namespace Game.UI
                 gsl.SetSortingOrder(j);
                 data.Role = behavior;
                 data.FaceDirection = input.Direction;
-                data.Layer = gsl.MySortingLayer.Clone() as GameSortingLayerData;
+                data.Layer = gsl.MySortingLayer;
                 // Stats are cloned so later changes to the live role do not alter this snapshot.
                 data.CharacterStats = item.GetComponent<RoleCharacterStatsComponent>().Get<CharacterStats>().Clone() as CharacterStats;
                 // The parent of the live role is stored so it can be put back after the clash.
@@ -131,7 +131,7 @@ namespace Game.UI
                     gsl.SetSortingOrder(enemey.GetComponent<GameSortingLayerBehaviour>().MySortingLayer.SortingOrder);
                     data.Role = behavior;
                     data.FaceDirection = input.Direction;
-                    data.Layer = gsl.MySortingLayer.Clone() as GameSortingLayerData;
+                    data.Layer = gsl.MySortingLayer;
                     data.CharacterStats = enemey.GetComponent<RoleCharacterStatsComponent>().Get<CharacterStats>().Clone() as CharacterStats;
                     data.OriginParent = enemey.transform.parent;
                     data.LoopingAnimation = enemey.GetComponent<AnimationComponent>().LoopingAnimation;

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+namespace Game.UI
+{
+	public partial class BattleMapGetRoleEvent
+	{
+		/// <summary>The group the found roles sit under, where the conflict puts its copies.</summary>
+		public Transform transform { get; set; }
+	}
+}
