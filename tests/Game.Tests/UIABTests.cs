@@ -122,7 +122,7 @@ namespace Game.Tests
         [Fact]
         public void BlackSmithTreeIconShowsItsLockedOrOpenIconAndOnlyAnOpenOneTakesAClick()
         {
-            Game.Tool.ConfigSystem.Instance.StartEffectTable[7001] = new Game.Tool.StartEffect { Id = 7001, ItemIconPath = "Forge/Sword-1" };
+            Game.Tool.ConfigSystem.Instance.StartEffects[7001] = new Game.Tool.StartEffect { Id = 7001, ItemIconPath = "Forge/Sword-1" };
             var go = new GameObject("TreeItem");
             var image = go.AddComponent<UnityEngine.UI.Image>();
             var item = go.AddComponent<BlackSmithTreeItmeUIView>();

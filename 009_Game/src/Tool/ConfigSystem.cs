@@ -13,10 +13,4 @@ namespace Game.Tool
             return StartEffects.TryGetValue(id, out effect);
         }
     }
-
-    /// <summary>An item's start effect config: the path of its icon.</summary>
-    public class StartEffect
-    {
-        public string ItemIconPath;
-    }
 }
