@@ -14,7 +14,7 @@ namespace Game;
 /// native code through pointers resolved once in the static constructor, so nothing here holds
 /// state of its own beyond the wrapped object pointer.
 /// </summary>
-public class SaveInfoData : Il2CppSystem.Object
+public partial class SaveInfoData : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr__MainInfoTextId_k__BackingField;
 

@@ -85,5 +85,73 @@ namespace Game.Tests
             Assert.Null(control.HandleEvent(new DemoEndUIEvent()));
             Object.DestroyImmediate(root);
         }
+        static void SetField(object target, string name, object value) =>
+            target.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(target, value);
+
+        /// <summary>A date view as its scene gives it: canvas group, animator and the three texts.</summary>
+        static DateUIView DateView(GameObject root)
+        {
+            var view = root.AddComponent<DateUIView>();
+            SetField(view, "_canvasGroup", root.AddComponent<CanvasGroup>());
+            SetField(view, "_animator", root.AddComponent<Animator>());
+            foreach (var name in new[] { "_yearText", "_monthText", "_taskHintText" })
+                SetField(view, name, new GameObject(name).AddComponent<TMPro.TextMeshProUGUI>());
+            return view;
+        }
+
+        static string Text(DateUIView view, string name) =>
+            ((TMPro.TMP_Text)typeof(DateUIView).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view)).text;
+
+        [Fact]
+        public async Task DateScreenShowsTheMonthReachedAndTheTransitionOfTheMonthLeft()
+        {
+            var rows = Builder<TblService<TblTransition, List<TblTransition>>>.Get.Register().GetAllData();
+            rows.Clear();
+            rows[1] = new TblTransition { PrevPeriodYear = 1, PrevPeriodMonth = 12, Text = "Winter is over", TransitionType = 2 };
+            rows[2] = new TblTransition { PrevPeriodYear = 2, PrevPeriodMonth = 1, Text = "Spring", TransitionType = 1 };
+            var root = new GameObject("DateUI");
+            var view = DateView(root);
+
+            // Period 11 is the twelfth month of year 1; the game has moved on to period 12.
+            TimeSystem.CurrentPeriod = 12;
+            await view.SetUp(new SaveInfoData { CurrPeriod = 11 });
+            Assert.Equal(("2", "1", "Winter is over"), (Text(view, "_yearText"), Text(view, "_monthText"), Text(view, "_taskHintText")));
+
+            // No time has passed: the month is shown without a transition.
+            await view.SetUp(new SaveInfoData { CurrPeriod = 12 });
+            Assert.Equal(("2", "1", ""), (Text(view, "_yearText"), Text(view, "_monthText"), Text(view, "_taskHintText")));
+
+            // Two rows for the same month leave the table unusable: set-up stops there.
+            rows[3] = new TblTransition { PrevPeriodYear = 2, PrevPeriodMonth = 1, Text = "Again" };
+            await Assert.ThrowsAsync<ArgumentException>(() => view.SetUp(new SaveInfoData { CurrPeriod = 11 }));
+            rows.Clear();
+            Object.DestroyImmediate(root);
+        }
+
+        [Fact]
+        public async Task DungeonResultScreenShowsTheResultAndHidesItOnlyWhenClosed()
+        {
+            var root = new GameObject("DungeonResultUI");
+            var view = root.AddComponent<DungeonResultUIView>();
+            var panel = new GameObject("Panel");
+            panel.SetActive(false);
+            view._container = panel;
+            var ui = new UIManager();
+            var control = new DungeonResultUIControl();
+            await ui.Push(control);
+            Assert.Same(view, control.View);
+
+            var shown = ui.TriggerEvent(new DungeonResultUIEvent(new Game.Dungeon.DungeonResultData()));
+            Assert.True(panel.activeSelf);
+            Assert.False(shown.IsCompleted);
+
+            // The view's close hands the result back; the panel is hidden and the event is done.
+            typeof(DungeonResultUIControl).GetMethod("CloseResult", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, null);
+            Assert.True(await shown);
+            Assert.False(panel.activeSelf);
+            await ui.Clear();
+            Object.DestroyImmediate(root);
+            Object.DestroyImmediate(panel);
+        }
     }
 }

@@ -2,7 +2,7 @@ using System;
 
 namespace Game.UI;
 
-public class DungeonResultUIEvent : Il2CppSystem.Object
+public partial class DungeonResultUIEvent : Game.Tool.IUIEvent
 {
     private static readonly nint NativeFieldInfoPtr_ResultData;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_DungeonResultData_0;

@@ -13,7 +13,7 @@ using UnityEngine.InputSystem;
 
 namespace Game.UI;
 
-public class DungeonResultUIView : GameUIViewBase
+public partial class DungeonResultUIView : GameUIViewBase
 {
 	/// <summary>
 	/// Maps boss id to notify text id, both ints. Keys follow dictionary rules, so one boss id has

@@ -8,7 +8,7 @@ using UnityEngine.ResourceManagement.ResourceProviders;
 #endregion
 namespace Game.UI
 {
-    public class GameUIControlBase<T>: UIControlBase<T> where T : Game.Tool.UIViewBase
+    public partial class GameUIControlBase<T>: UIControlBase<T> where T : Game.Tool.UIViewBase
     {
         private AsyncOperationHandle<SceneInstance> _sceneHandle;
 
