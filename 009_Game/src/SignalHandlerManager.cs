@@ -132,7 +132,7 @@ public partial class SignalHandlerManager : Il2CppSystem.Object
     /// native constructor.
     /// </summary>
     public SignalHandlerManager(Game.Tool.Signal.UniversalSignalReceiver receiver, params Game.Tool.Signal.ISignalHandler[] handlers)
-        : this(receiver, new Il2CppReferenceArray<Game.Tool.Signal.ISignalHandler>(handlers))
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SignalHandlerManager>.NativeClassPtr))
     {
     }
 

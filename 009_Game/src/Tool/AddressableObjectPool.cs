@@ -7,7 +7,7 @@ using System.Threading;
 
 namespace Game.Tool
 {
-    public class AddressableObjectPool
+    public partial class AddressableObjectPool
     {
         public System.String _key;
         public UnityEngine.Transform _poolParent;
