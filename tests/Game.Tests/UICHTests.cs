@@ -153,5 +153,85 @@ namespace Game.Tests
             Object.DestroyImmediate(root);
             Object.DestroyImmediate(panel);
         }
+        /// <summary>A shop view as its scene gives it: the hero's place, three offers and the exit.</summary>
+        static DungeonShopUIView ShopView(GameObject root)
+        {
+            var view = root.AddComponent<DungeonShopUIView>();
+            var hero = new GameObject("HeroPos");
+            new GameObject("Hero").AddComponent<HeroUIControl>().transform.SetParent(hero.transform);
+            view.HeroPos = new[] { hero };
+            view.ItemPos = new GameObject[3][];
+            for (var i = 0; i < 3; i++)
+            {
+                var buy = new GameObject("Buy" + i);
+                buy.AddComponent<Image>();
+                buy.AddComponent<Image>();
+                buy.AddComponent<SelfTouchEvent>();
+                buy.AddComponent<Button>();
+                var reroll = new GameObject("Reroll" + i);
+                reroll.AddComponent<SelfTouchEvent>();
+                reroll.AddComponent<Button>();
+                new GameObject("Price").AddComponent<TextMeshProLocalText>().transform.SetParent(reroll.transform);
+                view.ItemPos[i] = new[] { buy, reroll };
+            }
+            view.ExitBtn = new GameObject("Exit");
+            view.ExitBtn.AddComponent<SelfTouchEvent>();
+            view.ExitBtn.SetActive(false);
+            return view;
+        }
+
+        static async Task Until(Func<bool> done)
+        {
+            for (var i = 0; i < 200 && !done(); i++) await Task.Delay(10);
+            Assert.True(done());
+        }
+
+        [Fact]
+        public async Task DungeonShopBuysTheChosenOffersTheWalletCoversWhenThePlayerLeavesAndConfirms()
+        {
+            var gold = new HtCurrency { Id = 1, Amount = 50 };
+            CurDungeonMgr.BagMaga.Wallet = new List<HtCurrency> { gold };
+            var shop = CurDungeonMgr.CurDungeonProp.ShopMaga;
+            var rogue = CurDungeonMgr.CurDungeonProp.RogueMagica;
+            rogue.RogueBagMaga.Items.Clear();
+            Game.UI.Manager.dungeon.ResetRates = new[] { 5, 10, 20 };
+            for (var id = 1; id <= 3; id++)
+            {
+                var item = new ShopItem { Item = new ShopGoods(), Cur = new HtCurrency { Id = 1, Amount = id * 20 }, Value = id * 20 };
+                shop.Items[id] = item;
+                rogue.RogueConfig.ShopItems[id] = item;
+            }
+            var root = new GameObject("DungeonShopUI");
+            var view = ShopView(root);
+            var ui = new UIManager();
+            var control = new DungeonShopUIControl();
+            var dungeon = new Game.Dungeon.DungeonData();
+            dungeon.ExitFunc = ev => ui.TriggerEvent(ev);
+            control.Notify(dungeon);
+
+            await ui.Push(control);
+            await Until(() => view.ExitBtn.activeSelf);
+            // The shop opens after two rerolls' worth of count: every offer shows the third reroll price.
+            Assert.Equal("20", view.ItemPos[0][1].GetComponentInChildren<TextMeshProLocalText>().text);
+
+            // The player takes the 20 and the 40 offer (40 + 20 > 50) and leaves.
+            view.ItemPos[0][0].GetComponent<SelfTouchEvent>().OnPointerClick(null);
+            view.ItemPos[1][0].GetComponent<SelfTouchEvent>().OnPointerClick(null);
+            view.ExitBtn.GetComponent<SelfTouchEvent>().OnPointerClick(null);
+            Assert.Equal(new List<int> { 1, 2 }, dungeon.CurEventBase.ShopRewards.ItemIds);
+
+            var popup = DialogPopUpMgr.Instance;
+            Assert.Equal("确认要购买物品吗", popup.CurrentText);
+            var buying = popup.Confirm();
+            var leaving = popup.Confirm();
+            await popup.Confirm();
+            await Task.WhenAll(buying, leaving);
+
+            // The first offer is paid for; the second is more than what is left, so it is not bought.
+            Assert.Equal(30, gold.Amount);
+            Assert.Equal(new[] { shop.Items[1].Item }, rogue.RogueBagMaga.Items);
+            Assert.Null(popup.CurrentText);
+            Object.DestroyImmediate(root);
+        }
     }
 }

@@ -21,7 +21,7 @@ namespace Game.UI
         
         public override void Register(Dictionary<System.Type, IUIController> eventTable)
         {
-           
+            eventTable.Add(typeof(DungeonShopUIEvent), this);
         }
 
         public override async Task HandleEvent(IUIEvent ev)
@@ -57,6 +57,7 @@ namespace Game.UI
         public override Task OnEnter()
         {
             // The shop opens with a refresh count of 2; each reroll raises it by one.
+            InitView(UnityEngine.Object.FindAnyObjectByType<DungeonShopUIView>());
             RefreshItems(2);
             
             return Task.CompletedTask;

@@ -2,7 +2,7 @@ using System.Threading;
 
 namespace Game.UI
 {
-    public class DungeonShopUIEvent
+    public partial class DungeonShopUIEvent : DungeonShopEvent
     {
         /// <summary>
         /// Handlers read Token to cancel work when the shop closes.
@@ -20,7 +20,7 @@ namespace Game.UI
         public int CostGold;
     }
 
-    public class DungeonShopEvent : Il2CppSystem.Object
+    public partial class DungeonShopEvent : Game.Tool.IUIEvent
     {
         public DungeonShopEvent() { }
 
