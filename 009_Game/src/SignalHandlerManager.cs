@@ -128,11 +128,10 @@ public partial class SignalHandlerManager : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// The params handlers are wrapped into a native reference array so they can be passed to the
-    /// native constructor.
+    /// The params handlers are wrapped into a native list so they can be stored on the native object.
     /// </summary>
     public SignalHandlerManager(Game.Tool.Signal.UniversalSignalReceiver receiver, params Game.Tool.Signal.ISignalHandler[] handlers)
-        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SignalHandlerManager>.NativeClassPtr))
+        : this(receiver, (System.Collections.Generic.IEnumerable<Game.Tool.Signal.ISignalHandler>)handlers)
     {
     }
 
