@@ -10,7 +10,7 @@ using Object = UnityEngine.Object;
 
 namespace Game;
 
-public class IconConfig : ScriptableObject
+public partial class IconConfig : ScriptableObject
 {
 	[Serializable]
 	public class WeaponIconTable : SerializableDictionaryBase<WeaponType, Sprite>

@@ -233,5 +233,38 @@ namespace Game.Tests
             Assert.Null(popup.CurrentText);
             Object.DestroyImmediate(root);
         }
+        [Fact]
+        public async Task LevelBarShowsThePlayersLevelInItsBadgeColourAndFillsToTheLevelsProgress()
+        {
+            var common = Game.Core.Singleton<UICommon>.Instance;
+            common.LevelThresholds = new List<int> { 100, 200, 400, 800 };
+            var role = Game.Core.Singleton<RoleManager>.Instance.RoleData;
+            (role.oldLevel, role.oldExp, role.Level, role.Exp) = (2, 150, 3, 500);
+            var rows = LubanManager.Instance.Tables.IconConfig._dataMap;
+            for (var level = 1; level <= 4; level++)
+            {
+                var row = ScriptableObject.CreateInstance<IconConfig>();
+                row.LevelColor = new Color(level / 4f, 0f, 0f, 1f);
+                rows[StaticConfig.level * 100 + level - 1] = row;
+            }
+            var root = new GameObject("ExpBar");
+            var bar = root.AddComponent<ExpBarDual>();
+            bar._barWhite = new GameObject("White").AddComponent<Image>();
+            bar._barRed = new GameObject("Red").AddComponent<Image>();
+            bar._levelBG = new GameObject("LevelBG").AddComponent<Image>();
+            bar._levelText = new GameObject("Level").AddComponent<TMPro.TextMeshProUGUI>();
+            bar._barWhite.fillAmount = bar._barRed.fillAmount = 0.5f;
+            bar._levelBG.color = new Color(1f, 1f, 1f, 0.25f);
+
+            bar.SetUp();
+            await Until(() => bar._barRed.fillAmount == 0f);
+
+            // The bar plays from the level held before the gain; the badge takes that level's colour
+            // and keeps its own transparency.
+            Assert.Equal("Lv.2", bar._levelText.text);
+            Assert.Equal(new Color(0.5f, 0f, 0f, 0.25f), bar._levelBG.color);
+            Assert.Equal(0f, bar._barWhite.fillAmount);
+            Object.DestroyImmediate(root);
+        }
     }
 }
