@@ -1,4 +1,5 @@
 using DG.Tweening;
+using Game;
 using Il2CppInterop.Runtime.Attributes;
 using System;
 using System.Linq;
@@ -6,7 +7,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class DialogAnim : MonoBehaviour
+public partial class DialogAnim : MonoBehaviour
 {
 	public RectTransform _spine;
 

@@ -6,6 +6,7 @@ using MyBox;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+namespace Game;
 
 public partial class DialogManager : MonoBehaviour
 {
@@ -31,7 +32,7 @@ public partial class DialogManager : MonoBehaviour
     public DialogAnim _anim;
     private float _baseSpeed;
     private DialogStateMachine _stateMachine;
-    private List<DialogUIDataUnit.DialogCombine> _dialogQueue;
+    private Il2CppSystem.Collections.Generic.List<DialogUIDataUnit.DialogCombine> _dialogQueue;
     private int _currentDialogIndex;
     /// <summary>
     /// One loader per image key, so a character image is loaded once and reused.

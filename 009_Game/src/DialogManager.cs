@@ -7,6 +7,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
+namespace Game;
 
 public partial class DialogManager : MonoBehaviour
 {

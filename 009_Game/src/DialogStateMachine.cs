@@ -18,7 +18,7 @@ namespace Game
 	/// Wraps a native dialog state machine. Every member forwards to the native object, so this
 	/// wrapper holds no state of its own.
 	/// </summary>
-	public class DialogStateMachine : Il2CppSystem.Object
+	public partial class DialogStateMachine : Il2CppSystem.Object
 	{
 		public unsafe DialogState State
 		{

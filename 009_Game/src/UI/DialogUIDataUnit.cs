@@ -4,7 +4,7 @@ namespace Game.UI
     /// Managed wrapper over the native DialogUIDataUnit object; every member reads or calls into
     /// the IL2CPP runtime through pointers resolved once in the static constructor.
     /// </summary>
-    public class DialogUIDataUnit : global::Il2CppSystem.Object
+    public partial class DialogUIDataUnit : global::Il2CppSystem.Object
     {
         /// <summary>
         /// Resolves the class and constructor handle before any instance is made; the class must be
@@ -51,7 +51,7 @@ namespace Game.UI
         /// Native value type pairing a dialogue line with its speaker; the managed side holds it
         /// boxed, so native calls must use the unboxed address.
         /// </summary>
-        public sealed class DialogCombine : global::Il2CppSystem.ValueType
+        public sealed partial class DialogCombine : global::Il2CppSystem.ValueType
         {
             static DialogCombine()
             {
