@@ -83,6 +83,14 @@ namespace Game.Tests
             var control = new CharacterCustomizationUIControl(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterCustomizationUIControl>.NativeClassPtr));
             // No native body runs at the host boundary: the forwarded handler gives no task.
             Assert.Null(control.HandleEvent(new DemoEndUIEvent()));
+
+            // The cut-scene and dialog views: native fields stored, steps forwarded to the host.
+            var cutScene = root.AddComponent<CutSceneUIView>();
+            var dialog = root.AddComponent<DialogUIView>();
+            dialog._renderObject = root;
+            Assert.Same(root, dialog._renderObject);
+            Assert.Null(cutScene.OnEnter());
+            Assert.Null(cutScene.SpeakBubblePool);
             Object.DestroyImmediate(root);
         }
         static void SetField(object target, string name, object value) =>
