@@ -8,7 +8,7 @@ using UnityEngine.UI;
 
 namespace Game.UI;
 
-public class ChestRewardUnit : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
+public partial class ChestRewardUnit : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
 {
 	public Image _icon;
 

@@ -274,5 +274,31 @@ namespace Game.Tests
             Assert.Equal(0f, bar._barWhite.fillAmount);
             Object.DestroyImmediate(root);
         }
+        [Fact]
+        public async Task ChestRewardScreenListsTheRewardsHiddenAndShowsThemWhenWaitedFor()
+        {
+            // The reward entry's prefab as the asset system serves it.
+            var prefab = UnityEngine.AddressableAssets.Addressables.LoadAssetAsync<GameObject>("Addressable/Prefabs/Unit/ChestRewardUnit.prefab").WaitForCompletion();
+            if (prefab.GetComponent<ChestRewardUnit>() == null)
+                prefab.AddComponent<ChestRewardUnit>()._itemCount = prefab.AddComponent<TMPro.TextMeshProUGUI>();
+            var input = new GameObject("PlayerInput");
+            input.AddComponent<UnityEngine.InputSystem.PlayerInput>();
+            input.AddComponent<Game.Tool.PlayerInputManager>();
+            var root = new GameObject("GetChestItemUI");
+            var view = root.AddComponent<GetChestItemUIView>();
+            view._poolParent = new GameObject("Pool").transform;
+            view._contentParent = new GameObject("Content").transform;
+
+            await view.OnEnter();
+            await view.SetUp(new List<Game.Item.RewardData> { new Game.Item.RewardData(), new Game.Item.RewardData() }, true);
+            Assert.Equal(2, view._contentParent.childCount);
+            Assert.False(view._contentParent.GetChild(1).gameObject.activeSelf);
+            Assert.Equal("0", view._contentParent.GetChild(0).GetComponent<ChestRewardUnit>()._itemCount.text);
+
+            await view.WaitForClose();
+            Assert.True(view._contentParent.GetChild(0).gameObject.activeSelf && view._contentParent.GetChild(1).gameObject.activeSelf);
+            Object.DestroyImmediate(root);
+            Object.DestroyImmediate(input);
+        }
     }
 }

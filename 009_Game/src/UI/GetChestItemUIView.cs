@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using DG.Tweening;
 using Game.Item;
+using Game.Audio;
 using Game.Tool;
 using UnityEngine;
 using UnityEngine.Events;
