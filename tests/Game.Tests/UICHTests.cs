@@ -300,5 +300,48 @@ namespace Game.Tests
             Object.DestroyImmediate(root);
             Object.DestroyImmediate(input);
         }
+        [Fact]
+        public async Task HeroPageShowsTheHeroMarksTheDefenderAndListsAtMostSixKillItems()
+        {
+            var data = PlayerDataManager.Instance;
+            data.player.Dread_DefenceID = "7";
+            data.roles = new List<HeroRole>
+            {
+                new HeroRole { HeroID = 7, killenemies = new List<int> { 1, 2 } },
+                new HeroRole { HeroID = 8, killenemies = new List<int> { 1, 2, 1, 2, 1, 2, 1, 2 } },
+            };
+            data.KillItemTypes[1] = 10;
+            data.KillItemTypes[2] = 20;
+            Items.Instance.ByType[10] = new ItemTypeInfo { ItemIconName = "Icon_Bone" };
+            Items.Instance.ByType[20] = new ItemTypeInfo { ItemIconName = "Icon_Horn" };
+            var root = new GameObject("HeroInformationUI");
+            var view = root.AddComponent<HeroInformationUIView>();
+            view._Panel_CurrentGradeChange = new GameObject("Defender");
+            view._Img_Icon = root.AddComponent<Image>();
+            view._Txt_CharName = new GameObject("Name").AddComponent<Text>();
+            view._Txt_CharUnlock = new GameObject("Unlock").AddComponent<Text>();
+            view._Txt_CharText = new GameObject("Text").AddComponent<Text>();
+            view._ItemsGrid = new GameObject("Grid").AddComponent<HeroKillItemGrid>();
+            var ui = new UIManager();
+            var control = new HeroInformationUIControl();
+            await ui.Push(control);
+
+            HeroInformationUIEvent Open(string id) => new HeroInformationUIEvent(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HeroInformationUIEvent>.NativeClassPtr))
+            {
+                roleInfo = new HeroRoleInfo { CharID = id, CharRes = "Hero" + id, CharName = "Iron-Guard", UnLockDescription = "Win once", CharTxt = "Holds-the gate" },
+            };
+            await control.HandleEvent(Open("7"));
+            Assert.True(view._Panel_CurrentGradeChange.activeSelf);
+            Assert.Equal(("Iron\nGuard", "Holds\nthe gate"), (view._Txt_CharName.text, view._Txt_CharText.text));
+            Assert.Equal(2, view._ItemsGrid.transform.childCount);
+            Assert.NotNull(view._ItemsGrid[1]._Img_Item.sprite);
+
+            // Another hero: not the defender, and of eight kills only six are shown.
+            await control.HandleEvent(Open("8"));
+            Assert.False(view._Panel_CurrentGradeChange.activeSelf);
+            Assert.Equal(6, view._ItemsGrid.transform.childCount);
+            await ui.Clear();
+            Object.DestroyImmediate(root);
+        }
     }
 }

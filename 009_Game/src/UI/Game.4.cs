@@ -161,7 +161,7 @@ namespace Game.UI
     /// <summary>
     /// Event data saying which hero's page opens or closes and from which entry point.
     /// </summary>
-    public class HeroInformationUIEvent : Il2CppSystem.Object
+    public partial class HeroInformationUIEvent : Game.Tool.IUIEvent
     {
         private static readonly nint NativeFieldInfoPtr_RoleId;
         private static readonly nint NativeFieldInfoPtr_IsOpen;

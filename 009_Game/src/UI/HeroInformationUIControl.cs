@@ -9,7 +9,7 @@ using UnityEngine.UI;
 
 namespace Game.UI
 {
-    public class HeroInformationUIControl : GameUIControlBase<HeroInformationUIView>
+    public partial class HeroInformationUIControl : GameUIControlBase<HeroInformationUIView>
     {
         public override string UIName { get { return "英雄信息界面"; } }
 

@@ -1,6 +1,6 @@
 namespace Game.UI;
 
-public class HeroInformationUIView : GameUIViewBase
+public partial class HeroInformationUIView : GameUIViewBase
 {
     public override unsafe Il2CppSystem.Threading.Tasks.Task OnExit()
     {

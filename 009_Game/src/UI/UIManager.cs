@@ -12,7 +12,7 @@ namespace Game.UI
     /// unregistered and released (the screen below resumes). An event goes to the controller
     /// registered for its type.
     /// </summary>
-    public class UIManager
+    public partial class UIManager
     {
         private static readonly Lazy<UIManager> _instance = new Lazy<UIManager>(() => new UIManager());
 
