@@ -343,5 +343,49 @@ namespace Game.Tests
             await ui.Clear();
             Object.DestroyImmediate(root);
         }
+        [Fact]
+        public async Task BlessingChoiceShowsARelicInsteadOfTheCardReportsItsIndexAndPlaysTheUpgrade()
+        {
+            var root = new GameObject("Blessing");
+            GameObject Child(string path)
+            {
+                var parent = root.transform;
+                GameObject go = null;
+                foreach (var name in path.Split('/'))
+                {
+                    go = new GameObject(name);
+                    go.transform.SetParent(parent);
+                    parent = go.transform;
+                }
+                return go;
+            }
+            Child("Card").AddComponent<Game.Card.CardPrefab>();
+            Child("CardFrame").AddComponent<CardFrameInRewardUI>();
+            var relic = Child("RelicFrame/RelicItem").AddComponent<DungeonRoomChooseBlessingItem>();
+            relic._rewardIcon = relic.gameObject.AddComponent<Image>();
+            relic._vfxPostion = relic.transform;
+            relic.gameObject.SetActive(false);
+            Child("DivineAbilityFrame/DivinneAbilityItem").AddComponent<DungeonRoomChooseBlessingItem>();
+            root.AddComponent<Animator>();
+            root.AddComponent<DungeonRoomChooseBlessingHoverHandler>();
+            var group = root.AddComponent<DungeonRoomChooseBlessingUISingleBlessingGroup>();
+
+            var data = new DungeonRoomRewardItem.Data { type = DungeonRoomRewardItem.BlessingType.Revlic, relicItem = new Sprite() };
+            int? clicked = null;
+            await group.SetUp(data, null, 2, i => clicked = i);
+            Assert.False(group._card.gameObject.activeSelf);
+            Assert.True(relic.gameObject.activeSelf);
+            Assert.Same(data.relicItem, relic._rewardIcon.sprite);
+
+            relic.OnPointerClick(null);
+            Assert.Equal(2, clicked);
+            // The blessing grows and settles back over two frames.
+            var upgrade = group.PlayUpgradeEffect();
+            Assert.Equal(new Vector3(1.1f, 1.1f, 1.1f), root.transform.localScale);
+            FrameRunner.RunFrames(2);
+            await upgrade;
+            Assert.Equal(Vector3.one, root.transform.localScale);
+            Object.DestroyImmediate(root);
+        }
     }
 }

@@ -15,7 +15,7 @@ namespace Game.UI
 	/// Managed view of a native UI component. Every member reads or calls into the native object
 	/// this wrapper points at, so nothing here holds state of its own beyond that pointer.
 	/// </summary>
-	public class CardFrameInRewardUI : MonoBehaviour
+	public partial class CardFrameInRewardUI : MonoBehaviour
 	{
 		private static readonly IntPtr NativeFieldInfoPtr__frame;
 

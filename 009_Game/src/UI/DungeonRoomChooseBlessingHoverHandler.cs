@@ -8,7 +8,7 @@ namespace Game.UI
     /// Relays Unity UI pointer events to screen-set callbacks; receives events only if the object
     /// has a raycast-target graphic and the scene has an EventSystem.
     /// </summary>
-    public class DungeonRoomChooseBlessingHoverHandler : MonoBehaviour, IPointerClickHandler, IPointerEnterHandler, IPointerExitHandler
+    public partial class DungeonRoomChooseBlessingHoverHandler : MonoBehaviour, IPointerClickHandler, IPointerEnterHandler, IPointerExitHandler
     {
         public Action PointerClick;
         public Action PointerEnter;

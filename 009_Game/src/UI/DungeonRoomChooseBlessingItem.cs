@@ -12,7 +12,7 @@ using UnityEngine.UI;
 
 namespace Game.UI
 {
-    public class DungeonRoomChooseBlessingItem : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler, IPointerClickHandler
+    public partial class DungeonRoomChooseBlessingItem : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler, IPointerClickHandler
     {
         private void OnDestroy()
         {

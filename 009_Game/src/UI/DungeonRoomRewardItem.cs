@@ -20,13 +20,13 @@ namespace Game.UI
 	/// reads or writes the native object's memory and every method calls into native code, so the
 	/// wrapper keeps no state of its own.
 	/// </summary>
-	public class DungeonRoomRewardItem : MonoBehaviour
+	public partial class DungeonRoomRewardItem : MonoBehaviour
 	{
 		/// <summary>
 		/// Wrapper for the nested native Data class. It holds only a pointer, and BlessingId lives
 		/// in the native object's memory.
 		/// </summary>
-		public class Data : Il2CppSystem.Object
+		public partial class Data : Il2CppSystem.Object
 		{
 			private static readonly IntPtr NativeFieldInfoPtr_BlessingId;
 
