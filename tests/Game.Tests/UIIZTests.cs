@@ -310,5 +310,46 @@ namespace Game.Tests
             Object.DestroyImmediate(view._success);
             Object.DestroyImmediate(view._fail);
         }
+
+        [Fact]
+        public async Task SteleAcceptedHealsTheFirstDeadRolesPlaceOnTheCurrentRoleAndCancelledDoesNot()
+        {
+            var ui = UIManager.Instance;
+            var view = new GameObject("SteleOptionUI").AddComponent<SteleOptionUIView>();
+            var stele = new SteleOptionUIControl();
+            var data = new Game.Dungeon.DungeonData();
+            var completed = 0;
+            data.EventCompleted += () => completed++;
+            var team = new BattleRoleCollection();
+            BattleRoleCollection.Instance = team;
+            var living = new TeamRole();
+            var dead = new TeamRole { IsDead = true, CurPosition = new HexTile { X = 1, Y = 1 } };
+            team.SelfTeam.AddRange(new[] { living, dead });
+            team.RefreshCurrentAliveRole();
+            Assert.Same(living, team._main);
+            stele.Notify(data);
+            await ui.Push(stele);
+
+            // Cancelled: the event is complete and not selected, and nothing is healed.
+            var ev = new SteleOptionUIEvent(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SteleOptionUIEvent>.NativeClassPtr));
+            var handled = ui.TriggerEvent(ev);
+            view.ClickCancel();
+            Assert.True(await handled);
+            Assert.False(ev.IsSelect);
+            Assert.Equal(1, completed);
+            Assert.Null(living.HealEffect);
+
+            // Accepted: the heal effect is played on the current role.
+            handled = ui.TriggerEvent(ev);
+            view.ClickObtain();
+            await handled;
+            Assert.True(ev.IsSelect);
+            Assert.Equal(2, completed);
+            Assert.Equal(BattleAnimName.AddHpInfo, living.HealEffect.Name);
+
+            await ui.Clear();
+            BattleRoleCollection.Instance = new BattleRoleCollection();
+            Object.DestroyImmediate(view.gameObject);
+        }
     }
 }

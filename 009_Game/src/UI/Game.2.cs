@@ -34,7 +34,7 @@ namespace Game.UI
     }
 
     //战斗开始的镜头位置
-    public class GetCenterTransformPositionEvent
+    public partial class GetCenterTransformPositionEvent
     {
         /// <summary>
         /// Position starts as Vector3.zero until something assigns it.

@@ -15,7 +15,7 @@ namespace Game.UI;
 /// <summary>
 /// Managed wrapper over the native event object.
 /// </summary>
-public class SteleOptionUIEvent : Il2CppSystem.Object
+public partial class SteleOptionUIEvent : Game.Tool.IUIEvent
 {
 	private static readonly nint NativeFieldInfoPtr_CancelToken;
 

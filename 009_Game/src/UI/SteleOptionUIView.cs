@@ -8,7 +8,7 @@ using System;
 
 namespace Game.UI;
 
-public class SteleOptionUIView : GameUIViewBase
+public partial class SteleOptionUIView : GameUIViewBase
 {
     /// <summary>
     /// These values cross into native code as plain integers, so they must stay equal to the
@@ -19,6 +19,9 @@ public class SteleOptionUIView : GameUIViewBase
         Cancel = 0,
         Recover = 1,
         Revive = 2,
+        // Ours: the plain controller (SteleOptionUIControl) names Yes, the player's accepting
+        // click, which the native enum lacks; no native value is 3.
+        Yes = 3,
     }
 
     public unsafe UnityEngine.Sprite _normalSprite
