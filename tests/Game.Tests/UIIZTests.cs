@@ -351,5 +351,60 @@ namespace Game.Tests
             BattleRoleCollection.Instance = new BattleRoleCollection();
             Object.DestroyImmediate(view.gameObject);
         }
+
+        [Fact]
+        public async Task RecruitRoundScoresAZoneOncePerRoundAndALostRoundShowsTheRetryButton()
+        {
+            var go = new GameObject("RecruitGameUI");
+            var view = go.AddComponent<RecruitGameUIView>();
+            view.HitboxManager = go.AddComponent<RecruitGameUIHitBox>();
+            view.ZoneManager = go.AddComponent<RecruitGameUIZone>();
+            view.ScoreManager = go.AddComponent<RecruitGameUIScore>();
+            view.ArgumentManager = go.AddComponent<RecruitGameUIArgument>();
+            view._leftClickAction = new UnityEngine.InputSystem.InputAction();
+            view._rightClickAction = new UnityEngine.InputSystem.InputAction();
+            view._leftClickAction.Enable();
+            view._rightClickAction.Enable();
+            view._resuiltButton = new GameObject("Retry");
+            view._successObj = new GameObject("Success");
+            view._startButton = new GameObject("Start");
+            view._addingScoreText = new GameObject("AddScore").AddComponent<TMPro.TextMeshProUGUI>();
+            view._effectAnimators = new[] { new GameObject("L").AddComponent<Animator>(), new GameObject("R").AddComponent<Animator>() };
+            view._recruitGameData = new Game.Tool.RecruitGameData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Game.Tool.RecruitGameData>.NativeClassPtr));
+            view._recruitGameData.ZoneCount = 1;
+            view._recruitGameData.StartTrust = 7;
+            view.Role = new RecruitRole();
+            view.ZoneManager.Init(view._recruitGameData);
+            view.ScoreManager.Init();
+            view.CurrentLevel = 2;
+
+            // The round starts: one zone in the middle of the track, where the marker stands.
+            await view.OnResume();
+            Assert.False(view._resuiltButton.activeSelf);
+
+            // The left press scores the zone (its half width, 60); its release bonus is dropped,
+            // as the zone has already scored this round.
+            view._leftClickAction.Press();
+            view._leftClickAction.Release();
+            Assert.Equal(60, view.ScoreManager.GetCurrentScore());
+
+            // The right press scores and its release adds the click bonus (5).
+            view._rightClickAction.Press();
+            view._rightClickAction.Release();
+            Assert.Equal(125, view.ScoreManager.GetCurrentScore());
+
+            // Short of the level's target, the round is lost: the retry button shows and the role waits again.
+            view.ScoreManager._targetScore = 200;
+            view.Role.HeroSelect();
+            view.OpenGameResuiltUI();
+            Assert.True(view._resuiltButton.activeSelf);
+            Assert.False(view.Role.IsHeroSelected);
+            Assert.Equal(7, view._recruitGameData.Trust);
+
+            await UIManager.Instance.CloseUIAsync(Game.Tool.ClassName.UIBattle_RecruitTransition);
+            await UIManager.Instance.CloseUIAsync(Game.Tool.ClassName.UIBattle_RecruitLose);
+            foreach (var o in new Object[] { go, view._resuiltButton, view._successObj, view._startButton, view._addingScoreText.gameObject, view._effectAnimators[0].gameObject, view._effectAnimators[1].gameObject })
+                Object.DestroyImmediate(o);
+        }
     }
 }

@@ -171,7 +171,7 @@ namespace Game
 		/// Holds one recruitment mini-game setting row; fields are read and written in place in
 		/// native memory, so changes take effect for the game at once.
 		/// </summary>
-		public class RecruitGameData : Il2CppSystem.Object
+		public partial class RecruitGameData : Il2CppSystem.Object
 		{
 			private static readonly nint NativeFieldInfoPtr_Level;
 

@@ -18,3 +18,9 @@ public partial class RecruitRole
         IsHeroSelected = false;
     }
 }
+
+// The recruit game's view (UI/RecruitGameUIView) resets the role after a lost round: it waits again.
+public partial class RecruitRole
+{
+    public void SetRole() => HeroWait();
+}

@@ -19,3 +19,32 @@ namespace Game.GameFlow
         }
     }
 }
+
+namespace Game.GameFlow
+{
+    /// <summary>
+    /// The event as a row of the data manager's table (UI/RecruitGameUIView's Notify): the flow state
+    /// it stands for and the scene of that state.
+    /// </summary>
+    public partial class GetGameFlowStateEvent
+    {
+        public GameFlowStateType GameFlowStateType { get; set; }
+
+        public string SceneName { get; set; }
+    }
+
+    /// <summary>The flow states a row stands for.</summary>
+    public enum GameFlowStateType
+    {
+        BattleState,
+    }
+
+    public static class GameFlowStateTableExtensions
+    {
+        /// <summary>The first row of the flow state, or null.</summary>
+        public static GetGameFlowStateEvent GetByGameFlowStateType(this ConfigTable<GetGameFlowStateEvent> table, GameFlowStateType type)
+        {
+            return System.Linq.Enumerable.FirstOrDefault(table.Rows, x => x.GameFlowStateType == type);
+        }
+    }
+}

@@ -6,7 +6,7 @@ namespace Game.Tool
     /// <summary>
     /// Loads the game's data assets by address and keeps each one for the later calls.
     /// </summary>
-    public class DataManager
+    public partial class DataManager
     {
         private static readonly Dictionary<string, UnityEngine.Object> _loaded = new Dictionary<string, UnityEngine.Object>();
 

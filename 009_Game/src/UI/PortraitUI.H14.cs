@@ -14,3 +14,12 @@ public partial class PortraitUI
         gameObject.SetActive(true);
     }
 }
+
+/// <summary>
+/// The portrait's colour look by name (RecruitGameUIArgument: "Red_Default", "Blue_Default", ...),
+/// which no file holds.
+/// </summary>
+public partial class PortraitUI
+{
+    public string représenter { get; set; }
+}

@@ -8,7 +8,7 @@ using TMPro;
 
 namespace Game.UI
 {
-    public class RecruitGameUIScore : MonoBehaviour
+    public partial class RecruitGameUIScore : MonoBehaviour
     {
         private static readonly IntPtr NativeFieldInfoPtr__scoreDisplay;
         

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using DG.Tweening;
+using Game.Audio;
 using Game.Battle;
-using Game.Battle.Role;
 using Game.GameFlow;
 using Game.Tool;
 using Game.Tool.TimeLineTool;
@@ -25,7 +25,7 @@ namespace Game.UI
     /// 而中间的长期过程也会加分。
     /// 短按长按直接全屏，那个灰色的底色作为触发区域，
     /// </summary>
-    public partial class RecruitGameUIView : GameUIViewBase
+    public partial class RecruitGameUIView : UIViewBase
     {
         /// <summary>
         /// Per-side state of one press. activeZoneId stays null when the press began outside every

@@ -22,3 +22,49 @@ namespace Game.UI
         }
     }
 }
+
+namespace Game.UI
+{
+    /// <summary>
+    /// Screens opened by name (UI/RecruitGameUIView), which no file holds: the screen's prefab at
+    /// the address (the name when none is given) is made and kept under the name, the callback
+    /// gets it, and closing the name destroys it. A scene is loaded by its address, added to the
+    /// open ones.
+    /// </summary>
+    public partial class UIManager
+    {
+        private readonly System.Collections.Generic.Dictionary<string, UnityEngine.GameObject> _namedScreens =
+            new System.Collections.Generic.Dictionary<string, UnityEngine.GameObject>();
+
+        public UnityEngine.GameObject OpenUI(string name, string address = null, System.Action<UnityEngine.GameObject> onOpened = null)
+        {
+            if (!_namedScreens.TryGetValue(name, out var screen))
+            {
+                screen = UnityEngine.AddressableAssets.Addressables.InstantiateAsync(address ?? name).WaitForCompletion();
+                _namedScreens[name] = screen;
+            }
+            onOpened?.Invoke(screen);
+            return screen;
+        }
+
+        /// <summary>Opens the screen by name; the arguments are what the screen shows, logged here.</summary>
+        public System.Threading.Tasks.Task OpenUIAsync(string name, System.Action<UnityEngine.GameObject> onOpened, params object[] args)
+        {
+            UnityEngine.Debug.Log($"[UIManager] open {name} ({string.Join(", ", args ?? new object[0])})");
+            OpenUI(name, null, onOpened);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        public System.Threading.Tasks.Task CloseUIAsync(string name)
+        {
+            if (_namedScreens.Remove(name, out var screen) && screen != null)
+                UnityEngine.Object.Destroy(screen);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        public async System.Threading.Tasks.Task LoadSceneAsync(string sceneName)
+        {
+            await UnityEngine.AddressableAssets.Addressables.LoadSceneAsync(sceneName, UnityEngine.SceneManagement.LoadSceneMode.Additive).Task;
+        }
+    }
+}
