@@ -27,14 +27,6 @@ namespace Game.Tool
         public int Id { get; set; }
     }
 
-    /// <summary>A role's row: its name and description.</summary>
-    public partial class RoleData
-    {
-        public int Id { get; set; }
-        public string Name { get; set; }
-        public string Description { get; set; }
-    }
-
     /// <summary>A sound's row: played through the audio manager by its id.</summary>
     public partial class AudioData
     {

@@ -44,6 +44,14 @@ namespace Game.UI
         }
     }
 
+    /// <summary>A role's row of the data tables (UI/RecruitGameUIView): its name and description.</summary>
+    public partial class RoleData
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public string Description { get; set; }
+    }
+
     /// <summary>The recruit success screen (UI/RecruitGameUIView), which no file holds: the two roles it shows as related.</summary>
     public partial class RecruitSuccess : MonoBehaviour
     {
