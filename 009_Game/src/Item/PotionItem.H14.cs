@@ -9,7 +9,8 @@ namespace Game.Item
 	/// </summary>
 	public partial class PotionItem
 	{
-		public int Count => Quantity;
+		// The native Quantity getter reads this backing field.
+		public int Count => _Quantity_k__BackingField;
 
 		public string AddressableAddress => IconName;
 
