@@ -1,17 +1,8 @@
-using UnityEngine;
-
-// A role's look as the recruit game draws it (RecruitGameUIArgument, UI/RecruitGameUIView), which no
-// file holds: the portrait's layers (a sprite each, shown or not), the figure's size and offset,
-// its name, its Spine skin and idle animation, and the fortune teller's pose.
+// A role's look as the recruit game's view (UI/RecruitGameUIView) draws it, which no file holds: its
+// name, its Spine skin and idle animation, and the fortune teller's pose (the portrait's layers
+// are in SpineSkinContorller.H8.cs).
 public partial class SpineSkinContorller
 {
-    public partial class RoleData
-    {
-        public Sprite sprite;
-
-        public bool show = true;
-    }
-
     public partial class RoleAnimationData
     {
         public string type3_idle = "type3_idle";
@@ -19,12 +10,6 @@ public partial class SpineSkinContorller
 
     public partial class RoleSkinData
     {
-        public RoleData[] roleData = new RoleData[0];
-
-        public Vector2 roleSize;
-
-        public Vector3 randomRolePos;
-
         public string RolesName;
 
         public Spine.Skin RolesSkin;
