@@ -1,4 +1,4 @@
-namespace Game.Dungeon
+namespace Game.Tool
 {
     /// <summary>
     /// The stele's rates and range as the stele screen (UI/SteleOptionUIControl) reads them, which
