@@ -86,5 +86,266 @@ namespace Game.Tests
             handler.Release();
             UnityEngine.Object.DestroyImmediate(go);
         }
+
+        [Fact]
+        public async Task CompassScreenOpensTheBackButtonOnItsEventAndAgainWhenUncovered()
+        {
+            var ui = new UIManager();
+            var go = new GameObject("BaguaCompassUI");
+            var view = go.AddComponent<BaguaCompassUIView>();
+            var compass = new BaguaCompassUIControl();
+            await ui.Push(compass);
+            Assert.Same(view, compass.View);
+
+            Assert.True(await ui.TriggerEvent(new BaguaCompassUIEvent()));
+            Assert.Equal("BackBtnUI", UIStack.ExclusiveOverlay);
+
+            // A screen on top takes the overlay; popping it uncovers the compass, which reopens it.
+            var cover = new BattleLoadingUIControl();
+            await ui.Push(cover);
+            await UIStack.OpenExclusiveOverlay("Other");
+            await ui.Pop(cover);
+            Assert.Equal("BackBtnUI", UIStack.ExclusiveOverlay);
+
+            // The compass registers by assignment: a second compass screen takes the event over
+            // instead of being refused.
+            var second = new BaguaCompassUIControl();
+            await ui.Push(second);
+            Assert.Same(second, ui.GetController(typeof(BaguaCompassUIEvent)));
+
+            // The plain compass has no native twin; the native set up receives it as null.
+            view.SetUp(new Game.Bagua.BaguaCompass(), null);
+            await ui.Clear();
+            UnityEngine.Object.DestroyImmediate(go);
+        }
+
+        [Fact]
+        public void BlackSmithTreeIconShowsItsLockedOrOpenIconAndOnlyAnOpenOneTakesAClick()
+        {
+            Game.Tool.ConfigSystem.Instance.StartEffects[7001] = new Game.Tool.StartEffect { Id = 7001, ItemIconPath = "Forge/Sword-1" };
+            var go = new GameObject("TreeItem");
+            var image = go.AddComponent<UnityEngine.UI.Image>();
+            var item = go.AddComponent<BlackSmithTreeItmeUIView>();
+            typeof(BlackSmithTreeItmeUIView).GetField("_image", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(item, image);
+            var smith = BlackSmithSystem.Instance;
+            smith.OnIconBtnClick(0);
+
+            // A locked icon loads the "-2" picture and ignores clicks.
+            item.SetDate(7001, true);
+            Assert.Equal("Forge/Sword-2.png", image.sprite.name);
+            item.OnPointerClick(null);
+            Assert.Equal(0, smith.SelectedId);
+
+            item.SetDate(7001, false);
+            Assert.Equal("Forge/Sword-1.png", image.sprite.name);
+            item.OnPointerClick(null);
+            Assert.Equal(7001, smith.SelectedId);
+
+            // An id without a start effect row keeps the icon it had, but the item takes the id.
+            item.SetDate(9999, false);
+            Assert.Equal("Forge/Sword-1.png", image.sprite.name);
+            Assert.Equal(9999, item.ID);
+            UnityEngine.Object.DestroyImmediate(go);
+        }
+
+        [Fact]
+        public async Task RecruitBadgeTakesItsColoursFromTheRoleRankAndShowsItsInfoWhileHovered()
+        {
+            var go = new GameObject("RecruitReward");
+            var badge = go.AddComponent<BigMapUIRecruitReward>();
+            badge._icon = new GameObject("Icon").AddComponent<UnityEngine.UI.Image>();
+            badge._gradient = new GameObject("Gradient").AddComponent<UnityEngine.UI.Image>();
+            badge._pattern = new GameObject("Pattern").AddComponent<UnityEngine.UI.Image>();
+            badge._customInfo = new CustomInfoUI("Rank", "Recruit", "A recruited role");
+            badge._gradientColor = new[] { "#FFFFFF", "#FF0000" };
+            // A colour that does not parse leaves the pattern's tint as it was.
+            badge._patternColor = new[] { "#FFFFFF", "not a colour" };
+            var role = new Game.Battle.RecruitRole { RankLevel = 1 };
+
+            await badge.SetUp(role);
+            Assert.Equal("Recruit/ui_zhaomu_ue_touming2", badge._icon.sprite.name);
+            Assert.Equal(Color.red, badge._gradient.color);
+            Assert.Equal(Color.white, badge._pattern.color);
+
+            badge.OnPointerEnter(null);
+            Assert.True(badge._customInfo.IsShown);
+            badge.OnPointerExit(null);
+            Assert.False(badge._customInfo.IsShown);
+
+            // The rank indexes the colour lists: a rank past their end fails the set up.
+            role.RankLevel = 2;
+            await Assert.ThrowsAsync<IndexOutOfRangeException>(() => badge.SetUp(role));
+
+            // Destroying the badge lets go of its sprite and its loader.
+            var loader = badge._spriteLoader;
+            badge.OnDestroy();
+            Assert.Null(badge._spriteLoader);
+            Assert.Null(loader.GetSpriteByName("Recruit/ui_zhaomu_ue_touming2"));
+            UnityEngine.Object.DestroyImmediate(go);
+        }
+
+        static T Child<T>(GameObject parent, string name) where T : Component
+        {
+            var go = new GameObject(name);
+            go.transform.SetParent(parent.transform);
+            return go.AddComponent<T>();
+        }
+
+        [Fact]
+        public async Task CheatPanelInDevelopModeWiresItsButtonsAndItsWinBeatsEveryEnemyANextFrame()
+        {
+            var root = new GameObject("BattleCheatUI");
+            var view = root.AddComponent<BattleCheatUIView>();
+            var panel = new GameObject("ShowDamage");
+            panel.transform.SetParent(root.transform);
+            view._showDamageGO = panel;
+            foreach (var text in new[] { "Show", "ModelLog", "ModelInfo" }) Child<UnityEngine.UI.Text>(panel, text);
+            foreach (var button in new[] { "Win", "WinBattle", "WinDungeon", "ShowDamageBtn", "ShowApproBtn", "ShowModelLogBtn", "CloseBtn", "ReStart" })
+                Child<UnityEngine.UI.Button>(panel, button);
+            var content = new GameObject("Content");
+            content.transform.SetParent(panel.transform);
+            foreach (var part in new[] { "Container", "Damage", "Model", "ModelLog" }) Child<Transform>(content, part);
+            GameObject Part(string name) => panel.transform.Find("Content/" + name).gameObject;
+
+            var fight = new Game.Manager.RoguelikeFightData();
+            var enemy = new Game.Manager.FightRole();
+            var hero = new Game.Manager.FightRole();
+            fight.RoleList[Game.Manager.BattleArmy.EnemyForce].Add(Game.Manager.LogicGroup.Role, enemy);
+            fight.RoleList[Game.Manager.BattleArmy.PlayerForce].Add(Game.Manager.LogicGroup.Role, hero);
+            Game.Manager.GameEntry.Data.Set(fight);
+            var beaten = 0;
+            Action<Game.Manager.MessageServiceData> onBeat = m => beaten++;
+            Game.Manager.GameEntry.Message.Subscribe(Game.Manager.MessageConst.Fight_Force_EnemyBeat, onBeat);
+
+            // Outside develop mode the panel wires nothing; in it, every button gets its handler.
+            Game.Manager.GameEntry.Config.SetConfig("game/comparetype", new Game.Manager.GeneralConfigData { Second = "Release" });
+            await view.OnResume();
+            panel.transform.Find("Win").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+            Assert.False(enemy.IsDestroyed);
+            Game.Manager.GameEntry.Config.SetConfig("game/comparetype", new Game.Manager.GeneralConfigData { Second = "Develop" });
+            await view.OnResume();
+            Assert.True(root.activeSelf);
+
+            panel.transform.Find("ShowApproBtn").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+            Assert.Equal((true, false, true, false), (Part("Container").activeSelf, Part("Damage").activeSelf, Part("Model").activeSelf, Part("ModelLog").activeSelf));
+            panel.transform.Find("CloseBtn").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+            Assert.False(Part("Container").activeSelf);
+            Assert.True(Part("Model").activeSelf);
+
+            // Win destroys the enemies only; the beaten message goes out a frame later.
+            panel.transform.Find("Win").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+            Assert.True(enemy.IsDestroyed);
+            Assert.False(hero.IsDestroyed);
+            Assert.Equal(0, beaten);
+            UnityEngine.FrameRunner.RunFrames(2);
+            Assert.Equal(1, beaten);
+
+            // A battle switched off hides the panel.
+            Game.Manager.GameEntry.Config.SetConfig("BattleState", new Game.Manager.GeneralConfigData { Second = "DisableBattle" });
+            await view.OnResume();
+            Assert.False(root.activeSelf);
+
+            Game.Manager.GameEntry.Message.Unsubscribe(Game.Manager.MessageConst.Fight_Force_EnemyBeat, onBeat);
+            Game.Manager.GameEntry.Config.SetConfig("BattleState", null);
+            Game.Manager.GameEntry.Config.SetConfig("game/comparetype", null);
+            UnityEngine.Object.DestroyImmediate(root);
+        }
+
+        [Fact]
+        public void CheatDamageLineSumsTheStackedIncreasesAndMarksElites()
+        {
+            var damage = new Game.Battle.SkillDamageData(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Game.Battle.SkillDamageData>.NativeClassPtr));
+            damage.DamageStack.AddDamageBuffs["Rage"] = 0.25f;
+            damage.DamageStack.CarryEffectDic[301] = 0.5f;
+            var model = new Game.Battle.BattleModel(null, null, new System.Collections.Generic.List<Game.Battle.Player>(), 1) { Name = "Wolf", IsElite = true };
+
+            Assert.Equal("Name:Wolf(精英怪)\nDamage:0\nType:" + damage.Type + "\n增伤%:75%", BattleCheatUIView.CreateDamageText(damage, model));
+        }
+
+        [Fact]
+        public async Task BigMapChosenPointQueuesTheWayFocusesItAndClosesBackToTheSectMap()
+        {
+            var ui = UIManager.Instance;
+            var go = new GameObject("BigMapUI");
+            var view = go.AddComponent<BigMapUIView>();
+            var tower = go.AddComponent<BigMapUICenterTower>();
+            tower._animator = go.AddComponent<Animator>();
+            view._centerTower = tower;
+            view.ExitMap = tower;
+            var player = new Game.PlayerData();
+            Game.Tool.AccountManager.Instance.CurrentAccount.accountData.playerData = player;
+            var way = player.PlayerMapData.GotoPath;
+            way.Path.Enqueue("Old");
+
+            // A point on another floor: the way is cleared and gets the top floor and the sects.
+            var map = new BigMapUIControl();
+            await ui.Push(map);
+            Assert.Same(view, map.View);
+            var ev = new MapPointEvent { CurrentFloor = 2 };
+            ev.MapFloor.Push(1);
+            ev.MapFloor.Push(3);
+            ev.Path.AddRange(new[] { "Gate", "Hall" });
+            Assert.True(await ui.TriggerEvent(ev));
+            Assert.Equal(new[] { 3 }, way.MapFloor);
+            Assert.Equal(new[] { "Gate", "Hall" }, way.Path);
+            Assert.Same(way, FocusData.Path);
+            Assert.Equal(2, FocusData.Floor);
+            Assert.True(ev.Response.IsSuccess);
+            Assert.False(ui.IsInStack(map));
+            Assert.True(UISystem.IsActiveUI<SectMapUIControl>());
+
+            // A point on the floor in view only clears the way.
+            await ui.Push(map);
+            Assert.True(await ui.TriggerEvent(new MapPointEvent { CurrentFloor = 2 }));
+            Assert.Empty(way.MapFloor);
+            Assert.Empty(way.Path);
+            Assert.False(ui.IsInStack(map));
+
+            await ui.Clear();
+            UnityEngine.Object.DestroyImmediate(go);
+        }
+
+        [Fact]
+        public async Task MapEntranceBuildsTheMapTakesItsSceneryFromThePoolAndThenSetsTheCameraLook()
+        {
+            var root = new GameObject("BattleMapEntrance");
+            var view = root.AddComponent<BattleMapEntranceView>();
+            view._container = new GameObject("Container").transform;
+            view._decorationPoolParent = new GameObject("Decorations").transform;
+            view._cameraVolume = root.AddComponent<UnityEngine.Rendering.Volume>();
+            view._surroundingManager = root.AddComponent<BattleMapSurroudingManager>();
+            view._surroundingPool = new Game.Battle.BattleMapSurroundingObjectPool();
+            // The scenery pool of the "Forest" set already holds one scenery object.
+            var scenery = new GameObject("Forest").AddComponent<BattleMapSurroudingManager>();
+            var forest = new Game.Tool.AddressableObjectPool<BattleMapSurroudingManager>("Forest", null);
+            forest._pools = new System.Collections.Generic.Stack<BattleMapSurroudingManager>();
+            forest._pools.Push(scenery);
+            view._surroundingPool._poolTable = new Il2CppSystem.Collections.Generic.Dictionary<string, Game.Tool.AddressableObjectPool<BattleMapSurroudingManager>>();
+            view._surroundingPool._poolTable["Forest"] = forest;
+
+            var tiles = new Il2CppSystem.Collections.Generic.List<Game.Tool.Map.MapDataContainer.TileData>();
+            foreach (var (x, y) in new[] { (0, 0), (3, 1) })
+            {
+                var tile = new Game.Tool.Map.MapDataContainer.TileData(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Game.Tool.Map.MapDataContainer.TileData>.NativeClassPtr));
+                tile.X = x;
+                tile.Y = y;
+                tile.Width = 1;
+                tile.Height = 1;
+                tiles.Add(tile);
+            }
+            var map = new Game.Tool.Map.MapDataContainer(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Game.Tool.Map.MapDataContainer>.NativeClassPtr));
+            map.MapName = "Gate";
+            map.Tiles = tiles;
+            var look = ScriptableObject.CreateInstance<UnityEngine.Rendering.VolumeProfile>();
+
+            await view.GenerateMap(map, "Forest", look);
+            var built = view._container.Find("Gate");
+            Assert.Same(map, built.GetComponent<Game.Tool.Map.MapLoader>().MapData);
+            // The ground spans four cells across and two down, a hundredth of a unit per cell.
+            Assert.Equal(new Vector3(4 / 100f, 1f, 2 / 100f), built.Find("MapPlane").localScale);
+            Assert.Same(view._decorationPoolParent, scenery.transform.parent);
+            Assert.Same(look, view._cameraVolume.profile);
+            UnityEngine.Object.DestroyImmediate(root);
+        }
     }
 }

@@ -83,6 +83,308 @@ namespace Game.Tests
             var control = new CharacterCustomizationUIControl(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterCustomizationUIControl>.NativeClassPtr));
             // No native body runs at the host boundary: the forwarded handler gives no task.
             Assert.Null(control.HandleEvent(new DemoEndUIEvent()));
+
+            // The cut-scene and dialog views: native fields stored, steps forwarded to the host.
+            var cutScene = root.AddComponent<CutSceneUIView>();
+            var dialog = root.AddComponent<DialogUIView>();
+            dialog._renderObject = root;
+            Assert.Same(root, dialog._renderObject);
+            Assert.Null(cutScene.OnEnter());
+            Assert.Null(cutScene.SpeakBubblePool);
+            Object.DestroyImmediate(root);
+        }
+        static void SetField(object target, string name, object value) =>
+            target.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(target, value);
+
+        /// <summary>A date view as its scene gives it: canvas group, animator and the three texts.</summary>
+        static DateUIView DateView(GameObject root)
+        {
+            var view = root.AddComponent<DateUIView>();
+            SetField(view, "_canvasGroup", root.AddComponent<CanvasGroup>());
+            SetField(view, "_animator", root.AddComponent<Animator>());
+            foreach (var name in new[] { "_yearText", "_monthText", "_taskHintText" })
+                SetField(view, name, new GameObject(name).AddComponent<TMPro.TextMeshProUGUI>());
+            return view;
+        }
+
+        static string Text(DateUIView view, string name) =>
+            ((TMPro.TMP_Text)typeof(DateUIView).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view)).text;
+
+        [Fact]
+        public async Task DateScreenShowsTheMonthReachedAndTheTransitionOfTheMonthLeft()
+        {
+            var rows = Builder<TblService<TblTransition, List<TblTransition>>>.Get.Register().GetAllData();
+            rows.Clear();
+            rows[1] = new TblTransition { PrevPeriodYear = 1, PrevPeriodMonth = 12, Text = "Winter is over", TransitionType = 2 };
+            rows[2] = new TblTransition { PrevPeriodYear = 2, PrevPeriodMonth = 1, Text = "Spring", TransitionType = 1 };
+            var root = new GameObject("DateUI");
+            var view = DateView(root);
+
+            // Period 11 is the twelfth month of year 1; the game has moved on to period 12.
+            TimeSystem.CurrentPeriod = 12;
+            await view.SetUp(new SaveInfoData { CurrPeriod = 11 });
+            Assert.Equal(("2", "1", "Winter is over"), (Text(view, "_yearText"), Text(view, "_monthText"), Text(view, "_taskHintText")));
+
+            // No time has passed: the month is shown without a transition.
+            await view.SetUp(new SaveInfoData { CurrPeriod = 12 });
+            Assert.Equal(("2", "1", ""), (Text(view, "_yearText"), Text(view, "_monthText"), Text(view, "_taskHintText")));
+
+            // Two rows for the same month leave the table unusable: set-up stops there.
+            rows[3] = new TblTransition { PrevPeriodYear = 2, PrevPeriodMonth = 1, Text = "Again" };
+            await Assert.ThrowsAsync<ArgumentException>(() => view.SetUp(new SaveInfoData { CurrPeriod = 11 }));
+            rows.Clear();
+            Object.DestroyImmediate(root);
+        }
+
+        [Fact]
+        public async Task DungeonResultScreenShowsTheResultAndHidesItOnlyWhenClosed()
+        {
+            var root = new GameObject("DungeonResultUI");
+            var view = root.AddComponent<DungeonResultUIView>();
+            var panel = new GameObject("Panel");
+            panel.SetActive(false);
+            view._container = panel;
+            var ui = new UIManager();
+            var control = new DungeonResultUIControl();
+            await ui.Push(control);
+            Assert.Same(view, control.View);
+
+            var shown = ui.TriggerEvent(new DungeonResultUIEvent(new Game.Dungeon.DungeonResultData()));
+            Assert.True(panel.activeSelf);
+            Assert.False(shown.IsCompleted);
+
+            // The view's close hands the result back; the panel is hidden and the event is done.
+            typeof(DungeonResultUIControl).GetMethod("CloseResult", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, null);
+            Assert.True(await shown);
+            Assert.False(panel.activeSelf);
+            await ui.Clear();
+            Object.DestroyImmediate(root);
+            Object.DestroyImmediate(panel);
+        }
+        /// <summary>A shop view as its scene gives it: the hero's place, three offers and the exit.</summary>
+        static DungeonShopUIView ShopView(GameObject root)
+        {
+            var view = root.AddComponent<DungeonShopUIView>();
+            var hero = new GameObject("HeroPos");
+            new GameObject("Hero").AddComponent<HeroUIControl>().transform.SetParent(hero.transform);
+            view.HeroPos = new[] { hero };
+            view.ItemPos = new GameObject[3][];
+            for (var i = 0; i < 3; i++)
+            {
+                var buy = new GameObject("Buy" + i);
+                buy.AddComponent<Image>();
+                buy.AddComponent<Image>();
+                buy.AddComponent<SelfTouchEvent>();
+                buy.AddComponent<Button>();
+                var reroll = new GameObject("Reroll" + i);
+                reroll.AddComponent<SelfTouchEvent>();
+                reroll.AddComponent<Button>();
+                new GameObject("Price").AddComponent<TextMeshProLocalText>().transform.SetParent(reroll.transform);
+                view.ItemPos[i] = new[] { buy, reroll };
+            }
+            view.ExitBtn = new GameObject("Exit");
+            view.ExitBtn.AddComponent<SelfTouchEvent>();
+            view.ExitBtn.SetActive(false);
+            return view;
+        }
+
+        static async Task Until(Func<bool> done)
+        {
+            for (var i = 0; i < 200 && !done(); i++) await Task.Delay(10);
+            Assert.True(done());
+        }
+
+        [Fact]
+        public async Task DungeonShopBuysTheChosenOffersTheWalletCoversWhenThePlayerLeavesAndConfirms()
+        {
+            var gold = new HtCurrency { Id = 1, Amount = 50 };
+            CurDungeonMgr.BagMaga.Wallet = new List<HtCurrency> { gold };
+            var shop = CurDungeonMgr.CurDungeonProp.ShopMaga;
+            var rogue = CurDungeonMgr.CurDungeonProp.RogueMagica;
+            rogue.RogueBagMaga.Items.Clear();
+            Game.UI.Manager.dungeon.ResetRates = new[] { 5, 10, 20 };
+            for (var id = 1; id <= 3; id++)
+            {
+                var item = new ShopItem { Item = new ShopGoods(), Cur = new HtCurrency { Id = 1, Amount = id * 20 }, Value = id * 20 };
+                shop.Items[id] = item;
+                rogue.RogueConfig.ShopItems[id] = item;
+            }
+            var root = new GameObject("DungeonShopUI");
+            var view = ShopView(root);
+            var ui = new UIManager();
+            var control = new DungeonShopUIControl();
+            var dungeon = new Game.Dungeon.DungeonData();
+            dungeon.ExitFunc = ev => ui.TriggerEvent(ev);
+            control.Notify(dungeon);
+
+            await ui.Push(control);
+            await Until(() => view.ExitBtn.activeSelf);
+            // The shop opens after two rerolls' worth of count: every offer shows the third reroll price.
+            Assert.Equal("20", view.ItemPos[0][1].GetComponentInChildren<TextMeshProLocalText>().text);
+
+            // The player takes the 20 and the 40 offer (40 + 20 > 50) and leaves.
+            view.ItemPos[0][0].GetComponent<SelfTouchEvent>().OnPointerClick(null);
+            view.ItemPos[1][0].GetComponent<SelfTouchEvent>().OnPointerClick(null);
+            view.ExitBtn.GetComponent<SelfTouchEvent>().OnPointerClick(null);
+            Assert.Equal(new List<int> { 1, 2 }, dungeon.CurEventBase.ShopRewards.ItemIds);
+
+            var popup = DialogPopUpMgr.Instance;
+            Assert.Equal("确认要购买物品吗", popup.CurrentText);
+            var buying = popup.Confirm();
+            var leaving = popup.Confirm();
+            await popup.Confirm();
+            await Task.WhenAll(buying, leaving);
+
+            // The first offer is paid for; the second is more than what is left, so it is not bought.
+            Assert.Equal(30, gold.Amount);
+            Assert.Equal(new[] { shop.Items[1].Item }, rogue.RogueBagMaga.Items);
+            Assert.Null(popup.CurrentText);
+            Object.DestroyImmediate(root);
+        }
+        [Fact]
+        public async Task LevelBarShowsThePlayersLevelInItsBadgeColourAndFillsToTheLevelsProgress()
+        {
+            var common = Game.Core.Singleton<UICommon>.Instance;
+            common.LevelThresholds = new List<int> { 100, 200, 400, 800 };
+            var role = Game.Core.Singleton<RoleManager>.Instance.RoleData;
+            (role.oldLevel, role.oldExp, role.Level, role.Exp) = (2, 150, 3, 500);
+            var rows = LubanManager.Instance.Tables.IconConfig._dataMap;
+            for (var level = 1; level <= 4; level++)
+            {
+                var row = ScriptableObject.CreateInstance<IconConfig>();
+                row.LevelColor = new Color(level / 4f, 0f, 0f, 1f);
+                rows[StaticConfig.level * 100 + level - 1] = row;
+            }
+            var root = new GameObject("ExpBar");
+            var bar = root.AddComponent<ExpBarDual>();
+            bar._barWhite = new GameObject("White").AddComponent<Image>();
+            bar._barRed = new GameObject("Red").AddComponent<Image>();
+            bar._levelBG = new GameObject("LevelBG").AddComponent<Image>();
+            bar._levelText = new GameObject("Level").AddComponent<TMPro.TextMeshProUGUI>();
+            bar._barWhite.fillAmount = bar._barRed.fillAmount = 0.5f;
+            bar._levelBG.color = new Color(1f, 1f, 1f, 0.25f);
+
+            bar.SetUp();
+            await Until(() => bar._barRed.fillAmount == 0f);
+
+            // The bar plays from the level held before the gain; the badge takes that level's colour
+            // and keeps its own transparency.
+            Assert.Equal("Lv.2", bar._levelText.text);
+            Assert.Equal(new Color(0.5f, 0f, 0f, 0.25f), bar._levelBG.color);
+            Assert.Equal(0f, bar._barWhite.fillAmount);
+            Object.DestroyImmediate(root);
+        }
+        [Fact]
+        public async Task ChestRewardScreenListsTheRewardsHiddenAndShowsThemWhenWaitedFor()
+        {
+            // The reward entry's prefab as the asset system serves it.
+            var prefab = UnityEngine.AddressableAssets.Addressables.LoadAssetAsync<GameObject>("Addressable/Prefabs/Unit/ChestRewardUnit.prefab").WaitForCompletion();
+            if (prefab.GetComponent<ChestRewardUnit>() == null)
+                prefab.AddComponent<ChestRewardUnit>()._itemCount = prefab.AddComponent<TMPro.TextMeshProUGUI>();
+            var input = new GameObject("PlayerInput");
+            input.AddComponent<UnityEngine.InputSystem.PlayerInput>();
+            input.AddComponent<Game.Tool.PlayerInputManager>();
+            var root = new GameObject("GetChestItemUI");
+            var view = root.AddComponent<GetChestItemUIView>();
+            view._poolParent = new GameObject("Pool").transform;
+            view._contentParent = new GameObject("Content").transform;
+
+            await view.OnEnter();
+            await view.SetUp(new List<Game.Item.RewardData> { new Game.Item.RewardData(), new Game.Item.RewardData() }, true);
+            Assert.Equal(2, view._contentParent.childCount);
+            Assert.False(view._contentParent.GetChild(1).gameObject.activeSelf);
+            Assert.Equal("0", view._contentParent.GetChild(0).GetComponent<ChestRewardUnit>()._itemCount.text);
+
+            await view.WaitForClose();
+            Assert.True(view._contentParent.GetChild(0).gameObject.activeSelf && view._contentParent.GetChild(1).gameObject.activeSelf);
+            Object.DestroyImmediate(root);
+            Object.DestroyImmediate(input);
+        }
+        [Fact]
+        public async Task HeroPageShowsTheHeroMarksTheDefenderAndListsAtMostSixKillItems()
+        {
+            var data = PlayerDataManager.Instance;
+            data.player.Dread_DefenceID = "7";
+            data.roles = new List<HeroRole>
+            {
+                new HeroRole { HeroID = 7, killenemies = new List<int> { 1, 2 } },
+                new HeroRole { HeroID = 8, killenemies = new List<int> { 1, 2, 1, 2, 1, 2, 1, 2 } },
+            };
+            data.KillItemTypes[1] = 10;
+            data.KillItemTypes[2] = 20;
+            Items.Instance.ByType[10] = new ItemTypeInfo { ItemIconName = "Icon_Bone" };
+            Items.Instance.ByType[20] = new ItemTypeInfo { ItemIconName = "Icon_Horn" };
+            var root = new GameObject("HeroInformationUI");
+            var view = root.AddComponent<HeroInformationUIView>();
+            view._Panel_CurrentGradeChange = new GameObject("Defender");
+            view._Img_Icon = root.AddComponent<Image>();
+            view._Txt_CharName = new GameObject("Name").AddComponent<Text>();
+            view._Txt_CharUnlock = new GameObject("Unlock").AddComponent<Text>();
+            view._Txt_CharText = new GameObject("Text").AddComponent<Text>();
+            view._ItemsGrid = new GameObject("Grid").AddComponent<HeroKillItemGrid>();
+            var ui = new UIManager();
+            var control = new HeroInformationUIControl();
+            await ui.Push(control);
+
+            HeroInformationUIEvent Open(string id) => new HeroInformationUIEvent(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HeroInformationUIEvent>.NativeClassPtr))
+            {
+                roleInfo = new HeroRoleInfo { CharID = id, CharRes = "Hero" + id, CharName = "Iron-Guard", UnLockDescription = "Win once", CharTxt = "Holds-the gate" },
+            };
+            await control.HandleEvent(Open("7"));
+            Assert.True(view._Panel_CurrentGradeChange.activeSelf);
+            Assert.Equal(("Iron\nGuard", "Holds\nthe gate"), (view._Txt_CharName.text, view._Txt_CharText.text));
+            Assert.Equal(2, view._ItemsGrid.transform.childCount);
+            Assert.NotNull(view._ItemsGrid[1]._Img_Item.sprite);
+
+            // Another hero: not the defender, and of eight kills only six are shown.
+            await control.HandleEvent(Open("8"));
+            Assert.False(view._Panel_CurrentGradeChange.activeSelf);
+            Assert.Equal(6, view._ItemsGrid.transform.childCount);
+            await ui.Clear();
+            Object.DestroyImmediate(root);
+        }
+        [Fact]
+        public async Task BlessingChoiceShowsARelicInsteadOfTheCardReportsItsIndexAndPlaysTheUpgrade()
+        {
+            var root = new GameObject("Blessing");
+            GameObject Child(string path)
+            {
+                var parent = root.transform;
+                GameObject go = null;
+                foreach (var name in path.Split('/'))
+                {
+                    go = new GameObject(name);
+                    go.transform.SetParent(parent);
+                    parent = go.transform;
+                }
+                return go;
+            }
+            Child("Card").AddComponent<Game.Card.CardPrefab>();
+            Child("CardFrame").AddComponent<CardFrameInRewardUI>();
+            var relic = Child("RelicFrame/RelicItem").AddComponent<DungeonRoomChooseBlessingItem>();
+            relic._rewardIcon = relic.gameObject.AddComponent<Image>();
+            relic._vfxPostion = relic.transform;
+            relic.gameObject.SetActive(false);
+            Child("DivineAbilityFrame/DivinneAbilityItem").AddComponent<DungeonRoomChooseBlessingItem>();
+            root.AddComponent<Animator>();
+            root.AddComponent<DungeonRoomChooseBlessingHoverHandler>();
+            var group = root.AddComponent<DungeonRoomChooseBlessingUISingleBlessingGroup>();
+
+            var data = new DungeonRoomRewardItem.Data { type = DungeonRoomRewardItem.BlessingType.Revlic, relicItem = new Sprite() };
+            int? clicked = null;
+            await group.SetUp(data, null, 2, i => clicked = i);
+            Assert.False(group._card.gameObject.activeSelf);
+            Assert.True(relic.gameObject.activeSelf);
+            Assert.Same(data.relicItem, relic._rewardIcon.sprite);
+
+            relic.OnPointerClick(null);
+            Assert.Equal(2, clicked);
+            // The blessing grows and settles back over two frames.
+            var upgrade = group.PlayUpgradeEffect();
+            Assert.Equal(new Vector3(1.1f, 1.1f, 1.1f), root.transform.localScale);
+            FrameRunner.RunFrames(2);
+            await upgrade;
+            Assert.Equal(Vector3.one, root.transform.localScale);
             Object.DestroyImmediate(root);
         }
     }
