@@ -13,7 +13,7 @@ namespace Game.Tool;
 /// game's memory directly, so a change is seen by the game at once and lasts only as long as that
 /// native object does. The row's key is the int ID from ExcelBase&lt;int&gt;.
 /// </summary>
-public class SkillExcel : ExcelBase<int>
+public partial class SkillExcel : ExcelBase<int>
 {
 	/// <summary>
 	/// The values are not consecutive: 11 and 12, then 21 to 24. A new member needs its own

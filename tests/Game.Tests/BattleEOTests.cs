@@ -359,5 +359,25 @@ namespace Game.Tests
             Assert.NotEqual(System.IntPtr.Zero, signal.Pointer);
             Assert.Null(IntentionHelper.MoveToTargetTile(null, null, signal));
         }
+
+        // The job: the leaping slash turns its caster, yields the caster's attack animation, and
+        // with no skill id set logs an error after the unit instead of sending a buff message.
+        [Fact]
+        public void LeapingSlashWithoutASkillIdPlaysTheAnimationAndSendsNoBuff()
+        {
+            var sent = new List<BattleModel>();
+            Nano.Message.NanoMessageSystem.AddMessageEvent<BattleModel>(sent.Add);
+            var caster = MakeRole(5, 0, 0);
+            var model = MakeModel((Player.TeamType.Self, new[] { caster }));
+            var input = new SkillInput(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkillInput>.NativeClassPtr));
+            input.Caster = caster;
+            input.Direction = BattleRole.FaceDirection.Left;
+
+            var units = new LeapingSlashAnimationPlayer().Execute(model, input).ToList();
+
+            Assert.Single(units);
+            Assert.Equal(BattleRole.FaceDirection.Left, caster.Direction);
+            Assert.DoesNotContain(sent, m => m.SelfUniqueID == 5);
+        }
     }
 }
