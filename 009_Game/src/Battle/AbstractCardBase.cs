@@ -79,7 +79,7 @@ namespace Game.Battle
     	/// <summary>
     	/// Lists the input component types a card needs before it can be played.
     	/// </summary>
-    	public virtual unsafe IReadOnlyList<Type> RequireInputComponents
+    	public virtual unsafe System.Collections.Generic.IEnumerable<object> RequireInputComponents
     	{
     	    [CallerCount(0)]
     		get
@@ -105,7 +105,7 @@ namespace Game.Battle
     	}
     
     	[CallerCount(0)]
-    	public virtual unsafe IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input)
+    	public virtual unsafe System.Collections.Generic.IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input)
     	{
     		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     		// Slot 0 holds model and slot 1 holds input, in the order of the native parameters.

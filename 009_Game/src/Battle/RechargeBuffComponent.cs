@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Game.Battle
 {
-    public class RechargeBuffComponent : BuffComponentBase
+    public partial class RechargeBuffComponent : BuffComponentBase
     {
         /// <summary>
         /// Stored only; Recharge never reads it.
