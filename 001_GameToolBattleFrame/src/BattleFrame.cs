@@ -9,7 +9,7 @@ namespace Game.Tool.BattleFrame
     /// Only the method pointer field is declared here; no wrapper method or initializer uses it in
     /// this class.
     /// </summary>
-    public static class GameActionResultUtility
+    public static partial class GameActionResultUtility
     {
         private static readonly IntPtr NativeMethodInfoPtr_IsSuccess_Public_Static_Boolean_GameActionResult_0;
     }

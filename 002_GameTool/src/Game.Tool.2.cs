@@ -24,7 +24,9 @@ public enum CardType : int
     /// 5 never takes them in.
     /// </summary>
     PositiveMood = 21,
-    NegativeMood = 22
+    NegativeMood = 22,
+    // Ours: the divine-ability hand (UseDivineAbilityInputAction) tells active divine abilities apart.
+    ActiveDivineAbility = 23
 }
 
 public enum CharacterClothType : int

@@ -24,6 +24,8 @@ namespace Game.Battle
             WatcherAction = 1 << 8,
             HardGuideStep = 1 << 9,
             Prepare = 1 << 10,
+            // Ours: the battle itself, where a divine ability may be used (UseDivineAbilityInputAction).
+            Battle = 1 << 11,
         }
 
         public enum Type

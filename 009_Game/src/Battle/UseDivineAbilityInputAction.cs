@@ -2,6 +2,9 @@ namespace Game.Battle
 {
     #region Libraries
     using System.Collections.Generic;
+    using Game.Card;
+    using Game.Tool;
+    using Game.Tool.BattleFrame;
     using UnityEngine;
     using static ConfigManager;
     #endregion
@@ -21,7 +24,7 @@ namespace Game.Battle
             _input = input;
         }
 
-        protected override GameActionResult CheckInner(BattleModel model)
+        public override GameActionResult CheckInner(BattleModel model)
         {
             Player player = model.BattleLogic.GetPlayerById(model.LocalPlayerId);
 
@@ -66,10 +69,10 @@ namespace Game.Battle
                 }
             }
 
-            return new GameActionResult();
+            return GameActionResult.Success;
         }
 
-        protected override IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
+        public override IEnumerable<IActionUnit> CreateActionUnitInner(BattleModel model)
         {
             Player player = model.BattleLogic.GetPlayerById(model.LocalPlayerId);
 
