@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Game.Battle;
 using Game.Tool;
+using Game.Tool.BattleFrame;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
@@ -676,6 +677,121 @@ namespace Game.Tests
             Assert.Equal("Prefab/Battle/HeroSpotlight", with.SpotlightPool._key);
             Assert.NotNull(with._spotlight);
             Assert.NotSame(with.SpotlightPool._instance, with._spotlight.gameObject);
+        }
+
+        static void AddComponent<T>(Game.Tool.Entity entity, Il2CppSystem.Object component)
+        {
+            entity.Components ??= new Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, Game.Tool.IComponent>();
+            entity.Components[Il2CppType.Of<T>()] = new Game.Tool.IComponent(component.Pointer);
+        }
+
+        static (BattleModel model, Player player, UseDivineAbilityInputAction action, SkillInput input, BattleRole role) DivineAbility()
+        {
+            var model = MakePlayers((3, new BattleRole[0]));
+            model.LocalPlayerId = 3;
+            var player = model.GetPlayer(3);
+            var card = new Game.Card.CardData { Id = 40, DivineAbility = 900 };
+            player.DivineAbilityCards.Add(card);
+            var role = MakeRole(1, 0, 0);
+            var character = new Game.Tool.Entity();
+            AddComponent<SelfTargetRoleComponent>(character, new SelfTargetRoleComponent { RelatedRole = role });
+            player.Cards.Add(new Game.Card.CardData { RelatedCharacter = character });
+            player.PlayerStats.UseCardStats.MaximumKeepSize = 3;
+            var teller = new FortuneTeller { Skills = new[] { 1, 2 } };
+            player.FortuneTellers.Add(teller);
+            var input = new SkillInput { FortuneTeller = teller };
+            input.Deck.Add(teller);
+            AddComponent<SkillIdComponent>(input, new SkillIdComponent { SkillId = 40 });
+            return (model, player, new UseDivineAbilityInputAction(input), input, role);
+        }
+
+        /// <summary>The divine-ability check: a fortune teller outside the deck is refused even when drawn;
+        /// one in the deck but not drawn is refused; a non-active ability needs room in the hand, and a hand
+        /// at exactly the limit is full.</summary>
+        [Fact]
+        public void DivineAbilityNeedsTheTellerInDeckDrawnAndRoomInHand()
+        {
+            var (model, player, action, input, _) = DivineAbility();
+            Assert.Equal(GameActionResult.Success, action.CheckInner(model));
+
+            player.PlayerStats.UseCardStats.MaximumKeepSize = 1;
+            Assert.Equal(GameActionResult.Fail, action.CheckInner(model));
+            player.PlayerStats.UseCardStats.MaximumKeepSize = 3;
+
+            player.FortuneTellers.Clear();
+            Assert.Equal(GameActionResult.Fail, action.CheckInner(model));
+
+            input.Deck.Clear();
+            player.FortuneTellers.Add(input.FortuneTeller);
+            Assert.Equal(GameActionResult.Fail, action.CheckInner(model));
+        }
+
+        /// <summary>The divine-ability job: the card's skill is played on the character's role once per skill
+        /// of the fortune teller.</summary>
+        [Fact]
+        public void DivineAbilityPlaysItsSkillOncePerFortuneTellerSkill()
+        {
+            var (model, _, action, _, role) = DivineAbility();
+
+            var units = new List<Game.Tool.BattleFrame.IActionUnit>(action.CreateActionUnitInner(model));
+
+            Assert.Empty(units);
+            Assert.Equal(2, role.PlayingAnimationFlag.Count);
+        }
+
+        static BattleCharacterModel BoardRole(string name, Vector2 position, int team)
+        {
+            var go = new GameObject(name);
+            go.AddComponent<BoxCollider2D>();
+            go.AddComponent<Component_BattleController>();
+            var model = go.AddComponent<BattleCharacterModel>();
+            model.Position = position;
+            model.Team = team;
+            return model;
+        }
+
+        static void Collide(BattleCharacterModel mover, GameObject other)
+        {
+            var trigger = mover.GetComponent<UniRx.Triggers.ObservableCollision2DTrigger>();
+            typeof(UniRx.Triggers.ObservableCollision2DTrigger).GetMethod("OnCollisionEnter2D", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(trigger, new object[] { new Collision2D { gameObject = other } });
+        }
+
+        /// <summary>The damage card's dash: two steps along the caster's facing; hitting a role of another
+        /// team stops it where the dasher stands, hitting one of its own team does not.</summary>
+        [Fact]
+        public void DamageCardDashStopsOnlyAtAnEnemy()
+        {
+            var dasher = BoardRole("dasher", new Vector2(1, 0), 1);
+            dasher.Direction = new Vector2(0, 1);
+            var input = new SkillInput { casterModel = dasher };
+
+            var move = Units<ActionUnit_Move>(new SampleDamageCard().Execute(null, input))[0];
+            Assert.Equal(new Vector2(1, 2), move.DestPos);
+
+            Collide(dasher, BoardRole("friend", new Vector2(1, 1), 1).gameObject);
+            Assert.Equal(new Vector2(1, 2), move.DestPos);
+
+            dasher.Position = new Vector2(1, 1);
+            Collide(dasher, BoardRole("enemy", new Vector2(1, 2), 2).gameObject);
+            Assert.Equal(new Vector2(1, 1), move.DestPos);
+        }
+
+        /// <summary>The buff card's job: one unit with the card's effect, strength and turns for the chosen
+        /// targets, read when the steps are walked, not when they are asked for.</summary>
+        [Fact]
+        public void BuffCardUnitTakesTheCardsValuesWhenWalked()
+        {
+            var card = new SampleBuffCard { EffectExcelId = 5, Value = 1, Turn = 2 };
+            var input = new SkillInput();
+            input.Targets.Add(9);
+
+            var steps = card.Execute(null, input);
+            card.Value = 7;
+            var unit = Units<SampleBuffActionUnit>(steps)[0];
+
+            Assert.Equal((5, 7, 2), (unit.EffectId, unit.Value, unit.Turn));
+            Assert.Equal(new[] { 9 }, unit.ApplyTarget);
         }
     }
 }
