@@ -793,5 +793,26 @@ namespace Game.Tests
             Assert.Equal((5, 7, 2), (unit.EffectId, unit.Value, unit.Turn));
             Assert.Equal(new[] { 9 }, unit.ApplyTarget);
         }
-    }
+
+        /// <summary>The play-effect show of the caster's effect: the effect's parts are swapped for those of
+        /// the effect its caster role casts, and a feedback player of that effect is made and played.</summary>
+        [Fact]
+        public void PlayEffectPlaysTheEffectOfTheCastersRole()
+        {
+            var caster = Native<CasterRoleIdComponent>();
+            caster.RoleId = 7;
+            EffectManager.Instance.Effects[8801] = new EffectData(8801) { Name = "CasterFlame" };
+            EffectManager.Instance.RoleEffectIds[7] = 8801;
+            var byRole = new EffectData(9999);
+            byRole.Components.Add(Il2CppType.Of<CasterRoleIdComponent>(), new IComponent(caster.Pointer));
+            EffectManager.Instance.Effects[9999] = byRole;
+            var action = Native<PlayEffectActionUnit>();
+            action.id = 9999;
+            action.EffectData = byRole;
+
+            RunUntilDone(async () => await new PlayEffectActionUnitPerformer().PlayInner(action, Native<RoguelikeBattleControl>()));
+
+            Assert.NotNull(GameObject.Find("CasterFlame").GetComponent<MoreMountains.Feedbacks.MMF_Player>());
+        }
+}
 }

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Game.Battle;
 
-public class PlayEffectActionUnit : ActionUnitBase
+public partial class PlayEffectActionUnit : ActionUnitBase
 {
 	private static readonly IntPtr NativeFieldInfoPtr_EffectData;
 

@@ -9,7 +9,7 @@ namespace Game.Tool;
 /// <summary>
 /// Holds the role id of the caster as a single int field in native memory.
 /// </summary>
-public class CasterRoleIdComponent : Il2CppSystem.Object
+public partial class CasterRoleIdComponent : Il2CppSystem.Object
 {
     public unsafe int RoleId
     {

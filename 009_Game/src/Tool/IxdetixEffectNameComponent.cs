@@ -7,7 +7,7 @@ namespace Game.Tool;
 /// <summary>
 /// Wrapper for a native object that carries one effect name string.
 /// </summary>
-public class IxdetixEffectNameComponent : Il2CppSystem.Object
+public partial class IxdetixEffectNameComponent : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_IxdetixEffectName;
     private static readonly IntPtr NativeMethodInfoPtr_Ctor;
