@@ -814,5 +814,42 @@ namespace Game.Tests
 
             Assert.NotNull(GameObject.Find("CasterFlame").GetComponent<MoreMountains.Feedbacks.MMF_Player>());
         }
+
+        /// <summary>The damage step's show: a critical hit plays the critical hit effect at the role's effect
+        /// root and the unit's critical hurt animation, and the marker of the last buff with uses left.</summary>
+        [Fact]
+        public async System.Threading.Tasks.Task DamageStepShowsTheCriticalHitHurtAndLastLiveBuffMarker()
+        {
+            var role = MakeRole(4, 0, 0);
+            role.battleEntity = new GameObject("body").AddComponent<BattleEntity>();
+            role.battleEntity.skeletonView = role.battleEntity.gameObject.AddComponent<Spine.Unity.SkeletonAnimation>();
+            role.BuffCarrier = Native<BuffCarrier>();
+            role.BuffCarrier.BuffTable = new Il2CppSystem.Collections.Generic.Dictionary<int, Buff>();
+            foreach (var (id, uses, marker) in new[] { (1, 2, "Shield"), (2, 0, "Spent") })
+            {
+                var buff = Native<Buff>();
+                buff.remainTimes = uses;
+                buff.handler = new BuffHandler { article = new BuffArticle { prefabName = marker } };
+                role.BuffCarrier.BuffTable.Add(id, buff);
+            }
+            var control = Native<RoguelikeBattleControl>();
+            role.bindBattleModel = MakeModel((Player.TeamType.Self, role));
+            role.bindBattleModel.control = control;
+            var ev = new Game.UI.BattleMapGetRoleEvent(4) { effectRoot = new GameObject("root").transform };
+            control.getRoleEvs[4] = ev;
+            var damage = Native<SkillDamageData>();
+            damage.CritcalHappens = true;
+            damage.receiverRoleId = 4;
+            damage.receiverUnitView = new BattleUnitView { ReceiveDamageAnimName = "Hurt", CriticalReceiveDamageAnimName = "HurtHard" };
+            var action = new RoleReceiveDamageActionUnit();
+            action.Damage = damage;
+            action.oldRole = role;
+
+            await new RoleReceiveDamageActionUnitPerformer().PlayInner(action, control);
+
+            Assert.Equal("CriticalHit", BattleMapUtil.GetPartPlayer().Played[^1].name);
+            Assert.Equal(ev.effectRoot, BattleMapUtil.GetPartPlayer().Played[^1].transform.parent);
+            Assert.Equal(("HurtHard", "Shield"), (ev.PlayedAnimation, ev.BuffState));
+        }
 }
 }

@@ -9,7 +9,7 @@ namespace Game.Battle
     /// Battle step holding the result of one hit on a character; it only carries data, so whatever
     /// consumes it decides how each field is shown or applied.
     /// </summary>
-    public class RoleReceiveDamageActionUnit : ActionUnitBase
+    public partial class RoleReceiveDamageActionUnit : ActionUnitBase
     {
         /// <summary>
         /// Whether the buff identified by BuffId is updated, removed, or left unchanged by this
