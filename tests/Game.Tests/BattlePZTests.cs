@@ -851,5 +851,52 @@ namespace Game.Tests
             Assert.Equal(ev.effectRoot, BattleMapUtil.GetPartPlayer().Played[^1].transform.parent);
             Assert.Equal(("HurtHard", "Shield"), (ev.PlayedAnimation, ev.BuffState));
         }
+
+        /// <summary>The attack show: the attacker's attack sound and projectile, the attack effect's cells on
+        /// attacker and target, the hit event, and both back in place.</summary>
+        [Fact]
+        public async System.Threading.Tasks.Task AttackShowPlaysTheAttackAndItsHitThenBothGoBack()
+        {
+            var attacker = MakeRole(1, 0, 0);
+            var target = MakeRole(2, 1, 0);
+            var model = MakeModel((Player.TeamType.Self, attacker), (Player.TeamType.Enemy, target));
+            BattleDataHandler.GetInstance().Model = model;
+            model.enemyHandler.targetRole = target;
+            attacker.roleBehavior = new GameObject("attacker").AddComponent<RoleBehavior>();
+            target.roleBehavior = new GameObject("target").AddComponent<RoleBehavior>();
+            attacker.roleBehavior.HomePosition = new Vector3(-2, 0, 0);
+            attacker.roleBehavior.transform.position = new Vector3(1, 0, 0);
+            attacker.skill.skillData.attack_action = "arrow";
+            var sound = new AudioClip();
+            attacker.animations.effectApplierBases.Add(new EffectAppliers.EffectApplierBase { Name = "Slash", factory = new EffectAppliers.PlayOneShot { sound = sound } });
+            var slash = new EffectData(0);
+            slash.effectDataCells.Add(new EffectDataCell { name = "Spark" });
+            EffectManager.Instance.EffectDataDic.Dictionary["Slash"] = slash;
+            System.Func<object[], object> getRole = args => (int)args[0] == 1 ? attacker.roleBehavior : (int)args[0] == 2 ? target.roleBehavior : null;
+            object[] hit = null;
+            System.Func<object[], object> onHit = args => hit = args;
+            EventDispatcher.AddListener(BattleEvent.BattleMapGetRole, getRole);
+            EventDispatcher.AddListener(BattleEvent.PlayHitEffectEvent, onHit);
+            var action = Native<PlayRoleAttackAnimActionUnit>();
+            action.AttackerRoleId = 1;
+            action.AnimationName = "Slash";
+            try
+            {
+                await new PlayRoleAttackAnimActionUnitPerformer().PlayInner(action, Native<RoguelikeBattleControl>());
+            }
+            finally
+            {
+                EventDispatcher.RemoveListener(BattleEvent.BattleMapGetRole, getRole);
+                EventDispatcher.RemoveListener(BattleEvent.PlayHitEffectEvent, onHit);
+            }
+
+            Assert.Equal((sound, true), attacker.roleBehavior.LastSound);
+            Assert.Equal("arrow", attacker.roleBehavior.LastAttack.action);
+            Assert.True(attacker.SortingRaised);
+            Assert.NotNull(attacker.roleBehavior.transform.Find("Spark"));
+            Assert.NotNull(target.roleBehavior.transform.Find("Spark"));
+            Assert.Equal(new object[] { model, 1, 2, 0, true }, hit);
+            Assert.Equal(new Vector3(-2, 0, 0), attacker.roleBehavior.transform.position);
+        }
 }
 }

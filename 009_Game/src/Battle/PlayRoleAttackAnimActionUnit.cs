@@ -15,7 +15,7 @@ namespace Game.Battle
     /// A battle step whose state lives in the native object, so every property reads or writes
     /// native memory at the field's runtime offset.
     /// </summary>
-    public class PlayRoleAttackAnimActionUnit : ActionUnitBase
+    public partial class PlayRoleAttackAnimActionUnit : ActionUnitBase
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 135049, XrefRangeEnd = 135088, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
