@@ -26,14 +26,36 @@ namespace Game.UI
 
         public string BuffState { get; private set; }
 
+        /// <summary>The players of the played battle the last unit action was shown to: those every filter lets through.</summary>
+        public List<Game.Battle.Player> ShownTo { get; } = new List<Game.Battle.Player>();
+
         public Task Play(Game.Battle.Player.Types.BattleUnitAction action)
         {
             PlayedActions.Add(action);
+            ShownTo.Clear();
+            var players = BattleDataHandler.GetInstance().Model?.Players;
+            if (players != null)
+            {
+                foreach (var player in players)
+                {
+                    if (PassesFilter(player)) ShownTo.Add(player);
+                }
+            }
             if (action == Game.Battle.Player.Types.BattleUnitAction.Off && Role != null)
             {
                 Role.gameObject.SetActive(false);
             }
             return Task.CompletedTask;
+        }
+
+        private bool PassesFilter(Game.Battle.Player player)
+        {
+            if (playerFilter == null) return true;
+            foreach (Predicate<Game.Battle.Player> filter in playerFilter.GetInvocationList())
+            {
+                if (!filter(player)) return false;
+            }
+            return true;
         }
 
         public Task Play(string animName, string skinName)
