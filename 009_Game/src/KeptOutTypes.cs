@@ -1,39 +1,11 @@
-// Types of files that are still kept out of the build (Dungeon/DungeonContainer.cs,
-// Dungeon/SingleSectMap.cs and the battle and tool files below: each needs classes of other parts
-// first). Declared partial and without members, so the files in the build that name them compile;
-// the proxies hand these objects to the native runtime, so they are Il2CppSystem objects. Each
-// file joins its declaration (marked partial) when it comes in, and the declaration goes.
+// Types of files that are still kept out of the build (Dungeon/DungeonContainer.cs: it needs
+// classes of other parts first). Declared partial and without members, so the files in the build
+// that name them compile; the proxies hand these objects to the native runtime, so they are
+// Il2CppSystem objects. Each file joins its declaration (marked partial) when it comes in, and the
+// declaration goes.
 namespace Game.Dungeon
 {
     public partial class DungeonContainer : Il2CppSystem.Object
     {
-    }
-
-}
-
-
-
-// Tool/EffectPlayer3D.cs (kept out: it loads through an item loader and reads effect data members
-// that no file has): the shield controller and shield effect pools hold effect players.
-namespace Game.Tool
-{
-    public partial class EffectPlayer3D : UnityEngine.MonoBehaviour
-    {
-    }
-}
-
-// Battle/EffectRange.cs, Battle/HealAttackApplier.cs and Battle/BuffApplier.cs (kept out: they call
-// tables, model, input and role members that no file has): the heal buff, the heal skill's main
-// part and the magic circle hold them as the native objects they are.
-namespace Game.Battle
-{
-    public partial class EffectRange : Il2CppSystem.Object
-    {
-        public EffectRange(System.IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class HealAttackApplier : Il2CppSystem.Object
-    {
-        public HealAttackApplier(System.IntPtr pointer) : base(pointer) { }
     }
 }

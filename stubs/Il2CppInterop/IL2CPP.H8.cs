@@ -1,5 +1,6 @@
-// Stand-in for Il2CppInterop's IL2CPP: a pointer for a managed object that is not a proxy (a
-// library object a proxy field holds, such as JsonHandler's serializer settings).
+// Stand-in for Il2CppInterop's IL2CPP: a pointer for an argument typed as a managed object or
+// interface (a library object a proxy field holds, such as JsonHandler's serializer settings, or
+// the managed condition list of part 009's SelectGroupCondition).
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -16,6 +17,7 @@ namespace Il2CppInterop.Runtime
         /// A proxy gives its own pointer; any other object gets one pointer of its own (the same
         /// each time), and the object pool gives the object back for it.
         /// </summary>
+        [OverloadResolutionPriority(-1)]
         public static System.IntPtr Il2CppObjectBaseToPtr(object obj)
         {
             if (obj == null) return System.IntPtr.Zero;

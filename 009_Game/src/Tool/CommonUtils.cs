@@ -6,11 +6,11 @@ namespace Game.Tool
     /// <summary>The reward helpers the sect map's dungeon rolls use (SingleSectMap).</summary>
     public static class CommonUtils
     {
-        /// <summary>The reward rows for the ids, in order (an id repeats its row); ids with no row are left out.</summary>
+        /// <summary>The reward rows with the ids, in order (an id repeats its row); ids with no row are left out.</summary>
         public static List<RewardExcel> GetRewardList(List<int> rewardIds)
         {
             var manager = RewardExcelManager.Instance;
-            return rewardIds.Select(id => manager?.GetExcelByID(id)).Where(row => row != null).ToList();
+            return rewardIds.Select(id => manager?.GetList(row => row.Id == id).FirstOrDefault()).Where(row => row != null).ToList();
         }
 
         /// <summary>

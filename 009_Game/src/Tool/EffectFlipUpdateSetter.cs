@@ -23,7 +23,7 @@ namespace Game.Tool
         {
         }
 
-        public override async Task SetUp(EffectData data)
+        public override async Il2CppSystem.Threading.Tasks.Task SetUp(EffectData data)
         {
             // Assets load first so the effect is ready before the owning role is looked up.
             await CheckLoadObj();
@@ -32,7 +32,7 @@ namespace Game.Tool
             // be reused and its fields reset.
             var getRoleEv = BattleMapGetRoleEvent.Get();
             getRoleEv.CharaInfoId = data.ParentData.TargetOid;
-            await EventSystem.Instance.SendEventAsync(getRoleEv);
+            await AsyncEventSystem<BattleMapGetRoleEvent>.Trigger(getRoleEv);
             _target = getRoleEv.Role;
             getRoleEv.Recycle();
         }
