@@ -242,5 +242,36 @@ namespace Game.Tests
             Assert.False(config.TryGetHeadBoneName(NpcExcel.ModelType.Alien, out bone));
             Assert.Null(bone);
         }
+            /// <summary>The recruiting argument plays its exchange: the fortune-teller's question (a sentence id
+        /// one step from the last, offset 1000), then the target's answer (within two, offset 2000), each in
+        /// its bubble; ending it hides both and stops the exchange.</summary>
+        [Fact]
+        public void RecruitArgumentAsksThenAnswersUntilEnded()
+        {
+            var argument = new GameObject("Argument").AddComponent<RecruitGameUIArgument>();
+            void Set(string name, object value) => typeof(RecruitGameUIArgument)
+                .GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .SetValue(argument, value);
+            var playerBubble = new GameObject("PlayerBubble");
+            var targetBubble = new GameObject("TargetBubble");
+            var playerText = playerBubble.AddComponent<TextMeshProUGUI>();
+            var targetText = targetBubble.AddComponent<TextMeshProUGUI>();
+            Set("_playerTextBubble", playerBubble);
+            Set("_targetTextBubble", targetBubble);
+            Set("_playerText", playerText);
+            Set("_targetText", targetText);
+            Set("_bubbleHideTime", 0f);
+
+            argument.PlayDialogue();
+            Assert.True(playerBubble.activeSelf);
+            Assert.InRange(int.Parse(playerText.text), 999, 1001);
+            for (var i = 0; i < 10 && !targetBubble.activeSelf; i++) FrameRunner.RunFrame();
+            Assert.InRange(int.Parse(targetText.text), 1998, 2002);
+
+            argument.EndDialogue();
+            FrameRunner.RunFrames(3);
+            Assert.False(playerBubble.activeSelf);
+            Assert.False(targetBubble.activeSelf);
+        }
     }
 }
