@@ -1,8 +1,9 @@
 namespace Game.Tool
 {
     /// <summary>
-    /// The reward row as the sect map's dungeon rolls read it (SingleSectMap): its gain type as a
-    /// number (1 = must-gain), and whether it is a main reward.
+    /// The reward row under the names the sect map's dungeon rolls read (SingleSectMap) besides its
+    /// Id (RewardExcel.H15.cs): its gain type as a number (1 = must-gain), and whether it is a main
+    /// reward.
     /// </summary>
     public partial class RewardExcel
     {
