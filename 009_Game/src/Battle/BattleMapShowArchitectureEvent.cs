@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace Game.Battle;
 
-public class BattleMapShowArchitectureEvent : BattleEvent
+public partial class BattleMapShowArchitectureEvent : BattleEvent
 {
 	private static readonly IntPtr NativeFieldInfoPtr_RoomType;
 

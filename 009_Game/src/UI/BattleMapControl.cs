@@ -9,7 +9,7 @@ using Task = System.Threading.Tasks.Task;
 
 namespace Game.UI
 {
-    public class BattleMapControl : GameUIControlBase<BattleMapView>
+    public partial class BattleMapControl : GameUIControlBase<BattleMapView>
     {
         public override string UIName => nameof(BattleMapView);
         public override UIType UIType => UIType.Main;
@@ -33,7 +33,7 @@ namespace Game.UI
         {
             // Event types not listed below fall through without any action, and the returned task
             // completes normally.
-            switch (ev)
+            switch ((object)ev)
             {
                 case BattleMapReplaceRoleEvent transformRoleEv:
                     await OnModelChangheState(transformRoleEv);

@@ -7,7 +7,7 @@ namespace Game.UI
     /// <summary>
     /// Battle event carrying a flag for whether the entrance is opened.
     /// </summary>
-    public class BattleMapOpenGateEvent : BattleEvent
+    public partial class BattleMapOpenGateEvent : BattleEvent
     {
         public BattleMapOpenGateEvent(IntPtr pointer) : base(pointer)
         {

@@ -52,7 +52,7 @@ namespace Game.UI
         public int RoleId { get; set; }
         public bool Enter { get; set; }
     }
-    public class BattleMapReplaceRoleEvent
+    public class BattleMapReplaceRoleEvent : Game.Battle.BattleEvent
     {
         public BattleMapReplaceRoleEvent(Game.Battle.BattleRole roleData)
         {
