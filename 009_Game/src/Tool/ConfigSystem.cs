@@ -2,19 +2,15 @@ using System.Collections.Generic;
 
 namespace Game.Tool
 {
-    /// <summary>
-    /// The config tables read by id; the start effect rows are kept by their id.
-    /// </summary>
-    public class ConfigSystem
+    /// <summary>The configs read by id that no table manager holds: the items' start effects.</summary>
+    public class ConfigSystem : Singleton<ConfigSystem>
     {
-        public static ConfigSystem Instance { get; } = new ConfigSystem();
+        public readonly Dictionary<int, StartEffect> StartEffects = new Dictionary<int, StartEffect>();
 
-        public Dictionary<int, StartEffect> StartEffectTable { get; } = new Dictionary<int, StartEffect>();
-
-        /// <summary>False (and a null row) when the table has no row with this id.</summary>
-        public bool GetStartEffectConfigById(int id, out StartEffect config)
+        /// <summary>False with a null effect for an id with no config.</summary>
+        public bool GetStartEffectConfigById(int id, out StartEffect effect)
         {
-            return StartEffectTable.TryGetValue(id, out config);
+            return StartEffects.TryGetValue(id, out effect);
         }
     }
 }

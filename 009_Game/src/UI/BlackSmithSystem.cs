@@ -1,13 +1,13 @@
 namespace Game.UI
 {
     /// <summary>
-    /// The black smith's state as its tree icons reach it: the icon the player clicked last.
+    /// The blacksmith's selection: the tree item the player clicked last (BlackSmithTreeItmeUIView).
     /// </summary>
     public class BlackSmithSystem
     {
         public static BlackSmithSystem Instance { get; } = new BlackSmithSystem();
 
-        /// <summary>The id of the tree icon clicked last; 0 before any click.</summary>
+        /// <summary>Id of the clicked item, 0 before any click.</summary>
         public int SelectedId { get; private set; }
 
         public void OnIconBtnClick(int id)
