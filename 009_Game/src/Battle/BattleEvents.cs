@@ -14,7 +14,7 @@ namespace Game.Battle;
 /// <summary>
 /// Base for all combat messages; subclasses add their payload as native fields reached by offset.
 /// </summary>
-public class BattleEvent : Il2CppSystem.Object
+public partial class BattleEvent : Il2CppSystem.Object
 {
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
