@@ -11,7 +11,7 @@ using TimeSpan = Il2CppSystem.TimeSpan;
 
 namespace Game.UI;
 
-public class BattleMapSidewayControl : GameUIControlBase<BattleMapSidewayView>
+public partial class BattleMapSidewayControl : Game.Tool.UIControlBase<BattleMapSidewayView>
 {
     public override string UIName => nameof(BattleMapSidewayControl);
 
@@ -24,7 +24,7 @@ public class BattleMapSidewayControl : GameUIControlBase<BattleMapSidewayView>
 
     public async override Il2CppSystem.Threading.Tasks.Task HandleEvent(IUIEvent ev)
     {
-        if (ev is BattleMapSidewayUIEvent sidewayEv)
+        if ((object)ev is BattleMapSidewayUIEvent sidewayEv)
         {
             // Waits two seconds before anything is checked, so even an event with an empty list
             // costs this delay.
@@ -48,11 +48,11 @@ public class BattleMapSidewayControl : GameUIControlBase<BattleMapSidewayView>
             {
                 if (type == BattleMapSidewayType.ShowArchitecture)
                 {
-                    await ShowArchitecture(ev as BattleEvent);
+                    await ShowArchitecture((object)ev as BattleEvent);
                 }
                 else if (type == BattleMapSidewayType.FollowTarget)
                 {
-                    await FollowTarget(ev as BattleEvent);
+                    await FollowTarget((object)ev as BattleEvent);
                 }
             }
 

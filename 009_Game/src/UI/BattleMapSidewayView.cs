@@ -5,7 +5,7 @@ namespace Game.UI;
 /// field access resolves through the native pointers cached in the static constructor, so none of
 /// them work before that constructor has run.
 /// </summary>
-public class BattleMapSidewayView : global::Game.Tool.UIViewBase
+public partial class BattleMapSidewayView : global::Game.Tool.UIViewBase
 {
     /// <summary>
     /// Field handles filled by the static constructor. Property accessors add each field's offset
