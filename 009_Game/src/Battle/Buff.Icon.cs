@@ -35,5 +35,6 @@ public enum BuffType
     None,
     ROLE_HIT_SPR,
     EON_BOX_CALLBACK,
-    AbsorbAtk
+    AbsorbAtk,
+    Positive
 }
