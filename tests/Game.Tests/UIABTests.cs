@@ -347,5 +347,60 @@ namespace Game.Tests
             Assert.Same(look, view._cameraVolume.profile);
             UnityEngine.Object.DestroyImmediate(root);
         }
+
+        [Fact]
+        public async Task PotionListFillsItsSlotsThenAddsOrDrinksTheNewPotionsAndGoesOnToTheHeroStatus()
+        {
+            var dungeon = new Game.Dungeon.DungeonData();
+            dungeon.GetPotions()[0] = 2;
+            dungeon.GetPotions()[1] = 42;
+            dungeon.GetCurrentNode().Name = "Node_Forest";
+            GameApp.DungeonManager.DungeonData = dungeon;
+            var hero = new Game.Battle.BattleRole { Id = 7, Uid = 1, IsPlayer = true, MaxHp = 100, CurrentHp = 40 };
+            var battle = Game.Battle.BattleManager.Instance;
+            battle.Roles.Clear();
+            battle.Roles.Add(hero);
+
+            var root = new GameObject("BattlePotionListUI");
+            var view = root.AddComponent<BattlePotionListUIView>();
+            BattlePotionItem Prefab(string name) => new GameObject(name).AddComponent<BattlePotionItem>();
+            view.clonePrefab = Prefab("New");
+            view.potionItemPrefab = Prefab("Potion");
+            view.overpotionPrefab = Prefab("OverPotion");
+            view.contentRoot = new GameObject("Content").transform;
+            view.exitB = root.AddComponent<UnityEngine.UI.Button>();
+            view.battleNameTip = root.AddComponent<UnityEngine.UI.Text>();
+            var portrait = Child<UnityEngine.UI.Image>(new GameObject("Slot0"), "Hero0");
+            view.hero = new[] { portrait };
+
+            var ui = new UIManager();
+            var list = new BattlePotionListUIControl();
+            await ui.Push(list);
+            Assert.Same(view, list.View);
+            Assert.Contains(list, battle.Listeners);
+            // One entry per slot; a stack of 30 or more is the over-cap entry, shown as 29.
+            var entries = view.contentRoot.GetComponentsInChildren<BattlePotionItem>();
+            Assert.Equal(new[] { 2, 29, 0 }, Array.ConvertAll(entries, e => e.Count));
+            Assert.Equal(1, entries[1].Level);
+            Assert.Equal("HeroAvatar_7", portrait.sprite.name);
+
+            // Slot 0 is drunk at once by role 7: 35% of its life back, one potion fewer; slot 2 gets a
+            // new potion to click. Then the list hands over to the hero status.
+            var ev = new AddPotionEvent();
+            ev.list.Add((0, 7));
+            ev.list.Add((2, 7));
+            Assert.True(await ui.TriggerEvent(ev));
+            Assert.Equal(75f, hero.CurrentHp);
+            Assert.Equal(new[] { 1, 42, 1 }, dungeon.GetPotions());
+            Assert.True(list.IsDirty);
+            Assert.Equal(2, view.contentRoot.GetComponentsInChildren<BattlePotionItem>()[0].BagId);
+            Assert.True(GameApp.View.OpenViews.ContainsKey(ViewName.HeroStatusUI));
+            Assert.Same(dungeon, GameApp.View.OpenViews[ViewName.HeroStatusUI][0]);
+
+            await ui.Pop(list);
+            Assert.DoesNotContain(list, battle.Listeners);
+            battle.Roles.Clear();
+            UnityEngine.Object.DestroyImmediate(root);
+        }
     }
 }

@@ -7,7 +7,7 @@ namespace Game.Battle
     /// <summary>
     /// One battle manager for the running game; builds the card data the battle hand is given.
     /// </summary>
-    public class BattleManager
+    public partial class BattleManager
     {
         public static BattleManager Instance { get; } = new BattleManager();
 

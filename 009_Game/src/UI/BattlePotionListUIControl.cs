@@ -77,6 +77,8 @@ namespace Game.UI
 
         public override async Task OnEnter()
         {
+            // The screen's view is found by the base step; without it every step below fails.
+            await base.OnEnter();
             await Task.Yield();
             BattleManager.Instance.Register(this);
             await this.SetUp();

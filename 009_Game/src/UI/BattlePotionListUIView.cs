@@ -7,7 +7,7 @@ namespace Game.UI
     /// Managed wrapper over the native battle potion list view; each member forwards to the native
     /// object through the il2cpp runtime.
     /// </summary>
-    public class BattlePotionListUIView : GameUIViewBase
+    public partial class BattlePotionListUIView : GameUIViewBase
     {
         /// <summary>
         /// Wraps an existing native object; no native constructor runs, so the object must already
