@@ -107,7 +107,7 @@ public class BattleMapSkillControl : MonoBehaviour
         }
         catch (Exception e)
         {
-            Console.WriteLine(e);
+            System.Console.WriteLine(e);
             ob.root.SetColor(new Color(1, 1, 0, 1));
             ob.heroHead.SetActive(true);
             ob.skillDis.maskObject.SetActive(true);

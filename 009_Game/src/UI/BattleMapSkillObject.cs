@@ -10,14 +10,14 @@ using UnityEngine;
 
 namespace Game.UI;
 
-public class BattleMapSkillObject : MonoBehaviour
+public partial class BattleMapSkillObject : MonoBehaviour
 {
 	/// <summary>
 	/// Explicit offsets 0, 4 and 8 place the three 4-byte ids back to back, so the struct occupies
 	/// 12 bytes, matching the native value type read and written by pointer casts.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
-	public struct Data
+	public partial struct Data
 	{
 		[FieldOffset(0)]
 		public readonly int PlayerId;
