@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 namespace Game.UI;
 
-public class BattleMapConflictPlayer : MonoBehaviour
+public partial class BattleMapConflictPlayer : MonoBehaviour
 {
         [Serializable]
         public class SFXNode : Il2CppSystem.Object

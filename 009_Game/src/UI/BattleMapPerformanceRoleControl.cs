@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace Game.UI;
 
-public class BattleMapPerformanceRoleControl : MonoBehaviour
+public partial class BattleMapPerformanceRoleControl : MonoBehaviour
 {
     /// <summary>
     /// The pool lives on the PerformanceManager singleton so every instance shares one; a new pool

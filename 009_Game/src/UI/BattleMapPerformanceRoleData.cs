@@ -6,7 +6,7 @@ using Game.Battle;
 
 namespace Game.UI;
 
-public class BattleMapPerformanceRoleData : Il2CppSystem.Object
+public partial class BattleMapPerformanceRoleData : Il2CppSystem.Object
 {
 	static BattleMapPerformanceRoleData()
 	{

@@ -18,7 +18,7 @@ namespace Game.UI
     /// Battle-map presentation view. Each step delegates to a child control assigned in the
     /// inspector; those fields must be set or the calls throw.
     /// </summary>
-    public class BattleMapPlotPerformerView : UIViewBase
+    public partial class BattleMapPlotPerformerView : UIViewBase
     {
         public Transform _container;
 

@@ -9,7 +9,7 @@ using UnityEngine.UI;
 
 namespace Game.UI;
 
-public class BattleMapSkillControl : MonoBehaviour
+public partial class BattleMapSkillControl : MonoBehaviour
 {
     [SerializeField] private Transform _poolParant;
     [SerializeField] private Transform _contentParent;

@@ -18,7 +18,7 @@ namespace Game.UI;
 /// native runtime through pointers resolved once in the static constructor, so the managed object
 /// holds no effect state of its own.
 /// </summary>
-public class BattleMapEffectPerformer : MonoBehaviour
+public partial class BattleMapEffectPerformer : MonoBehaviour
 {
 	/// <summary>
 	/// Field handles are looked up by their native field name. A renamed native field makes the
