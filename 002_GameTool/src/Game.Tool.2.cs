@@ -24,7 +24,9 @@ public enum CardType : int
     /// 5 never takes them in.
     /// </summary>
     PositiveMood = 21,
-    NegativeMood = 22
+    NegativeMood = 22,
+    // Ours: the divine-ability hand (UseDivineAbilityInputAction) tells active divine abilities apart.
+    ActiveDivineAbility = 23
 }
 
 public enum CharacterClothType : int
@@ -180,6 +182,7 @@ public enum RoleValueType : int
     ChainStrike = 23,
     SpreadAttack = 24,
     Penetration = 25,
+    // Named by MindTechniqueHelper; no native value is known for these.
     hpPercentage = 26,
     lostHpPercentage = 27
 }
