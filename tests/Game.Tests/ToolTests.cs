@@ -518,5 +518,20 @@ namespace Game.Tests
             // The lookup event went back to its pool clean.
             Assert.Null(Game.UI.BattleMapGetRoleEvent.Get().Role);
         }
+    
+
+        [Fact]
+        public async System.Threading.Tasks.Task SkillItemOfAnEffectNoTableHoldsStaysAsItWas()
+        {
+            var item = new GameObject("Skill").AddComponent<SingleSkillItemPrefab>();
+            item._nameString = "Poison";
+            var buff = new Game.UI.BattleRoleInfoUIView.BuffData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Game.UI.BattleRoleInfoUIView.BuffData>.NativeClassPtr)) { Id = 4012 };
+
+            // The effect table is the native one; with none loaded the effect is unknown.
+            await item.SetData(buff);
+
+            Assert.Equal("Poison", item._nameString);
+            Assert.Null(item._numberFontConfig);
+        }
     }
 }

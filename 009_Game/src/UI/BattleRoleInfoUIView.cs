@@ -18,7 +18,7 @@ namespace Game.UI
     /// Managed view over the native battle role info panel. Every property reads or writes the
     /// native object's memory directly, and every method forwards to the native implementation.
     /// </summary>
-    public class BattleRoleInfoUIView : GameUIViewBase
+    public partial class BattleRoleInfoUIView : GameUIViewBase
     {
         /// <summary>
         /// Runs once per process. It binds this wrapper to the native class in Game.dll and caches
@@ -824,7 +824,7 @@ namespace Game.UI
         /// One entry in Data.Buff or Data.Debuff. It holds an integer id, a stack count and two
         /// flags.
         /// </summary>
-        public class BuffData : Il2CppSystem.Object
+        public partial class BuffData : Il2CppSystem.Object
         {
             static BuffData()
             {
