@@ -533,5 +533,19 @@ namespace Game.Tests
             Assert.Equal("Poison", item._nameString);
             Assert.Null(item._numberFontConfig);
         }
+    
+
+        [Fact]
+        public void AnimationAudioPlayerSendsTheLoadedSoundToBePlayed()
+        {
+            var played = new System.Collections.Generic.List<string>();
+            EventManager.Instance.AddEvent(nameof(PlaySoundEvent), ev => played.Add(((PlaySoundEvent)ev).Clip.name));
+            var player = new GameObject("Swordsman").AddComponent<AnimationAudioPlayer>();
+
+            player.PlaySFX("Sword_Swing");
+            player.PlaySFX("");
+
+            Assert.Equal(new[] { "Sword_Swing" }, played);
+        }
     }
 }
