@@ -547,5 +547,27 @@ namespace Game.Tests
 
             Assert.Equal(new[] { "Sword_Swing" }, played);
         }
+    
+
+        [Fact]
+        public async System.Threading.Tasks.Task ConflictTimerShowsItsCheckOnlyAfterTheCheckDelay()
+        {
+            var effect = new GameObject("Conflict");
+            var player = effect.AddComponent<EffectPlayer3D>();
+            var timer = effect.AddComponent<EffectConflictTimer>();
+            var check = new GameObject("Check").AddComponent<Game.UI.BattleMapConflictCheckPlayer>();
+            // The timer's parts are private fields the scene fills.
+            var fields = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            typeof(EffectConflictTimer).GetField("_checkPlayer", fields).SetValue(timer, check);
+            typeof(EffectConflictTimer).GetField("_checkDelayTime", fields).SetValue(timer, 0.05f);
+            typeof(EffectConflictTimer).GetField("_playSpineAnimTime", fields).SetValue(timer, 0.1f);
+            await player.SetUp(new EffectData("Conflict") { Name = "Conflict" });
+
+            await player.Play(default);
+            Assert.False(check.gameObject.activeSelf);
+
+            await System.Threading.Tasks.Task.Delay(300);
+            Assert.True(check.gameObject.activeSelf);
+        }
     }
 }

@@ -4,7 +4,8 @@ namespace Game.Tool;
 
 /// <summary>
 /// What the managed timers read from their base: the play state, the effect's data component and
-/// game object, the seconds-to-milliseconds conversion, and StartEffect, which plays the timer.
+/// game object, the seconds-to-milliseconds conversion, and StartEffect, which sets the timer up
+/// with its effect player's data and plays it.
 /// </summary>
 public partial class EffectPlayerTimerBase
 {
@@ -32,11 +33,19 @@ public partial class EffectPlayerTimerBase
     protected static int ToMillisecondsInt(double seconds) => (int)(seconds * 1000);
 
     /// <summary>
-    /// Plays the timer; the state is Playing until Play has ended, then Finish.
+    /// Sets the timer up with the data of the effect player it sits beside, then plays it; the
+    /// state is Playing until Play has ended, then Finish.
     /// </summary>
     public async void StartEffect()
     {
         _playType = PlayType.Playing;
+        var player = GetComponent<EffectPlayer3D>();
+        Il2CppSystem.Threading.Tasks.Task setUp = SetUp(player == null ? null : player.Data);
+        if (setUp != null)
+        {
+            await setUp;
+        }
+
         Il2CppSystem.Threading.Tasks.Task play = Play(_playCancellation.Token);
         if (play != null)
         {
