@@ -569,5 +569,43 @@ namespace Game.Tests
             await System.Threading.Tasks.Task.Delay(300);
             Assert.True(check.gameObject.activeSelf);
         }
+    
+
+        class RecordingLayerSetter : SortingLayerSetter
+        {
+            public int Order = -1;
+
+            public override void SetOrder(GameSortingLayer.Layer layer, int sortingOrder = 0)
+            {
+                Order = sortingOrder;
+            }
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task LayerSetterFollowsTheCastersSortingUntilDisabled()
+        {
+            var battle = Game.Battle.BattleService.Instance.BattleController = new Game.Battle.BattleController();
+            battle.EffectSpawn.MaxOrder = 50;
+            var caster = new Game.Battle.BattleFieldRole(5);
+            battle.RoleManager.AddRole(caster);
+            var setter = new GameObject("Trail").AddComponent<EffectLayerUpdateSetter>();
+            setter._layerSetter = setter.gameObject.AddComponent<RecordingLayerSetter>();
+            var data = new EffectData("Trail");
+            data._position.Set(EParameterName.RoleCast, new RoleData(5));
+
+            await setter.SetupData(data);
+            Assert.Equal(50, ((RecordingLayerSetter)setter._layerSetter).Order);
+
+            caster.RoleTransform.SortingLayer = 30;
+            await caster.RaiseSpineEvent(new Game.Battle.RoleSpineEvent());
+            Assert.Equal(50, ((RecordingLayerSetter)setter._layerSetter).Order);
+            await caster.RaiseSpineEvent(Game.Battle.RoleSpineEvent.SetSortingOrder);
+            Assert.Equal(30, ((RecordingLayerSetter)setter._layerSetter).Order);
+
+            setter.enabled = false;
+            caster.RoleTransform.SortingLayer = 10;
+            await caster.RaiseSpineEvent(Game.Battle.RoleSpineEvent.SetSortingOrder);
+            Assert.Equal(30, ((RecordingLayerSetter)setter._layerSetter).Order);
+        }
     }
 }

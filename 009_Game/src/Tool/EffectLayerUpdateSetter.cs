@@ -3,7 +3,7 @@ using Game.Battle;
 
 namespace Game.Tool
 {
-    public class EffectLayerUpdateSetter : EffectSetter
+    public partial class EffectLayerUpdateSetter : EffectSetter
     {
         public SortingLayerSetter _layerSetter;
         public int _roleId;
