@@ -1,5 +1,3 @@
-using UnityEngine;
-
 namespace Game.Tool;
 
 /// <summary>
@@ -10,7 +8,7 @@ public class EffectSpriteSetter : EffectSetter
     private SpriteRenderer[]? _spriteRenderers;
     private WeaponImageNameConfig _weaponConfig;
 
-    public override async Il2CppSystem.Threading.Tasks.Task SetUp(EffectData data)
+    public override async Task SetUp(EffectData data)
     {
         var assetName = await this.LoadPicture(data.target);
 
