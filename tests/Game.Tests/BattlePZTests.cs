@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Game.Battle;
 using Game.Tool;
+using Game.Tool.BattleFrame;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
@@ -469,6 +470,82 @@ namespace Game.Tests
             Assert.Null(new ReplaceRoleActionUnitPerformer().PlayInner(unit, Native<RoguelikeBattleControl>()));
         }
 
+        static BattleRole Fighter(int id, Player.TeamType team, int x, int y, int hp)
+        {
+            var role = MakeRole(id, x, y);
+            role.Team = team;
+            role.CurrentHp = hp;
+            role.BuffCarrier = Native<BuffCarrier>();
+            role.BuffCarrier.BuffTable = new Il2CppSystem.Collections.Generic.Dictionary<int, Buff>();
+            return role;
+        }
+
+        static void GiveBuff(BattleRole role, int effectType, BattleRole from, string configId)
+        {
+            var buff = Native<Buff>();
+            buff.Id = role.BuffCarrier.BuffTable.Count;
+            buff.EffectType = effectType;
+            buff.FromCharacter = from;
+            buff.config = new BuffConfig { id = configId };
+            role.BuffCarrier.BuffTable.Add(buff.Id, buff);
+        }
+
+        /// <summary>The buff spreading: a killed target's buffs of the listed effect types spread from their
+        /// caster to the living roles of the other side in the range around the caster, but not to a role
+        /// that has a buff of that row already; other buffs and targets not killed spread nothing.</summary>
+        [Fact]
+        public void KilledTargetsBuffsSpreadAroundTheirCaster()
+        {
+            var caster = Fighter(1, Player.TeamType.Self, 3, 3, 10);
+            var around = HexTileUtils.GetTilesArround(caster.Position, 1, isLimitedRange: true);
+            var dead = Fighter(2, Player.TeamType.Enemy, 9, 9, 0);
+            var near = Fighter(3, Player.TeamType.Enemy, around[0].X, around[0].Y, 10);
+            var burning = Fighter(4, Player.TeamType.Enemy, around[1].X, around[1].Y, 10);
+            var fallen = Fighter(5, Player.TeamType.Enemy, around[2].X, around[2].Y, 0);
+            var ally = Fighter(6, Player.TeamType.Self, around[3].X, around[3].Y, 10);
+            var model = MakePlayers((1, new[] { caster, ally }), (2, new[] { dead, near, burning, fallen }));
+            GiveBuff(dead, 7, caster, "burn");
+            GiveBuff(dead, 8, caster, "slow");
+            GiveBuff(burning, 7, caster, "burn");
+            var enemy = Native<EnemyTargetRoleComponent>();
+            enemy.TargetRoleId = 2;
+            var input = InputWith(enemy);
+            input.Caster = caster;
+            var applier = new SpreadOutBuffWhenTargetDeadApplier { _effectRange = new EffectRange { Range = 1 }, _effectTypes = new[] { 7 } };
+            // The applier's target, as its table sets it.
+            typeof(EffectApplierBase).GetProperty("Target").SetValue(applier, Game.Tool.SkillExcel.SkillTarget.Target);
+
+            Assert.Empty(applier.Execute(model, input));
+            input.parameter.deadTargets.Add(2);
+            var units = Units<SpreadBuffActionUnit>(applier.Execute(model, input));
+            units.ForEach(u => u.ExecuteInner(model));
+
+            var unit = Assert.Single(units);
+            Assert.Same(near, unit.Target);
+            var spread = Assert.Single(near.buffs.Values);
+            Assert.Equal(("burn", caster), (spread.config.id, spread.FromCharacter));
+            Assert.Single(burning.buffs.Values);
+        }
+
+        /// <summary>The tornado: each role the applier targets gets a tornado of strength 500 from the input's caster.</summary>
+        [Fact]
+        public void TornadoIsSummonedOnEachTargetedRole()
+        {
+            var caster = MakeRole(1, 0, 0);
+            var target = MakeRole(2, 4, 1);
+            var model = MakePlayers((1, new[] { caster }), (2, new[] { target }));
+            var enemy = Native<EnemyTargetRoleComponent>();
+            enemy.TargetRoleId = 2;
+            var input = InputWith(enemy);
+            input.Caster = caster;
+            var applier = new SummonTornadoApplier();
+            // The applier's target, as its table sets it.
+            typeof(EffectApplierBase).GetProperty("Target").SetValue(applier, Game.Tool.SkillExcel.SkillTarget.Target);
+
+            var tornado = Assert.Single(Units<SummonTornadoActionUnit>(applier.Execute(model, input)));
+            Assert.Equal((1, 2, target.Position, 500f), (tornado.CasterId, tornado.TargetId, tornado.Tile, tornado.Strength));
+        }
+
         /// <summary>The move-signal job: a role answers a move signal whose tile is within its move and the
         /// signal's range, unless the signal's own team holds that tile.</summary>
         [Fact]
@@ -600,6 +677,121 @@ namespace Game.Tests
             Assert.Equal("Prefab/Battle/HeroSpotlight", with.SpotlightPool._key);
             Assert.NotNull(with._spotlight);
             Assert.NotSame(with.SpotlightPool._instance, with._spotlight.gameObject);
+        }
+
+        static void AddComponent<T>(Game.Tool.Entity entity, Il2CppSystem.Object component)
+        {
+            entity.Components ??= new Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, Game.Tool.IComponent>();
+            entity.Components[Il2CppType.Of<T>()] = new Game.Tool.IComponent(component.Pointer);
+        }
+
+        static (BattleModel model, Player player, UseDivineAbilityInputAction action, SkillInput input, BattleRole role) DivineAbility()
+        {
+            var model = MakePlayers((3, new BattleRole[0]));
+            model.LocalPlayerId = 3;
+            var player = model.GetPlayer(3);
+            var card = new Game.Card.CardData { Id = 40, DivineAbility = 900 };
+            player.DivineAbilityCards.Add(card);
+            var role = MakeRole(1, 0, 0);
+            var character = new Game.Tool.Entity();
+            AddComponent<SelfTargetRoleComponent>(character, new SelfTargetRoleComponent { RelatedRole = role });
+            player.Cards.Add(new Game.Card.CardData { RelatedCharacter = character });
+            player.PlayerStats.UseCardStats.MaximumKeepSize = 3;
+            var teller = new FortuneTeller { Skills = new[] { 1, 2 } };
+            player.FortuneTellers.Add(teller);
+            var input = new SkillInput { FortuneTeller = teller };
+            input.Deck.Add(teller);
+            AddComponent<SkillIdComponent>(input, new SkillIdComponent { SkillId = 40 });
+            return (model, player, new UseDivineAbilityInputAction(input), input, role);
+        }
+
+        /// <summary>The divine-ability check: a fortune teller outside the deck is refused even when drawn;
+        /// one in the deck but not drawn is refused; a non-active ability needs room in the hand, and a hand
+        /// at exactly the limit is full.</summary>
+        [Fact]
+        public void DivineAbilityNeedsTheTellerInDeckDrawnAndRoomInHand()
+        {
+            var (model, player, action, input, _) = DivineAbility();
+            Assert.Equal(GameActionResult.Success, action.CheckInner(model));
+
+            player.PlayerStats.UseCardStats.MaximumKeepSize = 1;
+            Assert.Equal(GameActionResult.Fail, action.CheckInner(model));
+            player.PlayerStats.UseCardStats.MaximumKeepSize = 3;
+
+            player.FortuneTellers.Clear();
+            Assert.Equal(GameActionResult.Fail, action.CheckInner(model));
+
+            input.Deck.Clear();
+            player.FortuneTellers.Add(input.FortuneTeller);
+            Assert.Equal(GameActionResult.Fail, action.CheckInner(model));
+        }
+
+        /// <summary>The divine-ability job: the card's skill is played on the character's role once per skill
+        /// of the fortune teller.</summary>
+        [Fact]
+        public void DivineAbilityPlaysItsSkillOncePerFortuneTellerSkill()
+        {
+            var (model, _, action, _, role) = DivineAbility();
+
+            var units = new List<Game.Tool.BattleFrame.IActionUnit>(action.CreateActionUnitInner(model));
+
+            Assert.Empty(units);
+            Assert.Equal(2, role.PlayingAnimationFlag.Count);
+        }
+
+        static BattleCharacterModel BoardRole(string name, Vector2 position, int team)
+        {
+            var go = new GameObject(name);
+            go.AddComponent<BoxCollider2D>();
+            go.AddComponent<Component_BattleController>();
+            var model = go.AddComponent<BattleCharacterModel>();
+            model.Position = position;
+            model.Team = team;
+            return model;
+        }
+
+        static void Collide(BattleCharacterModel mover, GameObject other)
+        {
+            var trigger = mover.GetComponent<UniRx.Triggers.ObservableCollision2DTrigger>();
+            typeof(UniRx.Triggers.ObservableCollision2DTrigger).GetMethod("OnCollisionEnter2D", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(trigger, new object[] { new Collision2D { gameObject = other } });
+        }
+
+        /// <summary>The damage card's dash: two steps along the caster's facing; hitting a role of another
+        /// team stops it where the dasher stands, hitting one of its own team does not.</summary>
+        [Fact]
+        public void DamageCardDashStopsOnlyAtAnEnemy()
+        {
+            var dasher = BoardRole("dasher", new Vector2(1, 0), 1);
+            dasher.Direction = new Vector2(0, 1);
+            var input = new SkillInput { casterModel = dasher };
+
+            var move = Units<ActionUnit_Move>(new SampleDamageCard().Execute(null, input))[0];
+            Assert.Equal(new Vector2(1, 2), move.DestPos);
+
+            Collide(dasher, BoardRole("friend", new Vector2(1, 1), 1).gameObject);
+            Assert.Equal(new Vector2(1, 2), move.DestPos);
+
+            dasher.Position = new Vector2(1, 1);
+            Collide(dasher, BoardRole("enemy", new Vector2(1, 2), 2).gameObject);
+            Assert.Equal(new Vector2(1, 1), move.DestPos);
+        }
+
+        /// <summary>The buff card's job: one unit with the card's effect, strength and turns for the chosen
+        /// targets, read when the steps are walked, not when they are asked for.</summary>
+        [Fact]
+        public void BuffCardUnitTakesTheCardsValuesWhenWalked()
+        {
+            var card = new SampleBuffCard { EffectExcelId = 5, Value = 1, Turn = 2 };
+            var input = new SkillInput();
+            input.Targets.Add(9);
+
+            var steps = card.Execute(null, input);
+            card.Value = 7;
+            var unit = Units<SampleBuffActionUnit>(steps)[0];
+
+            Assert.Equal((5, 7, 2), (unit.EffectId, unit.Value, unit.Turn));
+            Assert.Equal(new[] { 9 }, unit.ApplyTarget);
         }
     }
 }

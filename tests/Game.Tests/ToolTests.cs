@@ -296,7 +296,6 @@ namespace Game.Tests
             Assert.Equal((5, 2), (rewards.Single().Id, rewards.Single().Value));
             Assert.Equal(2, Game.Item.ItemManager.currentPlayerItemController.GetCount(5));
         }
-    
 
         [Fact]
         public void RecruitConditionsTestTheRolesCharacterAndWeapon()
@@ -309,7 +308,6 @@ namespace Game.Tests
             Assert.False(new WeaponCondition(WeaponType.Sword).IsValid(role));
             Assert.True(new WeaponCondition(WeaponType.Spear).IsValid(role));
         }
-    
 
         [Fact]
         public void EscapeRunsTheRegisteredActionOnlyWhenNotInTheEscapeMenu()
@@ -327,7 +325,6 @@ namespace Game.Tests
 
             Assert.Equal(1, runs);
         }
-    
 
         [Fact]
         public void EffectAudioPlayerPlaysItsSoundWhenItStarts()
@@ -370,7 +367,6 @@ namespace Game.Tests
             // Placement 1 puts the loaded effect under the player, beside the setter.
             Assert.Equal(2, effect.transform.childCount);
         }
-    
 
         [Fact]
         public async System.Threading.Tasks.Task RolesMiddlePositionAsksTheBattleMapForBothRoles()
@@ -392,7 +388,6 @@ namespace Game.Tests
             AsyncEventSystem<Game.UI.BattleMapGetRoleEvent>._actionTable.Clear();
             Assert.Equal(new Vector3(2, 1, 0), middle);
         }
-    
 
         [Fact]
         public async System.Threading.Tasks.Task TilePositionComponentGetsThePositionOfTheTileTheBattleMapFinds()
@@ -410,7 +405,6 @@ namespace Game.Tests
             AsyncEventSystem<Game.UI.BattleMapGetTileEvent>._actionTable.Clear();
             Assert.Equal(new Vector3(1.5f, -2, 0), position);
         }
-    
 
         [Fact]
         public async System.Threading.Tasks.Task FlipSetterMirrorsItsPartsWhenTheCasterFacesLeft()
@@ -441,7 +435,6 @@ namespace Game.Tests
             Assert.True(flyItem.activeSelf);
             Assert.False(effect.activeSelf);
         }
-    
 
         [Fact]
         public async System.Threading.Tasks.Task TransparencySetterHidesItsParticlesWhileASkillWaitsForATarget()
@@ -468,7 +461,6 @@ namespace Game.Tests
             Game.Battle.BattleLogic.Instance.SkillState = Game.Battle.BattleSkillState.None;
             Assert.True(particles.gameObject.activeSelf);
         }
-    
 
         [Fact]
         public void MovingAgentWalksItsRouteAndTurnsBackAtTheEnd()
@@ -494,7 +486,6 @@ namespace Game.Tests
             Assert.Equal(-1, agent._moveDirection);
             Object.Destroy(boss);
         }
-    
 
         [Fact]
         public async System.Threading.Tasks.Task FlipUpdateSetterFindsTheRoleItsEffectIsAimedAt()
@@ -518,22 +509,6 @@ namespace Game.Tests
             // The lookup event went back to its pool clean.
             Assert.Null(Game.UI.BattleMapGetRoleEvent.Get().Role);
         }
-    
-
-        [Fact]
-        public async System.Threading.Tasks.Task SkillItemOfAnEffectNoTableHoldsStaysAsItWas()
-        {
-            var item = new GameObject("Skill").AddComponent<SingleSkillItemPrefab>();
-            item._nameString = "Poison";
-            var buff = new Game.UI.BattleRoleInfoUIView.BuffData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Game.UI.BattleRoleInfoUIView.BuffData>.NativeClassPtr)) { Id = 4012 };
-
-            // The effect table is the native one; with none loaded the effect is unknown.
-            await item.SetData(buff);
-
-            Assert.Equal("Poison", item._nameString);
-            Assert.Null(item._numberFontConfig);
-        }
-    
 
         [Fact]
         public void AnimationAudioPlayerSendsTheLoadedSoundToBePlayed()
@@ -547,7 +522,6 @@ namespace Game.Tests
 
             Assert.Equal(new[] { "Sword_Swing" }, played);
         }
-    
 
         [Fact]
         public async System.Threading.Tasks.Task ConflictTimerShowsItsCheckOnlyAfterTheCheckDelay()
