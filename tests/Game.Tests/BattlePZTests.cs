@@ -793,5 +793,110 @@ namespace Game.Tests
             Assert.Equal((5, 7, 2), (unit.EffectId, unit.Value, unit.Turn));
             Assert.Equal(new[] { 9 }, unit.ApplyTarget);
         }
-    }
+
+        /// <summary>The play-effect show of the caster's effect: the effect's parts are swapped for those of
+        /// the effect its caster role casts, and a feedback player of that effect is made and played.</summary>
+        [Fact]
+        public void PlayEffectPlaysTheEffectOfTheCastersRole()
+        {
+            var caster = Native<CasterRoleIdComponent>();
+            caster.RoleId = 7;
+            EffectManager.Instance.Effects[8801] = new EffectData(8801) { Name = "CasterFlame" };
+            EffectManager.Instance.RoleEffectIds[7] = 8801;
+            var byRole = new EffectData(9999);
+            byRole.Components.Add(Il2CppType.Of<CasterRoleIdComponent>(), new IComponent(caster.Pointer));
+            EffectManager.Instance.Effects[9999] = byRole;
+            var action = Native<PlayEffectActionUnit>();
+            action.id = 9999;
+            action.EffectData = byRole;
+
+            RunUntilDone(async () => await new PlayEffectActionUnitPerformer().PlayInner(action, Native<RoguelikeBattleControl>()));
+
+            Assert.NotNull(GameObject.Find("CasterFlame").GetComponent<MoreMountains.Feedbacks.MMF_Player>());
+        }
+
+        /// <summary>The damage step's show: a critical hit plays the critical hit effect at the role's effect
+        /// root and the unit's critical hurt animation, and the marker of the last buff with uses left.</summary>
+        [Fact]
+        public async System.Threading.Tasks.Task DamageStepShowsTheCriticalHitHurtAndLastLiveBuffMarker()
+        {
+            var role = MakeRole(4, 0, 0);
+            role.battleEntity = new GameObject("body").AddComponent<BattleEntity>();
+            role.battleEntity.skeletonView = role.battleEntity.gameObject.AddComponent<Spine.Unity.SkeletonAnimation>();
+            role.BuffCarrier = Native<BuffCarrier>();
+            role.BuffCarrier.BuffTable = new Il2CppSystem.Collections.Generic.Dictionary<int, Buff>();
+            foreach (var (id, uses, marker) in new[] { (1, 2, "Shield"), (2, 0, "Spent") })
+            {
+                var buff = Native<Buff>();
+                buff.remainTimes = uses;
+                buff.handler = new BuffHandler { article = new BuffArticle { prefabName = marker } };
+                role.BuffCarrier.BuffTable.Add(id, buff);
+            }
+            var control = Native<RoguelikeBattleControl>();
+            role.bindBattleModel = MakeModel((Player.TeamType.Self, role));
+            role.bindBattleModel.control = control;
+            var ev = new Game.UI.BattleMapGetRoleEvent(4) { effectRoot = new GameObject("root").transform };
+            control.getRoleEvs[4] = ev;
+            var damage = Native<SkillDamageData>();
+            damage.CritcalHappens = true;
+            damage.receiverRoleId = 4;
+            damage.receiverUnitView = new BattleUnitView { ReceiveDamageAnimName = "Hurt", CriticalReceiveDamageAnimName = "HurtHard" };
+            var action = new RoleReceiveDamageActionUnit();
+            action.Damage = damage;
+            action.oldRole = role;
+
+            await new RoleReceiveDamageActionUnitPerformer().PlayInner(action, control);
+
+            Assert.Equal("CriticalHit", BattleMapUtil.GetPartPlayer().Played[^1].name);
+            Assert.Equal(ev.effectRoot, BattleMapUtil.GetPartPlayer().Played[^1].transform.parent);
+            Assert.Equal(("HurtHard", "Shield"), (ev.PlayedAnimation, ev.BuffState));
+        }
+
+        /// <summary>The attack show: the attacker's attack sound and projectile, the attack effect's cells on
+        /// attacker and target, the hit event, and both back in place.</summary>
+        [Fact]
+        public async System.Threading.Tasks.Task AttackShowPlaysTheAttackAndItsHitThenBothGoBack()
+        {
+            var attacker = MakeRole(1, 0, 0);
+            var target = MakeRole(2, 1, 0);
+            var model = MakeModel((Player.TeamType.Self, attacker), (Player.TeamType.Enemy, target));
+            BattleDataHandler.GetInstance().Model = model;
+            model.enemyHandler.targetRole = target;
+            attacker.roleBehavior = new GameObject("attacker").AddComponent<RoleBehavior>();
+            target.roleBehavior = new GameObject("target").AddComponent<RoleBehavior>();
+            attacker.roleBehavior.HomePosition = new Vector3(-2, 0, 0);
+            attacker.roleBehavior.transform.position = new Vector3(1, 0, 0);
+            attacker.skill.skillData.attack_action = "arrow";
+            var sound = new AudioClip();
+            attacker.animations.effectApplierBases.Add(new EffectAppliers.EffectApplierBase { Name = "Slash", factory = new EffectAppliers.PlayOneShot { sound = sound } });
+            var slash = new EffectData(0);
+            slash.effectDataCells.Add(new EffectDataCell { name = "Spark" });
+            EffectManager.Instance.EffectDataDic.Dictionary["Slash"] = slash;
+            System.Func<object[], object> getRole = args => (int)args[0] == 1 ? attacker.roleBehavior : (int)args[0] == 2 ? target.roleBehavior : null;
+            object[] hit = null;
+            System.Func<object[], object> onHit = args => hit = args;
+            EventDispatcher.AddListener(BattleEvent.BattleMapGetRole, getRole);
+            EventDispatcher.AddListener(BattleEvent.PlayHitEffectEvent, onHit);
+            var action = Native<PlayRoleAttackAnimActionUnit>();
+            action.AttackerRoleId = 1;
+            action.AnimationName = "Slash";
+            try
+            {
+                await new PlayRoleAttackAnimActionUnitPerformer().PlayInner(action, Native<RoguelikeBattleControl>());
+            }
+            finally
+            {
+                EventDispatcher.RemoveListener(BattleEvent.BattleMapGetRole, getRole);
+                EventDispatcher.RemoveListener(BattleEvent.PlayHitEffectEvent, onHit);
+            }
+
+            Assert.Equal((sound, true), attacker.roleBehavior.LastSound);
+            Assert.Equal("arrow", attacker.roleBehavior.LastAttack.action);
+            Assert.True(attacker.SortingRaised);
+            Assert.NotNull(attacker.roleBehavior.transform.Find("Spark"));
+            Assert.NotNull(target.roleBehavior.transform.Find("Spark"));
+            Assert.Equal(new object[] { model, 1, 2, 0, true }, hit);
+            Assert.Equal(new Vector3(-2, 0, 0), attacker.roleBehavior.transform.position);
+        }
+}
 }
