@@ -296,7 +296,6 @@ namespace Game.Tests
             Assert.Equal((5, 2), (rewards.Single().Id, rewards.Single().Value));
             Assert.Equal(2, Game.Item.ItemManager.currentPlayerItemController.GetCount(5));
         }
-    
 
         [Fact]
         public void RecruitConditionsTestTheRolesCharacterAndWeapon()
@@ -309,7 +308,6 @@ namespace Game.Tests
             Assert.False(new WeaponCondition(WeaponType.Sword).IsValid(role));
             Assert.True(new WeaponCondition(WeaponType.Spear).IsValid(role));
         }
-    
 
         [Fact]
         public void EscapeRunsTheRegisteredActionOnlyWhenNotInTheEscapeMenu()
@@ -327,7 +325,6 @@ namespace Game.Tests
 
             Assert.Equal(1, runs);
         }
-    
 
         [Fact]
         public void EffectAudioPlayerPlaysItsSoundWhenItStarts()
@@ -370,7 +367,6 @@ namespace Game.Tests
             // Placement 1 puts the loaded effect under the player, beside the setter.
             Assert.Equal(2, effect.transform.childCount);
         }
-    
 
         [Fact]
         public async System.Threading.Tasks.Task RolesMiddlePositionAsksTheBattleMapForBothRoles()
@@ -392,7 +388,6 @@ namespace Game.Tests
             AsyncEventSystem<Game.UI.BattleMapGetRoleEvent>._actionTable.Clear();
             Assert.Equal(new Vector3(2, 1, 0), middle);
         }
-    
 
         [Fact]
         public async System.Threading.Tasks.Task TilePositionComponentGetsThePositionOfTheTileTheBattleMapFinds()
@@ -410,7 +405,6 @@ namespace Game.Tests
             AsyncEventSystem<Game.UI.BattleMapGetTileEvent>._actionTable.Clear();
             Assert.Equal(new Vector3(1.5f, -2, 0), position);
         }
-    
 
         [Fact]
         public async System.Threading.Tasks.Task FlipSetterMirrorsItsPartsWhenTheCasterFacesLeft()
@@ -441,7 +435,6 @@ namespace Game.Tests
             Assert.True(flyItem.activeSelf);
             Assert.False(effect.activeSelf);
         }
-    
 
         [Fact]
         public async System.Threading.Tasks.Task TransparencySetterHidesItsParticlesWhileASkillWaitsForATarget()
@@ -468,7 +461,6 @@ namespace Game.Tests
             Game.Battle.BattleLogic.Instance.SkillState = Game.Battle.BattleSkillState.None;
             Assert.True(particles.gameObject.activeSelf);
         }
-    
 
         [Fact]
         public void MovingAgentWalksItsRouteAndTurnsBackAtTheEnd()
@@ -494,7 +486,6 @@ namespace Game.Tests
             Assert.Equal(-1, agent._moveDirection);
             Object.Destroy(boss);
         }
-    
 
         [Fact]
         public async System.Threading.Tasks.Task FlipUpdateSetterFindsTheRoleItsEffectIsAimedAt()
@@ -517,6 +508,78 @@ namespace Game.Tests
             Assert.Same(target, setter._target);
             // The lookup event went back to its pool clean.
             Assert.Null(Game.UI.BattleMapGetRoleEvent.Get().Role);
+        }
+
+        [Fact]
+        public void AnimationAudioPlayerSendsTheLoadedSoundToBePlayed()
+        {
+            var played = new System.Collections.Generic.List<string>();
+            EventManager.Instance.AddEvent(nameof(PlaySoundEvent), ev => played.Add(((PlaySoundEvent)ev).Clip.name));
+            var player = new GameObject("Swordsman").AddComponent<AnimationAudioPlayer>();
+
+            player.PlaySFX("Sword_Swing");
+            player.PlaySFX("");
+
+            Assert.Equal(new[] { "Sword_Swing" }, played);
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task ConflictTimerShowsItsCheckOnlyAfterTheCheckDelay()
+        {
+            var effect = new GameObject("Conflict");
+            var player = effect.AddComponent<EffectPlayer3D>();
+            var timer = effect.AddComponent<EffectConflictTimer>();
+            var check = new GameObject("Check").AddComponent<Game.UI.BattleMapConflictCheckPlayer>();
+            // The timer's parts are private fields the scene fills.
+            var fields = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            typeof(EffectConflictTimer).GetField("_checkPlayer", fields).SetValue(timer, check);
+            typeof(EffectConflictTimer).GetField("_checkDelayTime", fields).SetValue(timer, 0.05f);
+            typeof(EffectConflictTimer).GetField("_playSpineAnimTime", fields).SetValue(timer, 0.1f);
+            await player.SetUp(new EffectData("Conflict") { Name = "Conflict" });
+
+            await player.Play(default);
+            Assert.False(check.gameObject.activeSelf);
+
+            await System.Threading.Tasks.Task.Delay(300);
+            Assert.True(check.gameObject.activeSelf);
+        }
+    
+
+        class RecordingLayerSetter : SortingLayerSetter
+        {
+            public int Order = -1;
+
+            public override void SetOrder(GameSortingLayer.Layer layer, int sortingOrder = 0)
+            {
+                Order = sortingOrder;
+            }
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task LayerSetterFollowsTheCastersSortingUntilDisabled()
+        {
+            var battle = Game.Battle.BattleService.Instance.BattleController = new Game.Battle.BattleController();
+            battle.EffectSpawn.MaxOrder = 50;
+            var caster = new Game.Battle.BattleFieldRole(5);
+            battle.RoleManager.AddRole(caster);
+            var setter = new GameObject("Trail").AddComponent<EffectLayerUpdateSetter>();
+            setter._layerSetter = setter.gameObject.AddComponent<RecordingLayerSetter>();
+            var data = new EffectData("Trail");
+            data._position.Set(EParameterName.RoleCast, new RoleData(5));
+
+            await setter.SetupData(data);
+            Assert.Equal(50, ((RecordingLayerSetter)setter._layerSetter).Order);
+
+            caster.RoleTransform.SortingLayer = 30;
+            await caster.RaiseSpineEvent(new Game.Battle.RoleSpineEvent());
+            Assert.Equal(50, ((RecordingLayerSetter)setter._layerSetter).Order);
+            await caster.RaiseSpineEvent(Game.Battle.RoleSpineEvent.SetSortingOrder);
+            Assert.Equal(30, ((RecordingLayerSetter)setter._layerSetter).Order);
+
+            setter.enabled = false;
+            caster.RoleTransform.SortingLayer = 10;
+            await caster.RaiseSpineEvent(Game.Battle.RoleSpineEvent.SetSortingOrder);
+            Assert.Equal(30, ((RecordingLayerSetter)setter._layerSetter).Order);
         }
     }
 }
