@@ -402,5 +402,35 @@ namespace Game.Tests
             battle.Roles.Clear();
             UnityEngine.Object.DestroyImmediate(root);
         }
+
+        /// <summary>Runs frames (tweens move on frames) until the task is done, at most ten seconds of them.</summary>
+        static Task RunFramesUntilDone(Task task)
+        {
+            for (var i = 0; i < 600 && !task.IsCompleted; i++) UnityEngine.FrameRunner.RunFrame();
+            return task;
+        }
+
+        [Fact]
+        public async Task PlotPerformerFacesTheRoleByItsSideMovesItInAndPlaysAConflictThroughTheHost()
+        {
+            var root = new GameObject("BattleMapPlotPerformer");
+            var view = root.AddComponent<BattleMapPlotPerformerView>();
+            view._performanceRole = new GameObject("PerformanceRole").AddComponent<BattleMapPerformanceRoleControl>();
+            view._performanceRole.transform.localPosition = new Vector3(5f, 5f, 3f);
+
+            // A role on the right is mirrored; it moves in to its stand point at its own depth.
+            await RunFramesUntilDone(view.ShowPerformanceRole(false, true));
+            Assert.Equal(Quaternion.Euler(0f, 180f, 0f), view._performanceRole.transform.localRotation);
+            Assert.Equal(new Vector3(0.84f, -2.27f, 3f), view._performanceRole.transform.localPosition);
+            await RunFramesUntilDone(view.ShowPerformanceRole(false, false));
+            Assert.Equal(Quaternion.Euler(0f, 0f, 0f), view._performanceRole.transform.localRotation);
+
+            // The conflict is played and closed by the native player; no native body runs here.
+            view._conflictPlayer = root.AddComponent<BattleMapConflictPlayer>();
+            await view.PlayConflict(null, null, null, default);
+            await view.CloseConflict();
+            UnityEngine.Object.DestroyImmediate(view._performanceRole.gameObject);
+            UnityEngine.Object.DestroyImmediate(root);
+        }
     }
 }
