@@ -9,7 +9,7 @@ namespace Game
     /// The game's root services as CharacterObjectPool calls them: Pool hands out instances of
     /// addressable prefabs by key.
     /// </summary>
-    public static class GameRoot
+    public partial class GameRoot
     {
         public static GameObjectPool Pool { get; } = new GameObjectPool();
     }

@@ -10,7 +10,7 @@ namespace Game;
 /// Managed proxy over a native game object; every property reads or writes the object's own memory,
 /// so the values are always the game's current ones.
 /// </summary>
-public class MainTownRole : Il2CppSystem.Object
+public partial class MainTownRole : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_NpcType;
 

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-public class PathGroupManager : MonoBehaviour
+public partial class PathGroupManager : MonoBehaviour
 {
     public List<PathGroupBase> PathGroupBases => _pathGroupBases;
     

@@ -6,5 +6,8 @@ public enum PathGroupType
     SmallWander,
     Talk,
     IdleThink,
-    LargeWander
+    LargeWander,
+    Interact,
+    Spokesperson,
+    Encounter
 }

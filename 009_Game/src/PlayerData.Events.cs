@@ -71,7 +71,7 @@ namespace Game
         public bool IsDuringDialogueTiming(int createEvent) => DialogueEvents.Contains(createEvent);
     }
 
-    public class StageData
+    public partial class StageData
     {
         public string randomEvent;
     }

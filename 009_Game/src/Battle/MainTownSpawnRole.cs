@@ -78,9 +78,9 @@ public partial class MainTownSpawnRole : MonoBehaviour
         var dashRange = role.dashRange;
         var defenseExclusive = upgradeSystem?.infoPassiveDefense ?? 0;
         
-        // The pooled object is cast to BattleRole. If the prefab at this path is not a BattleRole,
+        // The pooled object is cast to RoleBehavior. If the prefab at this path is not a RoleBehavior,
         // r is null and the next line throws.
-        var r = await _pool.GetObject(role.GetPrefabPath()) as BattleRole;
+        var r = await _pool.GetObject(role.GetPrefabPath()) as RoleBehavior;
         r.transform.SetParent(_contentTransform);
         await r.Constructor(0,
             health,

@@ -7,7 +7,7 @@ namespace Game.UI;
 /// Managed wrapper over a native town-screen controller; every member forwards to the native object
 /// at Pointer, so the native class must be resolved before any member is used.
 /// </summary>
-public class MainTownControlManager : Il2CppSystem.Object
+public partial class MainTownControlManager : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr__roleTable;
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Dictionary_2_Int32_RoleBehavior_0;

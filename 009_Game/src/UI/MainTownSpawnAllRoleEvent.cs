@@ -9,7 +9,7 @@ namespace Game.UI
     /// <summary>
     /// Wraps a native MainTownSpawnAllRoleEvent, a payload-free signal.
     /// </summary>
-    public class MainTownSpawnAllRoleEvent : Il2CppSystem.Object
+    public partial class MainTownSpawnAllRoleEvent : Il2CppSystem.Object
     {
         public unsafe MainTownSpawnAllRoleEvent(IntPtr pointer) : base(pointer)
         {
