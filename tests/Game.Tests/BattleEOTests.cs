@@ -379,5 +379,27 @@ namespace Game.Tests
             Assert.Equal(BattleRole.FaceDirection.Left, caster.Direction);
             Assert.DoesNotContain(sent, m => m.SelfUniqueID == 5);
         }
+
+        // The town fills its roles when the spawn-all event comes: the player's carried roles go
+        // into the role table, and one fortune-teller is made under the fortune contents.
+        [Fact]
+        public async System.Threading.Tasks.Task MainTownSpawnRole_SpawnAllRoles_SpawnsCarriedRolesAndFortuneTeller()
+        {
+            var prefab = UnityEngine.AddressableAssets.Addressables.LoadAssetAsync<UnityEngine.GameObject>(RecruitRole.MainTownPrefabPath).Result;
+            prefab.AddComponent<RoleBehavior>();
+            new UnityEngine.GameObject("PathGroups").AddComponent<PathGroupManager>();
+            var spawner = new UnityEngine.GameObject("MainTown").AddComponent<MainTownSpawnRole>();
+            GameRoot.Instance.Stages[1203] = new StageData();
+            var player = new PlayerData { StageId = 1203 };
+            player.PlayerCarryRoleList.Add(new RecruitRole { behaviorId = 7 });
+
+            await spawner.CreatAllRole(new Game.UI.MainTownSpawnAllRoleEvent { playerData = player });
+
+            Assert.Equal(7, Assert.Single(spawner.GetAllRoles()).behaviorId);
+            var fortuner = spawner.GetFortuneRole();
+            Assert.True(fortuner.FriendlyTag && fortuner.isReady && !fortuner._wait);
+            Assert.Equal(new UnityEngine.Vector3(0, -20, 0), fortuner.transform.localPosition);
+            Assert.Equal("FortuneContents", fortuner.transform.parent.gameObject.name);
+        }
     }
 }
