@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace Game.Tool
 {
 	[Serializable]
-	public class DialogExcel : ExcelBase<int>
+	public partial class DialogExcel : ExcelBase<int>
 	{
 		/// <summary>
 		/// Wraps an existing native object; the pointer is not checked here.

@@ -294,10 +294,10 @@ public class DialogSignalHandler
                 {
                     DialogUIDataUnit.DialogCharacter charcter = new();
                     charcter.key = excel.Content;
-                    charcter.characterType = excel.CharacterType;
+                    charcter.characterType = excel.speak_types;
                     charcter.roleTable = _roleTable;
                     combine.charcter = charcter;
-                    charcter.type = (DialogUIDataUnit.DialogUIDataUnitType)excel.CharacterType;
+                    charcter.type = (DialogUIDataUnit.DialogUIDataUnitType)excel.speak_types;
                     charcter.name = GetDialogValue(excel, DialogExcel.CharacterType.Name);
                     charcter.title = GetDialogValue(excel, DialogExcel.CharacterType.Title);
                     charcter.bgId = GetDialogValue(excel, DialogExcel.CharacterType.BGId);

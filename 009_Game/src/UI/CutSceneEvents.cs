@@ -52,7 +52,7 @@ namespace Game.UI
     /// Base for the cutscene event messages; the pointer constructor wraps an existing native
     /// object, while the parameterless one creates and initialises a new one.
     /// </summary>
-    public class CutSceneEvent : Il2CppSystem.Object
+    public partial class CutSceneEvent : Il2CppSystem.Object
     {
         private static readonly IntPtr ConstructorMethod;
 

@@ -11,7 +11,7 @@ namespace Game.UI;
 /// Managed proxy over a native game object; the IsOpen value lives in native memory and is read and
 /// written through the field offset resolved at type load.
 /// </summary>
-public class DialogUIIsOnEvent : Il2CppSystem.Object
+public partial class DialogUIIsOnEvent : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_IsOpen;
 

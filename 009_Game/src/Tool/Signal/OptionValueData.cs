@@ -14,7 +14,7 @@ namespace Game.Tool.Signal;
 /// One option of a signal: a list of condition pairs plus a success value and a default value.
 /// </summary>
 [Serializable]
-public class OptionValueData : Il2CppSystem.Object
+public partial class OptionValueData : Il2CppSystem.Object
 {
 	static OptionValueData()
 	{

@@ -11,7 +11,7 @@ namespace Game.Tool.Signal
     /// Holds one callback per event name so timelines and scenes can fire game events by name;
     /// callbacks of any arity up to five share one map.
     /// </summary>
-    public class UniversalSignalReceiver : MonoBehaviour
+    public partial class UniversalSignalReceiver : MonoBehaviour
     {
         /// <summary>
         /// Values are stored as the base Il2Cpp delegate type so every RegisterEvent overload can

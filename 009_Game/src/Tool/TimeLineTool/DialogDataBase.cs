@@ -15,7 +15,7 @@ namespace Game.Tool.TimeLineTool
     /// Managed binding for the game's dialogue asset, a ScriptableObject holding groups of dialogue
     /// lines keyed by numeric id.
     /// </summary>
-    public class DialogDataBase : ScriptableObject
+    public partial class DialogDataBase : ScriptableObject
     {
         private static readonly IntPtr NativeFieldInfoPtr_DialogGroups;
         
