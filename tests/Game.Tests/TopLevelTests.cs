@@ -273,5 +273,36 @@ namespace Game.Tests
             Assert.False(playerBubble.activeSelf);
             Assert.False(targetBubble.activeSelf);
         }
+
+        [Fact]
+        public void DialogOptionSignalIsRememberedAndSavedForItsTimeline()
+        {
+            var root = new GameObject("CutScene");
+            var view = root.AddComponent<CutSceneUIView>();
+            view.PlayableDirector = root.AddComponent<UnityEngine.Playables.PlayableDirector>();
+            view.PlayableDirector.playableAsset = new UnityEngine.Playables.PlayableAsset { name = "Chapter1" };
+            var row = new DialogExcel(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DialogExcel>.NativeClassPtr))
+            {
+                group = 7, ContentId = 300, JumpId = 90,
+            };
+            var dataBase = new Game.Tool.TimeLineTool.DialogDataBase();
+            dataBase._dialogDic[7] = new List<DialogExcel> { row };
+            var handler = new DialogSignalHandler(view, dataBase, new Dictionary<int, Game.Battle.RecruitRole>(), new HashSet<int>());
+            var receiver = root.AddComponent<Game.Tool.Signal.UniversalSignalReceiver>();
+            handler.Bind(receiver);
+            handler.Regist(receiver);
+
+            // The speech signal turns the group's option row into a jump option (frame 90 at 60 fps).
+            receiver.Receive(DialogSignalConst.OnSpeech, 7);
+            Assert.Equal(7, handler._tempGroupId);
+            // Saving the choice records the group and stores the seen set under the timeline's name.
+            ((Task)receiver.Receive(DialogSignalConst.OnSave, new CutSceneEvent())).GetAwaiter().GetResult();
+            Assert.Contains(7, handler._playedGroupIds);
+            Assert.Equal("7", PlayerPrefs.GetString("CutSceneRecord_Chapter1"));
+
+            handler.Unbind(receiver);
+            Assert.Null(receiver.Receive(DialogSignalConst.OnSpeech, 7));
+            UnityEngine.Object.DestroyImmediate(root);
+        }
     }
 }
