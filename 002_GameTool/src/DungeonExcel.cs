@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Game.Tool
 {
-    public class DungeonExcel : ExcelBase<int>
+    public partial class DungeonExcel : ExcelBase<int>
     {
         public int dungeon_id;
         public DungeonType type;

@@ -7,6 +7,7 @@ using Game.Battle;
 using Game.Tool;
 using Game.Tool.Map;
 using Game.UI;
+using Game.Manager;
 using MyBox;
 using Newtonsoft.Json;
 using Spine.Unity;

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Game.Dungeon;
-public class IDungeonRoomHelper : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+public partial class IDungeonRoomHelper : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 {
 	/// <summary>
 	/// Resolved from the same metadata token block in the static constructor but never invoked from

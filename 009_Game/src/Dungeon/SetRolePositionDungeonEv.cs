@@ -3,7 +3,7 @@ using Il2CppSystem.Collections.Generic;
 
 namespace Game.Dungeon;
 
-public class SetRolePositionDungeonEv
+public partial class SetRolePositionDungeonEv
 {
     /// <summary>
     /// Keys are ints mapped to tiles; may be null, so readers must check.

@@ -50,7 +50,7 @@ namespace Game.UI
         /// </summary>
         public BattleLoadingUIEvent(bool isOpen) => IsOpen = isOpen;
     }
-    public class BattleLoadingIsOnEvent : IUIEvent
+    public partial class BattleLoadingIsOnEvent : IUIEvent
     {
         public bool IsOpen;
     }
