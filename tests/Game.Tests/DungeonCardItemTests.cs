@@ -265,5 +265,77 @@ namespace Game.Tests
                 Game.Battle.BattleCtrl.GetBattleInfo().Camps.Remove(2);
             }
         }
+
+        [Fact]
+        public void DungeonContainerWalksIntoTheNextRoomUntilThePartyDies()
+        {
+            static T Native<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+                => (T)Activator.CreateInstance(typeof(T), Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr));
+            var excel = new Game.Tool.DungeonExcel();
+            excel.dungeon_id = 41;
+            var data = Native<DungeonData>();
+            data._excel = excel;
+            data.CurrentBarrierData = new BarrierData { BarrierId = 410, DungeonId = 41 };
+            ExcelToJSONConfigManager.Current.Tables[typeof(BarrierExcel)] = new Dictionary<int, object> { [410] = new BarrierExcel() };
+            ExcelToJSONConfigManager.Current.Tables[typeof(Game.Tool.DungeonExcel)] = new Dictionary<int, object> { [41] = excel };
+            SBGM.Confs.Add(new BgmConf { DungeonId = 41 });
+            var panel = new GameObject("SnapShot");
+            var start = new GameObject("StartButton").AddComponent<UIButton>();
+            start.transform.SetParent(panel.transform);
+            var stopped = false;
+            start.onDisable = () => stopped = true;
+            Game.Manager.GameManager.Instance.BattleForm.HUD.SnapShotUI.Panel = panel.transform;
+            SRandomDungeonPreview.Current.Preloaded = true;
+
+            var played = new List<WalkRoom>();
+            var second = new WalkRoom(played, RoomBase.RoomState.DEAD, null);
+            var first = new WalkRoom(played, RoomBase.RoomState.NEXT, second);
+            var container = new DungeonContainer(new List<Game.Tool.RoomExcel> { Native<Game.Tool.RoomExcel>() }, null, data, new WalkHelper(first));
+            try
+            {
+                container.Play().GetAwaiter().GetResult();
+            }
+            finally
+            {
+                SRandomDungeonPreview.Current.Preloaded = false;
+            }
+
+            Assert.Equal(new[] { first, second }, played);
+            Assert.Same(data, second.Data);
+            Assert.True(data.IsPlaying);
+            Assert.True(stopped);
+        }
+
+        sealed class WalkRoom : RoomBase
+        {
+            readonly List<WalkRoom> _played;
+            readonly RoomState _state;
+            readonly RoomBase _next;
+
+            public WalkRoom(List<WalkRoom> played, RoomState state, RoomBase next)
+                : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<RoomBase>.NativeClassPtr))
+            {
+                (_played, _state, _next) = (played, state, next);
+            }
+
+            public override System.Threading.Tasks.Task<RoomPlayResult> Play()
+            {
+                _played.Add(this);
+                return System.Threading.Tasks.Task.FromResult(new RoomPlayResult { State = _state, NextCallback = _next });
+            }
+        }
+
+        sealed class WalkHelper : IDungeonRoomHelper
+        {
+            readonly RoomBase _first;
+
+            public WalkHelper(RoomBase first)
+                : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<IDungeonRoomHelper>.NativeClassPtr))
+            {
+                _first = first;
+            }
+
+            public override RoomBase BuildRoom(Game.Tool.RoomExcel room) => _first;
+        }
     }
 }

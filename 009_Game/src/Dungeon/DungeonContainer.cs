@@ -270,6 +270,7 @@ namespace Game.Dungeon
                     case RoomBase.RoomState.NEXT when result.NextCallback != null:
                         await result.NextCallback.Init(_data);
                         await result.NextCallback.OnEnter();
+                        _currentRoom = result.NextCallback;
                         await _roomHelper.CacheMap();
                         GameManager.Instance.BattleForm.HUD.BattleUINode.ClearBossUI();
                         _data.clearAllBossUIGroupName();
