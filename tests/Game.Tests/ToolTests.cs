@@ -581,5 +581,22 @@ namespace Game.Tests
             await caster.RaiseSpineEvent(Game.Battle.RoleSpineEvent.SetSortingOrder);
             Assert.Equal(30, ((RecordingLayerSetter)setter._layerSetter).Order);
         }
+
+        [Fact]
+        public async System.Threading.Tasks.Task SpriteSetterShowsTheTargetsPictureOnEveryRenderer()
+        {
+            var effect = new GameObject("Swap");
+            var blade = new GameObject("Blade").AddComponent<SpriteRenderer>();
+            var hilt = new GameObject("Hilt").AddComponent<SpriteRenderer>();
+            blade.transform.SetParent(effect.transform);
+            hilt.transform.SetParent(effect.transform);
+            var setter = effect.AddComponent<EffectSpriteSetter>();
+            var data = new EffectData("Swap") { target = "Weapon_Sword" };
+
+            await setter.SetupData(data);
+
+            Assert.NotNull(blade.sprite);
+            Assert.Same(blade.sprite, hilt.sprite);
+        }
     }
 }

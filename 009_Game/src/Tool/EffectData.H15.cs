@@ -26,4 +26,9 @@ public partial class EffectData
     /// The id of the character the effect is aimed at.
     /// </summary>
     public int TargetOid { get; set; }
+
+    /// <summary>
+    /// The name of the picture the effect shows for its target (EffectSpriteSetter).
+    /// </summary>
+    public string target { get; set; }
 }

@@ -15,7 +15,7 @@ namespace Game.Tool
 
         private ParticleSystem[] PsList => _psList;
 
-        public override async Task SetUp(EffectData effectData)
+        public override async Il2CppSystem.Threading.Tasks.Task SetUp(EffectData effectData)
         {
             await base.SetUp(effectData);
             int i = 0;
@@ -37,7 +37,7 @@ namespace Game.Tool
             }
         }
 
-        public override async Task Play(CancellationToken token)
+        public override async Il2CppSystem.Threading.Tasks.Task Play(Il2CppSystem.Threading.CancellationToken token)
         {
             _isPlaying = true;
             using var timer = new AnimationTimer();

@@ -1,14 +1,16 @@
+using UnityEngine;
+
 namespace Game.Tool;
 
 /// <summary>
 /// 改变Effect图集的效果
 /// </summary>
-public class EffectSpriteSetter : EffectSetter
+public partial class EffectSpriteSetter : EffectSetter
 {
     private SpriteRenderer[]? _spriteRenderers;
     private WeaponImageNameConfig _weaponConfig;
 
-    public override async Task SetUp(EffectData data)
+    public override async Il2CppSystem.Threading.Tasks.Task SetUp(EffectData data)
     {
         var assetName = await this.LoadPicture(data.target);
 
