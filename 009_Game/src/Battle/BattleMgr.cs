@@ -32,6 +32,8 @@ public enum EventKey
 {
     PlayerAttackActionSelect,
     SkillAction,
+    GetRoleEvent,
+    TilePosEvent,
 }
 
 public static class Events

@@ -10,7 +10,7 @@ namespace Game.Tool
     /// Proxy for a dropped reward flying to a unit; Reward is a native reference, while FlyToRoleId
     /// and Position are stored inline.
     /// </summary>
-    public class EffectDropItemComponent : Il2CppSystem.Object
+    public partial class EffectDropItemComponent : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_Reward;
 

@@ -10,5 +10,23 @@ namespace Game.Tool
         {
             TryEvent(ev.GetType().Name, ev);
         }
+
+        /// <summary>
+        /// Sends an event under its key: a role or tile lookup goes to the battle map's handler
+        /// (AsyncEventSystem), which fills it; then the listeners of the key's name get it.
+        /// </summary>
+        public void SendEvent(Game.Battle.EventKey key, object ev)
+        {
+            switch (ev)
+            {
+                case Game.UI.BattleMapGetRoleEvent roleEvent:
+                    _ = AsyncEventSystem<Game.UI.BattleMapGetRoleEvent>.Trigger(roleEvent);
+                    break;
+                case Game.UI.BattleMapGetTileEvent tileEvent:
+                    _ = tileEvent.UniTask;
+                    break;
+            }
+            TryEvent(key.ToString(), ev);
+        }
     }
 }

@@ -9,5 +9,13 @@ namespace Game.Tool
         {
             SetOrder(_layer, sortingOrder);
         }
+
+        /// <summary>
+        /// Puts the setter's renderers on the data's layer and order (the drop flyer).
+        /// </summary>
+        public void SetSortingLayer(ref GameSortingLayerData layer)
+        {
+            SetOrder(layer.Layer, layer.SortingOrder);
+        }
     }
 }

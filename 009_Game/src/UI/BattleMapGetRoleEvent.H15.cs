@@ -44,6 +44,12 @@ namespace Game.UI
 
         public Game.Battle.RoleBehavior Result => Role;
 
+        /// <summary>The found role, as the drop flyer reads it.</summary>
+        public Game.Battle.RoleBehavior RoleBehavior => Role;
+
+        /// <summary>The group the role is asked for in; empty asks in every group.</summary>
+        public string Group { get; set; } = "";
+
         public async void Send()
         {
             await AsyncEventSystem<BattleMapGetRoleEvent>.Trigger(this);

@@ -17,5 +17,9 @@ public partial class BattleMapGetTileEvent
         Position = position;
     }
 
+    public BattleMapGetTileEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BattleMapGetTileEvent>.NativeClassPtr))
+    {
+    }
+
     public Task UniTask => _sent ??= AsyncEventSystem<BattleMapGetTileEvent>.Trigger(this);
 }

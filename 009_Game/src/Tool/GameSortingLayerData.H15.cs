@@ -1,0 +1,26 @@
+namespace Game.Tool
+{
+    // The sorting data as the drop flyer reads it: its sorting layer (the game's layer, whose name
+    // is the sorting layer's) and a margin of orders above it.
+    public partial struct GameSortingLayerData
+    {
+        public GameSortingLayer.Layer SortingLayer
+        {
+            get => Layer;
+            set => Layer = value;
+        }
+
+        /// <summary>Raises the order by the margin and gives the layer it stays on.</summary>
+        public GameSortingLayer.Layer Margin(int orders)
+        {
+            SortingOrder += orders;
+            return Layer;
+        }
+    }
+
+    /// <summary>The game's layers by the names the drop flyer uses: dropped items show on the effects' layer.</summary>
+    public static class SortingLayers
+    {
+        public const GameSortingLayer.Layer Items = GameSortingLayer.Layer.BattleEffect;
+    }
+}
