@@ -7,7 +7,7 @@ namespace UnityEngine;
 // array of them in a native field.
 public sealed partial class ParticleSystem
 {
-    public sealed class MinMaxCurve : Il2CppSystem.ValueType
+    public sealed partial class MinMaxCurve : Il2CppSystem.ValueType
     {
         static MinMaxCurve()
         {

@@ -598,5 +598,28 @@ namespace Game.Tests
             Assert.NotNull(blade.sprite);
             Assert.Same(blade.sprite, hilt.sprite);
         }
+
+        [Fact]
+        public async System.Threading.Tasks.Task PauseTimerPlaysItsSystemsOnceForTheEffectsLifeTimeThenStopsThem()
+        {
+            var effect = new GameObject("Burst");
+            var player = effect.AddComponent<EffectPlayer3D>();
+            var timer = effect.AddComponent<EffectPSPauseTimer>();
+            var sparks = new GameObject("Sparks");
+            sparks.transform.SetParent(effect.transform);
+            var system = sparks.AddComponent<ParticleSystem>();
+            timer._renders = new Renderer[] { sparks.AddComponent<MeshRenderer>() };
+            var data = new EffectData("Burst") { Name = "Burst", PlayMode = EffectPlayMode.PlayOnce, LifeTime = 300 };
+
+            await player.SetUp(data);
+            await player.Play(default);
+            var started = System.Diagnostics.Stopwatch.StartNew();
+            while (!system.isPlaying && started.ElapsedMilliseconds < 2000) await System.Threading.Tasks.Task.Delay(5);
+            Assert.True(system.isPlaying);
+            while (system.isPlaying && started.ElapsedMilliseconds < 2000) await System.Threading.Tasks.Task.Delay(5);
+
+            Assert.False(system.isPlaying);
+            Assert.InRange(started.ElapsedMilliseconds, 200, 2000);
+        }
     }
 }

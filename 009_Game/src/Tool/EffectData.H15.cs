@@ -31,4 +31,11 @@ public partial class EffectData
     /// The name of the picture the effect shows for its target (EffectSpriteSetter).
     /// </summary>
     public string target { get; set; }
+
+    /// <summary>
+    /// How the effect plays (EffectPSPauseTimer) and, played once, for how many milliseconds.
+    /// </summary>
+    public EffectPlayMode PlayMode { get; set; }
+
+    public int LifeTime { get; set; }
 }

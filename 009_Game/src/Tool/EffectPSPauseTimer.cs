@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 
 namespace Game.Tool
 {
-    public class EffectPSPauseTimer : EffectPlayerTimerBase
+    public partial class EffectPSPauseTimer : EffectPlayerTimerBase
     {
         private ParticleSystem[] _psList = Array.Empty<ParticleSystem>();
         private float[] _defaultSimulationSpeed = Array.Empty<float>();
@@ -17,7 +17,7 @@ namespace Game.Tool
 
         public override async Il2CppSystem.Threading.Tasks.Task SetUp(EffectData effectData)
         {
-            await base.SetUp(effectData);
+            await (base.SetUp(effectData) ?? Il2CppSystem.Threading.Tasks.Task.CompletedTask);
             int i = 0;
             _psList = new ParticleSystem[_renders.Length];
             _defaultSimulationSpeed = new float[_renders.Length];

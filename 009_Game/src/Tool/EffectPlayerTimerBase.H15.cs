@@ -18,6 +18,13 @@ public partial class EffectPlayerTimerBase
 
     protected PlayType _playType;
 
+    /// <summary>
+    /// The data of the effect the timer plays, and the entity it is: set as the effect starts.
+    /// </summary>
+    protected EffectData _effectData;
+
+    protected Entity entity => _effectData;
+
     private readonly Il2CppSystem.Threading.CancellationTokenSource _playCancellation = new Il2CppSystem.Threading.CancellationTokenSource();
 
     /// <summary>
@@ -40,6 +47,7 @@ public partial class EffectPlayerTimerBase
     {
         _playType = PlayType.Playing;
         var player = GetComponent<EffectPlayer3D>();
+        _effectData = player == null ? null : player.Data;
         Il2CppSystem.Threading.Tasks.Task setUp = SetUp(player == null ? null : player.Data);
         if (setUp != null)
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using Cysharp.Threading.Tasks;
 
 namespace Game.Tool;
 
@@ -15,13 +16,13 @@ public static partial class UltimateSkill
 
     public static async Task YoutinshangdianDamage()
     {
-        await Task.Yield();
+        await UniTask.Yield();
         Damage?.Invoke("youtinshangdian", null);
     }
 
     public static async Task TaixujishiDamage(IxdetixEffectPlayer effect)
     {
-        await Task.Yield();
+        await UniTask.Yield();
         Damage?.Invoke("taixujishi", effect);
     }
 }
