@@ -581,5 +581,45 @@ namespace Game.Tests
             await caster.RaiseSpineEvent(Game.Battle.RoleSpineEvent.SetSortingOrder);
             Assert.Equal(30, ((RecordingLayerSetter)setter._layerSetter).Order);
         }
+
+        [Fact]
+        public async System.Threading.Tasks.Task SpriteSetterShowsTheTargetsPictureOnEveryRenderer()
+        {
+            var effect = new GameObject("Swap");
+            var blade = new GameObject("Blade").AddComponent<SpriteRenderer>();
+            var hilt = new GameObject("Hilt").AddComponent<SpriteRenderer>();
+            blade.transform.SetParent(effect.transform);
+            hilt.transform.SetParent(effect.transform);
+            var setter = effect.AddComponent<EffectSpriteSetter>();
+            var data = new EffectData("Swap") { target = "Weapon_Sword" };
+
+            await setter.SetupData(data);
+
+            Assert.NotNull(blade.sprite);
+            Assert.Same(blade.sprite, hilt.sprite);
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task PauseTimerPlaysItsSystemsOnceForTheEffectsLifeTimeThenStopsThem()
+        {
+            var effect = new GameObject("Burst");
+            var player = effect.AddComponent<EffectPlayer3D>();
+            var timer = effect.AddComponent<EffectPSPauseTimer>();
+            var sparks = new GameObject("Sparks");
+            sparks.transform.SetParent(effect.transform);
+            var system = sparks.AddComponent<ParticleSystem>();
+            timer._renders = new Renderer[] { sparks.AddComponent<MeshRenderer>() };
+            var data = new EffectData("Burst") { Name = "Burst", PlayMode = EffectPlayMode.PlayOnce, LifeTime = 300 };
+
+            await player.SetUp(data);
+            await player.Play(default);
+            var started = System.Diagnostics.Stopwatch.StartNew();
+            while (!system.isPlaying && started.ElapsedMilliseconds < 2000) await System.Threading.Tasks.Task.Delay(5);
+            Assert.True(system.isPlaying);
+            while (system.isPlaying && started.ElapsedMilliseconds < 2000) await System.Threading.Tasks.Task.Delay(5);
+
+            Assert.False(system.isPlaying);
+            Assert.InRange(started.ElapsedMilliseconds, 200, 2000);
+        }
     }
 }

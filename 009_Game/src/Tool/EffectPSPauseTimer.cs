@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 
 namespace Game.Tool
 {
-    public class EffectPSPauseTimer : EffectPlayerTimerBase
+    public partial class EffectPSPauseTimer : EffectPlayerTimerBase
     {
         private ParticleSystem[] _psList = Array.Empty<ParticleSystem>();
         private float[] _defaultSimulationSpeed = Array.Empty<float>();
@@ -15,9 +15,9 @@ namespace Game.Tool
 
         private ParticleSystem[] PsList => _psList;
 
-        public override async Task SetUp(EffectData effectData)
+        public override async Il2CppSystem.Threading.Tasks.Task SetUp(EffectData effectData)
         {
-            await base.SetUp(effectData);
+            await (base.SetUp(effectData) ?? Il2CppSystem.Threading.Tasks.Task.CompletedTask);
             int i = 0;
             _psList = new ParticleSystem[_renders.Length];
             _defaultSimulationSpeed = new float[_renders.Length];
@@ -37,7 +37,7 @@ namespace Game.Tool
             }
         }
 
-        public override async Task Play(CancellationToken token)
+        public override async Il2CppSystem.Threading.Tasks.Task Play(Il2CppSystem.Threading.CancellationToken token)
         {
             _isPlaying = true;
             using var timer = new AnimationTimer();
