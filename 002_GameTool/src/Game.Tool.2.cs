@@ -184,7 +184,13 @@ public enum RoleValueType : int
     Penetration = 25,
     // Named by MindTechniqueHelper; no native value is known for these.
     hpPercentage = 26,
-    lostHpPercentage = 27
+    lostHpPercentage = 27,
+    // Named by EditTeamRoleInfoController; the values are ours.
+    SP = 28,
+    CriticalDamage = 29,
+    CooldownReduce = 30,
+    EndHp = 31,
+    EndSp = 32
 }
 
 /// <summary>

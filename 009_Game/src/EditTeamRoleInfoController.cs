@@ -4,6 +4,7 @@ using System.Linq;
 using DG.Tweening;
 using Game.Battle;
 using Game.Tool;
+using Game.UI;
 using I2.Loc;
 using MyBox;
 using RotaryHeart.Lib.SerializableDictionary;
@@ -78,12 +79,12 @@ public partial class EditTeamRoleInfoController : MonoBehaviour {
 	}
 
 	private void SetRoleStatsValue(RecruitRole role) {
-		SetRoleValue(RoleValueType.HP, role);
-		SetRoleValue(RoleValueType.ATK, role);
+		SetRoleValue(RoleValueType.Hp, role);
+		SetRoleValue(RoleValueType.Atk, role);
 		SetRoleValue(RoleValueType.SP, role);
-		SetRoleValue(RoleValueType.DEF, role);
-		SetRoleValue(RoleValueType.Spd, role);
-		SetRoleValue(RoleValueType.CriticalRate, role);
+		SetRoleValue(RoleValueType.Defense, role);
+		SetRoleValue(RoleValueType.Speed, role);
+		SetRoleValue(RoleValueType.CritRate, role);
 		SetRoleValue(RoleValueType.CriticalDamage, role);
 		SetRoleValue(RoleValueType.CooldownReduce, role);
 		// Recruits show stars instead of a level, so both level widgets are hidden.
@@ -95,10 +96,10 @@ public partial class EditTeamRoleInfoController : MonoBehaviour {
 	}
 
 	private void SetFortuneTellerStatsValue(FortuneTeller teller) {
-		SetRoleValue(RoleValueType.HP, teller);
-		SetRoleValue(RoleValueType.ATK, teller);
+		SetRoleValue(RoleValueType.Hp, teller);
+		SetRoleValue(RoleValueType.Atk, teller);
 		SetRoleValue(RoleValueType.SP, teller);
-		SetRoleValue(RoleValueType.DEF, teller);
+		SetRoleValue(RoleValueType.Defense, teller);
 		SetRoleValue(RoleValueType.EndHp, teller);
 		SetRoleValue(RoleValueType.EndSp, teller);
 		SwitchTitleUI(true);
@@ -134,10 +135,10 @@ public partial class EditTeamRoleInfoController : MonoBehaviour {
 
 		// Any type not listed here shows 0 instead of being skipped.
 		var num = type switch {
-			RoleValueType.HP => teller.MaxSp,
-			RoleValueType.ATK => teller.Atk,
+			RoleValueType.Hp => teller.MaxSp,
+			RoleValueType.Atk => teller.Atk,
 			RoleValueType.SP => teller.MaxHp,
-			RoleValueType.DEF => teller.Def,
+			RoleValueType.Defense => teller.Def,
 			RoleValueType.EndHp => teller.EndSp,
 			RoleValueType.EndSp => teller.EndHp,
 			_ => 0,

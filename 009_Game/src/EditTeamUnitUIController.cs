@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Runtime.CompilerServices;
 using UnityEngine;
+namespace Game.UI;
 
 /// <summary>
 /// Wraps the native EditTeamUnitUIController. Every field and method goes through the IL2CPP

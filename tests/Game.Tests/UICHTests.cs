@@ -387,5 +387,46 @@ namespace Game.Tests
             Assert.Equal(Vector3.one, root.transform.localScale);
             Object.DestroyImmediate(root);
         }
+    
+
+        [Fact]
+        public void EditTeamRoleInfoShowsARecruitsStatsAndStarsInTheHeroLayout()
+        {
+            static KeyValueController Row(GameObject root)
+            {
+                var row = new GameObject("Row").AddComponent<KeyValueController>();
+                row._key = row.gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+                row._value = new GameObject("Value").AddComponent<TMPro.TextMeshProUGUI>();
+                return row;
+            }
+
+            var info = new GameObject("RoleInfo").AddComponent<EditTeamRoleInfoController>();
+            var hp = Row(info.gameObject);
+            info._valueTable = new EditTeamRoleInfoController.ValueTable();
+            info._valueTable._dict = new Il2CppSystem.Collections.Generic.Dictionary<RoleValueType, KeyValueUIPrefab>();
+            info._valueTable._dict.Add(RoleValueType.Hp, hp.gameObject.AddComponent<KeyValueUIPrefab>());
+            info._name = new GameObject("Name").AddComponent<TMPro.TextMeshProUGUI>();
+            info._lv = new GameObject("Lv").AddComponent<TMPro.TextMeshProUGUI>();
+            info._recruitUITitle = new GameObject("Title").AddComponent<RecruitUITitle>();
+            info._lvIcon = new GameObject("LvIcon").AddComponent<RecruitUITitle>();
+            info._fortuneTellerObj = new GameObject("Stats");
+            info._heroObj = new GameObject("Hero");
+            info._FortuneTellerMessage = new GameObject("Message");
+
+            var role = new Game.Battle.RecruitRole { MaxHp = 42, StarValue = 3.7f, _nameStr = "Lan" };
+            info.SetUp(role);
+
+            Assert.Equal("Lan", info._recruitUITitle.Title);
+            Assert.Equal(Job.Hero, info._recruitUITitle.Job);
+            Assert.Equal("Hp", hp._key.text);
+            Assert.Equal("42", hp._value.text);
+            // Only stats with a row in the table are shown.
+            Assert.Equal(new List<RoleValueType> { RoleValueType.Hp }, info._roleValueTypes);
+            Assert.Equal("Star 3", info._name.text);
+            Assert.True(info._name.gameObject.activeSelf);
+            Assert.False(info._lv.gameObject.activeSelf);
+            Assert.True(info._fortuneTellerObj.activeSelf);
+            Assert.False(info._FortuneTellerMessage.activeSelf);
+        }
     }
 }

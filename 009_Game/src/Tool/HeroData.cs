@@ -5,7 +5,7 @@ using Game.Battle;
 
 namespace Game.Tool;
 
-public class HeroData : Il2CppSystem.Object
+public partial class HeroData : Il2CppSystem.Object
 {
     public int id;
 

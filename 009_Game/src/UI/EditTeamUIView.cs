@@ -397,15 +397,15 @@ namespace Game.UI
             }
         }
         
-        public unsafe Game.UI.EditTeamRoleInfoController _roleInfoController
+        public unsafe global::EditTeamRoleInfoController _roleInfoController
         {
             get
             {
                 var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr__roleInfoController);
                 var val = *(IntPtr*) @field;
-                Game.UI.EditTeamRoleInfoController gCHandle;
+                global::EditTeamRoleInfoController gCHandle;
                 if (val == IntPtr.Zero) gCHandle = null;
-                else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Game.UI.EditTeamRoleInfoController>(val);
+                else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::EditTeamRoleInfoController>(val);
                 return gCHandle;
             }
             set

@@ -4,7 +4,7 @@ using UnityEngine;
 namespace Game.UI
 {
     /// <summary>Proxy of the native recruit title component (level and weapon icons); only proxy signatures name it.</summary>
-    public class RecruitUITitle : MonoBehaviour
+    public partial class RecruitUITitle : MonoBehaviour
     {
         public RecruitUITitle(IntPtr pointer) : base(pointer) { }
     }
