@@ -8,7 +8,7 @@ using System;
 
 namespace Game.Tool
 {
-    public class BlessingExcel : ExcelBase<int>
+    public partial class BlessingExcel : ExcelBase<int>
     {
         private static readonly nint NativeFieldInfoPtr_blessing_id;
         private static readonly nint NativeFieldInfoPtr_god_type;

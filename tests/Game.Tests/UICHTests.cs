@@ -428,5 +428,25 @@ namespace Game.Tests
             Assert.True(info._fortuneTellerObj.activeSelf);
             Assert.False(info._FortuneTellerMessage.activeSelf);
         }
+    
+
+        [Fact]
+        public async Task ShopItemBoughtShowsItsBoughtLookAndCompletesTheShopEventOnceIdle()
+        {
+            var item = new GameObject("ShopItem").AddComponent<DungeonShopItem>();
+            item._displayObj = new GameObject("Display");
+            item._boughtObj = new GameObject("Bought");
+            item._animator = item.gameObject.AddComponent<Animator>();
+            item._stateMachine = new ShopItemMachine();
+            item._animator.Play("Shop_Idle");
+            var shopEvent = new DungeonShopEvent();
+
+            await item.BoughtEvent(shopEvent);
+
+            Assert.False(item._displayObj.activeSelf);
+            Assert.True(item._boughtObj.activeSelf);
+            Assert.True(item.StateMachine.Bought);
+            Assert.True(shopEvent.Completed);
+        }
     }
 }

@@ -15,7 +15,7 @@ namespace Game.UI;
 /// memory directly, so no state is held on the managed side.
 /// </summary>
 [Serializable]
-public class DungeonShopItemData : Il2CppSystem.Object
+public partial class DungeonShopItemData : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_RewardIcon;
 

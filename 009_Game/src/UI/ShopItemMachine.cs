@@ -4,7 +4,7 @@ namespace Game.UI;
 /// Managed wrapper over a native shop-item object. Every member forwards to the native runtime
 /// through class, method and field pointers that the static constructor resolves.
 /// </summary>
-public class ShopItemMachine : Il2CppSystem.Object
+public partial class ShopItemMachine : Il2CppSystem.Object
 {
     private static readonly nint NativeFieldInfoPtr__State_k__BackingField;
 
