@@ -448,5 +448,30 @@ namespace Game.Tests
             Assert.True(item.StateMachine.Bought);
             Assert.True(shopEvent.Completed);
         }
+    
+
+        [Fact]
+        public void RewardBlessingRaisesTheCardsRatesWithinBoundsAndStampsThePlayersCard()
+        {
+            var comments = AdapterContext.Get<IAdapterizeDataSet>().GetDatas<SylevoDataResult.cn_words_CardResult.Datas>();
+            comments.Add(new SylevoDataResult.cn_words_CardResult.Datas { id = 1.5f, cardComment = "Sharp" });
+            var dungeon = new Game.Dungeon.DungeonData();
+            var owned = new Game.Card.CardData { cardName = "7" };
+            dungeon.playerCards.Add(owned);
+            var close = new Game.Card.CardTrigerData { type = Game.Card.CardTrigerData.CardTrigerType.AssistCloseTrigger };
+            var cooldown = new Game.Card.CardTrigerData { type = Game.Card.CardTrigerData.CardTrigerType.AssistCDTrigger };
+            var card = new Game.Card.CardData { cardName = "7", atk = 10, def = 10, hp = 10, defRate = -20 };
+            card.trigers.Add(close);
+            card.trigers.Add(cooldown);
+            var blessing = new DungeonRoomRewardItem.Data { nums = new[] { 50f, -60f, 150f, 2f, 3f } };
+
+            new DungeonRoomChooseRewardUIControl().ApplyBlessing(dungeon, blessing, card);
+
+            Assert.Equal(new[] { 50, -80, 150 }, new[] { owned.atkRate, owned.defRate, owned.hpRate });
+            Assert.Equal(new List<int> { 2 }, close.rateNums);
+            Assert.Equal(new List<int> { -3, -3 }, cooldown.rateNums);
+            // Attack x1.5; defence (x0.2) and health (x2.5) are held to x0.5 and x2.
+            Assert.Equal("<b>Sharp</b>\n基础属性攻击10/防御10/生命10\n升级属性攻击15/防御5/生命20", owned.stampinfo);
+        }
     }
 }

@@ -11,7 +11,7 @@ namespace Game.UI;
 /// goes through the native object, so this wrapper holds no state of its own. Field offsets and
 /// method pointers are resolved once, in the static constructor.
 /// </summary>
-public class DungeonRoomChooseRewardUIView : GameUIViewBase
+public partial class DungeonRoomChooseRewardUIView : GameUIViewBase
 {
     public unsafe Il2CppReferenceArray<DungeonRoomRewardItem> _rewardItems
     {
