@@ -7,6 +7,7 @@ using Game.Battle;
 using Game.Tool;
 using Game.Tool.Map;
 using Game.UI;
+using Game.Manager;
 using MyBox;
 using Newtonsoft.Json;
 using Spine.Unity;
@@ -269,6 +270,7 @@ namespace Game.Dungeon
                     case RoomBase.RoomState.NEXT when result.NextCallback != null:
                         await result.NextCallback.Init(_data);
                         await result.NextCallback.OnEnter();
+                        _currentRoom = result.NextCallback;
                         await _roomHelper.CacheMap();
                         GameManager.Instance.BattleForm.HUD.BattleUINode.ClearBossUI();
                         _data.clearAllBossUIGroupName();
