@@ -387,5 +387,91 @@ namespace Game.Tests
             Assert.Equal(Vector3.one, root.transform.localScale);
             Object.DestroyImmediate(root);
         }
+    
+
+        [Fact]
+        public void EditTeamRoleInfoShowsARecruitsStatsAndStarsInTheHeroLayout()
+        {
+            static KeyValueController Row(GameObject root)
+            {
+                var row = new GameObject("Row").AddComponent<KeyValueController>();
+                row._key = row.gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+                row._value = new GameObject("Value").AddComponent<TMPro.TextMeshProUGUI>();
+                return row;
+            }
+
+            var info = new GameObject("RoleInfo").AddComponent<EditTeamRoleInfoController>();
+            var hp = Row(info.gameObject);
+            info._valueTable = new EditTeamRoleInfoController.ValueTable();
+            info._valueTable._dict = new Il2CppSystem.Collections.Generic.Dictionary<RoleValueType, KeyValueUIPrefab>();
+            info._valueTable._dict.Add(RoleValueType.Hp, hp.gameObject.AddComponent<KeyValueUIPrefab>());
+            info._name = new GameObject("Name").AddComponent<TMPro.TextMeshProUGUI>();
+            info._lv = new GameObject("Lv").AddComponent<TMPro.TextMeshProUGUI>();
+            info._recruitUITitle = new GameObject("Title").AddComponent<RecruitUITitle>();
+            info._lvIcon = new GameObject("LvIcon").AddComponent<RecruitUITitle>();
+            info._fortuneTellerObj = new GameObject("Stats");
+            info._heroObj = new GameObject("Hero");
+            info._FortuneTellerMessage = new GameObject("Message");
+
+            var role = new Game.Battle.RecruitRole { MaxHp = 42, StarValue = 3.7f, _nameStr = "Lan" };
+            info.SetUp(role);
+
+            Assert.Equal("Lan", info._recruitUITitle.Title);
+            Assert.Equal(Job.Hero, info._recruitUITitle.Job);
+            Assert.Equal("Hp", hp._key.text);
+            Assert.Equal("42", hp._value.text);
+            // Only stats with a row in the table are shown.
+            Assert.Equal(new List<RoleValueType> { RoleValueType.Hp }, info._roleValueTypes);
+            Assert.Equal("Star 3", info._name.text);
+            Assert.True(info._name.gameObject.activeSelf);
+            Assert.False(info._lv.gameObject.activeSelf);
+            Assert.True(info._fortuneTellerObj.activeSelf);
+            Assert.False(info._FortuneTellerMessage.activeSelf);
+        }
+    
+
+        [Fact]
+        public async Task ShopItemBoughtShowsItsBoughtLookAndCompletesTheShopEventOnceIdle()
+        {
+            var item = new GameObject("ShopItem").AddComponent<DungeonShopItem>();
+            item._displayObj = new GameObject("Display");
+            item._boughtObj = new GameObject("Bought");
+            item._animator = item.gameObject.AddComponent<Animator>();
+            item._stateMachine = new ShopItemMachine();
+            item._animator.Play("Shop_Idle");
+            var shopEvent = new DungeonShopEvent();
+
+            await item.BoughtEvent(shopEvent);
+
+            Assert.False(item._displayObj.activeSelf);
+            Assert.True(item._boughtObj.activeSelf);
+            Assert.True(item.StateMachine.Bought);
+            Assert.True(shopEvent.Completed);
+        }
+    
+
+        [Fact]
+        public void RewardBlessingRaisesTheCardsRatesWithinBoundsAndStampsThePlayersCard()
+        {
+            var comments = AdapterContext.Get<IAdapterizeDataSet>().GetDatas<SylevoDataResult.cn_words_CardResult.Datas>();
+            comments.Add(new SylevoDataResult.cn_words_CardResult.Datas { id = 1.5f, cardComment = "Sharp" });
+            var dungeon = new Game.Dungeon.DungeonData();
+            var owned = new Game.Card.CardData { cardName = "7" };
+            dungeon.playerCards.Add(owned);
+            var close = new Game.Card.CardTrigerData { type = Game.Card.CardTrigerData.CardTrigerType.AssistCloseTrigger };
+            var cooldown = new Game.Card.CardTrigerData { type = Game.Card.CardTrigerData.CardTrigerType.AssistCDTrigger };
+            var card = new Game.Card.CardData { cardName = "7", atk = 10, def = 10, hp = 10, defRate = -20 };
+            card.trigers.Add(close);
+            card.trigers.Add(cooldown);
+            var blessing = new DungeonRoomRewardItem.Data { nums = new[] { 50f, -60f, 150f, 2f, 3f } };
+
+            new DungeonRoomChooseRewardUIControl().ApplyBlessing(dungeon, blessing, card);
+
+            Assert.Equal(new[] { 50, -80, 150 }, new[] { owned.atkRate, owned.defRate, owned.hpRate });
+            Assert.Equal(new List<int> { 2 }, close.rateNums);
+            Assert.Equal(new List<int> { -3, -3 }, cooldown.rateNums);
+            // Attack x1.5; defence (x0.2) and health (x2.5) are held to x0.5 and x2.
+            Assert.Equal("<b>Sharp</b>\n基础属性攻击10/防御10/生命10\n升级属性攻击15/防御5/生命20", owned.stampinfo);
+        }
     }
 }
