@@ -19,7 +19,7 @@ namespace Game.Dungeon;
 /// Managed wrapper over the native DungeonHelper; every member forwards to the native
 /// implementation through the IL2CPP runtime, and native exceptions are rethrown as managed ones.
 /// </summary>
-public class DungeonHelper : Il2CppSystem.Object
+public partial class DungeonHelper : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Per-card blessing state reported by GetCardStateTable; its numeric order follows the native

@@ -13,7 +13,7 @@ namespace Game.UI;
 /// Managed proxy over a native game object; every member reads or writes the native instance's
 /// fields by offset, so it holds no state of its own.
 /// </summary>
-public partial class DungeonRoomChooseBlessingUIEvent : Il2CppSystem.Object
+public partial class DungeonRoomChooseBlessingUIEvent : Game.Tool.IUIEvent
 {
 	private static readonly IntPtr NativeFieldInfoPtr_Token;
 

@@ -17,7 +17,7 @@ namespace Game.UI;
 /// Managed wrapper for the native blessing-choice screen; every member forwards to the native
 /// object through pointers resolved in the static constructor.
 /// </summary>
-public class DungeonRoomChooseBlessingUIView : GameUIViewBase
+public partial class DungeonRoomChooseBlessingUIView : GameUIViewBase
 {
 	/// <summary>
 	/// The attribute keeps the native compiler-generated name so the wrapper can be matched to its
