@@ -473,5 +473,49 @@ namespace Game.Tests
             // Attack x1.5; defence (x0.2) and health (x2.5) are held to x0.5 and x2.
             Assert.Equal("<b>Sharp</b>\n基础属性攻击10/防御10/生命10\n升级属性攻击15/防御5/生命20", owned.stampinfo);
         }
+
+        [Fact]
+        public async Task BlessingScreenOffersTheBlessingsWithBackOffAndAChosenBlessingJoinsTheRun()
+        {
+            var root = new GameObject("DungeonRoomChooseBlessingUI");
+            var view = root.AddComponent<DungeonRoomChooseBlessingUIView>();
+            var bg = new GameObject("Bg");
+            bg.transform.SetParent(root.transform);
+            var sender = bg.AddComponent<Collider2DSender>();
+            Action back = () => { };
+            view._backAction = back;
+            view._mainUIView.BackAction = back;
+            var run = new Game.Dungeon.DungeonData { _excel = new DungeonExcel() };
+            GameApp.DungeonManager.DungeonData = run;
+            var card = new Game.Card.CardData { Id = 7 };
+            var control = new DungeonRoomChooseBlessingUIControl
+            {
+                _dungeonData = run,
+                _data = new List<(DungeonRoomRewardItem.Data, Game.Card.CardData)> { (new DungeonRoomRewardItem.Data(), card), (new DungeonRoomRewardItem.Data(), new Game.Card.CardData()) },
+            };
+            var ui = new UIManager();
+            await ui.Push(control);
+
+            Assert.True(await ui.TriggerEvent(new DungeonRoomChooseBlessingUIEvent(GodType.FengHuang, null, 2, run, null)));
+            Assert.False(root.activeSelf);
+            Assert.Same(card, view._offeredBlessings[0].card);
+            Assert.Equal(2, view._offeredBlessings.Count);
+            Assert.Null(view._mainUIView.BackAction);
+            Assert.NotNull(sender.OnEnter);
+
+            // The player takes the first blessing: the run holds it, records it and gains experience.
+            typeof(DungeonRoomChooseBlessingUIControl).GetMethod("ApplyBlessing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(control, new object[] { run, control._data[0].Item1, card });
+            Assert.Equal(new[] { 7 }, run.Blessings);
+            Assert.Equal(new[] { 7 }, run.BlessingRecords);
+            Assert.Equal(1, run._HeroExperience_k__BackingField);
+
+            // Going back shows the panel again and gives the back button its action back.
+            Assert.True(await ui.TriggerEvent(new DungeonRoomChooseUIViewBackEvent()));
+            Assert.True(root.activeSelf);
+            Assert.Same(back, view._mainUIView.BackAction);
+            await ui.Clear();
+            Object.DestroyImmediate(root);
+        }
     }
 }

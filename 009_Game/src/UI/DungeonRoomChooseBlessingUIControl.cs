@@ -29,7 +29,8 @@ namespace Game.UI
 
         public override void Register(Dictionary<Type, IUIController> eventTable)
         {
-
+            eventTable.Add(typeof(DungeonRoomChooseBlessingUIEvent), this);
+            eventTable.Add(typeof(DungeonRoomChooseUIViewBackEvent), this);
         }
 
         public override async Task HandleEvent(IUIEvent ev)
