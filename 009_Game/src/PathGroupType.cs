@@ -7,6 +7,7 @@ public enum PathGroupType
     Talk,
     IdleThink,
     LargeWander,
+    // Named by MainTownSpawnRole; no native value is known for them, so these are ours.
     Interact,
     Spokesperson,
     Encounter
