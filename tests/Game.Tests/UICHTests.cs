@@ -330,14 +330,14 @@ namespace Game.Tests
             {
                 roleInfo = new HeroRoleInfo { CharID = id, CharRes = "Hero" + id, CharName = "Iron-Guard", UnLockDescription = "Win once", CharTxt = "Holds-the gate" },
             };
-            await control.HandleEvent(Open("7"));
+            Assert.True(await ui.TriggerEvent(Open("7")));
             Assert.True(view._Panel_CurrentGradeChange.activeSelf);
             Assert.Equal(("Iron\nGuard", "Holds\nthe gate"), (view._Txt_CharName.text, view._Txt_CharText.text));
             Assert.Equal(2, view._ItemsGrid.transform.childCount);
             Assert.NotNull(view._ItemsGrid[1]._Img_Item.sprite);
 
             // Another hero: not the defender, and of eight kills only six are shown.
-            await control.HandleEvent(Open("8"));
+            await ui.TriggerEvent(Open("8"));
             Assert.False(view._Panel_CurrentGradeChange.activeSelf);
             Assert.Equal(6, view._ItemsGrid.transform.childCount);
             await ui.Clear();

@@ -15,9 +15,9 @@ namespace Game.UI
 
         public override Game.Tool.UIStorer.UIType UIType { get { return Game.Tool.UIStorer.UIType.Top; } }
 
-        public override void Register(Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, IUIController> eventTable)
+        public override void Register(Dictionary<Type, IUIController> eventTable)
         {
-
+            eventTable.Add(typeof(HeroInformationUIEvent), this);
         }
 
         public override async Task HandleEvent(IUIEvent ev)
