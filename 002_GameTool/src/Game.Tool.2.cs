@@ -143,7 +143,9 @@ public enum ItemType : int
     WeaponSpear = 14,
     WeaponHidden = 15,
     // Named by ItemExcelManager; no native value is known for these.
-    Item, Sword, Lance, Arrow, Throw, Bow, Trap, Bell, DefenseWeapon, WonderWeapon
+    Item, Sword, Lance, Arrow, Throw, Bow, Trap, Bell, DefenseWeapon, WonderWeapon,
+    // Named by the item information panel (UI/HeroItemInformationUIView).
+    Equip, Skill, mind, ItemPacks, HeroStar, HeroDiscAdded, HeroAdd, Talent, HeroDisc
 }
 
 public enum LanguageType : int

@@ -39,6 +39,8 @@ namespace Game.Item
             UltimateSkill,
             MovesSkill,
             WeaponSkill,
+            // Named by the item information panel (UI/HeroItemInformationUIView).
+            Concerto,
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace Game.UI;
 /// Event carrying everything the item-compare view needs: the role, the inventory and current
 /// equipment ids, the button kind, skill and item types, and the anchor transform.
 /// </summary>
-public class CompareEquipmentUIEvent : Il2CppSystem.Object
+public partial class CompareEquipmentUIEvent : Game.Tool.IUIEvent
 {
 	public unsafe int RoleId
 	{

@@ -13,7 +13,7 @@ namespace Game.UI;
 /// <summary>
 /// Managed proxy for the native panel component that shows a CustomInfoUI in three text fields.
 /// </summary>
-public class CustomInfoPrefab : MonoBehaviour
+public partial class CustomInfoPrefab : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr__itemNameTxt;
 

@@ -24,7 +24,7 @@ namespace Game.UI
     }
 
     /// <summary>The views open, each with what it was opened with.</summary>
-    public class ViewService
+    public partial class ViewService
     {
         public Dictionary<ViewName, object[]> OpenViews { get; } = new Dictionary<ViewName, object[]>();
 

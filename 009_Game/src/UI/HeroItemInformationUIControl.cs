@@ -25,7 +25,7 @@ namespace Game.UI
         /// The panel is hidden rather than destroyed, and it is not cached. Every request therefore
         /// calls AddUI first and then ShowUI with a callback that refills the panel.
         /// </summary>
-        public override UIType UIType => new UIType(EntryType.Normal, ShowType.None, hideType: HideType.Hide, cache:CacheCtrl.None);
+        public override UIType UIType => UIType.Normal;
 
         public override void Register(Dictionary<Type, IUIController> eventTable)
         {

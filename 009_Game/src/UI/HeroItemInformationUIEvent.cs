@@ -4,7 +4,7 @@ namespace Game.UI;
 /// Managed proxy over a native object; every property reads or writes that object's memory
 /// directly, so the wrapper holds no state of its own.
 /// </summary>
-public class HeroItemInformationUIEvent : Il2CppSystem.Object
+public partial class HeroItemInformationUIEvent : Game.Tool.IUIEvent
 {
     private static readonly nint NativeFieldInfoPtr_RoleId;
     private static readonly nint NativeFieldInfoPtr_UseId;

@@ -11,7 +11,7 @@ namespace Game.UI;
 /// <summary>
 /// Carries what the skill detail panel needs: hero, skill, item type and anchor transform.
 /// </summary>
-public class HeroSkillInformationUIEvent : Il2CppSystem.Object
+public partial class HeroSkillInformationUIEvent : Game.Tool.IUIEvent
 {
     public int RoleId;
     public int SkillId;

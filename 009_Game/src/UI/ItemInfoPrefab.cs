@@ -10,7 +10,7 @@ namespace Game.UI
     /// <summary>
     /// Tooltip panel for an item or skill.
     /// </summary>
-    public class ItemInfoPrefab : MonoBehaviour
+    public partial class ItemInfoPrefab : MonoBehaviour
     {
         public RectTransform _rect;
 

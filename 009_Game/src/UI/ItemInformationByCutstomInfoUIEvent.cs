@@ -3,7 +3,7 @@ namespace Game.UI;
 /// <summary>
 /// Names the item through a custom info object plus the transform to anchor to.
 /// </summary>
-public class ItemInformationByCutstomInfoUIEvent : Il2CppSystem.Object
+public partial class ItemInformationByCutstomInfoUIEvent : Game.Tool.IUIEvent
 {
     private static readonly nint NativeFieldInfoPtr_CustomInfoData;
     private static readonly nint NativeFieldInfoPtr_Transform;

@@ -3,7 +3,7 @@ namespace Game.UI;
 /// <summary>
 /// Names the item by a plain integer id plus the transform to anchor to.
 /// </summary>
-public class ItemInformationByItmeIdUIEvent : Il2CppSystem.Object
+public partial class ItemInformationByItmeIdUIEvent : Game.Tool.IUIEvent
 {
     private static readonly nint NativeFieldInfoPtr_ItemId;
     private static readonly nint NativeFieldInfoPtr_Transform;

@@ -3,7 +3,7 @@ namespace Game.UI;
 /// <summary>
 /// Names the item through a reward data object plus the transform to anchor to.
 /// </summary>
-public class ItemInformationByRewarDataUIEvent : Il2CppSystem.Object
+public partial class ItemInformationByRewarDataUIEvent : Game.Tool.IUIEvent
 {
     private static readonly nint NativeFieldInfoPtr_ItemData;
     private static readonly nint NativeFieldInfoPtr_Transform;

@@ -1,0 +1,10 @@
+using Game.Tool;
+
+namespace Game.Item
+{
+    /// <summary>Item rows by item id, from the item table.</summary>
+    public static class ItemHelper
+    {
+        public static ItemExcel GetItemExcelByItemId(int itemId) => ItemExcelManager.Instance.GetExcelByID(itemId);
+    }
+}
