@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Game.Tool;
 using Game.UI;
@@ -472,6 +473,33 @@ namespace Game.Tests
             Assert.Equal(new List<int> { -3, -3 }, cooldown.rateNums);
             // Attack x1.5; defence (x0.2) and health (x2.5) are held to x0.5 and x2.
             Assert.Equal("<b>Sharp</b>\n基础属性攻击10/防御10/生命10\n升级属性攻击15/防御5/生命20", owned.stampinfo);
+        }
+
+        [Fact]
+        public async Task SkillInformationEventFillsBothCardsAndAConcertoShowsTheHerosDefaultSkillOnTheCurrentCard()
+        {
+            var root = new GameObject("HeroItemInformationUI");
+            root.AddComponent<Image>();
+            var view = root.AddComponent<HeroItemInformationUIView>();
+            view._curEquip = new GameObject("Cur").AddComponent<ItemInfoPrefab>();
+            view._invEquip = new GameObject("Inv").AddComponent<Image>().gameObject.AddComponent<ItemInfoPrefab>();
+            view._panel = new GameObject("Panel").AddComponent<Image>().rectTransform;
+            view._panelHeight = 600f;
+            view.OpenUI();
+            var ui = new UIManager();
+            var control = new HeroItemInformationUIControl();
+            await ui.Push(control);
+
+            var ev = new HeroSkillInformationUIEvent { RoleId = 3, SkillType = Game.Item.EquipmentAndSkillHelper.SkillType.Concerto, ItemType = ItemType.Skill, curEquip = 1 };
+            Assert.True(await ui.TriggerEvent(ev));
+
+            Assert.Equal("Concerto", view._invEquip.View.Entries.Single(e => e.name == "skill").value);
+            Assert.Equal("CombatSkill", view._curEquip.View.Entries.Single(e => e.name == "skill").value);
+            Assert.Equal(530f, view._panel.sizeDelta.y);
+            // The second equipped piece moves the panel one step (2200) to the left.
+            Assert.Equal(-2200f, ((RectTransform)view.transform).anchoredPosition.x);
+            await ui.Pop(control);
+            Object.DestroyImmediate(root);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace Game.UI
     /// </summary>
     public class HeroItemInformationUIControl : GameUIControlBase<HeroItemInformationUIView>
     {
-        public CancellationTokenSource _cancelToken;
+        public CancellationTokenSource _cancelToken = new CancellationTokenSource();
         public override string UIName => StorerAssets.UINames.HeroItemInformationUI;
 
         /// <summary>

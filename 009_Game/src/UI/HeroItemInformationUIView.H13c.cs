@@ -24,8 +24,12 @@ namespace Game.UI
 
         public CustomParameterMessage Msg_CustomParameter => _msg_CustomParameter;
 
-        /// <summary>The list the skill and pack entries are gathered in.</summary>
-        public List<InformationEntry> EntryList { get; set; }
+        /// <summary>The list the skill refreshes of the cards write to (the shared ItemApp's).</summary>
+        public List<InformationEntry> EntryList
+        {
+            get => ItemApp.Instance.EntryList;
+            set => ItemApp.Instance.EntryList = value;
+        }
 
         /// <summary>The panel the controller (UI/HeroItemInformationUIControl) fills: this view.</summary>
         public HeroItemInformationUIView informationView => this;
@@ -38,12 +42,12 @@ namespace Game.UI
 
         public Task SetSkillAndMarkMinDetailUI(int roleId, EquipmentAndSkillHelper.SkillType skillType, int itemId, bool mind)
         {
-            return SetUp(itemId, skillType, mind ? ItemType.mind : ItemType.Skill, "");
+            return SetUp(roleId, skillType, mind ? ItemType.mind : ItemType.Skill, "");
         }
 
         public Task SetSkillAndMarkMinDetailUI(int roleId, int userId, EquipmentAndSkillHelper.SkillType skillType, int curEquip, bool mind)
         {
-            return SetUp(curEquip, skillType, mind ? ItemType.mind : ItemType.Skill, "");
+            return SetUp(roleId, skillType, mind ? ItemType.mind : ItemType.Skill, "");
         }
 
         public Task SetRewardItemInfor(RewardData rewardData) => SetUp(rewardData);

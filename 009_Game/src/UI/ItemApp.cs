@@ -11,7 +11,11 @@ namespace Game.UI
     {
         public static ItemApp Instance { get; } = new ItemApp();
 
-        public List<InformationEntry> EntryList { get; } = new List<InformationEntry>();
+        /// <summary>
+        /// The list entries are written to. On the shared Instance, the information panel points it
+        /// at the message it sends (HeroItemInformationUIView.EntryList), so skill refreshes land there.
+        /// </summary>
+        public List<InformationEntry> EntryList { get; set; } = new List<InformationEntry>();
 
         public List<InformationEntry> SkillDesList { get; } = new List<InformationEntry>();
 

@@ -51,13 +51,13 @@ namespace Game.UI
 
         public Task RefreshSkillVisual(int skillId)
         {
-            ItemApp.EntryList.Add(new InformationEntry("skill", SkillType.ToString()));
+            ItemApp.Instance.EntryList.Add(new InformationEntry("skill", SkillType.ToString()));
             return Task.CompletedTask;
         }
 
         public Task RefreshSkillDescVisual(int skillId, string desc)
         {
-            ItemApp.SkillDesList.Add(new InformationEntry("skillDesc", desc));
+            if (!string.IsNullOrEmpty(desc)) ItemApp.Instance.EntryList.Add(new InformationEntry("skillDesc", desc));
             return Task.CompletedTask;
         }
 
