@@ -18,14 +18,14 @@ namespace Game.UI
     /// </summary>
     public class HeroItemInformationUIControl : GameUIControlBase<HeroItemInformationUIView>
     {
-        public CancellationTokenSource _cancelToken;
+        public CancellationTokenSource _cancelToken = new CancellationTokenSource();
         public override string UIName => StorerAssets.UINames.HeroItemInformationUI;
 
         /// <summary>
         /// The panel is hidden rather than destroyed, and it is not cached. Every request therefore
         /// calls AddUI first and then ShowUI with a callback that refills the panel.
         /// </summary>
-        public override UIType UIType => new UIType(EntryType.Normal, ShowType.None, hideType: HideType.Hide, cache:CacheCtrl.None);
+        public override UIType UIType => UIType.Normal;
 
         public override void Register(Dictionary<Type, IUIController> eventTable)
         {
