@@ -1,5 +1,5 @@
 // Stand-in for the Spine runtime's Unity components (namespace Spine.Unity): a skeleton data asset
-// and the components that hold a skeleton and step its animation state every frame.
+// and the components that hold a skeleton and its animation state.
 using System;
 using UnityEngine;
 
@@ -49,7 +49,6 @@ namespace Spine.Unity
         public SkeletonAnimation() : base() { }
 
         public AnimationState AnimationState { get; private set; }
-        public float timeScale = 1f;
 
         public override void Initialize(bool overwrite)
         {
@@ -57,8 +56,6 @@ namespace Spine.Unity
             base.Initialize(overwrite);
             if (Skeleton != null && (AnimationState == null || Skeleton != was)) AnimationState = new AnimationState();
         }
-
-        protected virtual void Update() => AnimationState?.Update(Time.deltaTime * timeScale);
     }
 
     public partial class SkeletonGraphic : MonoBehaviour
@@ -69,7 +66,6 @@ namespace Spine.Unity
         public SkeletonDataAsset skeletonDataAsset;
         public string initialSkinName;
         public bool freeze;
-        public float timeScale = 1f;
         public Skeleton Skeleton { get; private set; }
         public AnimationState AnimationState { get; private set; }
         public bool IsValid => Skeleton != null;
@@ -83,12 +79,5 @@ namespace Spine.Unity
         }
 
         protected virtual void Awake() => Initialize(false);
-
-        /// <summary>A frozen graphic keeps its pose; otherwise the state advances each frame.</summary>
-        protected virtual void Update()
-        {
-            if (!IsValid) Initialize(false);
-            if (!freeze) AnimationState?.Update(Time.deltaTime * timeScale);
-        }
     }
 }

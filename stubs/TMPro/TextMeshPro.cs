@@ -10,17 +10,6 @@ using UnityEngine.UI;
 
 namespace TMPro
 {
-    public enum TextAlignmentOptions
-    {
-        TopLeft = 257, Top = 258, TopRight = 260, Left = 513, Center = 514, Right = 516,
-        BottomLeft = 1025, Bottom = 1026, BottomRight = 1028, Justified = 544, Midline = 4610
-    }
-
-    [Flags]
-    public enum FontStyles { Normal = 0, Bold = 1, Italic = 2, Underline = 4, LowerCase = 8, UpperCase = 16, SmallCaps = 32, Strikethrough = 64 }
-
-    public enum TextOverflowModes { Overflow, Ellipsis, Masking, Truncate, ScrollRect, Page, Linked }
-
     public partial class TMP_FontAsset : UnityEngine.Object
     {
         public TMP_FontAsset(IntPtr pointer) : base(pointer) { }
@@ -34,8 +23,6 @@ namespace TMPro
         public TMP_TextInfo() : base() { }
 
         public int characterCount;
-        public int lineCount;
-        public int wordCount;
     }
 
     public partial class TMP_Text : MaskableGraphic
@@ -66,20 +53,11 @@ namespace TMPro
 
         public TMP_FontAsset font { get; set; }
         public Material fontMaterial { get; set; }
-        public Material fontSharedMaterial { get; set; }
         public float fontSize { get; set; } = 36f;
         public float fontSizeMin { get; set; } = 18f;
         public float fontSizeMax { get; set; } = 72f;
         public bool enableAutoSizing { get; set; }
-        public FontStyles fontStyle { get; set; }
-        public TextAlignmentOptions alignment { get; set; } = TextAlignmentOptions.TopLeft;
-        public TextOverflowModes overflowMode { get; set; }
-        public bool enableWordWrapping { get; set; } = true;
-        public bool richText { get; set; } = true;
         public bool forceColorGradient { get; set; }
-        public int maxVisibleCharacters { get; set; } = 99999;
-        public float characterSpacing { get; set; }
-        public float lineSpacing { get; set; }
         public Vector4 margin { get; set; }
         public float alpha
         {
@@ -88,7 +66,7 @@ namespace TMPro
         }
 
         /// <summary>The text as shown: rich text tags removed.</summary>
-        string Shown => richText ? Tags.Replace(value, "") : value;
+        string Shown => Tags.Replace(value, "");
 
         /// <summary>Updated by ForceMeshUpdate, as a mesh rebuild would.</summary>
         public TMP_TextInfo textInfo => info ??= Measure(new TMP_TextInfo());
@@ -98,10 +76,7 @@ namespace TMPro
 
         TMP_TextInfo Measure(TMP_TextInfo i)
         {
-            var shown = Shown;
-            i.characterCount = shown.Length;
-            i.lineCount = shown.Length == 0 ? 0 : shown.Split('\n').Length;
-            i.wordCount = shown.Split((char[])null, StringSplitOptions.RemoveEmptyEntries).Length;
+            i.characterCount = Shown.Length;
             return i;
         }
 
@@ -120,9 +95,6 @@ namespace TMPro
             value = old;
             return size;
         }
-
-        public float preferredWidth => GetPreferredValues().x;
-        public float preferredHeight => GetPreferredValues().y;
     }
 
     public partial class TextMeshProUGUI : TMP_Text
@@ -148,40 +120,26 @@ namespace TMPro
             public OnChangeEvent() : base() { }
         }
 
-        public partial class SubmitEvent : UnityEvent<string>
-        {
-            public SubmitEvent(IntPtr pointer) : base(pointer) { }
-            public SubmitEvent() : base() { }
-        }
-
         public TMP_InputField(IntPtr pointer) : base(pointer) { }
         public TMP_InputField() : base() { }
 
         string value = "";
 
         public OnChangeEvent onValueChanged { get; set; } = new OnChangeEvent();
-        public SubmitEvent onEndEdit { get; set; } = new SubmitEvent();
-        public SubmitEvent onSubmit { get; set; } = new SubmitEvent();
-        public int characterLimit { get; set; }
         public TMP_Text textComponent { get; set; }
 
-        /// <summary>Cut to characterLimit (when above zero); a change calls onValueChanged.</summary>
+        /// <summary>A change calls onValueChanged.</summary>
         public string text
         {
             get => value;
-            set => Set(value, true);
-        }
-
-        public void SetTextWithoutNotify(string input) => Set(input, false);
-
-        void Set(string input, bool sendCallback)
-        {
-            var v = input ?? "";
-            if (characterLimit > 0 && v.Length > characterLimit) v = v.Substring(0, characterLimit);
-            if (value == v) return;
-            value = v;
-            if (textComponent != null) textComponent.text = v;
-            if (sendCallback) onValueChanged.Invoke(v);
+            set
+            {
+                var v = value ?? "";
+                if (this.value == v) return;
+                this.value = v;
+                if (textComponent != null) textComponent.text = v;
+                onValueChanged.Invoke(v);
+            }
         }
     }
 
@@ -215,7 +173,6 @@ namespace TMPro
 
         public List<OptionData> options { get; set; } = new List<OptionData>();
         public DropdownEvent onValueChanged { get; set; } = new DropdownEvent();
-        public TMP_Text captionText { get; set; }
 
         /// <summary>Kept within the options; a change calls onValueChanged.</summary>
         public int value { get => selected; set => Set(value, true); }
@@ -226,16 +183,10 @@ namespace TMPro
             var v = options.Count == 0 ? 0 : Math.Clamp(input, 0, options.Count - 1);
             if (selected == v) return;
             selected = v;
-            RefreshShownValue();
             if (sendCallback) onValueChanged.Invoke(v);
         }
 
-        public void RefreshShownValue()
-        {
-            if (captionText != null) captionText.text = selected < options.Count ? options[selected].text : "";
-        }
-
-        public void AddOptions(List<OptionData> list) { options.AddRange(list); RefreshShownValue(); }
+        public void AddOptions(List<OptionData> list) => options.AddRange(list);
         public void AddOptions(List<string> list) => AddOptions(list.Select(s => new OptionData(s)).ToList());
         public void AddOptions(Il2CppSystem.Collections.Generic.List<string> list)
         {
@@ -248,7 +199,6 @@ namespace TMPro
         {
             options.Clear();
             selected = 0;
-            RefreshShownValue();
         }
     }
 }

@@ -30,7 +30,6 @@ namespace UnityEngine.EventSystems
         public virtual void OnDestroy() { }
         public virtual void OnRectTransformDimensionsChange() { }
         public virtual void OnDidApplyAnimationProperties() { }
-        public virtual bool IsActive() => isActiveAndEnabled;
     }
 
     public partial class EventSystem : UIBehaviour
@@ -77,17 +76,6 @@ namespace UnityEngine.EventSystems
         }
     }
 
-    public partial struct RaycastResult
-    {
-        public GameObject gameObject;
-        public BaseRaycaster module;
-        public float distance;
-        public int index;
-        public Vector3 worldPosition;
-        public Vector2 screenPosition;
-        public bool isValid => module != null && gameObject != null;
-    }
-
     public partial class BaseRaycaster : UIBehaviour
     {
         public BaseRaycaster(IntPtr pointer) : base(pointer) { }
@@ -101,31 +89,17 @@ namespace UnityEngine.EventSystems
         public PointerEventData(IntPtr pointer) : base(pointer) { }
         public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
 
-        public int pointerId { get; set; }
         public Vector2 position { get; set; }
         public Vector2 delta { get; set; }
-        public Vector2 pressPosition { get; set; }
         public Vector2 scrollDelta { get; set; }
-        public int clickCount { get; set; }
-        public float clickTime { get; set; }
         public bool dragging { get; set; }
         public InputButton button { get; set; }
-        public GameObject pointerEnter { get; set; }
-        public GameObject pointerPress { get; set; }
-        public GameObject pointerDrag { get; set; }
-        public RaycastResult pointerCurrentRaycast { get; set; }
-        public RaycastResult pointerPressRaycast { get; set; }
     }
-
-    public enum MoveDirection { Left, Up, Right, Down, None }
 
     public partial class AxisEventData : BaseEventData
     {
         public AxisEventData(IntPtr pointer) : base(pointer) { }
         public AxisEventData(EventSystem eventSystem) : base(eventSystem) { }
-
-        public Vector2 moveVector { get; set; }
-        public MoveDirection moveDir { get; set; }
     }
 
     public enum EventTriggerType

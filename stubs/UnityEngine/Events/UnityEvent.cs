@@ -39,7 +39,6 @@ namespace UnityEngine.Events
         protected Delegate[] Listeners => listeners.ToArray();
 
         public void RemoveAllListeners() => listeners.Clear();
-        public int GetPersistentEventCount() => 0;
     }
 
     public partial class UnityEvent : UnityEventBase

@@ -25,31 +25,18 @@ namespace UnityEngine.UI
         public RectTransform rectTransform => gameObject is null ? null : RectTransforms.Ensure(gameObject);
 
         public virtual void SetNativeSize() { }
-        public virtual void SetAllDirty() { }
-        public virtual void SetVerticesDirty() { }
         public virtual void OnPopulateMesh(VertexHelper vh) => vh.Clear();
-
-        /// <summary>No time passes for a fade in the stand-in: the alpha is set at once.</summary>
-        public virtual void CrossFadeAlpha(float alpha, float duration, bool ignoreTimeScale)
-        {
-            var c = color;
-            c.a = alpha;
-            color = c;
-        }
     }
 
     public partial class MaskableGraphic : Graphic
     {
         public MaskableGraphic(IntPtr pointer) : base(pointer) { }
         public MaskableGraphic() : base() { }
-
-        public bool maskable { get; set; } = true;
     }
 
     public partial class Image : MaskableGraphic
     {
         public enum Type { Simple, Sliced, Tiled, Filled }
-        public enum FillMethod { Horizontal, Vertical, Radial90, Radial180, Radial360 }
 
         public Image(IntPtr pointer) : base(pointer) { }
         public Image() : base() { }
@@ -57,12 +44,7 @@ namespace UnityEngine.UI
         float fill = 1f;
 
         public Sprite sprite { get; set; }
-        public Sprite overrideSprite { get => overrideSpriteValue ?? sprite; set => overrideSpriteValue = value; }
-        Sprite overrideSpriteValue;
         public Type type { get; set; }
-        public FillMethod fillMethod { get; set; } = FillMethod.Radial360;
-        public int fillOrigin { get; set; }
-        public bool fillClockwise { get; set; } = true;
         public bool preserveAspect { get; set; }
         /// <summary>Kept between 0 and 1.</summary>
         public float fillAmount { get => fill; set => fill = Mathf.Clamp01(value); }
@@ -74,7 +56,6 @@ namespace UnityEngine.UI
         public RawImage() : base() { }
 
         public Texture texture { get; set; }
-        public Rect uvRect { get; set; } = new Rect(0f, 0f, 1f, 1f);
     }
 
     public partial class Text : MaskableGraphic
@@ -96,8 +77,6 @@ namespace UnityEngine.UI
     {
         public Mask(IntPtr pointer) : base(pointer) { }
         public Mask() : base() { }
-
-        public bool showMaskGraphic { get; set; } = true;
     }
 
     public partial class BaseMeshEffect : UIBehaviour
@@ -110,9 +89,6 @@ namespace UnityEngine.UI
     {
         public Shadow(IntPtr pointer) : base(pointer) { }
         public Shadow() : base() { }
-
-        public Color effectColor { get; set; } = new Color(0f, 0f, 0f, 0.5f);
-        public Vector2 effectDistance { get; set; } = new Vector2(1f, -1f);
     }
 
     public partial class Outline : Shadow

@@ -10,15 +10,12 @@ namespace UnityEngine.UI
         public LayoutGroup() : base() { }
 
         public RectOffset padding { get; set; } = new RectOffset();
-        public TextAnchor childAlignment { get; set; }
     }
 
     public partial class HorizontalOrVerticalLayoutGroup : LayoutGroup
     {
         public HorizontalOrVerticalLayoutGroup(IntPtr pointer) : base(pointer) { }
         public HorizontalOrVerticalLayoutGroup() : base() { }
-
-        public float spacing { get; set; }
     }
 
     public partial class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup
@@ -37,9 +34,5 @@ namespace UnityEngine.UI
     {
         public GridLayoutGroup(IntPtr pointer) : base(pointer) { }
         public GridLayoutGroup() : base() { }
-
-        public Vector2 cellSize { get; set; } = new Vector2(100f, 100f);
-        public Vector2 spacing { get; set; }
-        public int constraintCount { get; set; } = 2;
     }
 }

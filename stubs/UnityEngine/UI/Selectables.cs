@@ -10,18 +10,8 @@ namespace UnityEngine.UI
     public partial struct ColorBlock
     {
         public Color normalColor { get; set; }
-        public Color highlightedColor { get; set; }
         public Color pressedColor { get; set; }
         public Color selectedColor { get; set; }
-        public Color disabledColor { get; set; }
-        public float colorMultiplier { get; set; }
-        public float fadeDuration { get; set; }
-    }
-
-    public partial struct Navigation
-    {
-        public enum Mode { None = 0, Horizontal = 1, Vertical = 2, Automatic = 3, Explicit = 4 }
-        public Mode mode { get; set; }
     }
 
     public partial class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler, IMoveHandler
@@ -36,7 +26,6 @@ namespace UnityEngine.UI
         public bool interactable { get => interactableValue; set => interactableValue = value; }
 
         public ColorBlock colors { get; set; }
-        public Navigation navigation { get; set; }
         public Transition transition { get; set; } = Transition.ColorTint;
         public Graphic targetGraphic { get; set; }
         public Image image { get => targetGraphic as Image; set => targetGraphic = value; }
@@ -85,12 +74,6 @@ namespace UnityEngine.UI
         {
             foreach (var t in toggles.ToArray())
                 if (t != toggle) { if (sendCallback) t.isOn = false; else t.SetIsOnWithoutNotify(false); }
-        }
-
-        public bool AnyTogglesOn() => toggles.Exists(t => t.isOn);
-        public void SetAllTogglesOff(bool sendCallback = true)
-        {
-            foreach (var t in toggles.ToArray()) { if (sendCallback) t.isOn = false; else t.SetIsOnWithoutNotify(false); }
         }
     }
 
@@ -155,19 +138,16 @@ namespace UnityEngine.UI
         public Slider() : base() { }
 
         float min, max = 1f, current;
-        bool whole;
 
         public SliderEvent onValueChanged { get; set; } = new SliderEvent();
         public RectTransform fillRect { get; set; }
-        public RectTransform handleRect { get; set; }
         public Direction direction { get; set; }
 
         public float minValue { get => min; set { min = value; Set(current, true); } }
         public float maxValue { get => max; set { max = value; Set(current, true); } }
-        public bool wholeNumbers { get => whole; set { whole = value; Set(current, true); } }
 
-        /// <summary>Kept between minValue and maxValue (rounded when wholeNumbers); a change calls onValueChanged.</summary>
-        public virtual float value { get => whole ? Mathf.Round(current) : current; set => Set(value, true); }
+        /// <summary>Kept between minValue and maxValue; a change calls onValueChanged.</summary>
+        public virtual float value { get => current; set => Set(value, true); }
         public float normalizedValue
         {
             get => Mathf.Approximately(min, max) ? 0f : Mathf.InverseLerp(min, max, value);
@@ -179,7 +159,6 @@ namespace UnityEngine.UI
         protected virtual void Set(float input, bool sendCallback)
         {
             var v = Mathf.Clamp(input, Mathf.Min(min, max), Mathf.Max(min, max));
-            if (whole) v = Mathf.Round(v);
             if (current == v) return;
             current = v;
             if (sendCallback) onValueChanged.Invoke(v);
@@ -200,8 +179,6 @@ namespace UnityEngine.UI
         Vector2 normalized;
 
         public RectTransform content { get; set; }
-        public RectTransform viewport { get; set; }
-        public bool horizontal { get; set; } = true;
         public bool vertical { get; set; } = true;
         public ScrollRectEvent onValueChanged { get; set; } = new ScrollRectEvent();
 
@@ -210,8 +187,6 @@ namespace UnityEngine.UI
             get => normalized;
             set { if (normalized != value) { normalized = value; onValueChanged.Invoke(normalized); } }
         }
-        public float horizontalNormalizedPosition { get => normalized.x; set => normalizedPosition = new Vector2(value, normalized.y); }
-        public float verticalNormalizedPosition { get => normalized.y; set => normalizedPosition = new Vector2(normalized.x, value); }
 
         public virtual void OnBeginDrag(PointerEventData eventData) { }
         public virtual void OnDrag(PointerEventData eventData) { }
@@ -233,7 +208,6 @@ namespace UnityEngine.UI
         string value = "";
 
         public OnChangeEvent onValueChanged { get; set; } = new OnChangeEvent();
-        public OnChangeEvent onEndEdit { get; set; } = new OnChangeEvent();
         public int characterLimit { get; set; }
 
         public string text
