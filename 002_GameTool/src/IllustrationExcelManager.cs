@@ -108,11 +108,11 @@ namespace Game.Tool
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr @field = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clothTable);
+                IntPtr field = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clothTable);
                 // Goes through the collector's write barrier instead of writing the pointer
                 // directly, so the native garbage collector sees the new reference. Assigning null
                 // stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

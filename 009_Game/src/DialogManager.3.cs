@@ -12,7 +12,7 @@ public partial class DialogManager : MonoBehaviour
 	{
 		/// <summary>
 		/// MoveNext runs one step of the native state machine. It returns nothing itself. Progress
-		/// shows only through the state @field and the awaiter the native side stores.
+		/// shows only through the state field and the awaiter the native side stores.
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1795, XrefRangeEnd = 1835, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -67,26 +67,26 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				return *(int*)@field;
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				return *(int*)field;
 			}
 			set
 			{
-				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				*(int*)@field = value;
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				*(int*)field = value;
 			}
 		}
 
 		/// <summary>
 		/// This returns a boxed copy of the builder. Changes made to the returned value do not
-		/// reach the @field inside the state machine.
+		/// reach the field inside the state machine.
 		/// </summary>
 		public unsafe AsyncVoidMethodBuilder __t__builder
 		{
 			get
 			{
-				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
-				return new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, @field));
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+				return new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, field));
 			}
 		}
 
@@ -98,18 +98,18 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				IntPtr pointer = *(IntPtr*)@field;
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				IntPtr pointer = *(IntPtr*)field;
 				return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<DialogManager>(pointer);
 			}
 			set
 			{
 				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr @field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				IntPtr field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				// The write goes through the collector's barrier rather than a plain pointer
 				// store, so the collector sees the new reference. Writing it directly could let
 				// the target be collected or moved while it is still referenced.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -121,8 +121,8 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-				return new TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter>.NativeClassPtr, @field));
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+				return new TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter>.NativeClassPtr, field));
 			}
 		}
 	}
@@ -154,7 +154,7 @@ public partial class DialogManager : MonoBehaviour
 		{
 			Il2CppClassPointerStore<_TypeText_d__39>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DialogManager>.NativeClassPtr, "<TypeText>d__39");
 			IntPtr classPtr = Il2CppClassPointerStore<_TypeText_d__39>.NativeClassPtr;
-			// The native class is initialised before any @field or method handle is read, so the
+			// The native class is initialised before any field or method handle is read, so the
 			// handles below refer to a ready type.
 			IL2CPP.il2cpp_runtime_class_init(classPtr);
 			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(classPtr, "<>1__state");
@@ -208,13 +208,13 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				return *(int*)@field;
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				return *(int*)field;
 			}
 			set
 			{
-				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				*(int*)@field = value;
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				*(int*)field = value;
 			}
 		}
 
@@ -222,8 +222,8 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
-				return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, @field));
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+				return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, field));
 			}
 		}
 
@@ -231,15 +231,15 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				IntPtr pointer = *(IntPtr*)@field;
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				IntPtr pointer = *(IntPtr*)field;
 				return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<DialogManager>(pointer);
 			}
 			set
 			{
 				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr @field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -251,14 +251,14 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textToType);
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textToType);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
 			}
 			set
 			{
 				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr @field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textToType);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.ManagedStringToIl2Cpp(value));
+				IntPtr field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textToType);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -270,8 +270,8 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_token);
-				return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, @field));
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_token);
+				return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, field));
 			}
 		}
 
@@ -283,13 +283,13 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__totalChars_5__2);
-				return *(int*)@field;
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__totalChars_5__2);
+				return *(int*)field;
 			}
 			set
 			{
-				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__totalChars_5__2);
-				*(int*)@field = value;
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__totalChars_5__2);
+				*(int*)field = value;
 			}
 		}
 
@@ -297,13 +297,13 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3);
-				return *(int*)@field;
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3);
+				return *(int*)field;
 			}
 			set
 			{
-				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3);
-				*(int*)@field = value;
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3);
+				*(int*)field = value;
 			}
 		}
 
@@ -311,8 +311,8 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-				return new TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter>.NativeClassPtr, @field));
+				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+				return new TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter>.NativeClassPtr, field));
 			}
 		}
 	}

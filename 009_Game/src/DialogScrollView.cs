@@ -102,13 +102,13 @@ public class DialogScrollView : ScrollRect
 	{
 		get
 		{
-			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isDragging);
-			return *(bool*)@field;
+			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isDragging);
+			return *(bool*)field;
 		}
 		set
 		{
-			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isDragging);
-			*(bool*)@field = value;
+			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isDragging);
+			*(bool*)field = value;
 		}
 	}
 }

@@ -129,7 +129,6 @@ namespace UnityEngine
         public int vertical => top + bottom;
     }
 
-
     public partial class Collision2D
     {
         public GameObject gameObject { get; set; }

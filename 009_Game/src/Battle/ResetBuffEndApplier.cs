@@ -388,11 +388,11 @@ public class ResetBuffEndApplier : EffectApplierBase
         {
             get
             {
-                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2);
+                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2);
                 // The field holds a struct enumerator inline, so the getter boxes a copy of its
                 // current bytes. Moving the returned wrapper does not advance the enumerator
                 // stored in the iterator, and there is no setter to write a copy back.
-                return new Il2CppSystem.Collections.Generic.Dictionary<int, Buff>.ValueCollection.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.Dictionary<int, Buff>.ValueCollection.Enumerator>.NativeClassPtr, @field));
+                return new Il2CppSystem.Collections.Generic.Dictionary<int, Buff>.ValueCollection.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.Dictionary<int, Buff>.ValueCollection.Enumerator>.NativeClassPtr, field));
             }
         }
     }

@@ -137,8 +137,8 @@ public class EffectBulletDestinationPositionSetter : EffectSetter
 			{
 				// Read straight from the boxed object at the field's native offset: a primitive
 				// field needs no write barrier, unlike the reference fields below.
-				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)@field;
+				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)field;
 			}
 			set
 			{
@@ -150,11 +150,11 @@ public class EffectBulletDestinationPositionSetter : EffectSetter
 		{
 			get
 			{
-				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
 				// Boxing copies the builder at the time of the call, so the returned wrapper is a
 				// snapshot; changes made through it do not reach this state machine, which is why
 				// there is no setter.
-				return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, @field));
+				return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, field));
 			}
 		}
 
@@ -162,8 +162,8 @@ public class EffectBulletDestinationPositionSetter : EffectSetter
 		{
 			get
 			{
-				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
-				nint value = *(nint*)@field;
+				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
+				nint value = *(nint*)field;
 				return value == 0 ? null : Il2CppObjectPool.Get<EffectData>(value);
 			}
 			set
@@ -180,8 +180,8 @@ public class EffectBulletDestinationPositionSetter : EffectSetter
 		{
 			get
 			{
-				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint value = *(nint*)@field;
+				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint value = *(nint*)field;
 				return value == 0 ? null : Il2CppObjectPool.Get<EffectBulletDestinationPositionSetter>(value);
 			}
 			set
@@ -195,10 +195,10 @@ public class EffectBulletDestinationPositionSetter : EffectSetter
 		{
 			get
 			{
-				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
 				// Boxed copy, as with the builder: a snapshot of the awaiter for the pending
 				// Vector3 pair, with no write-back.
-				return new TaskAwaiter<Il2CppSystem.ValueTuple<Vector3, Vector3>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.ValueTuple<Vector3, Vector3>>>.NativeClassPtr, @field));
+				return new TaskAwaiter<Il2CppSystem.ValueTuple<Vector3, Vector3>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.ValueTuple<Vector3, Vector3>>>.NativeClassPtr, field));
 			}
 		}
 	}

@@ -32,8 +32,8 @@ namespace Game.UI
             get {
                 // The field offset is looked up from the native field info on each access, so the
                 // managed layout never has to match the native one.
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__poolParent));
-                var cppValue = *(IntPtr*) @field;
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__poolParent));
+                var cppValue = *(IntPtr*) field;
                 // A zero pointer in the native field comes back as null despite the non-nullable
                 // return type, so callers must check before use.
                 return cppValue == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Transform>(cppValue);
@@ -50,8 +50,8 @@ namespace Game.UI
         public unsafe Transform _heroParent
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__heroParent));
-                var cppValue = *(IntPtr*) @field;
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__heroParent));
+                var cppValue = *(IntPtr*) field;
                 return cppValue == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Transform>(cppValue);
             }
             set {
@@ -63,8 +63,8 @@ namespace Game.UI
         public unsafe Game.Tool.AddressableObjectPool<DungeonHeroResult> _pool
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pool));
-                var cppValue = *(IntPtr*) @field;
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pool));
+                var cppValue = *(IntPtr*) field;
                 return cppValue == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Game.Tool.AddressableObjectPool<DungeonHeroResult>>(cppValue);
             }
             set {
@@ -76,8 +76,8 @@ namespace Game.UI
         public unsafe Il2CppSystem.Collections.Generic.List<DungeonHeroResult> _heros
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__heros));
-                var cppValue = *(IntPtr*) @field;
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__heros));
+                var cppValue = *(IntPtr*) field;
                 return cppValue == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<DungeonHeroResult>>(cppValue);
             }
             set {
@@ -89,8 +89,8 @@ namespace Game.UI
         public unsafe Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<DungeonHeroResult, Game.Battle.RecruitRole, Game.Battle.RecruitRole>> _tempList
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tempList));
-                var cppValue = *(IntPtr*) @field;
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tempList));
+                var cppValue = *(IntPtr*) field;
                 return cppValue == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<DungeonHeroResult, Game.Battle.RecruitRole, Game.Battle.RecruitRole>>>(cppValue);
             }
             set {
@@ -102,8 +102,8 @@ namespace Game.UI
         public unsafe Game.Dungeon.DungeonResultData _resultData
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__resultData));
-                var cppValue = *(IntPtr*) @field;
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__resultData));
+                var cppValue = *(IntPtr*) field;
                 return cppValue == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Game.Dungeon.DungeonResultData>(cppValue);
             }
             set {
@@ -115,8 +115,8 @@ namespace Game.UI
         public unsafe IPlayerData _playerData
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playerData));
-                var cppValue = *(IntPtr*) @field;
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playerData));
+                var cppValue = *(IntPtr*) field;
                 return cppValue == IntPtr.Zero ? null! : Il2CppObjectPool.Get<IPlayerData>(cppValue);
             }
             set {

@@ -378,8 +378,8 @@ namespace Game.UI
         {
             get
             {
-                var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr__selectCharacter);
-                var val = *(IntPtr*) @field;
+                var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr__selectCharacter);
+                var val = *(IntPtr*) field;
                 Game.UI.HeroInformationUISelectCharacter gCHandle;
                 // An unset native field reads as zero and maps to null rather than to a wrapper
                 // around nothing.
@@ -401,8 +401,8 @@ namespace Game.UI
         {
             get
             {
-                var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr__roleInfoController);
-                var val = *(IntPtr*) @field;
+                var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr__roleInfoController);
+                var val = *(IntPtr*) field;
                 global::EditTeamRoleInfoController gCHandle;
                 if (val == IntPtr.Zero) gCHandle = null;
                 else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::EditTeamRoleInfoController>(val);
@@ -419,8 +419,8 @@ namespace Game.UI
         {
             get
             {
-                var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr__editTeamUnitController);
-                var val = *(IntPtr*) @field;
+                var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr__editTeamUnitController);
+                var val = *(IntPtr*) field;
                 Game.UI.EditTeamUnitUIController gCHandle;
                 if (val == IntPtr.Zero) gCHandle = null;
                 else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Game.UI.EditTeamUnitUIController>(val);
@@ -440,8 +440,8 @@ namespace Game.UI
         {
             get
             {
-                var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr__colseBtn);
-                var val = *(IntPtr*) @field;
+                var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr__colseBtn);
+                var val = *(IntPtr*) field;
                 UnityEngine.GameObject gCHandle;
                 if (val == IntPtr.Zero) gCHandle = null;
                 else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.GameObject>(val);
@@ -458,8 +458,8 @@ namespace Game.UI
         {
             get
             {
-                var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr__choosenDungeon);
-                var val = *(IntPtr*) @field;
+                var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr__choosenDungeon);
+                var val = *(IntPtr*) field;
                 Game.Dungeon.SingleDungeonMapData gCHandle;
                 if (val == IntPtr.Zero) gCHandle = null;
                 else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Game.Dungeon.SingleDungeonMapData>(val);
@@ -480,8 +480,8 @@ namespace Game.UI
         {
             get
             {
-                var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr__fixedRoleIds);
-                var val = *(IntPtr*) @field;
+                var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr__fixedRoleIds);
+                var val = *(IntPtr*) field;
                 Il2CppSystem.Collections.Generic.List<int> gCHandle;
                 if (val == IntPtr.Zero) gCHandle = null;
                 else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(val);
@@ -502,8 +502,8 @@ namespace Game.UI
         {
             get
             {
-                var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr_GoToDungeonCallback);
-                var val = *(IntPtr*) @field;
+                var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr_GoToDungeonCallback);
+                var val = *(IntPtr*) field;
                 Il2CppSystem.Action<Game.Dungeon.SingleDungeonMapData> gCHandle;
                 if (val == IntPtr.Zero) gCHandle = null;
                 else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<Game.Dungeon.SingleDungeonMapData>>(val);
@@ -520,8 +520,8 @@ namespace Game.UI
         {
             get
             {
-                var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr_GoToTimeLineBattle);
-                var val = *(IntPtr*) @field;
+                var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr_GoToTimeLineBattle);
+                var val = *(IntPtr*) field;
                 Il2CppSystem.Action gCHandle;
                 if (val == IntPtr.Zero) gCHandle = null;
                 else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action>(val);
@@ -541,8 +541,8 @@ namespace Game.UI
         {
             get
             {
-                var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr_CloseCallback);
-                var val = *(IntPtr*) @field;
+                var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView.NativeFieldInfoPtr_CloseCallback);
+                var val = *(IntPtr*) field;
                 Il2CppSystem.Action gCHandle;
                 if (val == IntPtr.Zero) gCHandle = null;
                 else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action>(val);
@@ -841,8 +841,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._OnSelectRoleDataAsync_d__20.NativeFieldInfoPtr___4__this);
-                    var val = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._OnSelectRoleDataAsync_d__20.NativeFieldInfoPtr___4__this);
+                    var val = *(IntPtr*) field;
                     Game.UI.EditTeamUIView gCHandle;
                     if (val == IntPtr.Zero) gCHandle = null;
                     else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Game.UI.EditTeamUIView>(val);
@@ -859,8 +859,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._OnSelectRoleDataAsync_d__20.NativeFieldInfoPtr_roles);
-                    var val = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._OnSelectRoleDataAsync_d__20.NativeFieldInfoPtr_roles);
+                    var val = *(IntPtr*) field;
                     Il2CppSystem.Collections.Generic.List<Game.Battle.RecruitRole> gCHandle;
                     if (val == IntPtr.Zero) gCHandle = null;
                     else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Game.Battle.RecruitRole>>(val);
@@ -877,8 +877,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._OnSelectRoleDataAsync_d__20.NativeFieldInfoPtr_teamRoster);
-                    var val = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._OnSelectRoleDataAsync_d__20.NativeFieldInfoPtr_teamRoster);
+                    var val = *(IntPtr*) field;
                     Game.Team.TeamRosterManager gCHandle;
                     if (val == IntPtr.Zero) gCHandle = null;
                     else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Game.Team.TeamRosterManager>(val);
@@ -996,8 +996,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByBigMap_d__12.NativeFieldInfoPtr___4__this);
-                    var val = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByBigMap_d__12.NativeFieldInfoPtr___4__this);
+                    var val = *(IntPtr*) field;
                     Game.UI.EditTeamUIView gCHandle;
                     if (val == IntPtr.Zero) gCHandle = null;
                     else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Game.UI.EditTeamUIView>(val);
@@ -1014,8 +1014,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByBigMap_d__12.NativeFieldInfoPtr_singleDungeonMapData);
-                    var val = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByBigMap_d__12.NativeFieldInfoPtr_singleDungeonMapData);
+                    var val = *(IntPtr*) field;
                     Game.Dungeon.SingleDungeonMapData gCHandle;
                     if (val == IntPtr.Zero) gCHandle = null;
                     else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Game.Dungeon.SingleDungeonMapData>(val);
@@ -1036,8 +1036,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByBigMap_d__12.NativeFieldInfoPtr_teamCount);
-                    var __0 = *(int*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByBigMap_d__12.NativeFieldInfoPtr_teamCount);
+                    var __0 = *(int*) field;
                     return __0;
                 }
                 set
@@ -1055,22 +1055,22 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByBigMap_d__12.NativeFieldInfoPtr_playerName);
-                    var __0_cast = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByBigMap_d__12.NativeFieldInfoPtr_playerName);
+                    var __0_cast = *(IntPtr*) field;
                     var __0 = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__0_cast);
                     return __0;
                 }
                 set
                 {
                     var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var @field = (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByBigMap_d__12.NativeFieldInfoPtr_playerName));
+                    var field = (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByBigMap_d__12.NativeFieldInfoPtr_playerName));
                     IntPtr __0;
                     // A null value is stored as a zero pointer instead of allocating an empty
                     // native string.
                     if (value == null) __0 = IntPtr.Zero;
                     else __0 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
                     // String fields are references, so they also go through the write barrier.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, @field, __0);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, field, __0);
                 }
             }
 
@@ -1078,8 +1078,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByBigMap_d__12.NativeFieldInfoPtr_roles);
-                    var val = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByBigMap_d__12.NativeFieldInfoPtr_roles);
+                    var val = *(IntPtr*) field;
                     Il2CppSystem.Collections.Generic.List<Game.Battle.RecruitRole> gCHandle;
                     if (val == IntPtr.Zero) gCHandle = null;
                     else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Game.Battle.RecruitRole>>(val);
@@ -1096,8 +1096,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByBigMap_d__12.NativeFieldInfoPtr_teamRoster);
-                    var val = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByBigMap_d__12.NativeFieldInfoPtr_teamRoster);
+                    var val = *(IntPtr*) field;
                     Game.Team.TeamRosterManager gCHandle;
                     if (val == IntPtr.Zero) gCHandle = null;
                     else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Game.Team.TeamRosterManager>(val);
@@ -1213,8 +1213,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByRandomEvent_d__14.NativeFieldInfoPtr___4__this);
-                    var val = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByRandomEvent_d__14.NativeFieldInfoPtr___4__this);
+                    var val = *(IntPtr*) field;
                     Game.UI.EditTeamUIView gCHandle;
                     if (val == IntPtr.Zero) gCHandle = null;
                     else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Game.UI.EditTeamUIView>(val);
@@ -1235,8 +1235,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByRandomEvent_d__14.NativeFieldInfoPtr_partyLimit);
-                    return *(int*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByRandomEvent_d__14.NativeFieldInfoPtr_partyLimit);
+                    return *(int*) field;
                 }
                 set
                 {
@@ -1250,8 +1250,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByRandomEvent_d__14.NativeFieldInfoPtr_teamCount);
-                    return *(int*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByRandomEvent_d__14.NativeFieldInfoPtr_teamCount);
+                    return *(int*) field;
                 }
                 set
                 {
@@ -1265,20 +1265,20 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByRandomEvent_d__14.NativeFieldInfoPtr_playerName);
-                    var __0_cast = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByRandomEvent_d__14.NativeFieldInfoPtr_playerName);
+                    var __0_cast = *(IntPtr*) field;
                     var __0 = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__0_cast);
                     return __0;
                 }
                 set
                 {
                     var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var @field = (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByRandomEvent_d__14.NativeFieldInfoPtr_playerName));
+                    var field = (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByRandomEvent_d__14.NativeFieldInfoPtr_playerName));
                     IntPtr __0;
                     // Null maps to a zero pointer, as in the big-map state.
                     if (value == null) __0 = IntPtr.Zero;
                     else __0 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, @field, __0);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, field, __0);
                 }
             }
 
@@ -1286,8 +1286,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByRandomEvent_d__14.NativeFieldInfoPtr_roles);
-                    var val = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByRandomEvent_d__14.NativeFieldInfoPtr_roles);
+                    var val = *(IntPtr*) field;
                     Il2CppSystem.Collections.Generic.List<Game.Battle.RecruitRole> gCHandle;
                     if (val == IntPtr.Zero) gCHandle = null;
                     else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Game.Battle.RecruitRole>>(val);
@@ -1304,8 +1304,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByRandomEvent_d__14.NativeFieldInfoPtr_teamRoster);
-                    var val = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataByRandomEvent_d__14.NativeFieldInfoPtr_teamRoster);
+                    var val = *(IntPtr*) field;
                     Game.Team.TeamRosterManager gCHandle;
                     if (val == IntPtr.Zero) gCHandle = null;
                     else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Game.Team.TeamRosterManager>(val);
@@ -1423,8 +1423,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataBySubEvent_d__13.NativeFieldInfoPtr___4__this);
-                    var val = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataBySubEvent_d__13.NativeFieldInfoPtr___4__this);
+                    var val = *(IntPtr*) field;
                     Game.UI.EditTeamUIView gCHandle;
                     if (val == IntPtr.Zero) gCHandle = null;
                     else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Game.UI.EditTeamUIView>(val);
@@ -1445,8 +1445,8 @@ namespace Game.UI
                 get
                 {
                     // The offset is fetched from the runtime per access, as for every other field.
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataBySubEvent_d__13.NativeFieldInfoPtr_fixedRole);
-                    var val = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataBySubEvent_d__13.NativeFieldInfoPtr_fixedRole);
+                    var val = *(IntPtr*) field;
                     Il2CppSystem.Collections.Generic.Dictionary<int, int> gCHandle;
                     if (val == IntPtr.Zero) gCHandle = null;
                     else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, int>>(val);
@@ -1463,8 +1463,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataBySubEvent_d__13.NativeFieldInfoPtr_partyLimit);
-                    return *(int*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataBySubEvent_d__13.NativeFieldInfoPtr_partyLimit);
+                    return *(int*) field;
                 }
                 set
                 {
@@ -1478,8 +1478,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataBySubEvent_d__13.NativeFieldInfoPtr_teamCount);
-                    return *(int*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataBySubEvent_d__13.NativeFieldInfoPtr_teamCount);
+                    return *(int*) field;
                 }
                 set
                 {
@@ -1493,20 +1493,20 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataBySubEvent_d__13.NativeFieldInfoPtr_playerName);
-                    var __0_cast = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataBySubEvent_d__13.NativeFieldInfoPtr_playerName);
+                    var __0_cast = *(IntPtr*) field;
                     var __0 = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__0_cast);
                     return __0;
                 }
                 set
                 {
                     var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var @field = (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataBySubEvent_d__13.NativeFieldInfoPtr_playerName));
+                    var field = (nint) ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataBySubEvent_d__13.NativeFieldInfoPtr_playerName));
                     IntPtr __0;
                     // Null stays null natively instead of becoming an empty string.
                     if (value == null) __0 = IntPtr.Zero;
                     else __0 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, @field, __0);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, field, __0);
                 }
             }
 
@@ -1514,8 +1514,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataBySubEvent_d__13.NativeFieldInfoPtr_roles);
-                    var val = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataBySubEvent_d__13.NativeFieldInfoPtr_roles);
+                    var val = *(IntPtr*) field;
                     Il2CppSystem.Collections.Generic.List<Game.Battle.RecruitRole> gCHandle;
                     if (val == IntPtr.Zero) gCHandle = null;
                     else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Game.Battle.RecruitRole>>(val);
@@ -1532,8 +1532,8 @@ namespace Game.UI
             {
                 get
                 {
-                    var @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataBySubEvent_d__13.NativeFieldInfoPtr_teamRoster);
-                    var val = *(IntPtr*) @field;
+                    var field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.UI.EditTeamUIView._SetDataBySubEvent_d__13.NativeFieldInfoPtr_teamRoster);
+                    var val = *(IntPtr*) field;
                     Game.Team.TeamRosterManager gCHandle;
                     if (val == IntPtr.Zero) gCHandle = null;
                     else gCHandle = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Game.Team.TeamRosterManager>(val);

@@ -32,15 +32,15 @@ namespace Game.UI
         {
             get
             {
-                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isOpen);
+                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isOpen);
                 // The value is read as a single byte straight from native memory. A plain value
                 // needs no write barrier, unlike a reference field.
-                return *(bool*)@field;
+                return *(bool*)field;
             }
             set
             {
-                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isOpen);
-                *(bool*)@field = value;
+                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isOpen);
+                *(bool*)field = value;
             }
         }
     }

@@ -41,62 +41,62 @@ namespace Game.UI
         public unsafe int __1__state
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                return *(int*) (@field);
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                return *(int*) (field);
             }
             set {
                 // A plain int field, so it is written straight to memory with no write barrier.
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                *(int*) (@field) = value;
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                *(int*) (field) = value;
             }
         }
 
         public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder __t__builder
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
                 // Boxing copies the builder, so changes to the returned value never reach this
                 // state machine.
-                return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, @field));
+                return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, field));
             }
         }
 
         public unsafe DungeonHeroResultManager __4__this
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                return *(IntPtr*) (@field ) == IntPtr.Zero ? null! : Il2CppObjectPool.Get<DungeonHeroResultManager>(*(IntPtr*) (@field ));
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                return *(IntPtr*) (field ) == IntPtr.Zero ? null! : Il2CppObjectPool.Get<DungeonHeroResultManager>(*(IntPtr*) (field ));
             }
             set {
                 var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var @field = (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                var field = (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
         public unsafe Game.Dungeon.DungeonResultData resultData
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resultData));
-                return *(IntPtr*) (@field ) == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Game.Dungeon.DungeonResultData>(*(IntPtr*) (@field ));
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resultData));
+                return *(IntPtr*) (field ) == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Game.Dungeon.DungeonResultData>(*(IntPtr*) (field ));
             }
             set {
                 var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var @field = (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resultData));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                var field = (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resultData));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
         public unsafe IPlayerData playerData
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerData));
-                return *(IntPtr*) (@field ) == IntPtr.Zero ? null! : Il2CppObjectPool.Get<IPlayerData>(*(IntPtr*) (@field ));
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerData));
+                return *(IntPtr*) (field ) == IntPtr.Zero ? null! : Il2CppObjectPool.Get<IPlayerData>(*(IntPtr*) (field ));
             }
             set {
                 var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var @field = (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerData));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                var field = (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerData));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -107,13 +107,13 @@ namespace Game.UI
         public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, Game.Battle.RecruitRole> _newRoleMap_5__2
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__newRoleMap_5__2));
-                return *(IntPtr*) (@field ) == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, Game.Battle.RecruitRole>>(*(IntPtr*) (@field ));
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__newRoleMap_5__2));
+                return *(IntPtr*) (field ) == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, Game.Battle.RecruitRole>>(*(IntPtr*) (field ));
             }
             set {
                 var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var @field = (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__newRoleMap_5__2));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                var field = (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__newRoleMap_5__2));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -124,32 +124,32 @@ namespace Game.UI
         public unsafe Il2CppSystem.Collections.Generic.List<Il2CppSystem.Threading.Tasks.Task> _skinTasks_5__3
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__skinTasks_5__3));
-                return *(IntPtr*) (@field ) == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Threading.Tasks.Task>>(*(IntPtr*) (@field ));
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__skinTasks_5__3));
+                return *(IntPtr*) (field ) == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Threading.Tasks.Task>>(*(IntPtr*) (field ));
             }
             set {
                 var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var @field = (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__skinTasks_5__3));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                var field = (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__skinTasks_5__3));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
         public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter __u__1
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                 // A boxed copy of the awaiter; it holds no live link to the field.
-                return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, @field));
+                return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, field));
             }
         }
 
         public unsafe Il2CppSystem.Collections.Generic.List<Game.Battle.RecruitRole>.Enumerator __7__wrap3
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap3));
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap3));
                 // A boxed copy of the list enumerator; moving it does not move the state machine's
                 // own loop position.
-                return new Il2CppSystem.Collections.Generic.List<Game.Battle.RecruitRole>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<Game.Battle.RecruitRole>.Enumerator>.NativeClassPtr, @field));
+                return new Il2CppSystem.Collections.Generic.List<Game.Battle.RecruitRole>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<Game.Battle.RecruitRole>.Enumerator>.NativeClassPtr, field));
             }
         }
 
@@ -160,34 +160,34 @@ namespace Game.UI
         public unsafe Game.Battle.RecruitRole _oldRole_5__5
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__oldRole_5__5));
-                return *(IntPtr*) (@field ) == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Game.Battle.RecruitRole>(*(IntPtr*) (@field ));
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__oldRole_5__5));
+                return *(IntPtr*) (field ) == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Game.Battle.RecruitRole>(*(IntPtr*) (field ));
             }
             set {
                 var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var @field = (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__oldRole_5__5));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                var field = (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__oldRole_5__5));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
         public unsafe Game.Battle.RecruitRole _newRole_5__6
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__newRole_5__6));
-                return *(IntPtr*) (@field ) == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Game.Battle.RecruitRole>(*(IntPtr*) (@field ));
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__newRole_5__6));
+                return *(IntPtr*) (field ) == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Game.Battle.RecruitRole>(*(IntPtr*) (field ));
             }
             set {
                 var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var @field = (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__newRole_5__6));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                var field = (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__newRole_5__6));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
         public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<DungeonHeroResult> __u__2
         {
             get {
-                var @field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
-                return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<DungeonHeroResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<DungeonHeroResult>>.NativeClassPtr, @field));
+                var field = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+                return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<DungeonHeroResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<DungeonHeroResult>>.NativeClassPtr, field));
             }
         }
         #endregion
