@@ -67,7 +67,7 @@ public class BaguaExcelManager : ExcelManagerBase<int, BaguaExcel, BaguaExcelMan
         *ptr = IL2CPP.ManagedStringToIl2Cpp(text);
         // The method is looked up as virtual on the live object, so a native override of SetData
         // runs instead of this slot.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SetData_Public_Virtual_Void_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SetData_Public_Virtual_Void_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
         // Turns a native exception into a managed one; without it a failing call would return as
         // if it had succeeded.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -81,7 +81,7 @@ public class BaguaExcelManager : ExcelManagerBase<int, BaguaExcel, BaguaExcelMan
         IntPtr intPtr = default(IntPtr);
         // The native object is allocated first by the chained constructor, then its own
         // constructor runs on that pointer.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

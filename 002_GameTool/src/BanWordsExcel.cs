@@ -44,7 +44,7 @@ public class BanWordsExcel : ExcelBase<int>
             IntPtr intPtr = default(IntPtr);
             // ID is dispatched virtually and returns a boxed int that must be unboxed, unlike id
             // below, which reads the field directly.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_ID_Public_Virtual_get_Int32_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_ID_Public_Virtual_get_Int32_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Unboxes from the returned object, not from the exception slot; the exception check
             // above has to run first or a failed call would be unboxed.
@@ -120,7 +120,7 @@ public class BanWordsExcel : ExcelBase<int>
         IntPtr intPtr = default(IntPtr);
         // Native constructor is called with no arguments after allocation; any exception it raises
         // surfaces as a managed one.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

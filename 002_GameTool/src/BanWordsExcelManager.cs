@@ -44,7 +44,7 @@ public class BanWordsExcelManager : ExcelManagerBase<int, BanWordsExcel, BanWord
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(input);
         // Invoked directly without virtual lookup, so a native override would not be chosen.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsBanWordFuzzy_Public_Boolean_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsBanWordFuzzy_Public_Boolean_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The bool comes back boxed and is unboxed only after the exception check has passed.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
@@ -57,7 +57,7 @@ public class BanWordsExcelManager : ExcelManagerBase<int, BanWordsExcel, BanWord
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(input);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Normalize_Private_String_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Normalize_Private_String_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A null native result converts to a null managed string.
         return IL2CPP.Il2CppStringToManaged(intPtr3);
@@ -71,7 +71,7 @@ public class BanWordsExcelManager : ExcelManagerBase<int, BanWordsExcel, BanWord
         IntPtr intPtr = default(IntPtr);
         // Runs the native constructor on the object allocated by the chained constructor, so the
         // manager is initialised the way the game does it.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -35,7 +35,7 @@ public class CardExcelManager : ExcelManagerBase<System.Int32, CardExcel, CardEx
 		IntPtr* param_ = stackalloc IntPtr[1];
 		*param_ = IL2CPP.ManagedStringToIl2Cpp(text);
 		IntPtr exc = default(IntPtr);
-		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetData_Public_Virtual_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetData_Public_Virtual_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref exc);
 		// A native exception comes back in exc and is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -47,7 +47,7 @@ public class CardExcelManager : ExcelManagerBase<System.Int32, CardExcel, CardEx
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param_ = null;
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

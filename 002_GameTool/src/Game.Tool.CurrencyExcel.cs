@@ -37,7 +37,7 @@ public class CurrencyExcel : ExcelBase<System.Int32>
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
 			// Resolved as a virtual call so a native override of the ID getter is the one invoked.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The runtime returns the Int32 boxed, so it is unboxed before the value is read.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -51,7 +51,7 @@ public class CurrencyExcel : ExcelBase<System.Int32>
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param_ = null;
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -21,7 +21,7 @@ public class CurrencyExcelManager : ExcelManagerBase<System.Int32, CurrencyExcel
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param_ = null;
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref exc);
 		// Rethrows any exception raised by the native constructor.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

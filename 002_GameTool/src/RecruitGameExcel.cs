@@ -143,7 +143,7 @@ public class RecruitGameExcel : ExcelBase<int>
 			// Unlike the other getters, ID is resolved through the object's virtual method table.
 			// A native subclass that overrides it is then honoured instead of always calling the
 			// base body.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			// Checked before unboxing, because after a native exception the returned pointer is
 			// not a valid boxed int.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -164,7 +164,7 @@ public class RecruitGameExcel : ExcelBase<int>
 			IntPtr exc = default(IntPtr);
 			// A direct, non-virtual call to the native getter with no arguments. The result is an
 			// object pointer, which may be zero.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Topic_Range_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Topic_Range_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			// Must run before the result is inspected. On a native exception the returned pointer
 			// carries no meaning.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -196,7 +196,7 @@ public class RecruitGameExcel : ExcelBase<int>
 			IntPtr exc = default(IntPtr);
 			// Same pattern as Topic_Range: a non-virtual call, exception check, then null or a
 			// pooled array wrapper.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Topic_Probability_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Topic_Probability_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppStructArray<int> result;
 			if (intPtr == IntPtr.Zero)
@@ -222,7 +222,7 @@ public class RecruitGameExcel : ExcelBase<int>
 			IntPtr exc = default(IntPtr);
 			// Same pattern as Topic_Range. A null native result becomes null here, so callers must
 			// handle null as well as an empty array.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Main_Text_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Main_Text_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppStructArray<int> result;
 			if (intPtr == IntPtr.Zero)
@@ -247,7 +247,7 @@ public class RecruitGameExcel : ExcelBase<int>
 			IntPtr* param = null;
 			IntPtr exc = default(IntPtr);
 			// Numbered variant of Main_Text. It follows the same null and pooling rules.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Main_Text_1_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Main_Text_1_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppStructArray<int> result;
 			if (intPtr == IntPtr.Zero)
@@ -272,7 +272,7 @@ public class RecruitGameExcel : ExcelBase<int>
 			IntPtr* param = null;
 			IntPtr exc = default(IntPtr);
 			// Numbered variant of Main_Text. It follows the same null and pooling rules.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Main_Text_2_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Main_Text_2_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppStructArray<int> result;
 			if (intPtr == IntPtr.Zero)
@@ -297,7 +297,7 @@ public class RecruitGameExcel : ExcelBase<int>
 			IntPtr* param = null;
 			IntPtr exc = default(IntPtr);
 			// Numbered variant of Main_Text. It follows the same null and pooling rules.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Main_Text_3_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Main_Text_3_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppStructArray<int> result;
 			if (intPtr == IntPtr.Zero)
@@ -322,7 +322,7 @@ public class RecruitGameExcel : ExcelBase<int>
 			IntPtr* param = null;
 			IntPtr exc = default(IntPtr);
 			// Same pattern as Topic_Range. It can return null.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Topic_Text_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Topic_Text_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppStructArray<int> result;
 			if (intPtr == IntPtr.Zero)
@@ -347,7 +347,7 @@ public class RecruitGameExcel : ExcelBase<int>
 			IntPtr* param = null;
 			IntPtr exc = default(IntPtr);
 			// Numbered variant of Topic_Text. It follows the same null and pooling rules.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Topic_Text_1_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Topic_Text_1_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppStructArray<int> result;
 			if (intPtr == IntPtr.Zero)
@@ -372,7 +372,7 @@ public class RecruitGameExcel : ExcelBase<int>
 			IntPtr* param = null;
 			IntPtr exc = default(IntPtr);
 			// Numbered variant of Topic_Text. It follows the same null and pooling rules.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Topic_Text_2_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Topic_Text_2_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppStructArray<int> result;
 			if (intPtr == IntPtr.Zero)
@@ -397,7 +397,7 @@ public class RecruitGameExcel : ExcelBase<int>
 			IntPtr* param = null;
 			IntPtr exc = default(IntPtr);
 			// Numbered variant of Topic_Text. It follows the same null and pooling rules.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Topic_Text_3_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Topic_Text_3_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppStructArray<int> result;
 			if (intPtr == IntPtr.Zero)
@@ -423,7 +423,7 @@ public class RecruitGameExcel : ExcelBase<int>
 			IntPtr exc = default(IntPtr);
 			// Same pattern as Topic_Range. Unlike the text getters, this one carries a caller
 			// count of one.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SuccessfulSpeek_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SuccessfulSpeek_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppStructArray<int> result;
 			if (intPtr == IntPtr.Zero)
@@ -448,7 +448,7 @@ public class RecruitGameExcel : ExcelBase<int>
 			IntPtr* param = null;
 			IntPtr exc = default(IntPtr);
 			// Same pattern as SuccessfulSpeek. It can return null.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FailedSpeek_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FailedSpeek_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppStructArray<int> result;
 			if (intPtr == IntPtr.Zero)
@@ -475,7 +475,7 @@ public class RecruitGameExcel : ExcelBase<int>
 		// without whatever the native constructor sets up.
 		IntPtr* param = null;
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 		// A native constructor exception surfaces here as a managed exception. The object has
 		// already been allocated at this point.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

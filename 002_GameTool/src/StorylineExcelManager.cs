@@ -32,7 +32,7 @@ public class StorylineExcelManager : ExcelManagerBase<int, StorylineExcel, Story
 	{
 		IntPtr* args = null;
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StorylineExcelManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StorylineExcelManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

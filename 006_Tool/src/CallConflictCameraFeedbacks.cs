@@ -45,7 +45,7 @@ public unsafe class CallConflictCameraFeedbacks : MonoBehaviour
         IntPtr intPtr = IntPtr.Zero;
         // Each event method runs its native counterpart on this instance with no arguments. Any
         // exception from the native side is rethrown as a managed exception after the call.
-        IL2CPP.il2cpp_runtime_invoke(CallConflictCameraFeedbacks.NativeMethodInfoPtr_StartZoomInEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(CallConflictCameraFeedbacks.NativeMethodInfoPtr_StartZoomInEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -54,7 +54,7 @@ public unsafe class CallConflictCameraFeedbacks : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(CallConflictCameraFeedbacks.NativeMethodInfoPtr_CameraShakeEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(CallConflictCameraFeedbacks.NativeMethodInfoPtr_CameraShakeEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -63,7 +63,7 @@ public unsafe class CallConflictCameraFeedbacks : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(CallConflictCameraFeedbacks.NativeMethodInfoPtr_PostProcessingEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(CallConflictCameraFeedbacks.NativeMethodInfoPtr_PostProcessingEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -74,7 +74,7 @@ public unsafe class CallConflictCameraFeedbacks : MonoBehaviour
         IntPtr intPtr = IntPtr.Zero;
         // Unity calls the native OnDisable itself when the component is disabled. Calling this
         // wrapper runs that same native body directly, outside that lifecycle.
-        IL2CPP.il2cpp_runtime_invoke(CallConflictCameraFeedbacks.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(CallConflictCameraFeedbacks.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -85,7 +85,7 @@ public unsafe class CallConflictCameraFeedbacks : MonoBehaviour
         IntPtr intPtr = IntPtr.Zero;
         // The native object is allocated first and its native constructor runs only after that.
         // Creating the wrapper through the pointer constructor instead skips this step.
-        IL2CPP.il2cpp_runtime_invoke(CallConflictCameraFeedbacks.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(CallConflictCameraFeedbacks.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -262,7 +262,7 @@ public class CallSkillCanvasFeedbacks : MonoBehaviour
 		IntPtr intPtr = IntPtr.Zero;
 		// The method takes no parameters, so the argument array is null. The runtime fills the
 		// exception slot instead of throwing across the native boundary.
-		IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr_DamageValueWinEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr_DamageValueWinEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		// This turns a native exception left in the slot into a managed throw, so failures inside
 		// the feedback code surface at this call.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -276,7 +276,7 @@ public class CallSkillCanvasFeedbacks : MonoBehaviour
 		// native name has it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr_DamageValueWInOutEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr_DamageValueWInOutEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -289,7 +289,7 @@ public class CallSkillCanvasFeedbacks : MonoBehaviour
 		// here.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr_DamageValueLoseEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr_DamageValueLoseEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -301,7 +301,7 @@ public class CallSkillCanvasFeedbacks : MonoBehaviour
 		// itself, so they must be assigned in the scene first.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr_DamageValueLoseOutEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr_DamageValueLoseOutEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -318,7 +318,7 @@ public class CallSkillCanvasFeedbacks : MonoBehaviour
 		IntPtr intPtr = IntPtr.Zero;
 		// The native call returns a reference to an enumerator object, not a running coroutine.
 		// The caller has to drive it, for example through StartCoroutine.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr_WaitThreeFrames_Private_IEnumerator_MMF_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr_WaitThreeFrames_Private_IEnumerator_MMF_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Collections.IEnumerator enumerator;
@@ -343,7 +343,7 @@ public class CallSkillCanvasFeedbacks : MonoBehaviour
 		// DamageFinalValue_Player field.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr_DamageFinalValuePlayerEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr_DamageFinalValuePlayerEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -356,7 +356,7 @@ public class CallSkillCanvasFeedbacks : MonoBehaviour
 		// event above.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr_DamageFinalValueEnemyEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr_DamageFinalValueEnemyEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -369,7 +369,7 @@ public class CallSkillCanvasFeedbacks : MonoBehaviour
 		// on the native side.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr_PlayerHitEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr_PlayerHitEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -380,7 +380,7 @@ public class CallSkillCanvasFeedbacks : MonoBehaviour
 	{
 		// The native constructor takes no arguments, so a null argument array is passed.
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -518,7 +518,7 @@ public class CallSkillCanvasFeedbacks : MonoBehaviour
 			// This forwards to the native Dispose of the enumerator object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks._WaitThreeFrames_d__11.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks._WaitThreeFrames_d__11.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -531,7 +531,7 @@ public class CallSkillCanvasFeedbacks : MonoBehaviour
 			// as a result.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks._WaitThreeFrames_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks._WaitThreeFrames_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The invoke returns a boxed bool, so the value is read through the unboxed pointer.
 			// False means the sequence has finished.
@@ -549,7 +549,7 @@ public class CallSkillCanvasFeedbacks : MonoBehaviour
 				IntPtr intPtr = IntPtr.Zero;
 				// Current returns whatever the last MoveNext stored, and null before the first
 				// step.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks._WaitThreeFrames_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks._WaitThreeFrames_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object @object;
@@ -574,7 +574,7 @@ public class CallSkillCanvasFeedbacks : MonoBehaviour
 			IntPtr intPtr = IntPtr.Zero;
 			// This forwards to the native Reset. Whether the native side supports a reset is
 			// determined there.
-			IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks._WaitThreeFrames_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks._WaitThreeFrames_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -589,7 +589,7 @@ public class CallSkillCanvasFeedbacks : MonoBehaviour
 				IntPtr intPtr = IntPtr.Zero;
 				// This is the non-generic Current. It returns the same kind of value as the
 				// generic accessor above and maps zero to null the same way.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks._WaitThreeFrames_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CallSkillCanvasFeedbacks._WaitThreeFrames_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object @object;

@@ -38,7 +38,7 @@ public unsafe class TagButtonAnimTemp : MonoBehaviour
         IntPtr intPtr = IntPtr.Zero;
         // The method takes no arguments, so the argument array is null. A native exception comes
         // back through intPtr and is rethrown here as a managed one.
-        IL2CPP.il2cpp_runtime_invoke(TagButtonAnimTemp.NativeMethodInfoPtr_ButtonOnOff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(TagButtonAnimTemp.NativeMethodInfoPtr_ButtonOnOff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -47,7 +47,7 @@ public unsafe class TagButtonAnimTemp : MonoBehaviour
     public TagButtonAnimTemp() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TagButtonAnimTemp>.NativeClassPtr))
     {
         IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(TagButtonAnimTemp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(TagButtonAnimTemp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

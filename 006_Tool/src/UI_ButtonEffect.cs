@@ -177,7 +177,7 @@ public class UI_ButtonEffect : MonoBehaviour
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
         // Any native exception is returned through the exception out-parameter instead of
         // unwinding into managed code.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UI_ButtonEffect.NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UI_ButtonEffect.NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
         // Converts a non-zero native exception pointer into a managed exception thrown here. When
         // it stays zero, the call returns normally.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -192,7 +192,7 @@ public class UI_ButtonEffect : MonoBehaviour
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
         // Same calling pattern as OnPointerEnter, bound to the exit handler's method handle.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UI_ButtonEffect.NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UI_ButtonEffect.NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -205,7 +205,7 @@ public class UI_ButtonEffect : MonoBehaviour
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
         // Same calling pattern as OnPointerEnter, bound to the click handler's method handle.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UI_ButtonEffect.NativeMethodInfoPtr_OnPointerClick_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UI_ButtonEffect.NativeMethodInfoPtr_OnPointerClick_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -217,7 +217,7 @@ public class UI_ButtonEffect : MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // Passes null arguments because the native method takes no parameters. Any exception is
         // rethrown on the next line.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UI_ButtonEffect.NativeMethodInfoPtr_BounceAnimation_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UI_ButtonEffect.NativeMethodInfoPtr_BounceAnimation_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -229,7 +229,7 @@ public class UI_ButtonEffect : MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // Passes no arguments. The scaling itself runs natively, so this wrapper keeps no state of
         // its own.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UI_ButtonEffect.NativeMethodInfoPtr_HoverInScale_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UI_ButtonEffect.NativeMethodInfoPtr_HoverInScale_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -241,7 +241,7 @@ public class UI_ButtonEffect : MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // Passes no arguments. The scaling itself runs natively, so this wrapper keeps no state of
         // its own.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UI_ButtonEffect.NativeMethodInfoPtr_HoverOutScale_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UI_ButtonEffect.NativeMethodInfoPtr_HoverOutScale_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -252,7 +252,7 @@ public class UI_ButtonEffect : MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // If the native constructor throws, the exception is raised here, after the native object
         // has already been allocated.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UI_ButtonEffect.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UI_ButtonEffect.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -264,7 +264,7 @@ public class UI_ButtonEffect : MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // Passes no arguments. The handle refers to a private native method, and the call goes
         // through the same invoke path as the public ones.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UI_ButtonEffect.NativeMethodInfoPtr__BounceAnimation_b__11_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UI_ButtonEffect.NativeMethodInfoPtr__BounceAnimation_b__11_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -34,7 +34,7 @@ public class ExcelReaderForTest : MonoBehaviour
 		void** intPtr2 = null;
 		// Start takes no arguments, so the argument array is null; a native exception lands in
 		// intPtr rather than unwinding.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		// Rethrows a captured native exception as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -48,7 +48,7 @@ public class ExcelReaderForTest : MonoBehaviour
 		void** intPtr3 = null;
 		// The chained constructor only allocates the native object; this runs its native
 		// constructor.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
