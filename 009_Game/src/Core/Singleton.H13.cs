@@ -1,9 +1,9 @@
 // The one instance of a plain manager, as the level bar reaches its managers
-// (Core.Singleton<RoleManager>.Instance); no file held this class.
+// (Core.Singleton<RoleManager>.Instance): the game's Singleton's one T.
 namespace Game.Core
 {
     public static partial class Singleton<T> where T : class, new()
     {
-        public static T Instance { get; } = new T();
+        public static T Instance => Game.Tool.Singleton<T>.Instance;
     }
 }

@@ -1,10 +1,8 @@
 namespace Game.UI
 {
-    /// <summary>One shared instance of T, made on first use.</summary>
-    public static class SingletonStorer<T> where T : new()
+    /// <summary>The one shared T of the game's Singleton.</summary>
+    public static class SingletonStorer<T> where T : class, new()
     {
-        private static T _instance;
-
-        public static T Instance => _instance ??= new T();
+        public static T Instance => Game.Tool.Singleton<T>.Instance;
     }
 }
