@@ -11,7 +11,7 @@ namespace Game.Dungeon
         /// <summary>Places the roles on the map's positions.</summary>
         public Task SetRolePosition(SetRolePositionDungeonEv ev)
         {
-            EventCenter.SendEvent(ev);
+            Game.UI.EventCenter.SendEvent(ev);
             return Task.CompletedTask;
         }
     }

@@ -172,14 +172,6 @@ namespace Game.Dungeon
     {
     }
 
-    /// <summary>Sends events to whoever listens.</summary>
-    public static class EventCenter
-    {
-        public static event Action<object> Received;
-
-        public static void SendEvent(object ev) => Received?.Invoke(ev);
-    }
-
     public static class CoroutineRunner
     {
         /// <summary>Waits as the instruction does: one frame here.</summary>

@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace Game.UI
 {
-    /// <summary>Listeners by key; a broadcast calls the key's listeners.</summary>
+    /// <summary>Listeners by key; a broadcast calls the key's listeners. Event objects go to Received.</summary>
     public static class EventCenter
     {
         private static readonly Dictionary<string, Action> _listeners = new Dictionary<string, Action>();
@@ -30,6 +30,11 @@ namespace Game.UI
             if (_listeners.TryGetValue(key, out var listeners))
                 listeners?.Invoke();
         }
+
+        /// <summary>Sends an event object (the dungeon container's) to whoever listens.</summary>
+        public static event Action<object> Received;
+
+        public static void SendEvent(object ev) => Received?.Invoke(ev);
     }
 
     public static class EventKeys
