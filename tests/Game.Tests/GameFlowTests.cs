@@ -30,11 +30,21 @@ namespace Game.Tests
         }
 
         [Fact]
-        public async Task FlowStartsAtStartAndWalksOnToMenu()
+        public async Task FlowStartsAtStartAndWalksThroughTheDungeonBackToTheLobby()
         {
             var manager = await StartFlow();
             Assert.Equal(State.Start, await Walk(0));
             Assert.Equal(State.Menu, await Walk(1));
+            Assert.Equal(State.Lobby, await Walk(1));
+            Assert.Equal(State.SingleBattle, await Walk(1));
+            await manager.ToState(State.Dungeon);
+            await manager.ToState(State.DungeonResult);
+            Assert.Equal(State.DungeonResult, await Walk(0));
+            await GameFlow.GameFlow.HotReload("Recruit->SummonUp");
+            // Read as the recruit result view reads it: right after Broadcast returns.
+            var ev = new GetGameFlowStateEvent();
+            GameFlow.GameFlow.Broadcast(ev);
+            Assert.Equal(GameFlowState.Home, ev.CurState);
             Object.Destroy(manager.gameObject);
         }
 

@@ -21,9 +21,10 @@ namespace Game.GameFlow
         }
 
         /// <summary>
-        /// Reports None until a first state has been entered.
+        /// The state last entered, as the flow moved to it (a native state's own State getter is
+        /// not asked); None until a first state has been entered.
         /// </summary>
-        private State CurrentState => _currentState != null ? _currentState.State : State.None;
+        private State CurrentState { get; set; } = State.None;
 
         private SemaphoreSlim _lock;
         private Dictionary<State, StateBase> _stateTable;
@@ -144,6 +145,7 @@ namespace Game.GameFlow
                     await _stateTable[targetState].Prepare();
                     if (_currentState != null) await _currentState.Exit();
                     _currentState = _stateTable[targetState];
+                    CurrentState = targetState;
                     _currentState.Enter();
                 }
             }
