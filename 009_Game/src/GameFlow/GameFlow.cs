@@ -1,6 +1,6 @@
 // The game flow as the recruit result view (UI/RecruitGameResultUIView) calls it: no file holds
 // this class. Broadcast sends an event to the flow's handlers (as GameFlowManager registers them)
-// and returns once they have answered; HotReload goes back to the main screen, the lobby.
+// and returns once they have answered (on a pool thread, so a frame that waits does not hold up their continuations); HotReload goes back to the main screen, the lobby.
 using System.Threading.Tasks;
 using Game.Tool;
 
@@ -10,7 +10,7 @@ namespace Game.GameFlow
     {
         public static void Broadcast<T>(T ev)
         {
-            AsyncEventSystem<T>.Trigger(ev).Wait();
+            Task.Run(() => AsyncEventSystem<T>.Trigger(ev)).Wait();
         }
 
         public static Task HotReload(string route)
