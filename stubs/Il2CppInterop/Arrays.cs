@@ -35,6 +35,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     {
         public Il2CppStructArray(IntPtr pointer) : base(pointer) { }
         public Il2CppStructArray(long size) : base(new T[size]) { }
+        public Il2CppStructArray(int size) : base(new T[size]) { }
         public Il2CppStructArray(T[] arr) : base((T[])arr?.Clone()) { }
 
         public static implicit operator Il2CppStructArray<T>(T[] arr) => arr == null ? null : new Il2CppStructArray<T>(arr);
@@ -44,6 +45,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     {
         public Il2CppReferenceArray(IntPtr pointer) : base(pointer) { }
         public Il2CppReferenceArray(long size) : base(new T[size]) { }
+        public Il2CppReferenceArray(int size) : base(new T[size]) { }
         public Il2CppReferenceArray(T[] arr) : base((T[])arr?.Clone()) { }
 
         public static implicit operator Il2CppReferenceArray<T>(T[] arr) => arr == null ? null : new Il2CppReferenceArray<T>(arr);

@@ -104,14 +104,22 @@ namespace Il2CppInterop.Runtime
         static void LayOut(ClassInfo info)
         {
             if (info.Laid) return;
-            info.Laid = true;
-            // A class's fields come after its base class's fields: the base proxy's layout is made first.
+            // A class not yet bound to its proxy is laid out again once it is.
+            info.Laid = info.Managed != null;
+            // A class's fields come after its base class's fields: the base proxy's layout is made first,
+            // and fields looked up before the class was bound move up past the base's.
             for (var b = info.Managed?.BaseType; b != null; b = b.BaseType)
             {
                 RuntimeHelpers.RunClassConstructor(b.TypeHandle);
                 if (ClassesByType.TryGetValue(b, out var baseInfo))
                 {
-                    if (baseInfo != info) { LayOut(baseInfo); info.Size = Math.Max(info.Size, baseInfo.Size); }
+                    if (baseInfo != info)
+                    {
+                        LayOut(baseInfo);
+                        var shift = baseInfo.Size - HeaderSize;
+                        foreach (var f in Fields.Values) if (f.Owner == info) f.Offset += shift;
+                        info.Size += shift;
+                    }
                     break;
                 }
             }

@@ -488,7 +488,8 @@ namespace Game.Tests
             Assert.Equal((20, 0), (casterBuff.BuffedAttack, otherBuff.BuffedAttack));
         }
 
-        // Each target gets the applier's own buff first, then one random-buff command aimed at it.
+        // Each target gets the applier's own buff first, then one random-buff command aimed at it;
+        // a drawn buff with no effect row puts no buff when the command runs.
         [Fact]
         public void ApplyRandomBuffGivesItsOwnBuffThenOneRandomBuffPerTarget()
         {
@@ -497,13 +498,16 @@ namespace Game.Tests
             var applier = new ApplyRandomBuffApplier(7001, new[] { 41, 42 }, default, "random") { _value = 9 };
             applier.AffectedRoles.Add(first);
             applier.AffectedRoles.Add(second);
+            var model = new BattleModel(null, null, new List<Player>(), 1);
 
-            var units = applier.Execute(new BattleModel(null, null, new List<Player>(), 1), MakeInput(first)).ToList();
+            var units = applier.Execute(model, MakeInput(first)).ToList();
 
             Assert.Equal(new[] { 2, 3 }, units.Take(2).Select(u => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AddBuffActionUnit>(u.Pointer).AddingBuff.RoleId));
             var commands = units.Skip(2).Cast<ApplyBuffSkillCommand>().ToList();
             Assert.Equal(new[] { first, second }, commands.Select(c => c.Role));
             Assert.All(commands, c => Assert.Equal((9, "random"), (c.EffectId, c.LogDescription)));
+            Assert.All(commands, c => Assert.Null(c.GetEffect(c.EffectId)));
+            commands.ForEach(c => c.Execute(model));
         }
 
         // Each target gets a new buff with one component of the configured type holding the value.

@@ -55,19 +55,20 @@ namespace Game.Tests
         }
 
         /// <summary>The start-game job: each player's roles get their turn units in their order, player by
-        /// player; roles of one order keep their list order.</summary>
+        /// player; roles of one order keep their list order, and a role's team leaves its order alone.</summary>
         [Fact]
         public void StartGameQueuesEachPlayersRolesInTheirOrder()
         {
-            var a = MakeRole(1, 0, 0); a.Order = 2;
-            var b = MakeRole(2, 1, 0); b.Order = 1;
-            var c = MakeRole(3, 2, 0); c.Order = 1;
-            var d = MakeRole(4, 3, 0); d.Order = 0;
-            var model = MakePlayers((1, new[] { a, b, c }), (2, new[] { d }));
+            var a = MakeRole(1, 0, 0); a.Order = 2; a.Team = Player.TeamType.Self;
+            var b = MakeRole(2, 1, 0); b.Order = 1; b.Team = Player.TeamType.Self;
+            var c = MakeRole(3, 2, 0); c.Order = 1; c.Team = Player.TeamType.Self;
+            var d = MakeRole(4, 3, 0); d.Order = 0; d.Team = Player.TeamType.Enemy;
+            var e = MakeRole(5, 4, 0); e.Order = 9; e.Team = Player.TeamType.Enemy;
+            var model = MakePlayers((1, new[] { a, b, c }), (2, new[] { e, d }));
 
             var units = Units<PlayerActionUnit>(new StartGameInputAction().CreateActionUnitInner(model));
 
-            Assert.Equal(new[] { 2, 3, 1, 4 }, units.ConvertAll(u => u.Role.Id));
+            Assert.Equal(new[] { 2, 3, 1, 4, 5 }, units.ConvertAll(u => u.Role.Id));
         }
 
         /// <summary>The role-replacing job: each (old, new) pair hands the old role's form-change,

@@ -60,6 +60,16 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void DungeonRewardsPairEachGroupOfTheRowWithItsNumber()
+        {
+            var manager = new DungeonExcelManager();
+            manager.SetData("[{\"dungeon_id\":5,\"reward_group\":\"101,102,103\",\"reward_num\":\"2,4,6\"}]");
+            var row = manager.GetExcelByID(5);
+            Assert.Equal(new[] { 101, 102, 103 }, (int[])row.RewardGroups);
+            Assert.Equal(4, row.RewardDict[102]);
+        }
+
+        [Fact]
         public void ForgeRowsAreIndexedByWeaponAndTypeNameInTierOrder()
         {
             var manager = new ForgeExcleManager();
