@@ -186,18 +186,18 @@ namespace Game
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<AddressableAssetLoader<Sprite>>(result);
         }
 
+        /// <summary>
+        /// A click within _clickCooldown of the last one is ignored; otherwise it shows the line being
+        /// typed whole, or moves on to the next line.
+        /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2200, XrefRangeEnd = 2218, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void ClickNextDialog(InputAction.CallbackContext context)
+        public void ClickNextDialog(InputAction.CallbackContext context)
         {
-            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* args = stackalloc IntPtr[1];
-            // CallbackContext is a struct, so it is unboxed to a pointer to its raw data, the same
-            // way the token is handled in TypeText.
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(DialogManager.NativeMethodInfoPtr_ClickNextDialog_Private_Void_CallbackContext_0, instance, (void**)args, out exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
+            if (Time.time - _lastClickTime < _clickCooldown) return;
+            _lastClickTime = Time.time;
+            if (_typingCTS?.IsCancellationRequested == false) _typingCTS.Cancel();
+            else ChangeStateNextDialog();
         }
 
         [CallerCount(0)]

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using System.Threading.Tasks;
+using Cysharp.Threading.Tasks;
 using Game.Tool;
 using Game.UI;
 using UnityEngine;
@@ -10,7 +12,7 @@ namespace Game;
 /// <summary>
 /// The members DialogManager's own code (DialogManager.cs) and its window animation (DialogAnim)
 /// call and no file holds: the current speaker and portrait, the start/end check of a line, the
-/// name and portrait of the speaker, and moving on to the next line.
+/// name and portrait of the speaker, what its Play and Typing states do, and moving on to the next line.
 /// </summary>
 public partial class DialogManager
 {
@@ -75,6 +77,29 @@ public partial class DialogManager
             _imageLoaders[image] = loader;
         }
         CurrentPortraitPng = await loader.LoadAsset(image);
+    }
+
+    /// <summary>The Play state: shows the line at the current index.</summary>
+    internal Task PlayCurrentDialog()
+    {
+        return DisplayDialog(_dialogQueue[_currentDialogIndex]);
+    }
+
+    /// <summary>
+    /// The Typing state: types the current line's text out, a character each _typingSpeed seconds,
+    /// until it is all shown or _typingCTS is cancelled (then it is shown whole), and ends _typingCTS.
+    /// </summary>
+    internal async Task TypeCurrentDialog()
+    {
+        var typing = _typingCTS = new CancellationTokenSource();
+        var text = _dialogQueue[_currentDialogIndex].Dialog.Content ?? string.Empty;
+        for (var i = 1; i <= text.Length && !typing.IsCancellationRequested; i++)
+        {
+            _dialogText.text = text.Substring(0, i);
+            await UniTask.WaitForSeconds(_typingSpeed);
+        }
+        _dialogText.text = text;
+        typing.Cancel();
     }
 
     /// <summary>Moves on to the next line.</summary>

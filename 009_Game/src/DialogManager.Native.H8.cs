@@ -21,8 +21,6 @@ public partial class DialogManager
 
     private static readonly IntPtr NativeFieldInfoPtr__backGroundImage;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ClickNextDialog_Private_Void_CallbackContext_0;
-
     private static readonly IntPtr NativeMethodInfoPtr_CloseUI_Public_Void_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_EndSpeekDialog_Public_Void_0;
@@ -64,7 +62,6 @@ public partial class DialogManager
         NativeFieldInfoPtr__dialogText = IL2CPP.GetIl2CppField(classPtr, "_dialogText");
         NativeFieldInfoPtr__customizeImage = IL2CPP.GetIl2CppField(classPtr, "_customizeImage");
         NativeFieldInfoPtr__backGroundImage = IL2CPP.GetIl2CppField(classPtr, "_backGroundImage");
-        NativeMethodInfoPtr_ClickNextDialog_Private_Void_CallbackContext_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClickNextDialog", "System.Void", "UnityEngine.InputSystem.InputAction+CallbackContext");
         NativeMethodInfoPtr_CloseUI_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CloseUI", "System.Void");
         NativeMethodInfoPtr_EndSpeekDialog_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EndSpeekDialog", "System.Void");
         NativeMethodInfoPtr_GetOrCreateImageLoader_Private_AddressableAssetLoader_1_Sprite_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetOrCreateImageLoader", "AddressableAssetLoader<UnityEngine.Sprite>", "System.String");

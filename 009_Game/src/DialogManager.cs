@@ -19,6 +19,7 @@ public partial class DialogManager : MonoBehaviour
 	private void Awake()
 	{
 		_spaceAction = new InputActionHandler(InputActionHandler.Ui.diaNext, false, ClickNextDialog);
+		_stateMachine = new DialogStateMachine(this);
 	}
 
 	private void OnDestroy()

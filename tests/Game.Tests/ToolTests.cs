@@ -621,5 +621,17 @@ namespace Game.Tests
             Assert.False(system.isPlaying);
             Assert.InRange(started.ElapsedMilliseconds, 200, 2000);
         }
+
+        /// <summary>The music job: the Start state's exit plays "Theme" on the audio manager's music source, looping.</summary>
+        [Fact]
+        public async System.Threading.Tasks.Task StartStateExitPlaysTheThemeOnTheMusicSource()
+        {
+            await new Game.GameFlow.StartState().OnExit();
+            FrameRunner.RunFrames(2);
+
+            var music = Game.Audio.AudioManager.Instance._bgmSource;
+            Assert.Equal("Theme", music.clip.name);
+            Assert.True(music.isPlaying);
+        }
     }
 }

@@ -304,5 +304,56 @@ namespace Game.Tests
             Assert.Null(receiver.Receive(DialogSignalConst.OnSpeech, 7));
             UnityEngine.Object.DestroyImmediate(root);
         }
+
+        static DialogUIDataUnit.DialogCombine Line(string speaker, string name, string image, string text)
+        {
+            var dialog = new Game.Tool.TimeLineTool.DialogData { CharacterInput = speaker, NameInput = name, ImageInput = image, Content = text };
+            return new DialogUIDataUnit.DialogCombine { Dialog = dialog };
+        }
+
+        /// <summary>The dialogue job: started with two lines, the manager shows the first (speaker name, portrait,
+        /// typed text); a click moves on to the second, and a click past the last ends the phase.</summary>
+        [Fact]
+        public void DialogManagerShowsEachLineAndMovesOnByClickUntilThePhaseEnds()
+        {
+            var input = new GameObject("input");
+            input.AddComponent<PlayerInput>();
+            input.AddComponent<PlayerInputManager>();
+            var window = new GameObject("DialogWindow");
+            var anim = window.AddComponent<DialogAnim>();
+            anim._spine = new GameObject("Spine").AddComponent<RectTransform>();
+            anim._custom = new GameObject("Custom").AddComponent<RectTransform>();
+            var manager = window.AddComponent<Game.DialogManager>();
+            manager._anim = anim;
+            manager._dialogText = Label("Text", window.transform);
+            manager._characterNameText = Label("Name", window.transform);
+            manager._typingSpeed = 0.01f;
+            Game.GameSystem.Instance.NamePortraitUIDataCfg["hero"] = new Game.NameAndPortraitUIData { Id = "hero", PortraitSkin = "armor" };
+            var phaseEnds = 0;
+            Nano.Message.NanoMessageSystem.AddMessageEvent<Game.SkipTransitionEvenMessage>(_ => phaseEnds++);
+            var click = PlayerInputManager._instance._playerInput.actions[InputActionHandler.Ui.diaNext];
+            click.Enable();
+            var lines = new Il2CppSystem.Collections.Generic.List<DialogUIDataUnit.DialogCombine>();
+            lines.Add(Line("hero", "Aria", "aria_smile", "Hello"));
+            lines.Add(Line("hero", "Aria", "aria_sad", "Bye"));
+
+            manager.StartDialog(lines);
+            FrameRunner.RunFrames(20);
+            Assert.Equal("Hello", manager._dialogText.text);
+            Assert.Equal("Aria", manager._characterNameText.text);
+            Assert.Equal("aria_smile", manager.CurrentPortraitPng.name);
+
+            click.Press();
+            FrameRunner.RunFrames(20);
+            Assert.Equal("Bye", manager._dialogText.text);
+            Assert.Equal("aria_sad", manager.CurrentPortraitPng.name);
+            Assert.Equal(0, phaseEnds);
+
+            click.Press();
+            Assert.Equal(1, phaseEnds);
+            Assert.Equal("Bye", manager._dialogText.text);
+            UnityEngine.Object.DestroyImmediate(window);
+            UnityEngine.Object.DestroyImmediate(input);
+        }
     }
 }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Threading.Tasks;
 using Game.Tool;
 using UnityEngine;
@@ -7,24 +6,26 @@ namespace Game.Audio
 {
     public partial class AudioManager : MonoSingleton<AudioManager>
     {
-        private readonly Dictionary<string, AudioClip> _preloadedClips = new();
         public string CurrentBgm { get; private set; }
 
         /// <summary>
-        /// Loads the clip once and keeps it, so playing it later does not wait for a load.
+        /// Loads the clip once into the clip cache LoadAudioClip answers from, so playing it later
+        /// does not wait for a load.
         /// </summary>
         public async Task PreloadAudioClip(string clipName)
         {
-            _preloadedClips[clipName] = await AddressableLoadSystem.LoadAssetAsync<AudioClip>(clipName);
+            audioClipsDic[clipName] = await AddressableLoadSystem.LoadAssetAsync<AudioClip>(clipName);
         }
 
+        /// <summary>Plays the clip as the background music (through PlayBgm), loading it first if it is not cached.</summary>
         public async void PlayBGM(string clipName)
         {
-            if (!_preloadedClips.ContainsKey(clipName))
+            if (!audioClipsDic.ContainsKey(clipName))
             {
                 await PreloadAudioClip(clipName);
             }
             CurrentBgm = clipName;
+            await PlayBgm(clipName);
         }
     }
 }

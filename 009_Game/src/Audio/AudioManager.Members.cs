@@ -23,7 +23,8 @@ namespace Game.Audio
 
         private readonly Dictionary<string, AudioClip> audioClipsDic = new Dictionary<string, AudioClip>();
 
-        private AudioSource BGMsource => _bgmSource;
+        /// <summary>The music source; one is put on the manager's object when the scene set none.</summary>
+        private AudioSource BGMsource => _bgmSource != null ? _bgmSource : (_bgmSource = gameObject.AddComponent<AudioSource>());
 
         private void FadeOutCurrentBgm(float fadeOutTime)
         {
