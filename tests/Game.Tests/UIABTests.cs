@@ -403,6 +403,26 @@ namespace Game.Tests
             UnityEngine.Object.DestroyImmediate(root);
         }
 
+        [Fact]
+        public async Task BattleMapScreenFollowsTheRoleItIsToldToAndStartsTheCameraAtTheCell()
+        {
+            var ui = UIManager.Instance;
+            var view = new GameObject("BattleMap").AddComponent<BattleMapView>();
+            var map = new BattleMapControl();
+            await ui.Push(map);
+
+            // Battle events are screen events: the manager hands them to the map that registered them.
+            var role = new Game.Battle.BattleRole { Id = 4 };
+            Assert.True(await ui.TriggerEvent(new BattleMapFollowTargetEvent(role)));
+            Assert.Same(role, view.FollowedRole);
+            Assert.True(await ui.TriggerEvent(new BattleMapSetBattleCameraStartPositionEvent(new Game.Battle.HexTile { X = 2, Y = 3 })));
+            Assert.Equal((2, 3), (view.CameraStartPosition.X, view.CameraStartPosition.Y));
+
+            await ui.Clear();
+            Assert.False(await ui.TriggerEvent(new BattleMapFollowTargetEvent(null)));
+            UnityEngine.Object.DestroyImmediate(view.gameObject);
+        }
+
         /// <summary>Runs frames (tweens move on frames) until the task is done, at most ten seconds of them.</summary>
         static Task RunFramesUntilDone(Task task)
         {

@@ -163,6 +163,74 @@ namespace Game.Tests
         }
 
         [Fact]
+        public async Task OptionScreenCheckUpPlaysTheCloseSoundAndItsExitLeavesThroughTheRetreatAndCloses()
+        {
+            var ui = UIManager.Instance;
+            var widgets = new GameObject("OptionUI").AddComponent<OptionUIViewComponent>();
+            var credits = new GameObject("Credits").AddComponent<TMPro.TextMeshProUGUI>();
+            widgets._buildInformation = widgets._buildNumber = widgets._version = widgets._ichRegulations = widgets._AuthorInformation =
+                widgets._productionPlanning = widgets._planner = widgets._screenwriter = widgets._director = widgets._character =
+                widgets._sceneDrawing = widgets._special = widgets._whiteRabbit = widgets._specialThank = widgets._thankName =
+                widgets._reserved = widgets._quameRa = widgets._alnoZo = widgets._origin = widgets._merchandisePlanning =
+                widgets._manager = widgets._name = widgets._productionStudio = widgets._corpName = widgets._contact = widgets._steam =
+                widgets._bili = widgets._weibo = widgets._archivesName = widgets._optionPanelTMP = widgets._showCredits = credits;
+            widgets._archivesNumber = new GameObject("Archives").AddComponent<TMPro.TextMeshProUGUI>();
+            widgets._MainEntryHandle = new GameObject("MainEntry");
+            widgets._exit = new GameObject("Exit").AddComponent<UnityEngine.UI.Button>();
+            var option = new OptionUIControl();
+            await ui.Push(option);
+
+            // The check-up view fills its details and asks the open click-sound screen for the close sound.
+            Assert.True(await ui.TriggerEvent(new OpenCheckUpUIEvent()));
+            Assert.Equal("1.1.0", widgets._archivesNumber.text);
+            Assert.Contains(Game.Audio.SFXManager.Instance.GetComponents<AudioSource>(), s => s.clip.name == nameof(UISound.Dialog_Close));
+
+            // In town the exit asks the open retreat screen to leave through the game's flow, then the
+            // option screens close.
+            var flow = new GameObject("GameFlow").AddComponent<Game.GameFlow.GameFlowManager>();
+            Game.Manager.GameManager.Instance.IsPlayerControlLost = true;
+            widgets._exit.OnPointerClick(null);
+            Assert.False(Game.Manager.GameManager.Instance.IsPlayerControlLost);
+            Assert.Empty(ui.Stack);
+
+            await ui.Clear();
+            foreach (var o in new Object[] { flow.gameObject, widgets.gameObject, credits.gameObject, widgets._archivesNumber.gameObject, widgets._MainEntryHandle, widgets._exit.gameObject })
+                Object.DestroyImmediate(o);
+        }
+
+        [Fact]
+        public async Task TwoOptionPopupShowsItsTextAndTheChosenButtonRunsItsAction()
+        {
+            var ui = UIManager.Instance;
+            var view = new GameObject("TwoOptionUI").AddComponent<TwoOptionUIView>();
+            view._content = new GameObject("Content").AddComponent<TMPro.TextMeshProUGUI>();
+            view.confirmBtn = new GameObject("Confirm").AddComponent<UnityEngine.UI.Button>();
+            view.cancelBtn = new GameObject("Cancel").AddComponent<UnityEngine.UI.Button>();
+            var popup = new TwoOptionUIControl();
+            await ui.Push(popup);
+
+            var chosen = "";
+            var ask = new TwoOptionUIEvent("Leave the run?", "Leave", "Stay")
+            {
+                text = "Leave the run?",
+                onConfirm = new UnityEngine.UI.Button.ButtonClickedEvent(),
+                onCancel = new UnityEngine.UI.Button.ButtonClickedEvent(),
+            };
+            ask.onConfirm.AddListener(() => chosen = "leave");
+            ask.onCancel.AddListener(() => chosen = "stay");
+            Assert.True(await ui.TriggerEvent(ask));
+            Assert.Equal("Leave the run?", view._content.text);
+            view.cancelBtn.OnPointerClick(null);
+            Assert.Equal("stay", chosen);
+            view.confirmBtn.OnPointerClick(null);
+            Assert.Equal("leave", chosen);
+
+            await ui.Clear();
+            foreach (var o in new Object[] { view.gameObject, view._content.gameObject, view.confirmBtn.gameObject, view.cancelBtn.gameObject })
+                Object.DestroyImmediate(o);
+        }
+
+        [Fact]
         public async Task MessageScreenShowsTheTipsAndClosesTheBoxWhenItsTimeIsUp()
         {
             var ui = UIManager.Instance;

@@ -13,8 +13,9 @@ namespace Game.Battle;
 
 /// <summary>
 /// Base for all combat messages; subclasses add their payload as native fields reached by offset.
+/// A screen event, so the UIManager routes it to the battle map screens that registered it.
 /// </summary>
-public partial class BattleEvent : Il2CppSystem.Object
+public partial class BattleEvent : Game.Tool.IUIEvent
 {
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 

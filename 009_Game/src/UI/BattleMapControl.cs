@@ -33,7 +33,7 @@ namespace Game.UI
         {
             // Event types not listed below fall through without any action, and the returned task
             // completes normally.
-            switch ((object)ev)
+            switch (ev)
             {
                 case BattleMapReplaceRoleEvent transformRoleEv:
                     await OnModelChangheState(transformRoleEv);

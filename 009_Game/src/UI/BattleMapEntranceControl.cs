@@ -26,7 +26,7 @@ public class BattleMapEntranceControl : GameUIControlBase<BattleMapEntranceView>
 
     public override async Task HandleEvent(IUIEvent ev)
     {
-        if ((object)ev is BattleMapEntranceUIEvent entranceEv)
+        if (ev is BattleMapEntranceUIEvent entranceEv)
         {
             // The gate opens before the camera moves, so the view arrives at an already open
             // entrance.

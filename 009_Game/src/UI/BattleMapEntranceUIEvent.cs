@@ -12,7 +12,7 @@ namespace Game.UI;
 /// Managed wrapper over a native event object; every property reads or writes the native instance's
 /// memory directly, so the wrapper holds no copy of the data.
 /// </summary>
-public partial class BattleMapEntranceUIEvent : Il2CppSystem.Object
+public partial class BattleMapEntranceUIEvent : Game.Tool.IUIEvent
 {
     private static readonly nint NativeFieldInfoPtr_MapData;
 

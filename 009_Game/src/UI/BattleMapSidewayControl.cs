@@ -11,20 +11,20 @@ using TimeSpan = Il2CppSystem.TimeSpan;
 
 namespace Game.UI;
 
-public partial class BattleMapSidewayControl : Game.Tool.UIControlBase<BattleMapSidewayView>
+public class BattleMapSidewayControl : GameUIControlBase<BattleMapSidewayView>
 {
     public override string UIName => nameof(BattleMapSidewayControl);
 
     public override UIType UIType => UIType.fix;
 
-    public override void Register(Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, IUIController> eventTable)
+    public override void Register(Dictionary<System.Type, IUIController> eventTable)
     {
-        eventTable.Add(Il2CppType.Of<BattleMapSidewayUIEvent>(), this);
+        eventTable.Add(typeof(BattleMapSidewayUIEvent), this);
     }
 
-    public async override Il2CppSystem.Threading.Tasks.Task HandleEvent(IUIEvent ev)
+    public async override System.Threading.Tasks.Task HandleEvent(IUIEvent ev)
     {
-        if ((object)ev is BattleMapSidewayUIEvent sidewayEv)
+        if (ev is BattleMapSidewayUIEvent sidewayEv)
         {
             // Waits two seconds before anything is checked, so even an event with an empty list
             // costs this delay.
@@ -48,11 +48,11 @@ public partial class BattleMapSidewayControl : Game.Tool.UIControlBase<BattleMap
             {
                 if (type == BattleMapSidewayType.ShowArchitecture)
                 {
-                    await ShowArchitecture((object)ev as BattleEvent);
+                    await ShowArchitecture(ev as BattleEvent);
                 }
                 else if (type == BattleMapSidewayType.FollowTarget)
                 {
-                    await FollowTarget((object)ev as BattleEvent);
+                    await FollowTarget(ev as BattleEvent);
                 }
             }
 

@@ -4,7 +4,7 @@ namespace Game.UI;
 /// Managed view over a native game object; every member reads or writes the native instance at
 /// Pointer, so the managed wrapper holds no copy of the data.
 /// </summary>
-public partial class BattleMapSidewayUIEvent : Il2CppSystem.Object
+public partial class BattleMapSidewayUIEvent : Game.Battle.BattleEvent
 {
     public Game.Tool.Map.MapDataContainer MapData
     {

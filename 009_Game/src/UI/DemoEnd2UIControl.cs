@@ -3,7 +3,7 @@ using System;
 
 namespace Game.UI
 {
-    public class DemoEnd2UIControl : Game.Tool.UIControlBase<DemoEnd2UIView>
+    public class DemoEnd2UIControl : GameUIControlBase<DemoEnd2UIView>
     {
 
         /// <summary>
@@ -13,7 +13,7 @@ namespace Game.UI
         public override string UIName => SingletonStorer<UINameConst>.Instance.DemoEnd2UI;
         public override Game.Tool.UIStorer.UIType UIType => base.UIType;
 
-        public override void Register(Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, IUIController> eventTable)
+        public override void Register(System.Collections.Generic.Dictionary<Type, IUIController> eventTable)
         {
 
         }
@@ -21,9 +21,9 @@ namespace Game.UI
         /// <summary>
         /// Every event completes at once with no work done.
         /// </summary>
-        public override Il2CppSystem.Threading.Tasks.Task HandleEvent(IUIEvent ev)
+        public override System.Threading.Tasks.Task HandleEvent(IUIEvent ev)
         {
-            return Il2CppSystem.Threading.Tasks.Task.CompletedTask;
+            return System.Threading.Tasks.Task.CompletedTask;
         }
 
     }

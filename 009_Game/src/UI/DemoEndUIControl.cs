@@ -2,7 +2,7 @@ using System;
 using DG.Tweening;
 using Game.Tool;
 using static Game.Tool.UIStorer;
-using Il2CppSystem.Threading.Tasks;
+using System.Threading.Tasks;
 using TMPro;
 using UnityEngine;
 using UnityEngine.U2D;
@@ -10,7 +10,7 @@ using UnityEngine.UI;
 
 namespace Game.UI;
 
-public class DemoEndUIControl : Game.Tool.UIControlBase<DemoEndUIView>
+public class DemoEndUIControl : GameUIControlBase<DemoEndUIView>
 {
     /// <summary>
     /// Name used to look up this screen, so it has to match the name the screen manager expects.
@@ -22,7 +22,7 @@ public class DemoEndUIControl : Game.Tool.UIControlBase<DemoEndUIView>
     /// <summary>
     /// Adds no entries to the table, so this controller is not mapped to any event type here.
     /// </summary>
-    public override void Register(Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, IUIController> eventTable)
+    public override void Register(System.Collections.Generic.Dictionary<Type, IUIController> eventTable)
     {
     }
 

@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace Game.UI;
 
-public class DialogUIControl : Game.Tool.UIControlBase<DialogUIView>
+public class DialogUIControl : GameUIControlBase<DialogUIView>
 {
     /// <summary>
     /// Prefab name used to load the dialog's view.
@@ -20,12 +20,12 @@ public class DialogUIControl : Game.Tool.UIControlBase<DialogUIView>
     /// </summary>
     public override Game.Tool.UIStorer.UIType UIType => Game.Tool.UIStorer.UIType.Persistent;
 
-    public override void Register(Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, IUIController> eventTable)
+    public override void Register(Dictionary<Type, IUIController> eventTable)
     {
         base.Register(eventTable);
     }
 
-    public override Il2CppSystem.Threading.Tasks.Task HandleEvent(IUIEvent ev)
+    public override Task HandleEvent(IUIEvent ev)
     {
         return base.HandleEvent(ev);
     }

@@ -5,13 +5,18 @@ namespace Game.UI
 {
     /// <summary>
     /// The option screen's layer, its widgets (the OptionUIViewComponent in the scene, found on
-    /// first use) and the player's input, which no file holds.
+    /// first use), the screens that answer its click sound and exits (UI/OptionClickParts) and the
+    /// player's input, which no file holds.
     /// </summary>
     public partial class OptionUIControl
     {
         private UIStorer.UIType _uIType = UIStorer.UIType.Popup;
 
         private OptionUIViewComponent _viewComponent;
+
+        private readonly ClickAudioUIControl _clickAudio = new ClickAudioUIControl();
+
+        private readonly ClickRetreatUIControl _clickRetreat = new ClickRetreatUIControl();
 
         private OptionUIViewComponent _uIViewComponent =>
             _viewComponent != null ? _viewComponent : (_viewComponent = UnityEngine.Object.FindAnyObjectByType<OptionUIViewComponent>());

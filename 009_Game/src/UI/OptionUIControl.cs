@@ -51,14 +51,17 @@ namespace Game.UI
 			eventTable[typeof(CloseDisplayLoadingUIEvent)] = this;
 		}
 
-		public override Task OnEnter()
+		public override async Task OnEnter()
 		{
-			return Task.CompletedTask;
+			// The screens that answer the click sound and the exits open with this one.
+			await UIManager.Instance.Push(this._clickAudio);
+			await UIManager.Instance.Push(this._clickRetreat);
 		}
 
-		public override Task OnExit()
+		public override async Task OnExit()
 		{
-			return Task.CompletedTask;
+			await UIManager.Instance.Pop(this._clickRetreat);
+			await UIManager.Instance.Pop(this._clickAudio);
 		}
 
 		public override Task OnRelease()

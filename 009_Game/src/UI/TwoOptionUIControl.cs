@@ -10,11 +10,11 @@ namespace Game.UI
 
         public override UIStorer.UIType UIType => UIStorer.UIType.Popup;
 
-        public override void Register(Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, IUIController> eventTable)
+        public override void Register(System.Collections.Generic.Dictionary<System.Type, IUIController> eventTable)
         {
-            // Il2Cpp Dictionary.Add throws on a duplicate key, so registering a second controller
+            // Dictionary.Add throws on a duplicate key, so registering a second controller
             // for TwoOptionUIEvent fails rather than replacing this one.
-            eventTable.Add(Il2CppType.Of<TwoOptionUIEvent>(), this);
+            eventTable.Add(typeof(TwoOptionUIEvent), this);
         }
 
         public override System.Threading.Tasks.Task HandleEvent(IUIEvent ev)

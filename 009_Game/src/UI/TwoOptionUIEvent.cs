@@ -9,7 +9,7 @@ namespace Game.UI
     /// native object's memory directly, so the managed instance holds no copy of the message,
     /// labels or result.
     /// </summary>
-    public partial class TwoOptionUIEvent : Il2CppSystem.Object
+    public partial class TwoOptionUIEvent : Game.Tool.IUIEvent
     {
         // Fields
         private static readonly nint NativeFieldInfoPtr_Content;

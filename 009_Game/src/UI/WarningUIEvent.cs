@@ -4,9 +4,9 @@ using Game.Tool.BattleFrame;
 namespace Game.UI
 {
     /// <summary>
-    /// Derives from the Il2Cpp object type so it can be passed as an IUIEvent and cast back.
+    /// A screen event, so the UIManager hands it to the warning screen and it is cast back there.
     /// </summary>
-    public class WarningUIEvent:Il2CppSystem.Object
+    public class WarningUIEvent:IUIEvent
     {
         public WarningUIEvent(string message)
         {

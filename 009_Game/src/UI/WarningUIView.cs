@@ -13,7 +13,7 @@ namespace Game.UI;
 /// Managed view over the native warning panel; every member reads or calls through the native
 /// object this wrapper points to.
 /// </summary>
-public class WarningUIView : GameUIViewBase
+public partial class WarningUIView : GameUIViewBase
 {
     private static readonly IntPtr NativeFieldInfoPtr__text;
 
