@@ -122,22 +122,14 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void RoomStartAwaitsTheStoryPreloadAndFailsWhenTheNativeRoomHandsBackNoTask()
+        public void RoomStartFailsWhenTheNativeRoomHandsBackNoTask()
         {
-            Game.GameSettings.CurSceneConfigId = 7;
-            Game.Tool.CheckAndPreLoadEvent seen = null;
-            EventSystem.Register(EventGroup.CheckAndPreLoad, ev =>
-            {
-                seen = (Game.Tool.CheckAndPreLoadEvent)ev;
-                seen.ResultList.Add(true);
-            });
             var data = new DungeonData();
 
             var room = new EntranceRoom();
 
             var result = room.Start(data, default).GetAwaiter().GetResult();
 
-            Assert.Equal("7", seen.Param);
             Assert.Same(data, room.Data);
             Assert.Equal(RoomBase.RoomResult.Fail, result);
         }
@@ -172,28 +164,37 @@ namespace Game.Tests
             Assert.Equal(Game.Tool.Trigram.Qian, Game.Bagua.BaguaCompassHelper.Next(Game.Tool.Trigram.Xun, false));
         }
 
+        /// <summary>The compass's container builds every trigram's tree from the compass rows when it is
+        /// made; an unlocked, active compass then adds one modifier per trigram, holding only for Dui.</summary>
         [Fact]
-        public void CompassAddsOneModifierPerTrigramHoldingOnlyForDui()
+        public void CompassContainerBuildsItsTreesAndTheCompassAddsOneModifierPerTrigramHoldingOnlyForDui()
         {
+            foreach (Game.Tool.Trigram trigram in Enum.GetValues(typeof(Game.Tool.Trigram)))
+            {
+                var row = new Game.Tool.BaguaExcel();
+                row.open = trigram != Game.Tool.Trigram.Kan;
+                Game.Bagua.BaguaExcelTable.Instance.Table[trigram] = row;
+            }
             var dui = new Game.Bagua.SingleTrigramSystem();
             var compass = new Game.Bagua.BaguaCompass
             {
+                Unlocked = true,
+                Actived = true,
                 TrigramTable = new Dictionary<Game.Tool.Trigram, Game.Bagua.SingleTrigramSystem>
                 {
                     [Game.Tool.Trigram.Dui] = dui,
                     [Game.Tool.Trigram.Qian] = new Game.Bagua.SingleTrigramSystem(),
                 },
             };
-            var container = Game.Bagua.BaguaCompassContainer.Instance;
-            container.TreeTable = new Dictionary<Game.Tool.Trigram, Game.Bagua.TrigramNode>
-            {
-                [Game.Tool.Trigram.Dui] = new Game.Bagua.TrigramNode("Dui", true),
-                [Game.Tool.Trigram.Qian] = new Game.Bagua.TrigramNode("Qian", true),
-            };
             var role = new Game.Battle.BattleRole();
 
-            Game.Bagua.BaguaOtherBuffCalculator.CalculateAll(role, compass);
+            new PlayerData { BaguaCompass = compass }.ApplyBaguaOtherBuff(role);
 
+            var container = Game.Bagua.BaguaCompassContainer.Instance;
+            Assert.True(container.GetTrigramRoot(Game.Tool.Trigram.Qian).IsUnlocked);
+            Assert.False(container.GetTrigramRoot(Game.Tool.Trigram.Kan).IsUnlocked);
+            // Each trigram's lines run from its root to the four of the ring, Xun to Kun.
+            Assert.Equal(4, container.LineTable[Game.Tool.Trigram.Dui].Count);
             Assert.Equal(2, role.PropertyModifier.Entries.Count);
             Assert.Equal(new[] { true, false }, role.PropertyModifier.Entries.ConvertAll(e => e.Condition()));
             dui.Disposables[0].Dispose();
@@ -266,11 +267,12 @@ namespace Game.Tests
             }
         }
 
-        [Fact]
-        public void DungeonContainerWalksIntoTheNextRoomUntilThePartyDies()
+        static T Native<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+            => (T)Activator.CreateInstance(typeof(T), Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr));
+
+        /// <summary>Dungeon 41 with its barrier, music and snapshot panel; the flag is set when the walk stops.</summary>
+        static DungeonData WalkData(Action stopped)
         {
-            static T Native<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
-                => (T)Activator.CreateInstance(typeof(T), Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr));
             var excel = new Game.Tool.DungeonExcel();
             excel.dungeon_id = 41;
             var data = Native<DungeonData>();
@@ -282,9 +284,16 @@ namespace Game.Tests
             var panel = new GameObject("SnapShot");
             var start = new GameObject("StartButton").AddComponent<UIButton>();
             start.transform.SetParent(panel.transform);
-            var stopped = false;
-            start.onDisable = () => stopped = true;
+            start.onDisable = stopped;
             Game.Manager.GameManager.Instance.BattleForm.HUD.SnapShotUI.Panel = panel.transform;
+            return data;
+        }
+
+        [Fact]
+        public void DungeonContainerWalksIntoTheNextRoomUntilThePartyDies()
+        {
+            var stopped = false;
+            var data = WalkData(() => stopped = true);
             SRandomDungeonPreview.Current.Preloaded = true;
 
             var played = new List<WalkRoom>();
@@ -304,6 +313,42 @@ namespace Game.Tests
             Assert.Same(data, second.Data);
             Assert.True(data.IsPlaying);
             Assert.True(stopped);
+        }
+
+        /// <summary>The walk starts in the game's chest room: its story check is answered (false until a
+        /// story of its trigger is preloaded, then true), and the room plays with the run's data.</summary>
+        [Fact]
+        public void DungeonContainerPlaysTheChestRoomWithTheRunsDataAndItsStoryCheckAnswered()
+        {
+            var check = new Game.Tool.CheckAndPreLoadEvent { Type = Game.Tool.CheckAndPreLoadEvent.EventType.Story };
+            EventSystem.Dispatch(EventGroup.CheckAndPreLoad, check);
+            Assert.Equal(new[] { false }, check.ResultList);
+
+            var stopped = false;
+            var data = WalkData(() => stopped = true);
+            data.plotData.plot = "The chest opens.";
+            var spawner = new GameObject("Spawner").AddComponent<RoomSpawner>();
+            spawner.PlayerPos = new GameObject("PlayerPos");
+            var chest = new ChestRoom { spawner = spawner };
+            SRandomDungeonPreview.Current.Preloaded = true;
+            try
+            {
+                new DungeonContainer(new List<Game.Tool.RoomExcel> { Native<Game.Tool.RoomExcel>() }, null, data, new WalkHelper(chest)).Play().GetAwaiter().GetResult();
+            }
+            finally
+            {
+                SRandomDungeonPreview.Current.Preloaded = false;
+            }
+
+            Assert.Same(data, chest.Data);
+            Assert.Equal("The chest opens.", PlotTool.CurrentPlot);
+            Assert.True(data.IsEnd());
+            Assert.True(stopped);
+
+            Game.Tool.StoryDataModel.Instance.PreLoadStoryModel(new Game.Tool.CheckAndPreLoadEvent(Game.Tool.StoryTriggerMode.OnStart, "Dungeon"));
+            check = new Game.Tool.CheckAndPreLoadEvent { Type = Game.Tool.CheckAndPreLoadEvent.EventType.Story };
+            EventSystem.Dispatch(EventGroup.CheckAndPreLoad, check);
+            Assert.Equal(new[] { true }, check.ResultList);
         }
 
         sealed class WalkRoom : RoomBase

@@ -240,6 +240,8 @@ namespace Game.Tests
             Assert.Equal(30, gold.Amount);
             Assert.Equal(new[] { shop.Items[1].Item }, rogue.RogueBagMaga.Items);
             Assert.Null(popup.CurrentText);
+            // Leaving posted the game's close event with the shop's name: the shop is closed.
+            Assert.False(ui.IsInStack(control));
             Object.DestroyImmediate(root);
         }
         [Fact]
@@ -344,10 +346,10 @@ namespace Game.Tests
             await ui.Clear();
             Object.DestroyImmediate(root);
         }
-        [Fact]
-        public async Task BlessingChoiceShowsARelicInsteadOfTheCardReportsItsIndexAndPlaysTheUpgrade()
+        /// <summary>A blessing button as its prefab holds it: the card and its frame, the relic and divine
+        /// ability items, the animator and the hover handler.</summary>
+        static DungeonRoomChooseBlessingUISingleBlessingGroup BlessingGroup(GameObject root)
         {
-            var root = new GameObject("Blessing");
             GameObject Child(string path)
             {
                 var parent = root.transform;
@@ -362,14 +364,22 @@ namespace Game.Tests
             }
             Child("Card").AddComponent<Game.Card.CardPrefab>();
             Child("CardFrame").AddComponent<CardFrameInRewardUI>();
-            var relic = Child("RelicFrame/RelicItem").AddComponent<DungeonRoomChooseBlessingItem>();
-            relic._rewardIcon = relic.gameObject.AddComponent<Image>();
-            relic._vfxPostion = relic.transform;
-            relic.gameObject.SetActive(false);
+            Child("RelicFrame/RelicItem").AddComponent<DungeonRoomChooseBlessingItem>();
             Child("DivineAbilityFrame/DivinneAbilityItem").AddComponent<DungeonRoomChooseBlessingItem>();
             root.AddComponent<Animator>();
             root.AddComponent<DungeonRoomChooseBlessingHoverHandler>();
-            var group = root.AddComponent<DungeonRoomChooseBlessingUISingleBlessingGroup>();
+            return root.AddComponent<DungeonRoomChooseBlessingUISingleBlessingGroup>();
+        }
+
+        [Fact]
+        public async Task BlessingChoiceShowsARelicInsteadOfTheCardReportsItsIndexAndPlaysTheUpgrade()
+        {
+            var root = new GameObject("Blessing");
+            var group = BlessingGroup(root);
+            var relic = group._relic;
+            relic._rewardIcon = relic.gameObject.AddComponent<Image>();
+            relic._vfxPostion = relic.transform;
+            relic.gameObject.SetActive(false);
 
             var data = new DungeonRoomRewardItem.Data { type = DungeonRoomRewardItem.BlessingType.Revlic, relicItem = new Sprite() };
             int? clicked = null;
@@ -502,48 +512,79 @@ namespace Game.Tests
             Object.DestroyImmediate(root);
         }
 
-        [Fact]
-        public async Task BlessingScreenOffersTheBlessingsWithBackOffAndAChosenBlessingJoinsTheRun()
+        /// <summary>The blessing screen's scene: its view with the background and two blessing buttons.</summary>
+        static DungeonRoomChooseBlessingUIView BlessingScreen()
         {
             var root = new GameObject("DungeonRoomChooseBlessingUI");
             var view = root.AddComponent<DungeonRoomChooseBlessingUIView>();
             var bg = new GameObject("Bg");
             bg.transform.SetParent(root.transform);
-            var sender = bg.AddComponent<Collider2DSender>();
+            bg.AddComponent<Collider2DSender>();
+            var buttons = new[] { new GameObject("Blessing0"), new GameObject("Blessing1") };
+            foreach (var button in buttons) button.transform.SetParent(root.transform);
+            view._groupItems = Array.ConvertAll(buttons, BlessingGroup);
+            return view;
+        }
+
+        [Fact]
+        public async Task BlessingScreenOffersTheRequestsCountOfItsDecksCardsWithBackOff()
+        {
+            var view = BlessingScreen();
             Action back = () => { };
             view._backAction = back;
             view._mainUIView.BackAction = back;
             var run = new Game.Dungeon.DungeonData { _excel = new DungeonExcel() };
             GameApp.DungeonManager.DungeonData = run;
-            var card = new Game.Card.CardData { Id = 7 };
-            var control = new DungeonRoomChooseBlessingUIControl
-            {
-                _dungeonData = run,
-                _data = new List<(DungeonRoomRewardItem.Data, Game.Card.CardData)> { (new DungeonRoomRewardItem.Data(), card), (new DungeonRoomRewardItem.Data(), new Game.Card.CardData()) },
-            };
+            var deck = new GameObject("Deck").AddComponent<TestBattleCardDeck>();
             var ui = new UIManager();
-            await ui.Push(control);
+            await ui.Push(new DungeonRoomChooseBlessingUIControl());
 
-            Assert.True(await ui.TriggerEvent(new DungeonRoomChooseBlessingUIEvent(GodType.FengHuang, null, 2, run, null)));
-            Assert.False(root.activeSelf);
-            Assert.Same(card, view._offeredBlessings[0].card);
-            Assert.Equal(2, view._offeredBlessings.Count);
+            // One blessing is asked for: the first card the deck deals (of its cards 10 and 21), on the first button.
+            var offer = ui.TriggerEvent(new DungeonRoomChooseBlessingUIEvent(GodType.FengHuang, deck, 1, run, null));
+            Assert.False(view.gameObject.activeSelf);
+            var card = Assert.Single(view._offeredBlessings).card;
+            Assert.Contains(card.Id, new[] { 10, 21 });
+            Assert.Same(card, view._groupItems[0]._cardFrame._cardData);
             Assert.Null(view._mainUIView.BackAction);
-            Assert.NotNull(sender.OnEnter);
-
-            // The player takes the first blessing: the run holds it, records it and gains experience.
-            typeof(DungeonRoomChooseBlessingUIControl).GetMethod("ApplyBlessing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(control, new object[] { run, control._data[0].Item1, card });
-            Assert.Equal(new[] { 7 }, run.Blessings);
-            Assert.Equal(new[] { 7 }, run.BlessingRecords);
-            Assert.Equal(1, run._HeroExperience_k__BackingField);
+            Assert.NotNull(view.GetUI<Collider2DSender>("Bg").OnEnter);
+            view._groupItems[0].OnPointerClick();
+            Assert.True(await offer);
 
             // Going back shows the panel again and gives the back button its action back.
             Assert.True(await ui.TriggerEvent(new DungeonRoomChooseUIViewBackEvent()));
-            Assert.True(root.activeSelf);
+            Assert.True(view.gameObject.activeSelf);
             Assert.Same(back, view._mainUIView.BackAction);
             await ui.Clear();
-            Object.DestroyImmediate(root);
+            Object.DestroyImmediate(view.gameObject);
+            Object.DestroyImmediate(deck.gameObject);
+        }
+
+        [Fact]
+        public async Task BlessingRequestWaitsForThePlayersClickAndTheChosenBlessingJoinsTheRun()
+        {
+            var view = BlessingScreen();
+            var run = new Game.Dungeon.DungeonData { _excel = new DungeonExcel() };
+            GameApp.DungeonManager.DungeonData = run;
+            var deck = new GameObject("Deck").AddComponent<TestBattleCardDeck>();
+            var control = new DungeonRoomChooseBlessingUIControl();
+            await UIManager.Instance.Push(control);
+
+            var request = new DungeonRoomChooseBlessingUIEvent(GodType.FengHuang, deck, 3, run, null);
+            var waiting = request.NoticeAndWaitComplete();
+            Assert.False(waiting.IsCompleted);
+
+            // The player takes the second blessing: the request answers with it, and the run holds it,
+            // records it and gains experience.
+            var chosen = view._offeredBlessings[1].card;
+            view._groupItems[1].OnPointerClick();
+            await waiting;
+            Assert.Equal(chosen.Id, request.BlessingId);
+            Assert.Equal(new[] { chosen.Id }, run.Blessings);
+            Assert.Equal(new[] { chosen.Id }, run.BlessingRecords);
+            Assert.Equal(1, run._HeroExperience_k__BackingField);
+            await UIManager.Instance.Pop(control);
+            Object.DestroyImmediate(view.gameObject);
+            Object.DestroyImmediate(deck.gameObject);
         }
     }
 }

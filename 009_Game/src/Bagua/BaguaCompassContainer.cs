@@ -25,12 +25,20 @@ public class BaguaCompassContainer : Singleton<BaguaCompassContainer>, IBaguaCom
     /// <summary>
     /// 存储八卦牌的树结构
     /// </summary>
-    public Dictionary<Trigram, TrigramNode> TreeTable;
+    public Dictionary<Trigram, TrigramNode> TreeTable = new Dictionary<Trigram, TrigramNode>();
 
     /// <summary>
     ///     八卦牌节点之间的连接线缓存
     /// </summary>
-    public Dictionary<Trigram, List<TrigramNode.NodeLink>> LineTable;
+    public Dictionary<Trigram, List<TrigramNode.NodeLink>> LineTable = new Dictionary<Trigram, List<TrigramNode.NodeLink>>();
+
+    /// <summary>
+    /// Builds every trigram's tree (from BaguaExcelTable) when the container is made.
+    /// </summary>
+    public BaguaCompassContainer()
+    {
+        foreach (Trigram trigram in System.Enum.GetValues(typeof(Trigram))) BuildTree(trigram);
+    }
 
     /// <summary>
     /// 获取八卦牌的树结构根节点

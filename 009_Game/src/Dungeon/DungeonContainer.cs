@@ -251,6 +251,7 @@ namespace Game.Dungeon
                 }
             }
 
+            await _currentRoom.Init(_data);
             await _currentRoom.OnEnter();
 
             var isOver = false;

@@ -13,6 +13,9 @@ namespace Game.Dungeon
     {
         private static readonly Dictionary<EventGroup, List<Action<object>>> Handlers = new Dictionary<EventGroup, List<Action<object>>>();
 
+        /// <summary>A room's story check is answered by the story preload.</summary>
+        static EventSystem() => Register(EventGroup.CheckAndPreLoad, ev => Game.Tool.StoryDataModel.Instance.PreLoadStoryModel((Game.Tool.CheckAndPreLoadEvent)ev));
+
         public static void Register(EventGroup group, Action<object> handler)
         {
             if (!Handlers.TryGetValue(group, out var list)) Handlers[group] = list = new List<Action<object>>();

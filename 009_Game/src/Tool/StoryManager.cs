@@ -10,10 +10,15 @@ namespace Game.Tool
     {
         private readonly Dictionary<StoryTriggerMode, string> _preloaded = new();
 
+        /// <summary>
+        /// Answers the check: true when a story of its trigger waits (was preloaded before), with its
+        /// preload to await; false otherwise. A check naming a scene preloads that scene's story.
+        /// </summary>
         public Task PreLoadStoryModel(CheckAndPreLoadEvent ev)
         {
-            _preloaded[ev.TriggerMode] = ev.SceneName;
-            return Task.CompletedTask;
+            ev.ResultList.Add(IsPreloaded(ev.TriggerMode));
+            if (ev.SceneName != null) _preloaded[ev.TriggerMode] = ev.SceneName;
+            return ev.PreLoadTask;
         }
 
         public bool IsPreloaded(StoryTriggerMode triggerMode)

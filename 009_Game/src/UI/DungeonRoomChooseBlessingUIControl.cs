@@ -3,6 +3,7 @@ using Game.Dungeon;
 using Game.Tool;
 using Cysharp.Threading.Tasks;
 using System.Collections.Generic;
+using System.Linq;
 using Game.Card;
 using Game.UI;
 using UnityEngine;
@@ -44,6 +45,9 @@ namespace Game.UI
                 _view._mono.gameObject.SetActive(false);
                 GodType godType = blessingUI._godType;
                 int blessingPoolId = blessingUI._blessingPoolId;
+                // The run and the offer come with the request: the first ChooseCount cards its deck deals.
+                _dungeonData = blessingUI.Data;
+                _data = blessingUI.Deck.GetDeck().Take(blessingUI.ChooseCount).Select(card => (new DungeonRoomRewardItem.Data(), card)).ToList();
                 UIStorer.Instance.AddCurrentPack(UIStorer.UIPackage.DungeonRoomChooseBlessing);
                 DungeonData dungeonData = DungeonDataManager.GetCurrData();
                 // Up to 7 story events are drawn; the first one not yet performed whose type is 2
@@ -82,6 +86,10 @@ namespace Game.UI
                 {
                     await GainVow(dungeonData);
                 };
+                // The request is answered when the player clicks a blessing: it joins the run.
+                var (chosenData, chosenCard) = _data[await _view._clickTcs.Task];
+                blessingUI.ChosenBlessingId = chosenCard.Excel_id;
+                ApplyBlessing(_dungeonData, chosenData, chosenCard);
             }
             else if (ev is DungeonRoomChooseUIViewBackEvent)
             {

@@ -30,7 +30,7 @@ public partial class DungeonRoomChooseBlessingUIEvent
 	public int BlessingId => ChosenBlessingId;
 
 	/// <summary>Sends the request to its screen and waits until the screen has handled it.</summary>
-	public Task NoticeAndWaitComplete() => AsyncEventSystem<DungeonRoomChooseBlessingUIEvent>.Trigger(this);
+	public Task NoticeAndWaitComplete() => UIManager.Instance.TriggerEvent(this);
 }
 
 /// <summary>Opens the deck test screen, where cards are drawn from the card pool.</summary>

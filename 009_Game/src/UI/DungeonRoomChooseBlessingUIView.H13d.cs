@@ -23,11 +23,19 @@ public partial class DungeonRoomChooseBlessingUIView
 	/// <summary>The offered blessings, in the order of their buttons.</summary>
 	public List<(DungeonRoomRewardItem.Data data, CardData card)> _offeredBlessings = new List<(DungeonRoomRewardItem.Data, CardData)>();
 
-	/// <summary>Puts the blessing on button index of count (the buttons are one row, left to right).</summary>
+	/// <summary>
+	/// Puts the blessing on button index of count (the buttons are one row, left to right); a click on
+	/// it completes _clickTcs with its index. A new offer waits for a new click.
+	/// </summary>
 	public void InitDataAndPosButton(DungeonRoomRewardItem.Data data, CardData cardData, int index, int count)
 	{
-		if (index == 0) _offeredBlessings.Clear();
+		if (index == 0)
+		{
+			_offeredBlessings.Clear();
+			_clickTcs = new Il2CppSystem.Threading.Tasks.TaskCompletionSource<int>();
+		}
 		_offeredBlessings.Add((data, cardData));
+		_ = _groupItems[index].SetUp(data, cardData, index, i => _clickTcs.TrySetResult(i));
 	}
 
 	/// <summary>The buttons shake to draw the eye; no renderer runs here, so nothing moves.</summary>

@@ -18,6 +18,9 @@ namespace Game.UI
 
         public static UIManager Instance => _instance.Value;
 
+        /// <summary>A screen closes when the game posts GameEvent.Close with its name.</summary>
+        public UIManager() => GameEventManager.instance.AddListener(GameEvent.Close, args => _ = CloseUI(((GameEventArgMina)args).Name, true));
+
         private readonly Dictionary<Type, IUIController> _eventTable = new Dictionary<Type, IUIController>();
         private readonly List<UIControlBase> _stack = new List<UIControlBase>();
 
