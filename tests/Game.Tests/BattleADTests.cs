@@ -186,7 +186,7 @@ namespace Game.Tests
             Assert.Equal(3, observer.Count);
         }
 
-        // Proxies of this slice joined up to the host: an action unit runs on the model and a
+        // These proxies joined up to the host: an action unit runs on the model and a
         // performer plays through the native runtime, which has no body to run here.
         [Fact]
         public void ActionUnitAndPerformerProxiesRunAgainstTheHost()

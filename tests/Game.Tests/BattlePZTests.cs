@@ -455,7 +455,7 @@ namespace Game.Tests
             Assert.Equal(8050100, other);
         }
 
-        /// <summary>The slice's proxies joined to the host: a trap's stats is a component that keeps the parent
+        /// <summary>These proxies joined to the host: a trap's stats is a component that keeps the parent
         /// stored in its native field, and a proxy performer forwards its play to the host, which runs no
         /// native body.</summary>
         [Fact]
@@ -646,7 +646,7 @@ namespace Game.Tests
             Assert.Equal("sword", RecruitmentHelper.RandomProbabilityValue(pockets, weights, new FixedDraws(31)));
         }
 
-        /// <summary>A proxy component of this slice runs in the frame loop, its Awake forwarded to the host, and
+        /// <summary>A proxy component of part 009 runs in the frame loop, its Awake forwarded to the host, and
         /// keeps the role behaviour stored in its native field.</summary>
         [Fact]
         public void AnimationEventsProxyRunsInTheFrameLoopAndKeepsItsRole()

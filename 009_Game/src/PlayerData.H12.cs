@@ -1,7 +1,0 @@
-namespace Game
-{
-    public partial class PlayerData
-    {
-        public PlayerMapData PlayerMapData { get; } = new PlayerMapData();
-    }
-}
