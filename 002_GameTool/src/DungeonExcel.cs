@@ -167,7 +167,9 @@ namespace Game.Tool
                 //将所有组别不等于0的组放进一个集合中随机抽取一个出来用于挑选id
                 if (defaultSum == 0)
                 {
-                    var keys = groupList.Keys.Where(x => x != 0).ToArray();
+                    var keys = groupList.Keys.Where(x => x != 0 && groupList[x].Contains(roomId)).ToArray();
+                    // With no non-zero group holding roomId yet, a group is drawn from all of them.
+                    if (keys.Length == 0) keys = groupList.Keys.Where(x => x != 0).ToArray();
                     // Throws when every room id falls in group 0, since keys is then empty and
                     // Range(0, 0) returns 0.
                     var randKey = keys[UnityEngine.Random.Range(0, keys.Length)];
