@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 
 namespace Game.Tool
@@ -52,9 +53,9 @@ namespace Game.Tool
             {
                 vs = vs.Skip(1).ToArray();
             }
-            // float.Parse follows the current culture, so a comma-decimal locale can misread items
-            // like "1.5".
-            float[] res = vs.Select(x => float.Parse(x)).ToArray();
+            // float.Parse uses the invariant culture, so items like "1.5" read the same in every
+            // locale.
+            float[] res = vs.Select(x => float.Parse(x, CultureInfo.InvariantCulture)).ToArray();
             return res;
         }
 
