@@ -32,9 +32,8 @@ public class LightExcelManager : ExcelManagerBase<int, LightExcel, LightExcelMan
 		// A native exception comes back through the out pointer, not as a managed throw, so it
 		// must be rethrown here before the result is wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
-		// The result is wrapped without a zero check, so a null native return still yields a
-		// LightData proxy.
-		return new LightData(obj);
+		// A null native return yields the default LightData (no values) rather than a wrapped one.
+		return (obj != (IntPtr)0) ? new LightData(obj) : default;
 	}
 
 	[CallerCount(0)]
