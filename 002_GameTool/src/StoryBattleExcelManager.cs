@@ -32,7 +32,7 @@ namespace Game.Tool
             {
                 IntPtr intPtr2 = default;
                 IntPtr* param = default;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(StoryBattleExcelManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr2);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(StoryBattleExcelManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             }
         }
