@@ -54,6 +54,11 @@ public class ArrowManager : MonoBehaviour
 
     public async Task RecycleAll()
     {
+        if (_arrows == null)
+        {
+            return;
+        }
+
         foreach (var arrow in _arrows)
         {
             // Released one at a time while iterating, so nothing may add or remove arrows until
