@@ -32,7 +32,7 @@ namespace Game.Audio
 						sectInfo = PlayerData.ManyData.GetRank().SectIdLists.Find((UnionSectMissionDefine x) => x.SectId != curSectTypeId && x.MissionInfo.TrueForAll((AtkMissionDefine y) => y.IsComplete == 0));
 					}
 				}
-				PlayBgmByAudioType(GlobalData.GetBGM(sectInfo.SectType));
+				if (sectInfo != null) PlayBgmByAudioType(GlobalData.GetBGM(sectInfo.SectType));
 			}
 		}
 
