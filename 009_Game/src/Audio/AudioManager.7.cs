@@ -341,10 +341,22 @@ namespace Game.Audio
             }
 
             /// <summary>
-            /// This property keeps its value in managed memory only. NativeFieldInfoPtr_label is
-            /// resolved above, but this accessor does not use it.
+            /// This property reads and writes the native label field through NativeFieldInfoPtr_label,
+            /// which is resolved above.
             /// </summary>
-            public unsafe string label { get; set; }
+            public unsafe string label
+            {
+                get
+                {
+                    IntPtr value = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.Audio.AudioManager._PreloadSFXAudioFromGroup_d__35.NativeFieldInfoPtr_label));
+                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+                }
+                set
+                {
+                    IntPtr value2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (long)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Game.Audio.AudioManager._PreloadSFXAudioFromGroup_d__35.NativeFieldInfoPtr_label)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+                }
+            }
 
             private static readonly IntPtr NativeFieldInfoPtr___1__state;
 
