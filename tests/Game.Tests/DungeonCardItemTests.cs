@@ -104,9 +104,9 @@ namespace Game.Tests
             }
             FrameRunner.Call(volume, "Start");
 
-            // With no saved level the mixer starts at its -80 dB floor.
+            // With no saved level the mixer starts at full volume, 0 dB.
             Assert.True(mixer.GetFloat("Master", out var master));
-            Assert.Equal(-80f, master, 3);
+            Assert.Equal(0f, master, 3);
 
             var bgmSlider = (UnityEngine.UI.Slider)typeof(VolumeSettingContorller)
                 .GetField("_bgmSlider", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)

@@ -18,7 +18,6 @@ namespace Game.Audio
 	{
 		private void Awake()
 		{
-			string text = "1";
 			bool hasKey = PlayerPrefs.HasKey("Master");
 			if (hasKey)
 			{
@@ -29,19 +28,19 @@ namespace Game.Audio
 			}
 			else
 			{
-				PlayerPrefs.SetString("Master", text);
+				PlayerPrefs.SetFloat("Master", 100f);
 				this._masterVolumeValue = 1f;
 			}
 			bool hasKey2 = PlayerPrefs.HasKey("BGM");
 			if (hasKey2)
 			{
 				float float2 = PlayerPrefs.GetFloat("BGM");
-				this._sfxVolumeValue = float2 / 100f;
+				this._bgmVolumeValue = float2 / 100f;
 			}
 			else
 			{
-				PlayerPrefs.SetString("BGM", text);
-				this._sfxVolumeValue = 1f;
+				PlayerPrefs.SetFloat("BGM", 100f);
+				this._bgmVolumeValue = 1f;
 			}
 			bool flag = PlayerPrefs.HasKey("SFX");
 			if (flag)
@@ -51,15 +50,15 @@ namespace Game.Audio
 			}
 			else
 			{
-				PlayerPrefs.SetString("SFX", text);
+				PlayerPrefs.SetFloat("SFX", 100f);
 				this._sfxVolumeValue = 1f;
 			}
 		}
 
 		private void Start()
 		{
-			this._masterVolumeValue = PlayerPrefs.GetFloat("Master");
-			this._sfxVolumeValue = PlayerPrefs.GetFloat("SFX");
+			this._masterVolumeValue = PlayerPrefs.GetFloat("Master") / 100f;
+			this._sfxVolumeValue = PlayerPrefs.GetFloat("SFX") / 100f;
 			this.LoadingAudioMixer();
 		}
 
@@ -70,10 +69,12 @@ namespace Game.Audio
 		private void LoadingAudioMixer()
 		{
 			this.SetMasterVolume(this._masterVolumeValue);
+			this._audioSlider.value = this._masterVolumeValue;
 			this.SyncUI(this._audioSlider, this._audioImg, this._audioPercentText);
 			this._onMasterChanged = delegate(float s)
 			{
 				this.SetMasterVolume(s);
+				PlayerPrefs.SetFloat("Master", Mathf.Round(s * 100f));
 				this.SyncUI(this._audioSlider, this._audioImg, this._audioPercentText);
 				bool flag = s > 0f;
 				if (flag)
@@ -95,11 +96,13 @@ namespace Game.Audio
 			// The handler is kept in a field so OnDestroy can remove this same delegate instance,
 			// because RemoveListener matches by reference.
 			this._audioSlider.onValueChanged.AddListener(this._onMasterChanged);
-			this._bgmSlider.value = this._masterVolumeValue;
+			this.SetBGMVolume(this._bgmVolumeValue);
+			this._bgmSlider.value = this._bgmVolumeValue;
 			this.SyncUI(this._bgmSlider, this._bgmImg, this._bgmPercentText);
 			this._onBgmChanged = delegate(float s)
 			{
 				this.SetBGMVolume(s);
+				PlayerPrefs.SetFloat("BGM", Mathf.Round(s * 100f));
 				this.SyncUI(this._bgmSlider, this._bgmImg, this._bgmPercentText);
 				bool flag = s > 0f;
 				if (flag)
@@ -120,10 +123,12 @@ namespace Game.Audio
 			};
 			this._bgmSlider.onValueChanged.AddListener(this._onBgmChanged);
 			this.SetSFXVolume(this._sfxVolumeValue);
+			this._sfxSlider.value = this._sfxVolumeValue;
 			this.SyncUI(this._sfxSlider, this._sfxImg, this._sfxPercentText);
 			this._onSfxChanged = delegate(float s)
 			{
 				this.SetSFXVolume(s);
+				PlayerPrefs.SetFloat("SFX", Mathf.Round(s * 100f));
 				this.SyncUI(this._sfxSlider, this._sfxImg, this._sfxPercentText);
 				bool flag = s > 0f;
 				if (flag)
@@ -324,6 +329,8 @@ namespace Game.Audio
 		private UnityAction<float> _onSfxChanged;
 
 		private float _masterVolumeValue;
+
+		private float _bgmVolumeValue;
 
 		private float _sfxVolumeValue;
 	}
