@@ -89,6 +89,10 @@ public class BaguaCompassContainer : Singleton<BaguaCompassContainer>, IBaguaCom
         {
             // This walks every enum value from SHUN to KUN inclusive by its int value.
             Trigram nextTrigram = (Trigram)i;
+            if (nextTrigram == trigram)
+            {
+                continue;
+            }
             BaguaExcel nextExcel = BaguaExcelTable.Instance.GetBaguaExcel(nextTrigram);
 
             TrigramNode nextNode = new TrigramNode(nextTrigram.ToString(), true);
