@@ -15,11 +15,12 @@ namespace Game.Bagua
     public partial class TrigramNode : Il2CppSystem.Object
     {
         [Serializable]
+        [MessagePackObject]
         public struct Position
         {
             /// <summary>
-            /// These keys take effect only when MessagePack serializes the struct itself; the
-            /// struct does not carry the attribute that marks it as a MessagePack object.
+            /// These keys take effect when MessagePack serializes the struct itself; the
+            /// struct carries the attribute that marks it as a MessagePack object.
             /// </summary>
             [Key("row")]
             public NodeRow Row;
