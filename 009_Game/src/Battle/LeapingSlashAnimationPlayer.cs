@@ -24,10 +24,13 @@ namespace Game.Battle
             // below.
             SkillExcel skillExcel = ActionAnimationPlayer.SetCharacterDirection(selfRole, input);
             int[] targetRoles = null;
-            // The buff update and the error log run once per action unit yielded, after the caller
-            // resumes the iterator, so several units mean several sends or several logs.
+            bool buffSent = false;
+            // The buff update or the error log runs once, after the caller resumes the iterator
+            // following the first action unit yielded.
             foreach (var actionUnit in ActionAnimationPlayer.Execute(model, input)){
                 yield return actionUnit;
+                if(buffSent) continue;
+                buffSent = true;
                 // SkillId defaults to zero, so a player whose SkillId was never set logs an error
                 // instead of sending a buff.
                 if(SkillId!=0){
