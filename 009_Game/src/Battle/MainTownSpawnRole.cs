@@ -174,7 +174,8 @@ public partial class MainTownSpawnRole : MonoBehaviour
             if (!MainTownControl.IsComplete())
             {
                 await Task.Delay(1000);
-                 CreateAllNPC(playerData.StageId);
+                _npcRoleList.Clear();
+                await CreateAllNPC(playerData.StageId);
             }
             MainTownControl.DungeonButton.onClick.RemoveAllListeners();
             MainTownControl.DungeonButton.onClick.AddListener(MainTownControl.OnClickDungeonButton);
@@ -182,8 +183,10 @@ public partial class MainTownSpawnRole : MonoBehaviour
         ClearGroup();
         // Clearing the reference makes CreateFortuneRole build a new one, since it only builds
         // when the field is null.
+        if (_fortuner != null)
+            _pool.Recovery(_fortuner);
         _fortuner = null;
-        CreateFortuneRole();
+        await CreateFortuneRole();
         _pathGroupManager.InitRole();
     }
 
@@ -231,8 +234,10 @@ public partial class MainTownSpawnRole : MonoBehaviour
     public void HideFortuneRole(bool active)
     {
         // The active argument is not read; this call always recovers the fortune-teller through
-        // the fortune pool.
-        _fortunePool.Recovery(_fortuner);
+        // the character pool it came from.
+        if (_fortuner != null)
+            _pool.Recovery(_fortuner);
+        _fortuner = null;
     }
 
     public RoleBehavior GetFortuneRole()
@@ -406,7 +411,7 @@ public partial class MainTownSpawnRole : MonoBehaviour
             RoleBehavior role = null;
             // Switch roles take a role from the front of the pool, so those roles are no longer in
             // the queue when paths are handed out below.
-            if (npcPool.Count > 0)
+            if (data.NPCType == MainTownRole.SwitchRole && npcPool.Count > 0)
             {
                 role = npcPool.Dequeue();
                 role.gameObject.SetActive(true);
@@ -434,7 +439,7 @@ public partial class MainTownSpawnRole : MonoBehaviour
         var includeFlags = new float[] { TextGroup.NoText, YinYangGroup.YinYang, YinYangGroup.Neither, -TextGroup.NoText };
         var groupsByType = GroupPathGroupsByType(includeFlags);
 
-        PlanGroupAssignments(_npcRoleList.Count, groupsByType, includeFlags, out groupAssignments);
+        PlanGroupAssignments(npcPool.Count, groupsByType, includeFlags, out groupAssignments);
         
         if (groupAssignments != null)
         {
@@ -445,7 +450,7 @@ public partial class MainTownSpawnRole : MonoBehaviour
                 var count = pair.Value;
 
                 // Stops when the queue empties, even if the plan reserved more places.
-                for (int i = 0; i < count && roleIndex < _npcRoleList.Count; i++)
+                for (int i = 0; i < count && npcPool.Count > 0; i++)
                 {
                     if (!npcPool.TryPeek(out var role))
                         break;
