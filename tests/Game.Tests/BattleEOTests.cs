@@ -127,7 +127,7 @@ namespace Game.Tests
             ConfigHelper.Effects[9105] = new MindTechniqueBuffEffectExcel { type = "BuffEffect", buffId = 0 };
 
             Assert.Equal(1f, MindTechniqueHelper.GetProbability(9101));
-            Assert.Equal(0.2501f, MindTechniqueHelper.GetProbability(9102), 5);
+            Assert.Equal(1.25f, MindTechniqueHelper.GetProbability(9102), 5);
             Assert.Equal(0.4f, MindTechniqueHelper.GetProbability(9103));
             // A "BuffEffect" row that is no mind technique row, one with no buff, and an unknown id.
             Assert.Equal(0f, MindTechniqueHelper.GetProbability(9104));

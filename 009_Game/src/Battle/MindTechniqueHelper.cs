@@ -63,7 +63,7 @@ public abstract class MindTechniqueHelper
                 BuffExcel tBuff = ConfigHelper.GetBuff(nBuffId);
                 // The bonus comes from probabilityUpEffectId and is looked up through this same
                 // method.
-                return (float) (tBuff.probability + MindTechniqueHelper.GetProbability(tBuff.probabilityUpEffectId, oRecruit, oPlayer)) / 10000f;
+                return (float) tBuff.probability / 10000f + MindTechniqueHelper.GetProbability(tBuff.probabilityUpEffectId, oRecruit, oPlayer);
             }
             case "Buff":
             {
@@ -75,7 +75,7 @@ public abstract class MindTechniqueHelper
                 }
 
                 BuffExcel tBuff = ConfigHelper.GetBuff(nBuffId);
-                return (float) (tBuff.probability + MindTechniqueHelper.GetProbability(tBuff.probabilityUpEffectId, oRecruit, oPlayer)) / 10000f;
+                return (float) tBuff.probability / 10000f + MindTechniqueHelper.GetProbability(tBuff.probabilityUpEffectId, oRecruit, oPlayer);
             }
             case "immunityBuffEffect":
             {
