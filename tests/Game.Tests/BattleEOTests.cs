@@ -283,8 +283,8 @@ namespace Game.Tests
             Assert.Equal(new[] { first.Unit, second.Unit }, main.Execute(null, null).ToArray());
         }
 
-        // The job: a normal card is checked on its command alone, and a copy shares its skill but
-        // asks for no input kinds.
+        // The job: a normal card is checked on its command alone, and a copy shares its skill and
+        // asks for the same input kinds.
         [Fact]
         public void ANormalCardChecksItsCommandAndItsCopySharesTheSkill()
         {
@@ -301,7 +301,7 @@ namespace Game.Tests
 
             var copy = Assert.IsType<NormalCard>(card.Clone());
             Assert.Same(skill, copy.Skill);
-            Assert.Null(copy.RequireInputComponents);
+            Assert.Single(copy.RequireInputComponents);
         }
 
         // The proxy: a talk path group on a scene object hands its roles, pauses and resumes to

@@ -29,11 +29,12 @@ namespace Game.Battle
 
 		public override AbstractCardBase Clone()
 		{
-			// Clone shares the same Skill instance and leaves _requireInputComponents null, so the
-			// copy reports no required inputs.
+			// Clone shares the same Skill instance and the same required input list with the
+			// source card.
 			return new NormalCard
 			{
-				Skill = this.Skill
+				Skill = this.Skill,
+				_requireInputComponents = this._requireInputComponents
 			};
 		}
 
