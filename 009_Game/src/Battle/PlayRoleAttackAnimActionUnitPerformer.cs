@@ -57,13 +57,13 @@ namespace Game.Battle
             //播放攻击音效
             if (effectName != null)
             {
-                // FirstOrDefault gives null when no applier matches effectName. The match is also
-                // expected to be a PlayOneShot, because the next lines read its sound.
+                // FirstOrDefault gives null when no applier matches effectName. Only a match that is
+                // a PlayOneShot plays its sound.
                 var effect=role.animations.effectApplierBases.FirstOrDefault(x => x.Name == effectName);
                 //播放音效
-                var applierBase = effect.factory as EffectAppliers.PlayOneShot;
+                var applierBase = effect?.factory as EffectAppliers.PlayOneShot;
                 // The second argument is true only for campId 0.
-                role.roleBehavior.PlaySound(applierBase.sound,role.campId==0);
+                if (applierBase != null) role.roleBehavior.PlaySound(applierBase.sound,role.campId==0);
             }
             
             //播放攻击图片
@@ -107,7 +107,8 @@ namespace Game.Battle
                     effectApplierBase.Apply(role.roleBehavior.gameObject, role.roleBehavior.gameObject);
             }
             //2.召唤应用到自己的dataCell上
-            var effectData = EffectManager.Instance.EffectDataDic.Dictionary[effectName];
+            var effectData = effectName != null && EffectManager.Instance.EffectDataDic.Dictionary.TryGetValue(effectName, out var foundEffectData) ? foundEffectData : null;
+            if (effectData != null)
             foreach (var effect in effectData.effectDataCells)
             {
                 // The same effectData object is handed to every cell, and its roleBehavior is
@@ -121,6 +122,7 @@ namespace Game.Battle
             var target = model.GetRole(targetId);
             //发送改变事件
             var targetRoleEv = EventDispatcher.TriggerEvent(BattleEvent.BattleMapGetRole,targetId);
+            if (effectData != null)
             foreach (var effect in effectData.effectDataCells)
             {
                 // Reassigns the shared roleBehavior to the target's behaviour from the event
