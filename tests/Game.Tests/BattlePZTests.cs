@@ -442,15 +442,14 @@ namespace Game.Tests
             Assert.Equal(new Dictionary<int, int> { [200] = 2 }, caster.BattleUnitModel.RoundBuffs);
         }
 
-        /// <summary>A buff is not replaced by itself; buff 8050650 replaced by the taunt border buff turns
-        /// into buff 0; others turn into the replacing buff.</summary>
+        /// <summary>A buff is not replaced by itself; buff 8050650 is not replaced by the taunt border buff;
+        /// others turn into the replacing buff.</summary>
         [Fact]
         public void ReplacementFollowsTheBuffsReplacingRules()
         {
             var byTaunt = new ReplaceBuffApplier(new[] { 8050650 }, 8050100);
             Assert.False(byTaunt.CheckReplace(8050100, out _));
-            Assert.True(byTaunt.CheckReplace(8050650, out var zero));
-            Assert.Equal(0, zero);
+            Assert.False(byTaunt.CheckReplace(8050650, out _));
             Assert.True(byTaunt.CheckReplace(7, out var other));
             Assert.Equal(8050100, other);
         }

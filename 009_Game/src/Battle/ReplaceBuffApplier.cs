@@ -63,7 +63,7 @@ namespace Game.Battle
             if (removeId == 8050100)
                 realReplaceId = (int)gameGlobalSetting.parameters.m_tauntBorderSkillEffect;
             else if (removeId == 8050650 && _replaceBuffId == 8050100)
-                realReplaceId = 0;
+                return false;
             
             return true;
         }
