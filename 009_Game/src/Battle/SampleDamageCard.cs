@@ -35,6 +35,7 @@ namespace Game.Battle
             // is (1, 2).
             move.DestPos = move.target.Position + move.caster.Direction * 2;
             Component_BattleController component = move.target.GetController<Component_BattleController>();
+            ActionUnit_Damage damage = null;
             //如果碰撞到敌人，直接停止移动并造成伤害
             component.GetComponent<BoxCollider2D>().OnCollisionEnter2DAsObservable().Subscribe(
                 (col) =>
@@ -46,13 +47,15 @@ namespace Game.Battle
                         // Setting DestPos to the current position stops the dash where the
                         // collision happened.
                         move.DestPos = move.target.Position;
-                        ActionUnit_Damage damage = new(input);
+                        damage = new(input);
                     }
                 }
                 ).AddTo(move.target);
             // The subscription is made before this yield, so a collision during the move can still
             // pull DestPos back to the current position.
             yield return move;
+            if (damage != null)
+                yield return damage;
         }
     }
 }
