@@ -25,7 +25,7 @@ namespace Game.Battle
         /// <summary>
         /// Read-only view of input kinds; the getter has no setter, so callers cannot replace it.
         /// </summary>
-        public override IReadOnlyList<Type> RequireInputComponents
+        public override global::System.Collections.Generic.IReadOnlyList<global::System.Type> RequireInputComponents
         {
             get;
         }
