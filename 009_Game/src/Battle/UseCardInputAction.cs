@@ -276,12 +276,12 @@ public partial class UseCardInputAction : InputActionBase
             }
             else
             {
-                // This branch runs only when the opponent slot is empty, yet it reads
-                // targetWrapper.Role.Team, so it depends on Role being non-null here.
+                // This branch runs only when the opponent slot is empty, so the count is taken
+                // from the team opposing this role.
                 if (wrapper.Index > playerCount)
                 {
                     if (targetWrapper.Index >
-                        Mathf.FloorToInt(targetWrapper.Role.Team == RoleTeam.Player ? playerCount : enemyCount) + 2)
+                        Mathf.FloorToInt(role.Team == RoleTeam.Player ? enemyCount : playerCount) + 2)
                     {
                         targetWrapper = map[wrapper.Index - 1];
                     }
@@ -293,7 +293,7 @@ public partial class UseCardInputAction : InputActionBase
                 else
                 {
                     if (targetWrapper.Index >
-                        Mathf.FloorToInt(targetWrapper.Role.Team == RoleTeam.Player ? playerCount : enemyCount) + 2)
+                        Mathf.FloorToInt(role.Team == RoleTeam.Player ? enemyCount : playerCount) + 2)
                     {
                         targetWrapper = map[wrapper.Index + 1];
                     }
