@@ -58,13 +58,13 @@ namespace Game.Battle
 		public override unsafe void ExecuteInner(BattleModel model)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero;
+			IntPtr zero = IntPtr.Zero;
 			// Stack slot holding model's native pointer as the sole invoke argument. A null model
 			// is forwarded as null.
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(model);
 			// Virtual lookup on the native object lets a subclass override run.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UseCardPauseRoleActionUnit.NativeMethodInfoPtr_ExecuteInner_Protected_Virtual_Void_BattleModel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out zero);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UseCardPauseRoleActionUnit.NativeMethodInfoPtr_ExecuteInner_Protected_Virtual_Void_BattleModel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref zero);
 			// A native failure returned in zero is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
