@@ -30,6 +30,11 @@ namespace Game.Battle
 
             CardData divineAbility = player.DivineAbilityCards.Find(x => x.CardID == _input.SkillId);
 
+            if (divineAbility == null)
+            {
+                return "未找到该神技！".AsError();
+            }
+
             SelfTargetRoleComponent selfComponent = player.Cards[0].RelatedCharacter
                 .GetComponent<SelfTargetRoleComponent>();
 
