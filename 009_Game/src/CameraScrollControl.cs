@@ -54,11 +54,15 @@ public class CameraScrollControl : MonoBehaviour
     private void OnEnable()
     {
         if (_zoomAction != null)
+        {
             _zoomAction.performed += Scroll;
+            _zoomAction.Enable();
+        }
         if (_moveAction != null)
         {
             _moveAction.started += StartMove;
             _moveAction.canceled += EndMove;
+            _moveAction.Enable();
         }
     }
 
