@@ -113,11 +113,11 @@ public partial class DialogAnim : MonoBehaviour
 			}, _spineNormalPos.y, _duration));
 			_spineTween.Join(DOTween.To(() => _spine.localScale.x, delegate(float x)
 			{
-				_spine.localScale = new Vector3(x, _spineNormalScale.y, _spineNormalScale.z);
+				_spine.localScale = new Vector3(x, _spine.localScale.y, _spineNormalScale.z);
 			}, _spineNormalScale.x, _duration));
 			_spineTween.Join(DOTween.To(() => _spine.localScale.y, delegate(float y)
 			{
-				_spine.localScale = new Vector3(_spineNormalScale.x, y, _spineNormalScale.z);
+				_spine.localScale = new Vector3(_spine.localScale.x, y, _spineNormalScale.z);
 			}, _spineNormalScale.y, _duration));
 			_spineTween.Pause();
 			_spineTween.SetAutoKill(autoKillOnCompletion: false);
@@ -131,11 +131,11 @@ public partial class DialogAnim : MonoBehaviour
 			}, _customNormalPos.x, _duration));
 			_customTween.Join(DOTween.To(() => _custom.localScale.x, delegate(float x)
 			{
-				_custom.localScale = new Vector3(x, _customNormalScale.y, _customNormalScale.z);
+				_custom.localScale = new Vector3(x, _custom.localScale.y, _customNormalScale.z);
 			}, _customNormalScale.x, _duration));
 			_customTween.Join(DOTween.To(() => _custom.localScale.y, delegate(float y)
 			{
-				_custom.localScale = new Vector3(_customNormalScale.x, y, _customNormalScale.z);
+				_custom.localScale = new Vector3(_custom.localScale.x, y, _customNormalScale.z);
 			}, _customNormalScale.y, _duration));
 			_customTween.Pause();
 			_customTween.SetAutoKill(autoKillOnCompletion: false);
@@ -313,8 +313,14 @@ public partial class DialogAnim : MonoBehaviour
 
 	private void InitialOut()
 	{
-		_spine.gameObject.SetActive(value: false);
-		_custom.gameObject.SetActive(value: false);
+		if (_spine != null)
+		{
+			_spine.gameObject.SetActive(value: false);
+		}
+		if (_custom != null)
+		{
+			_custom.gameObject.SetActive(value: false);
+		}
 		if (_autoBtn != null)
 		{
 			ButtonManager.mInstance.SetDownAutoBtn(_autoBtnRect, _skipBtn);
@@ -368,11 +374,13 @@ public partial class DialogAnim : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Unity defers Destroy to the end of the frame, so the copy root's first child can still be
-	/// moved back under this object after the call and is not destroyed with it.
+	/// Unity defers Destroy to the end of the frame, so the moved original (the copy root's last
+	/// child) can still be moved back under this object after the call and is not destroyed with it.
 	/// </summary>
 	private void DestroyCopyPortrait()
 	{
+		Destroy(_rt.texture);
+		Destroy(_rt.material);
 		Destroy(_rtRect.parent.gameObject);
 		ReOpenOriginalObject(GetComponent<RectTransform>(), false);
 	}
@@ -402,15 +410,15 @@ public partial class DialogAnim : MonoBehaviour
 		_rt = gameObject2.AddComponent<RawImage>();
 		_rtRect = _rt.rectTransform;
 		_rtRect.SetParent(copyRootRect, worldPositionStays: false);
-		// Places the image half its width below the root's top, e.g. width 300 gives y = 500 - 150
-		// = 350.
-		_rtRect.localPosition = new Vector3(0f, 500f - num, 0f);
 		_rtRect.localScale = Vector3.one;
 		_rtRect.sizeDelta = original.sizeDelta;
 		_rtRect.anchorMin = original.anchorMin;
 		_rtRect.anchorMax = original.anchorMax;
 		_rtRect.pivot = original.pivot;
 		_rtRect.anchoredPosition = component.anchoredPosition;
+		// Places the image half its width below the root's top, e.g. width 300 gives y = 500 - 150
+		// = 350.
+		_rtRect.localPosition = new Vector3(0f, 500f - num, 0f);
 		// The material is copied so per-copy changes don't touch the shared _mat.
 		Material obj3 = new Material(_mat);
 		obj3.name = "Mat";
@@ -439,7 +447,7 @@ public partial class DialogAnim : MonoBehaviour
 	{
 		if (parent != null)
 		{
-			_rtRect.parent.GetChild(0).SetParent(parent, worldPositionStays);
+			_rtRect.parent.GetChild(_rtRect.parent.childCount - 1).SetParent(parent, worldPositionStays);
 		}
 	}
 
