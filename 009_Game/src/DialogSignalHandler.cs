@@ -37,6 +37,11 @@ public class DialogSignalHandler
     /// </summary>
     public int _tempGroupId;
 
+    /// <summary>
+    /// 当前对话信号请求的对话组，为空时转换全部
+    /// </summary>
+    private int? _speechGroupId;
+
     public DialogSignalHandler(CutSceneUIView view, DialogDataBase dialogDataBase, Dictionary<int, RecruitRole> roleTable, HashSet<int> playedGroupIds)
     {
         _view = view;
@@ -117,7 +122,15 @@ public class DialogSignalHandler
         }
         List<DialogUIDataUnit.DialogCombine> combine = new List<DialogUIDataUnit.DialogCombine>();
         //遍历DialogExcel文件转换为可用数据
-        ConvertContent(combine);
+        _speechGroupId = groupId;
+        try
+        {
+            ConvertContent(combine);
+        }
+        finally
+        {
+            _speechGroupId = null;
+        }
         //触发
         DialogUIIsOnEvent isLoadingOnEv = new()
         {
@@ -186,10 +199,14 @@ public class DialogSignalHandler
         }
         //遍历DialogExcel文件转换为可用数据
         var dic = _dialogDataBase._dialogDic;
-        // Every group in the table is converted, not only the requested one; each group yields one
-        // combine.
+        // Only the group requested by a speech signal is converted when one is set; otherwise every
+        // group is converted. Each group yields one combine.
         foreach (var pair in dic)
         {
+            if (_speechGroupId.HasValue && !pair.Value.Any(e => e.GroupID == _speechGroupId.Value))
+            {
+                continue;
+            }
             DialogUIDataUnit.DialogCombine combine = new DialogUIDataUnit.DialogCombine();
             foreach (var excel in pair.Value)
             {
