@@ -146,8 +146,8 @@ namespace Game.Dungeon
 			{
 				dungeonType = 1;
 			}
-			// This check always looks at pool 1, whatever the requested type.
-			if (!rewardPools[1].Any((RewardExcel p) => p.Type != 1))
+			// This check looks at the pool of the type chosen so far.
+			if (!rewardPools[dungeonType].Any((RewardExcel p) => p.Type != 1))
 			{
 				dungeonType = 1;
 			}
