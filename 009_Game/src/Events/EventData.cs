@@ -92,9 +92,8 @@ namespace Game.Events
                 }
                 if (currentMapIds.Count == 0) break;
                 var triggerId = currentMapIds[0];
-                // The first drawn type uses currentMapIds[0] without removing it, so the second
-                // type reuses the same trigger id; only later types consume the list.
-                if (i != 0) currentMapIds.RemoveAt(0);
+                // Each drawn type consumes currentMapIds[0], so no trigger id is used twice.
+                currentMapIds.RemoveAt(0);
                 LogUtils.Log($"[EEE] random => {iTypes[i]} -> {triggerId}");
                 // A trigger id missing from the table ends the whole draw rather than skipping to
                 // the next type.
