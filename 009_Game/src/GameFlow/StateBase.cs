@@ -23,10 +23,11 @@ namespace Game.GameFlow
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The method is looked up on the object's runtime class each call, so a native
                 // subclass's override is invoked rather than this base version.
+                IntPtr exc = IntPtr.Zero;
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(
                     IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_get_State_Public_Abstract_Virtual_New_get_State_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 // Converts a native exception into a managed one before the result is touched;
                 // without it a failed call would return an invalid pointer.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -42,11 +43,12 @@ namespace Game.GameFlow
         public virtual unsafe object OnEnter()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = IntPtr.Zero;
             IntPtr result = IL2CPP
                 .il2cpp_runtime_invoke(
                     IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_OnEnter_Public_Abstract_Virtual_New_Task_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A native null task comes back as a zero pointer and maps to null; callers awaiting
             // the task must handle that.
@@ -57,11 +59,12 @@ namespace Game.GameFlow
         public virtual unsafe object OnExit()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = IntPtr.Zero;
             IntPtr result =
                 IL2CPP.il2cpp_runtime_invoke(
                     IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_OnExit_Public_Abstract_Virtual_New_Task_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(result);
         }
@@ -106,8 +109,9 @@ namespace Game.GameFlow
         {
             // Allocating the object does not run its constructor, so the native constructor is
             // invoked explicitly on the new instance.
+            IntPtr exc = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
