@@ -94,6 +94,10 @@ namespace Game
 
 		public bool Contains(int recruitId)
 		{
+			if (this.GraveyardRoles == null)
+			{
+				return false;
+			}
 			var enumerator = this.GraveyardRoles.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
@@ -168,7 +172,10 @@ namespace Game
 
 		public void Clear()
 		{
-			this.GraveyardRoles.Clear();
+			if (this.GraveyardRoles != null)
+			{
+				this.GraveyardRoles.Clear();
+			}
 		}
 
 		public int GetGraveyardRolesCount()
