@@ -19,7 +19,7 @@ public class HeroListSwayAnim : MonoBehaviour
         _direction = UnityEngine.Random.value > 0.5f ? 1f : -1f;
         
         // 初始化时记录当前角度
-        _startAngle = Mathf.Acos(Vector3.Dot(transform.up, Vector3.up)) * Mathf.Rad2Deg;
+        _startAngle = Vector3.SignedAngle(Vector3.up, transform.up, Vector3.forward);
         
         // 直接开摇
         TriggerSwing();
