@@ -6,7 +6,6 @@ using RotaryHeart.Lib.SerializableDictionary;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
-using Object = UnityEngine.Object;
 
 namespace Game;
 
@@ -43,7 +42,7 @@ public partial class IconConfig : ScriptableObject
 		_opHandle = Addressables.LoadAssetAsync<IconConfig>("IconConfig");
 		IconConfig config = await _opHandle.Task;
 		// Keeps the loaded asset alive across scene changes.
-		Object.DontDestroyOnLoad(config);
+		UnityEngine.Object.DontDestroyOnLoad(config);
 		return config;
 	}
 
