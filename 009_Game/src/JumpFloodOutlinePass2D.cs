@@ -505,9 +505,9 @@ public class JumpFloodOutlinePass2D : UnityEngine.Rendering.Universal.Scriptable
 		Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = stackalloc void*[2];
 		*obj = (void*)Il2CppObjectBaseToPtr(cmd);
-		// The by-ref RenderingData argument is passed as a pointer to the managed struct itself,
-		// so the native override reads the caller's copy directly rather than a boxed value.
-		obj[1] = (void*)Il2CppObjectBaseToPtrNotNull(renderingData);
+		// The by-ref RenderingData argument is passed as a pointer to the unboxed struct data,
+		// so the native override reads the fields rather than the object header.
+		obj[1] = (void*)IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(renderingData));
 		// OnCameraSetup is virtual, so the native method is resolved against this object's runtime
 		// class; calling the base method pointer directly would skip any native override.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCameraSetup_Public_Virtual_Void_CommandBuffer_byref_RenderingData_0), Il2CppObjectBaseToPtrNotNull(this), obj, out var exc);
