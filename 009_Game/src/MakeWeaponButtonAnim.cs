@@ -101,6 +101,7 @@ public class MakeWeaponButtonAnim : MonoBehaviour, IPointerDownHandler, IPointer
             _makeWeapon.Kill();
             _glowBar.Kill();
             StopGlowLoop();
+            _makeWeapon = DOTween.Sequence();
             // The item sprite and name are read from the backpack slot that is current when this
             // callback runs, not when the bar filled.
             _makeWeapon.OnComplete(() =>
