@@ -54,8 +54,7 @@ namespace Game
             get
             {
                 // Example: if the highest active event is 105418, the process is 105, capped to 4,
-                // giving 8. Throws when ActiveEvents is empty, because Max() on an empty set
-                // fails.
+                // giving 8. Yields 0 when ActiveEvents is empty.
                 var process = GetCurrentProcess();
                 var num = process > 4 ? 4 : process;
                 return num * 2;
@@ -359,8 +358,8 @@ namespace Game
         private int GetCurrentProcess()
         {
             // Integer division by 1000 after flooring: event 105415 gives 105, event 3999 gives 3.
-            // Requires ActiveEvents to be non-null and non-empty.
-            return (int)Math.Floor(this.ActiveEvents.Max() / 1000.0);
+            // Requires ActiveEvents to be non-null; an empty set gives 0.
+            return (int)Math.Floor(this.ActiveEvents.DefaultIfEmpty(0).Max() / 1000.0);
         }
 
         /// <summary>
@@ -398,11 +397,13 @@ namespace Game
 
         public void DeleteEventChoose(int timelineId)
         {
-            // Matches by substring, so a timeline id that is contained in a longer id (1 inside
-            // 11_CompletedEvents_) also removes that longer timeline's choices.
+            // Matches by substring only where the id is not preceded by another digit, so 1 does
+            // not match 11_CompletedEvents_.
+            var pattern = $"{timelineId}_CompletedEvents_";
             var keys = this.EventsChoosing.Keys.Where(k =>
             {
-                return k.Contains($"{timelineId}_CompletedEvents_");
+                var index = k.IndexOf(pattern, StringComparison.Ordinal);
+                return index == 0 || (index > 0 && !char.IsDigit(k[index - 1]));
             }).ToList();
 
             foreach (var k in keys)
