@@ -79,9 +79,13 @@ public partial class RoleBuffContainer : MonoBehaviour
 		var buffObject =await BuffPool.GetObject();
 		if (!buffObject) return false;
 
-		// A pooled object handed back may still carry a previous buff; recycling it first removes
-		// that stale id from BuffTable before the new buff is applied.
-		if (buffObject.buffInfo != null) await RecycleBuff(buffObject);
+		// A pooled object handed back may still carry a previous buff; its stale id is removed
+		// from BuffTable before the new buff is applied.
+		if (buffObject.buffInfo != null)
+		{
+			buffObject.ResetTimer();
+			BuffTable.Remove(buffObject.buffInfo.id);
+		}
 		await buffObject.InitFromBuff(buff, role);
 		// Expired entries are swept only after the new buff is initialised, so a buff that is
 		// already expired on arrival is recycled in the same call.
