@@ -22,9 +22,9 @@ public partial class SmallWanderPathGroup : PathGroupBase
             var start = Points.FirstOrDefault(p => p.Position == startPoint);
             if (start == null)
             {
-                // Returning here ends the whole method, so every later role in the list is left
-                // unmoved, not only this one.
-                return;
+                // Continuing here leaves only this role unmoved; the later roles in the list
+                // still move.
+                continue;
             }
             var nearPoint = FindNearPoints(ent.transform.position);
 

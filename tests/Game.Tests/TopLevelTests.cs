@@ -186,9 +186,9 @@ namespace Game.Tests
             Assert.Equal(end.Position, role.transform.position);
         }
 
-        /// <summary>A role standing on no point of the group ends the walk: the roles after it stay put.</summary>
+        /// <summary>A role standing on no point of the group is left where it is: the roles after it still walk.</summary>
         [Fact]
-        public void SmallWanderGroupStopsAtARoleOffItsPoints()
+        public void SmallWanderGroupSkipsARoleOffItsPoints()
         {
             var end = new PathPoint { Position = new Vector3(4, 0, 0) };
             var start = new PathPoint { Position = Vector3.zero, PathPoints = { end } };
@@ -201,7 +201,7 @@ namespace Game.Tests
 
             group.Execute(new List<Game.Battle.RoleBehavior> { lost, next }).Wait();
 
-            Assert.Equal(Vector3.zero, nextMover.CurrentGridPosition);
+            Assert.Equal(end.Position, nextMover.CurrentGridPosition);
         }
 
         /// <summary>Disabling a fighter clears the looping sounds of its animations, except the loop clip
