@@ -45,10 +45,11 @@ namespace Game.Tool
 
         private async Task<T> LoadAssetInner(string key)
         {
-            _handle = Addressables.LoadAssetAsync<T>(key);
-            await _handle.Task; //等待AsyncOperationHandleStatus为完成态
-            if (_handle.Status == AsyncOperationStatus.Succeeded)
-                return _handle.Result;
+            var operationHandle = Addressables.LoadAssetAsync<T>(key);
+            _handle = operationHandle;
+            await operationHandle.Task; //等待AsyncOperationHandleStatus为完成态
+            if (operationHandle.Status == AsyncOperationStatus.Succeeded)
+                return operationHandle.Result;
             else
             {
                 return default;
