@@ -83,7 +83,7 @@ namespace Game.Tool
         /// </summary>
         public T GetSync(Transform parent)
         {
-            _lock.Wait();
+            if (!_lock.Wait(0)) return null;
             try
             {
                 if (_pools == null)
