@@ -52,15 +52,18 @@ namespace Game.Tool
 
         public GameObject GetSync (Transform parent)
         {
-            // This blocks the calling thread, and if an async Get holds the lock while it awaits
-            // its load, the thread waits for that load to finish.
-            _lock.Wait();
+            // This does not block on the lock: if an async Get holds it while it awaits
+            // its load, that load is completed here instead.
+            bool held = _lock.Wait(0);
 
             try
             {
                 if (_instance == null)
                 {
-                    _handle = Addressables.LoadAssetAsync<GameObject>(_key);
+                    if (held || !_handle.IsValid())
+                    {
+                        _handle = Addressables.LoadAssetAsync<GameObject>(_key);
+                    }
 
                     _instance = _handle.WaitForCompletion();
                 }
@@ -69,7 +72,10 @@ namespace Game.Tool
             }
             finally
             {
-                _lock.Release();
+                if (held)
+                {
+                    _lock.Release();
+                }
             }
         }
 
