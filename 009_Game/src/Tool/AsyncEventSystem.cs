@@ -43,7 +43,7 @@ public abstract class AsyncEventSystem<T>
         }
 
         // 支持继承关系（父类 / 接口）
-        foreach (var kv in _actionTable)
+        foreach (var kv in new List<KeyValuePair<Type, Func<T, Task>>>(_actionTable))
         {
             if (kv.Key != type && kv.Key.IsAssignableFrom(type))
             {
