@@ -22,6 +22,19 @@ namespace Game.Tool
         /// </summary>
         public async void Start()
         {
+            _started = true;
+            await PlayFTSFX();
+        }
+
+        private bool _started;
+
+        private async void OnEnable()
+        {
+            if (!_started)
+            {
+                return;
+            }
+
             await PlayFTSFX();
         }
 
