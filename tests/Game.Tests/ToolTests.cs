@@ -417,7 +417,7 @@ namespace Game.Tests
 
             await setter.SetupData(data);
 
-            Assert.Equal(new Vector3(-1, -2, -1), setter._flipTargets[0].localScale);
+            Assert.Equal(new Vector3(1, 2, -1), setter._flipTargets[0].localScale);
         }
 
         [Fact]

@@ -20,9 +20,9 @@ namespace Game.Tool
 
             foreach (var item in _flipTargets)
             {
-                // Facing right keeps the stored scale; any other direction negates all three axes,
-                // e.g. (1,1,1) becomes (-1,-1,-1).
-                item.localScale = isDefaultFaceRight ? _defaultFaceRight : _defaultFaceRight * -1;
+                // Facing right keeps the stored scale; any other direction negates the Z axis only,
+                // e.g. (1,1,1) becomes (1,1,-1).
+                item.localScale = isDefaultFaceRight ? _defaultFaceRight : new Vector3(_defaultFaceRight.x, _defaultFaceRight.y, -_defaultFaceRight.z);
             }
         }
     }
