@@ -21,6 +21,7 @@ namespace Game.Tool
             {
                 ItemLoader.AssetLoadAsync("EffectData", data.name, (EffectData loaderData) => { data = loaderData; }).task
             };
+            await Task.WhenAll(tasks);
             if (data.BulletImagePath != "")
                 tasks.Add(ItemLoader.AssetLoadAsync(LoadType.BattleEffect, data.BulletImagePath, (Sprite sprite) => { data.BulletImage = sprite; }).task);
             await Task.WhenAll(tasks);
