@@ -224,8 +224,8 @@ namespace Game.Tests
             // No sprite loads here (the loader's native call gives nothing), so each cell stays clear.
             var texture = await generator.GenerateTextureAsync(map);
 
-            // Cells 1..4+2 by 1..2+2, each 2 pixels wide: 10 x 6.
-            Assert.Equal((10, 6), (texture.width, texture.height));
+            // Cells 1..4 by 1..2, each 2 pixels wide: 8 x 4.
+            Assert.Equal((8, 4), (texture.width, texture.height));
             Assert.Equal(FilterMode.Point, texture.filterMode);
             Assert.Equal(TextureWrapMode.Clamp, texture.wrapMode);
         }

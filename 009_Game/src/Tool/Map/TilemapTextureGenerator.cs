@@ -49,10 +49,10 @@ namespace Game.Tool.Map
             // 计算Tiles边界
             int minX = tileDataList.Min(t => t.X);
             int minY = tileDataList.Min(t => t.Y);
-            // Adding Width and Height makes the far tile's own extent part of the bounds, not just
+            // Adding one cell makes the far tile's own extent part of the bounds, not just
             // its start cell.
-            int maxX = tileDataList.Max(t => t.X + t.Width);
-            int maxY = tileDataList.Max(t => t.Y + t.Height);
+            int maxX = tileDataList.Max(t => t.X + 1);
+            int maxY = tileDataList.Max(t => t.Y + 1);
             
             // Every tile is treated as having the first tile's Width, and that Width is the pixel
             // size of one grid cell. With tileSize 64 and a span of 10 cells, the map is 640
@@ -74,6 +74,7 @@ namespace Game.Tool.Map
                 pixels[i] = new Color(0, 0, 0, 0);
             // The canvas starts fully transparent, so cells with no tile stay see-through.
             texture.SetPixels(pixels);
+            texture.Apply();
             
             // 获取唯一的Tile名称
             var uniqueTileNames = new HashSet<string>(tileDataList.Select(t => t.TileInfo));
@@ -108,8 +109,6 @@ namespace Game.Tool.Map
                 CopyTextureTo(tileTexture, texture, destX, destY);
             }
             
-            // 应用更改
-            texture.Apply();
             texture.filterMode = FilterMode.Point;
             texture.wrapMode = TextureWrapMode.Clamp;
             
@@ -155,13 +154,14 @@ namespace Game.Tool.Map
             // 创建可读的Texture
             var texture = new Texture2D((int)sprite.textureRect.width, (int)sprite.textureRect.height, sprite.texture.format, false);
             
+            texture.Apply();
+            
             // 复制像素
             Graphics.CopyTexture(sprite.texture, 0, 0,
                 (int)sprite.textureRect.x, (int)sprite.textureRect.y,
                 (int)sprite.textureRect.width, (int)sprite.textureRect.height,
                 texture, 0, 0, 0, 0);
             
-            texture.Apply();
             return texture;
         }
         
@@ -188,8 +188,8 @@ namespace Game.Tool.Map
             // 获取Tilemap的边界
             int minX = mapData.TileDataList.Min(t => t.X);
             int minY = mapData.TileDataList.Min(t => t.Y);
-            int maxX = mapData.TileDataList.Max(t => t.X + t.Width);
-            int maxY = mapData.TileDataList.Max(t => t.Y + t.Height);
+            int maxX = mapData.TileDataList.Max(t => t.X + 1);
+            int maxY = mapData.TileDataList.Max(t => t.Y + 1);
             
             int tilesX = maxX - minX;
             int tilesY = maxY - minY;
