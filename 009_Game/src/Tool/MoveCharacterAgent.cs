@@ -93,7 +93,8 @@ public class MoveCharacterAgent : CharacterAgent
                                  }
 
                                  // 延迟一小段时间后继续移动，创造自然的停顿
-                                 DelayTimerManager.Instance.AddTimer(0.5f, () => MoveToNextWaypoint());
+                                 if (interactTarget == null)
+                                     DelayTimerManager.Instance.AddTimer(0.5f, () => MoveToNextWaypoint());
                              }
                          );
     }
@@ -120,15 +121,15 @@ public class MoveCharacterAgent : CharacterAgent
         if (random > _interactProbability)
             return;
         
-        // The nearest other agent that already has an interaction target and can interact is
+        // The nearest other agent that has no interaction target and can interact is
         // picked; MinBy returns null when none qualifies.
         CharacterAgent character =
-            activeAgents.ToManagedArray().Where(t => t!= this && t.interactTarget != this && t.interactTarget != null && !t.CantInteract)
+            activeAgents.ToManagedArray().Where(t => t!= this && t.interactTarget != this && t.interactTarget == null && !t.CantInteract)
                         .MinBy(a => (a.WorldEntity.transform.position - WorldEntity.transform.position).magnitude);
         if (character != null)
         {
-            // StartInteraction kills the running tween, but the 0.5 second timer scheduled on
-            // arrival can still call MoveToNextWaypoint.
+            // StartInteraction kills the running tween, and no next move is scheduled on
+            // arrival while the interaction lasts.
             StartInteraction(character);
         }
     }
