@@ -111,6 +111,8 @@ namespace Game.Tool
                 {
                     var result = rewardExcels.Where(rewardExcel =>
                         maxWeight >= rewardExcel.Weight * 2 && currentWeight >= rewardExcel.Weight).ToArray();
+                    if (result.Length == 0)
+                        break;
                     RewardExcel rewardExcel = result[random.RandomIntLessThan(result.Length)];
 
                     maxWeight -= rewardExcel.Weight;
