@@ -25,8 +25,8 @@ namespace Game.Tool.Signal
                 // This call only checks that the wrapper is not null and throws if it is; its
                 // result is not used.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(BattleSignalEmitter.NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_PropertyName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+                IntPtr intPtr = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(BattleSignalEmitter.NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_PropertyName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The boxed PropertyName is copied out by value, so changes to the returned value
                 // do not reach the marker.
