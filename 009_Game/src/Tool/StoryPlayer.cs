@@ -87,11 +87,12 @@ namespace Game.Tool
         {
             await PlayInternalAsync(() =>
             {
+                cancellationToken.ThrowIfCancellationRequested();
                 // 延迟
                 if (delaySeconds > 0)
-                    return Task.Delay((int)(1000 * delaySeconds));
+                    return Task.Delay((int)(1000 * delaySeconds), cancellationToken);
                 return Task.CompletedTask;
-            }, "Play");
+            }, "Play", cancellationToken);
         }
         
         /// <summary>
@@ -105,10 +106,11 @@ namespace Game.Tool
         {
             await PlayInternalAsync(async () =>
             {
+                cancellationToken.ThrowIfCancellationRequested();
                 // 延迟
                 if (delaySeconds > 0)
-                    await Task.Delay((int)(delaySeconds * 1000));
-            }, "JumpPlay");
+                    await Task.Delay((int)(delaySeconds * 1000), cancellationToken);
+            }, "JumpPlay", cancellationToken);
         }
 
         
@@ -191,14 +193,17 @@ namespace Game.Tool
         /// <summary>
         /// 内部播放逻辑
         /// </summary>
-        private async Task PlayInternalAsync(Func<Task> triggerEventFunc, string logContext)
+        private async Task PlayInternalAsync(Func<Task> triggerEventFunc, string logContext, CancellationToken cancellationToken)
         {
             // 创建新的取消令牌源
-            _internalCts = new CancellationTokenSource();
-            var token = _internalCts.Token;
+            // Linked to the caller's token, so cancelling it ends this run only.
+            var cts = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken);
+            _internalCts = cts;
+            var token = cts.Token;
             
             // 创建完成等待 - 确保容器事件真正完成
-            _completeSource = new TaskCompletionSource<bool>();
+            var completeSource = new TaskCompletionSource<bool>();
+            _completeSource = completeSource;
 
             // 当取消发生时结束等待
             var registration = token.Register(() =>
@@ -207,7 +212,7 @@ namespace Game.Tool
                 // This cancels the await on _completeSource.Task below, which lands in the
                 // OperationCanceledException handler. An interrupt therefore ends the play without
                 // the exception reaching the caller.
-                _completeSource.TrySetCanceled(token);
+                completeSource.TrySetCanceled(token);
             });
 
             try
@@ -228,28 +233,36 @@ namespace Game.Tool
                 _log($"{logContext}完成，等待容器事件完成");
                 
                 // 等待容器事件（包括MarkCompleted）真正完成
-                await _completeSource.Task;
+                await completeSource.Task;
             }
             catch (OperationCanceledException)
             {
                 _log($"{logContext}被取消");
                 // Try* is needed because the source may already be cancelled by the registration,
                 // and in that case this call does nothing.
-                _completeSource.TrySetResult(false);
+                completeSource.TrySetResult(false);
             }
             catch (Exception ex)
             {
                 _logError($"{logContext}异常: {ex.Message}");
                 // Any other failure, including one from the trigger or the extra step, is logged
                 // and swallowed, so callers of Play never see it.
-                _completeSource.TrySetResult(false);
+                completeSource.TrySetResult(false);
             }
             finally
             {
                 // Clear cancels the token before the registration is disposed, so the interrupt
                 // callback still fires here. Because _completeSource is already finished by then,
                 // its TrySetCanceled does nothing.
-                Clear();
+                if (_internalCts == cts)
+                {
+                    Clear();
+                }
+                else
+                {
+                    cts.Cancel();
+                    cts.Dispose();
+                }
                 registration.Dispose();
                 _extraAwaitable = null;
             }
