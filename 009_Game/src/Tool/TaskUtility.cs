@@ -77,13 +77,14 @@ namespace Game.Tool
                 
                 // The callback may run on the thread that cancels; TrySetResult(false) lets the
                 // await finish even though the killed tween never completes.
-                cancelToken.Register(() =>
+                var registration = cancelToken.Register(() =>
                 {
                     DOTween.Kill(id);
                     onCancelAction?.Invoke();
                     taskCompleteSource.TrySetResult(false);
                 });
                 await taskCompleteSource.Task;
+                registration.Dispose();
             }
         }
 
