@@ -190,7 +190,7 @@ public abstract class TextParser
                     ? localization
                     : Localization.GetString($"AppointHero_{clipped}") is var role && role != CharacterValues.NotFound
                         ? role
-                        : RecruitData.Load().roleIdMap[int.Parse(clipped)] is var specifyRole && specifyRole != null
+                        : int.TryParse(clipped, out var roleId) && RecruitData.Load().roleIdMap.TryGetValue(roleId, out var specifyRole) && specifyRole != null
                             ? roles.TryGetValue(specifyRole.id, out var data)
                                 ? data.name
                                 : specifyRole.GetFullName()
