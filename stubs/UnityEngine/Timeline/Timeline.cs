@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Timeline: timeline, track, clip, marker and signal assets as plain data.
+// Stand-in for UnityEngine.Timeline: timeline, track, clip, marker, signal emitter and signal assets as plain data.
 using System;
 using System.Collections.Generic;
 using UnityEngine.Playables;
@@ -27,11 +27,15 @@ namespace UnityEngine.Timeline
     public partial class TrackAsset : PlayableAsset
     {
         readonly List<TimelineClip> clips = new List<TimelineClip>();
+        readonly List<IMarker> markers = new List<IMarker>();
 
         public TrackAsset(IntPtr pointer) : base(pointer) { }
         public TrackAsset() : base() { }
 
         public IEnumerable<TimelineClip> GetClips() => clips;
+
+        /// <summary>The markers placed on this track, in the order they were added.</summary>
+        public IEnumerable<IMarker> GetMarkers() => markers;
     }
 
     /// <summary>One clip on a track: a name and the asset it plays.</summary>
@@ -41,11 +45,25 @@ namespace UnityEngine.Timeline
         public Object asset { get; set; }
     }
 
+    /// <summary>Something placed on a track at a point in time.</summary>
+    public interface IMarker
+    {
+    }
+
     /// <summary>A point on a track at a given time.</summary>
-    public partial class Marker : ScriptableObject
+    public partial class Marker : ScriptableObject, IMarker
     {
         public Marker(IntPtr pointer) : base(pointer) { }
         public Marker() : base() { }
+    }
+
+    /// <summary>A marker that sends the signal asset it holds when the timeline passes it.</summary>
+    public partial class SignalEmitter : Marker
+    {
+        public SignalEmitter(IntPtr pointer) : base(pointer) { }
+        public SignalEmitter() : base() { }
+
+        public SignalAsset asset { get; set; }
     }
 
     /// <summary>The asset a signal emitter names; receivers match their reactions by it.</summary>

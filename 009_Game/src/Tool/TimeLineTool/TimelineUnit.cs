@@ -199,19 +199,31 @@ namespace Game.Tool.TimeLineTool
             }
 
             var tracks = timelineAsset.GetOutputTracks();
+            var signals = new List<T>();
             foreach (var track in tracks)
             {
-                // Signal emitters are markers rather than clips, so walking GetClips only sees a
-                // SignalAsset when one is used as a clip's asset; the first such match is
-                // returned, wrapped in a one-element list.
+                // Signal emitters are markers rather than clips, so each track's markers are
+                // walked as well as any clip whose asset is a SignalAsset; every match is collected.
                 foreach (TimelineClip clip in track.GetClips())
                 {
                     SignalAsset? signalAsset = clip.asset as SignalAsset;
                     if (signalAsset is T t)
                     {
-                        return new List<T>(1) { t };
+                        signals.Add(t);
                     }
                 }
+                foreach (IMarker marker in track.GetMarkers())
+                {
+                    if (marker is SignalEmitter emitter && emitter.asset is T s)
+                    {
+                        signals.Add(s);
+                    }
+                }
+            }
+
+            if (signals.Count > 0)
+            {
+                return signals;
             }
 
             Debug.LogWarning($"[TimelineUnit] 未在时间轴中找到 T 类型的信号。");
