@@ -82,9 +82,9 @@ namespace Game.Tool
         /// <param name="effectObject">资源</param>
         public async Task Recycle(GameObject effectObject)
         {
-            // The object's current name is the pool key. It has to match the effectName that later
+            // The object's name without the clone suffix is the pool key. It has to match the effectName that later
             // Get calls use, or recycled objects are never handed out.
-            var effectName = effectObject.name;
+            var effectName = effectObject.name.Replace("(Clone)", string.Empty);
             if (!_effectPool.TryGetValue(effectName, out var folder))
             {
                 // The first recycle of a name creates its pool, capped at the configured
