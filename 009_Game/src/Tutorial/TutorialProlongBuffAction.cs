@@ -40,9 +40,9 @@ namespace Game.Tutorial
                 // Searches camp 2 for the unit with code "30001A45"; -1 means no grid was found
                 // and another tick is tried.
                 selectGrid = cInfo.Camps.Values.FirstOrDefault(c => c.Id == 2)
-                    .Units.Values.FirstOrDefault(u =>
+                    ?.Units.Values.FirstOrDefault(u =>
                         u.conf.Code == "30001A45")
-                    .GridId;
+                    ?.GridId ?? -1;
 
                 if (selectGrid != -1)
                 {
