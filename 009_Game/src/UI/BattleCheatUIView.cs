@@ -97,7 +97,7 @@ namespace Game.UI
             // buttons do not change color when pressed. The other ColorBlock fields keep their
             // defaults.
             Color color = new Color(1, 1, 1, 1);
-            ColorBlock colorBlock = new ColorBlock();
+            ColorBlock colorBlock = ColorBlock.defaultColorBlock;
             colorBlock.normalColor = color;
             colorBlock.pressedColor = color;
             colorBlock.selectedColor = color;

@@ -12,6 +12,14 @@ namespace UnityEngine.UI
         public Color normalColor { get; set; }
         public Color pressedColor { get; set; }
         public Color selectedColor { get; set; }
+
+        /// <summary>Unity's default tints: white when normal, grey when pressed, near-white when selected.</summary>
+        public static ColorBlock defaultColorBlock => new ColorBlock
+        {
+            normalColor = new Color(1f, 1f, 1f, 1f),
+            pressedColor = new Color(0.78f, 0.78f, 0.78f, 1f),
+            selectedColor = new Color(0.96f, 0.96f, 0.96f, 1f),
+        };
     }
 
     public partial class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler, IMoveHandler
