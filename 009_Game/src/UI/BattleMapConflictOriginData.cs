@@ -107,6 +107,7 @@ namespace Game.UI
                 // Defenders come from the enemy target component, which can still be null here;
                 // wait until it is set so the defender list is read only once it exists.
                 await AsyncUtility.WaitUntil(() => enemyComponent.EnemyTarget != null);
+                getEnemyRoleEv = eGetEnemyEvent.Invoke(conflictHappens, true);
                 Il2CppSystem.Collections.Generic.List<int> today = enemyComponent.EnemyTarget.Roles;
                 Il2CppSystem.Collections.Generic.List<int>.Enumerator enumerator = today.GetEnumerator();
                 while (enumerator.MoveNext())
@@ -120,8 +121,8 @@ namespace Game.UI
                         RoleBehavior.RoleFuntionList.RoleCheckComponent);
                     behavior.gameObject.name = $"{input.SkillItemIndex}t被攻击方{order}";
                     behavior.gameObject.SetActive(false);
-                    // Defender copies also go under the self-side parent, the same as attackers.
-                    behavior.transform.SetParent(getSelfRoleEv.transform);
+                    // Defender copies go under the enemy-side parent.
+                    behavior.transform.SetParent(getEnemyRoleEv.transform);
                     behavior.GetComponent<BattleRole>().CharacterStats.Update(behavior.GetComponent<BattleRole>().CharacterStats,
                         new PropertyPreiod(300));
                     // Defender copies keep the custom sorting layer and order of the live enemy
@@ -137,8 +138,6 @@ namespace Game.UI
                     data.LoopingAnimation = enemey.GetComponent<AnimationComponent>().LoopingAnimation;
                     receiverRoles.Add(data);
                 }
-
-                getEnemyRoleEv = eGetEnemyEvent.Invoke(conflictHappens, true);
             }
         }
         
