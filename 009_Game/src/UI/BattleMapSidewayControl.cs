@@ -39,8 +39,10 @@ public class BattleMapSidewayControl : GameUIControlBase<BattleMapSidewayView>
             }
 
             // Slides the panel to x = 0 over half a second, keeping its current y; the views below
-            // start without waiting for this tween.
+            // start only after this tween has finished.
             view.sidewayPos.DOAnchorPos(new Vector2(0, view.sidewayPos.localPosition.y), 0.5f);
+
+            await Il2CppSystem.Threading.Tasks.Task.Delay(TimeSpan.FromSeconds(0.5f));
 
             // Views run one after another in list order, each holding for three seconds;
             // duplicates repeat, and unknown types are skipped.
