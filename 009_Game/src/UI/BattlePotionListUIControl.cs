@@ -169,8 +169,9 @@ namespace Game.UI
         {
             this._fpEnabled = false;
             this._dungeonData = data;
-            // A listener is added on every call, so repeated Notify calls stack more Close
-            // handlers on the exit button.
+            // Any earlier Close listener is removed before adding it again, so the exit button
+            // keeps a single Close handler.
+            this._view.exitB.onClick.RemoveListener(this.Close);
             this._view.exitB.onClick.AddListener(this.Close);
             _ = this.UpdateHp(null);
             this._fpEnabled = true;
@@ -223,6 +224,10 @@ namespace Game.UI
             await Task.Yield();
             this._view.potionItemPrefab.UpdateHp();
             this._view.overpotionPrefab.UpdateHp();
+            foreach (var item in this._view.contentRoot.GetComponentsInChildren<BattlePotionItem>())
+            {
+                item.UpdateHp();
+            }
         }
         private async Task SetRoleIcons(BattleEvent ev)
         {
