@@ -27,25 +27,30 @@ namespace Game.UI
         {
             // 需要加锁！否则并发异步时会导致同一个预制体指定多个变量
             await _lock.WaitAsync();
-            // Pools are keyed by asset file plus button kind, so each kind gets its own pool even
-            // though all load the same asset.
-            string key = string.Concat(ChangeItemUIView.m_AssetFile, "-", type);
-            if(! _poolTable.TryGetValue(key, out var pool))
+            try
             {
-                pool = new AddressableObjectPool<ChangeItemUnitUI>(ChangeItemUIView.m_AssetFile, _poolTransform);
-                _poolTable.Add(key, pool);
+                // Pools are keyed by asset file plus button kind, so each kind gets its own pool even
+                // though all load the same asset.
+                string key = string.Concat(ChangeItemUIView.m_AssetFile, "-", type);
+                if(! _poolTable.TryGetValue(key, out var pool))
+                {
+                    pool = new AddressableObjectPool<ChangeItemUnitUI>(ChangeItemUIView.m_AssetFile, _poolTransform);
+                    _poolTable.Add(key, pool);
+                }
+                var result = await pool.Get();
+                // The scale is read before SetParent and written back after, so the button keeps the
+                // scale it had under the pool transform instead of one recomputed for the new parent.
+                var scale = result.transform.localScale;
+                result.transform.SetParent(parent);
+                result.transform.localScale = scale;
+                result.transform.localPosition = Vector3.zero;
+                return result;
             }
-            var result = await pool.Get();
-            // The scale is read before SetParent and written back after, so the button keeps the
-            // scale it had under the pool transform instead of one recomputed for the new parent.
-            var scale = result.transform.localScale;
-            result.transform.SetParent(parent);
-            result.transform.localScale = scale;
-            result.transform.localPosition = Vector3.zero;
-            // If pool.Get throws, this release is skipped and every later Get or Recycle waits
-            // forever.
-            _lock.Release();
-            return result;
+            finally
+            {
+                // Released even if pool.Get throws, so later Get or Recycle calls can proceed.
+                _lock.Release();
+            }
         }
 
         /// <summary>
