@@ -24,7 +24,7 @@ namespace Game.UI
             IntPtr exception = default(IntPtr);
             // Runs the game's own constructor on the freshly allocated native object; a native
             // exception comes back through the out pointer and is rethrown as a managed one.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
