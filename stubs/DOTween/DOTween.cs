@@ -191,6 +191,14 @@ namespace DG.Tweening
             t.Begin(() => onVirtualUpdate?.Invoke(to));
             return t;
         }
+
+        /// <summary>A bare delay: the callback runs once, when the tween completes.</summary>
+        public static Tween DelayedCall(float delay, TweenCallback callback, bool ignoreTimeScale = true)
+        {
+            var t = new Tweener { duration = delay, onComplete = callback, isIndependentUpdate = ignoreTimeScale };
+            t.Begin(null);
+            return t;
+        }
     }
 
     /// <summary>The hidden runner: completes the tweens that are due, once a frame.</summary>
@@ -225,6 +233,7 @@ namespace DG.Tweening
     public static partial class TweenExtensions
     {
         public static void Kill(this Tween t, bool complete = false) => t.Kill(complete);
+        public static bool IsActive(this Tween t) => t.active;
         public static T Play<T>(this T t) where T : Tween { t.playing = true; if (t.active && !t.completed) DOTween.Schedule(t); return t; }
         public static T Pause<T>(this T t) where T : Tween { t.playing = false; return t; }
         public static void Restart(this Tween t, bool includeDelay = true, float changeDelayTo = -1f) => t.Replay();

@@ -24,25 +24,26 @@ namespace Game.UI
                 new Action<string>((URL) => Application.OpenURL("https://" + URL));
             
             // 动画播放完成后，关闭UI
-            await DOVirtual.Float(0, 1, 3f, callback =>
+            var intro = DOVirtual.Float(0, 1, 3f, callback =>
             {
                 // The update callback runs every frame; only the final value of 1 flips IsShow and
-                // starts the half-second exit tween.
+                // exits the UI once, half a second later.
                 if (callback == 1)
                 {
                     _animator.SetBoolWrapped("IsShow", true);
 
-                    DOVirtual.Float(0, 1, 0.5f, _ =>
+                    DOVirtual.DelayedCall(0.5f, () =>
                     {
                         UIModule.ExitUI<DemoStartUIView>();
                         _tcs.TrySetResult(true);
                     });
                 }
-            }).AsyncWaitForCompletion();
+            });
             
             // Returns after the timed close or an earlier ClickClose, whichever completes _tcs
             // first.
             await _tcs.Task; // 持续等待直到手动调用 TrySetResult
+            if (intro.IsActive()) intro.Kill();
         }
         
         public void ClickClose()
