@@ -465,7 +465,7 @@ namespace Game.Tests
         public void RewardBlessingRaisesTheCardsRatesWithinBoundsAndStampsThePlayersCard()
         {
             var comments = AdapterContext.Get<IAdapterizeDataSet>().GetDatas<SylevoDataResult.cn_words_CardResult.Datas>();
-            comments.Add(new SylevoDataResult.cn_words_CardResult.Datas { id = 1.5f, cardComment = "Sharp" });
+            comments.Add(new SylevoDataResult.cn_words_CardResult.Datas { id = 7, cardComment = "Sharp" });
             var dungeon = new Game.Dungeon.DungeonData();
             var owned = new Game.Card.CardData { cardName = "7" };
             dungeon.playerCards.Add(owned);

@@ -103,10 +103,10 @@ namespace Game.Tool
     {
         public static class cn_words_CardResult
         {
-            /// <summary>A card comment by upgrade multiplier.</summary>
+            /// <summary>A card's comment by card id.</summary>
             public class Datas
             {
-                public float id;
+                public int id;
                 public string cardComment;
             }
         }

@@ -76,7 +76,7 @@ namespace Game.UI
             float hpr = Mathf.Clamp((float)(cardData.hpRate + 100) / 100f, 0.5f, 2f);
             cardData.stampinfo = string.Format("<b>{0}</b>\n基础属性攻击{1}/防御{2}/生命{3}\n升级属性攻击{4}/防御{5}/生命{6}", new object[]
             {
-                AdapterContext.Get<IAdapterizeDataSet>().GetDatas<SylevoDataResult.cn_words_CardResult.Datas>().First((SylevoDataResult.cn_words_CardResult.Datas x) => x.id == atkr)
+                AdapterContext.Get<IAdapterizeDataSet>().GetDatas<SylevoDataResult.cn_words_CardResult.Datas>().First((SylevoDataResult.cn_words_CardResult.Datas x) => x.id.ToString() == cardData.cardName)
                 .cardComment,
                 cardData.atk,
                 cardData.def,
