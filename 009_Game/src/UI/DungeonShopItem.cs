@@ -139,7 +139,7 @@ namespace Game.UI
 
             // Waits at most 5 seconds for the animator to reach "Shop_Idle". OnCompleteEvent runs
             // either way, so a missing or renamed state only delays completion by the timeout.
-            await WaitForStandyBy(_animator, "Shop_Idle", 5);
+            await WaitUntilStandyBy("Shop_Idle", 5);
 
             if (shopEvent != null)
                 shopEvent.OnCompleteEvent();
