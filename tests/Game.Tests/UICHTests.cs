@@ -298,7 +298,9 @@ namespace Game.Tests
             Assert.False(view._contentParent.GetChild(1).gameObject.activeSelf);
             Assert.Equal("0", view._contentParent.GetChild(0).GetComponent<ChestRewardUnit>()._itemCount.text);
 
-            await view.WaitForClose();
+            var closing = view.WaitForClose();
+            view.Close();
+            await closing;
             Assert.True(view._contentParent.GetChild(0).gameObject.activeSelf && view._contentParent.GetChild(1).gameObject.activeSelf);
             Object.DestroyImmediate(root);
             Object.DestroyImmediate(input);

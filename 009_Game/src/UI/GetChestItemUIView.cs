@@ -58,10 +58,15 @@ namespace Game.UI
         
         public override async Task OnRelease()
         {
+            if (_spaceAction != null)
+            {
+                _spaceAction.performed -= ClickSpace;
+            }
         }
         
         public async Task WaitForClose()
         {
+            _taskCompletionSource = new TaskCompletionSource<bool>();
             var tasks = new List<Task>();
             var count = 0;
             foreach (var unit in _items)
@@ -71,13 +76,14 @@ namespace Game.UI
                 count++;
             }
 
-            // This returns only when every entry has finished appearing.
+            // This returns only when every entry has finished appearing and the view has been closed.
             await Task.WhenAll(tasks);
+            await _taskCompletionSource.Task;
         }
 
         public void Close()
         {
-           
+            _taskCompletionSource?.TrySetResult(true);
         }
 
         private async void ClickSpace(InputAction.CallbackContext context)
