@@ -19,6 +19,7 @@ namespace Game.UI
         public float _panelHeight;
         public RectTransform _commonLayoutBg; //ui组件是布局，计算位置前需要立刻刷新一次布LayOut才准确，改用直接的ui组件
         public RectTransform _customLayoutBg;
+        private CustomInfoPrefab _cusEquipTemplate;
 
         public float _equipOwnerEdgePadding = 100;//装备所属属性边距
 
@@ -199,9 +200,11 @@ namespace Game.UI
 
             Canvas.ForceUpdateCanvases();
 
-            // The copy replaces _cusEquip, so the next call clones this instance instead of the
-            // assigned one.
-            CustomInfoPrefab cusEquip = GameObject.Instantiate(_cusEquip, _commonLayoutBg.transform);
+            // The copy replaces _cusEquip; the next call destroys this copy and clones the
+            // assigned one again.
+            if (_cusEquipTemplate == null) _cusEquipTemplate = _cusEquip;
+            else if (_cusEquip != null) GameObject.Destroy(_cusEquip.gameObject);
+            CustomInfoPrefab cusEquip = GameObject.Instantiate(_cusEquipTemplate, _commonLayoutBg.transform);
             cusEquip.transform.SetComponentFullStretch();
 
             cusEquip.presentationRole = roleId; //把roleId丢进去，目前是只有编队界面在使用，其它时候不允许使用
@@ -295,8 +298,8 @@ namespace Game.UI
             _curEquip.gameObject.SetActive(false);
             _invEquip.gameObject.SetActive(false);
 
-            // entryList is not cleared here, so the points are appended after whatever entries the
-            // last fill left behind.
+            // entryList is cleared here, so only the points are shown.
+            _msg_ItemsInfo.entryList.Clear();
             _msg_ItemsInfo.entryList.AddRange(UpgradeDataCache.GetCommonPointsEntryList());
             _msg_ItemsInfo.entryList.AddRange(UpgradeDataCache.GetFellatedPointsEntryList());
 
