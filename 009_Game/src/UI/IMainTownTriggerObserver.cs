@@ -24,7 +24,7 @@ namespace Game.UI
             Il2CppClassPointerStore<IMainTownTriggerObserver>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.dll", "Game.UI", "IMainTownTriggerObserver");
             // There is no class init call because only a method token is resolved, not fields or
             // static data.
-            IMainTownTriggerObserver.NativeMethodInfoPtr_Notify_Public_Abstract_Virtual_New_Void_TriggerObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IMainTownTriggerObserver>.NativeClassPtr, 100668836U);
+            IMainTownTriggerObserver.NativeMethodInfoPtr_Notify_Public_Abstract_Virtual_New_Void_TriggerObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IMainTownTriggerObserver>.NativeClassPtr, 100668836);
         }
 
         [CallerCount(0)]
