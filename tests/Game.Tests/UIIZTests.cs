@@ -130,7 +130,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public async Task OptionScreenFlipsAStoredOnOffSettingOnlyWhenItsStoredValueMatches()
+        public async Task OptionScreenSetsAStoredOnOffSettingOnlyWhenItsStoredValueMatches()
         {
             var ui = UIManager.Instance;
             var widgets = new GameObject("OptionUI").AddComponent<OptionUIViewComponent>();
@@ -140,22 +140,24 @@ namespace Game.Tests
             var setting = Game.Tool.SingletonUsing<Game.Tool.GlobalSetting>.Instance;
             var (vsync, fog, mute) = (setting.Vsync, setting.FogEffectsToggle, setting.MuteAudioInBackground);
 
-            // One stored on/off value is read by several settings: false flips the vsync and is
-            // assigned to muting in the background, but does not flip the fog or the subtitles.
+            // One stored on/off value is read by several settings: false is assigned to the vsync
+            // and to muting in the background, but does not change the fog or the subtitles.
             Game.Tool.GameDataMgr.instance.SetData("Game", ("Vsync", false));
             Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
-            Assert.Equal(!vsync, setting.Vsync);
+            Assert.False(setting.Vsync);
             Assert.Equal(fog, setting.FogEffectsToggle);
             Assert.False(setting.MuteAudioInBackground);
 
-            // Only the text "false" flips the scheme intensity.
+            // Only the text "false" sets the scheme intensity, to false, on every load alike.
             var intensity = setting.ReduceEvilSchemeIntensity;
             Game.Tool.GameDataMgr.instance.SetData("Game", ("Scheme", "no"));
             Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
             Assert.Equal(intensity, setting.ReduceEvilSchemeIntensity);
             Game.Tool.GameDataMgr.instance.SetData("Game", ("Scheme", "false"));
             Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
-            Assert.Equal(!intensity, setting.ReduceEvilSchemeIntensity);
+            Assert.False(setting.ReduceEvilSchemeIntensity);
+            Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
+            Assert.False(setting.ReduceEvilSchemeIntensity);
 
             await ui.Clear();
             setting.MuteAudioInBackground = mute;

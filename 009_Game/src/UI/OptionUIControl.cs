@@ -162,18 +162,17 @@ namespace Game.UI
 			if (GameDataMgr.instance.GetData<ValueTuple<string, string>>("Game", out settingdata) && settingdata.Item2 == "false")
 			{
 				GlobalSetting settingInstance = SingletonUsing<GlobalSetting>.Instance;
-				// The flag is flipped rather than assigned, so the result depends on its current
-				// value: it changes only when the stored text is exactly "false", and any other
-				// text or a missing entry leaves it as it is.
-				settingInstance.ReduceEvilSchemeIntensity = !settingInstance.ReduceEvilSchemeIntensity;
+				// The flag is assigned from the stored value: it is set only when the stored text
+				// is exactly "false", and any other text or a missing entry leaves it as it is.
+				settingInstance.ReduceEvilSchemeIntensity = false;
 				SingletonUsing<GlobalSetting>.Instance.ApplyReduceEvilSchemeIntensity();
 			}
 			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Game", out settingdata2) && settingdata2.Item2 == true)
 			{
 				GlobalSetting settingInstance2 = SingletonUsing<GlobalSetting>.Instance;
-				// This is flipped rather than assigned; it changes only when a stored bool is
+				// This is assigned from the stored value; it is set only when a stored bool is
 				// found and is true.
-				settingInstance2.UltraModeState = !settingInstance2.UltraModeState;
+				settingInstance2.UltraModeState = true;
 				SingletonUsing<GlobalSetting>.Instance.ApplyUltraMode();
 			}
 			if (GameDataMgr.instance.GetData<ValueTuple<string, int>>("Game", out settingdata3))
@@ -187,25 +186,25 @@ namespace Game.UI
 			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Game", out settingdata4) && settingdata4.Item2 == false)
 			{
 				GlobalSetting settingInstance4 = SingletonUsing<GlobalSetting>.Instance;
-				// This is flipped only when the stored bool is false. The same out variable is
-				// then read again by the fog block below, so the two blocks take opposite branches
-				// on a single lookup result.
-				settingInstance4.Vsync = !settingInstance4.Vsync;
+				// This is set to false only when the stored bool is false. The same out variable
+				// is then read again by the fog block below, so the two blocks take opposite
+				// branches on a single lookup result.
+				settingInstance4.Vsync = false;
 				SingletonUsing<GlobalSetting>.Instance.ApplyVSync();
 			}
 			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Game", out settingdata4) && settingdata4.Item2 == true)
 			{
 				GlobalSetting settingInstance5 = SingletonUsing<GlobalSetting>.Instance;
-				// This is flipped only when the lookup above returns true. Because it reads the
-				// same type as the VSync block, at most one of these two blocks runs for a given
-				// value.
-				settingInstance5.FogEffectsToggle = !settingInstance5.FogEffectsToggle;
+				// This is set to true only when the lookup above returns true. Because it reads
+				// the same type as the VSync block, at most one of these two blocks runs for a
+				// given value.
+				settingInstance5.FogEffectsToggle = true;
 				SingletonUsing<GlobalSetting>.Instance.ApplyFogEffectsToggle();
 			}
 			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Game", out settingdata5) && settingdata5.Item2 == true)
 			{
 				GlobalSetting settingInstance6 = SingletonUsing<GlobalSetting>.Instance;
-				settingInstance6.CameraShake = !settingInstance6.CameraShake;
+				settingInstance6.CameraShake = true;
 				SingletonUsing<GlobalSetting>.Instance.ApplyCameraShake();
 			}
 			if (GameDataMgr.instance.GetData<ValueTuple<string, float>>("Game", out settingdata6))
@@ -256,13 +255,13 @@ namespace Game.UI
 			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Game", out settingdata13) && settingdata13.Item2 == true)
 			{
 				GlobalSetting settingInstance14 = SingletonUsing<GlobalSetting>.Instance;
-				settingInstance14.Subtitle = !settingInstance14.Subtitle;
+				settingInstance14.Subtitle = true;
 				SingletonUsing<GlobalSetting>.Instance.ApplySubtitle();
 			}
 			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Game", out settingdata14) && settingdata14.Item2 == true)
 			{
 				GlobalSetting settingInstance15 = SingletonUsing<GlobalSetting>.Instance;
-				settingInstance15.DubbingSubtitle = !settingInstance15.DubbingSubtitle;
+				settingInstance15.DubbingSubtitle = true;
 				// Both subtitle flags share ApplySubtitle, so the apply runs once for each flag
 				// that changed.
 				SingletonUsing<GlobalSetting>.Instance.ApplySubtitle();
@@ -270,7 +269,7 @@ namespace Game.UI
 			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Game", out settingdata15) && settingdata15.Item2 == true)
 			{
 				GlobalSetting settingInstance16 = SingletonUsing<GlobalSetting>.Instance;
-				settingInstance16.AutoPlay = !settingInstance16.AutoPlay;
+				settingInstance16.AutoPlay = true;
 				SingletonUsing<GlobalSetting>.Instance.ApplyAutoPlay();
 			}
 			// The loading tip is cleared only after every setting has been handled, so it stays
