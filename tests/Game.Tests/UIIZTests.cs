@@ -452,16 +452,17 @@ namespace Game.Tests
             await view.OnResume();
             Assert.False(view._resuiltButton.activeSelf);
 
-            // The left press scores the zone (its half width, 60); its release bonus is dropped,
-            // as the zone has already scored this round.
+            // The left press scores the zone (its half width, 60) and its release adds the click
+            // bonus (5).
             view._leftClickAction.Press();
             view._leftClickAction.Release();
-            Assert.Equal(60, view.ScoreManager.GetCurrentScore());
+            Assert.Equal(65, view.ScoreManager.GetCurrentScore());
 
-            // The right press scores and its release adds the click bonus (5).
+            // The right press adds nothing, as the zone has already scored this round; its
+            // release adds the click bonus.
             view._rightClickAction.Press();
             view._rightClickAction.Release();
-            Assert.Equal(125, view.ScoreManager.GetCurrentScore());
+            Assert.Equal(70, view.ScoreManager.GetCurrentScore());
 
             // Short of the level's target, the round is lost: the retry button shows and the role waits again.
             view.ScoreManager._targetScore = 200;

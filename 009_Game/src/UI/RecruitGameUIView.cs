@@ -163,7 +163,12 @@ namespace Game.UI
                     // The cast truncates toward zero, while the accumulated distance takes the
                     // absolute value. A distance of -12.7 adds -12 points and 12.7 to
                     // accumulatedDistance.
-                    AddScore((int)distance);
+                    var pressScore = (int)distance;
+                    //短按直接加分给设置成0，防止执行加长按的额外加分的操作
+                    if (_shortPressScoredZones.TryGetValue((int)state.activeZoneId, out bool alreadyScored))
+                        pressScore = 0;
+                    _shortPressScoredZones[(int)state.activeZoneId] = true;
+                    AddScore(pressScore);
                     state.accumulatedDistance += Math.Abs(distance);
                 }
             }
@@ -210,15 +215,6 @@ namespace Game.UI
 
         private void AddScore(int globalScore)
         {
-            //短按直接加分给设置成0，防止执行加长按的额外加分的操作
-            if (_leftState.activeZoneId != null)
-            {
-                if (_shortPressScoredZones.TryGetValue((int)_leftState.activeZoneId, out bool alreadyScored))
-                    globalScore = 0;
-
-                _shortPressScoredZones[(int)_leftState.activeZoneId] = true;
-            }
-            
             ScoreManager.UpdateScore(globalScore);
             // The text shows the amount actually passed on, so it reads 0 when the zone had
             // already scored.
