@@ -42,6 +42,7 @@ namespace Game.UI
             // then are ignored.
             if (_skeleton.AnimationState == null) return;
 
+            CurrentAnim = name;
             _skeleton.AnimationState.SetAnimation(0, name, loop);
         }
         public void PlayAnimDirect(string name, bool loop = true)
