@@ -120,6 +120,8 @@ namespace Game.UI
 
         private async Task SetBuffIcon(Buff buff, BattleRole role)
         {
+            _buffIconImg.gameObject.SetActive(value: true);
+            _buffIconImg.enabled = true;
             var dataCenter = DataCenterSystem.Instance;
             var excel = GameDataCenter._Instance.GetEffectExcelData(buff.LogicId);
 
@@ -226,11 +228,15 @@ namespace Game.UI
             }
             for (int i = 0; i < _buffStackCountImg.Length; i++)
             {
-                _buffStackCountImg[i].sprite = _numberFontConfig.GetSprite(value.Length - i - 1);
-                _buffStackCountImg[i].gameObject.SetActive(value: true);
+                int index = value.Length - i - 1;
+                if (index >= 0)
+                {
+                    _buffStackCountImg[i].sprite = _numberFontConfig.GetSprite(value[index] - '0');
+                }
+                _buffStackCountImg[i].gameObject.SetActive(value: index >= 0);
             }
             // When flag is false and there are two or more digits, the first digit renderer is
-            // hidden again after all were shown.
+            // hidden again after the digits were shown.
             if (!flag && value.Length > 1)
             {
                 _buffStackCountImg[0].gameObject.SetActive(value: false);
