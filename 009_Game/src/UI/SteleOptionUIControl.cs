@@ -96,6 +96,7 @@ namespace Game.UI
             if (randomRole is null)
             {
                 randomRole = BattleRoleCollection.Instance.SelfTeamAliveRoles.Where(x => x.CardData.RoleLevel == 0).RandomPickOrDefault();
+                if (randomRole is null) return;
                 randomRole.CurPosition = GetRevivePosition(Config.StelePositionRange, _data.Role.Position);
                 randomRole.Data.Hp.Value += randomRole.CardData.Hp * Config.RoleSelectRecoverHpRate;
             }
