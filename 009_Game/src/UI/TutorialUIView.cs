@@ -93,9 +93,9 @@ namespace Game.UI
         
         private async Task PlayOneNode(SingleTutorialNodeData nodeData, CancellationToken token)
         {
-            // Each node gets a fresh source whose token goes only to OnPlay, while the wait below
-            // uses the caller's token instead.
-            _cancelSource = new CancellationTokenSource();
+            // Each node gets a fresh source, linked to the tutorial's source, whose token goes only
+            // to OnPlay, while the wait below uses the caller's token instead.
+            var nodeSource = CancellationTokenSource.CreateLinkedTokenSource(_cancelSource.Token);
             
             // The index is incremented before OnPlay, so the first node played receives 1; it is
             // never reset here, so it keeps counting across tutorials.
@@ -103,7 +103,7 @@ namespace Game.UI
             
             var node = TutorialNode.FromConfig(nodeData);
 
-            node.OnPlay(_currentNodeIndex, _cancelSource.Token);
+            node.OnPlay(_currentNodeIndex, nodeSource.Token);
 
             // KeepTime is in seconds, e.g. 2.5 gives a 2.5 s hold before the completion log; the
             // log line is written only after this wait.
