@@ -152,10 +152,10 @@ public class UiButtonHoverClick : UnityEngine.MonoBehaviour
 
     private unsafe void InvokeNative(IntPtr method)
     {
-        IntPtr exception;
+        IntPtr exception = IntPtr.Zero;
         // Passing null for the argument array invokes a native method that takes no parameters.
-        // Any native exception is returned through the out value rather than thrown.
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        // Any native exception is returned through the ref value rather than thrown.
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         // Turns a captured native exception into a managed throw, so failures in the game's code
         // surface to the caller.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -163,12 +163,12 @@ public class UiButtonHoverClick : UnityEngine.MonoBehaviour
 
     private unsafe void InvokeNative(IntPtr method, Il2CppObjectBase argument)
     {
-        IntPtr exception;
+        IntPtr exception = IntPtr.Zero;
         // The native invoke takes an array of argument pointers. One stack slot holds the single
         // argument, and a null argument is passed as zero.
         IntPtr* arguments = stackalloc IntPtr[1];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(argument);
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }
