@@ -28,10 +28,10 @@ namespace Unity.Burst.Intrinsics
                 // the native signature means growing this array and filling the new slot in the
                 // same order.
                 System.IntPtr* ptr3 = stackalloc System.IntPtr[1];
-                *ptr3 = (System.IntPtr)ptr;
-                // The argument array holds the raw address itself, not a pointer to a copy of it,
-                // because the native parameter is itself a pointer. The instance is IntPtr.Zero
-                // because the target method is static.
+                *ptr3 = (System.IntPtr)(&ptr);
+                // The argument array holds the address of the ptr parameter, which holds the raw
+                // address, as for any non-object parameter. The instance is IntPtr.Zero because
+                // the target method is static.
                 var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)ptr3, out ptr2);
                 // This check must come before the unbox. When the native call throws, ptr2 is
                 // non-zero and the returned object is not a usable boxed v128, so unboxing first
@@ -69,10 +69,9 @@ namespace Unity.Burst.Intrinsics
             [CallerCountAttribute(0)]
             public static unsafe v128 loadu_si16(void*  mem_addr) {
                 System.IntPtr ptr2 = default;
-                // Single argument slot holding mem_addr's value, as the native parameter is a
-                // pointer.
+                // Single argument slot holding the address of mem_addr, which holds the pointer.
                 System.IntPtr* ptr3 = stackalloc System.IntPtr[1];
-                *ptr3 = (System.IntPtr)mem_addr;
+                *ptr3 = (System.IntPtr)(&mem_addr);
                 // Static call: no instance object, one argument, exception pointer returned
                 // through ptr2.
                 var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)ptr3, out ptr2);
@@ -91,9 +90,9 @@ namespace Unity.Burst.Intrinsics
             [CallerCountAttribute(0)]
             public static unsafe v128 loadu_si64(void*  mem_addr) {
                 System.IntPtr ptr2 = default;
-                // One slot for the mem_addr pointer value.
+                // One slot for the address of the mem_addr pointer.
                 System.IntPtr* ptr3 = stackalloc System.IntPtr[1];
-                *ptr3 = (System.IntPtr)mem_addr;
+                *ptr3 = (System.IntPtr)(&mem_addr);
                 // Passes the pointer slot as the argument array to the static native method.
                 var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)ptr3, out ptr2);
                 // Rethrows a native exception before the result is touched.

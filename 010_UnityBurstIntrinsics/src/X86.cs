@@ -173,9 +173,9 @@ public abstract partial class X86 : Il2CppSystem.Object
             // One slot for the single parameter. It lives on the stack, so it is valid only for
             // the duration of the invoke call and needs no freeing.
             IntPtr* arguments = stackalloc IntPtr[1];
-            // The slot holds the address itself, exactly as the caller supplied it. The memory it
-            // points to must stay valid and unmoved until the call returns.
-            arguments[0] = (IntPtr)ptr;
+            // The slot holds the address of the ptr parameter, which holds the caller's address.
+            // The memory it points to must stay valid and unmoved until the call returns.
+            arguments[0] = (IntPtr)(&ptr);
             // Static method, so the instance argument is IntPtr.Zero again. The native method
             // pointer must have been bound by the static constructor.
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)arguments, out exception);
