@@ -104,10 +104,8 @@ namespace MonoBehaviourTests
 
                 // (random) 先判断能否插得下这个房间
                 var vc = viableCountDict[type];
-                // The clone starts out equal to PickupTable, and nothing in this method changes
-                // either of them. So this test always skips the type, and the loop only moves on
-                // if the clone holds a larger count.
-                if (vc <= PickupTable[type])
+                // Skips a type whose limit in the clone is zero or less.
+                if (vc <= 0)
                 {
                     continue;
                 }
@@ -123,7 +121,6 @@ namespace MonoBehaviourTests
                     Game.Dungeon.Log.Debug("No viable room for pickup room insertion cycle count:" + count);
                     continue;
                 }
-                count++;
 
                 // The index of the found slot becomes a 36-bit mask. It is intersected with the
                 // entry mask allowed for this type to get the entry bits both sides share.
@@ -204,6 +201,7 @@ namespace MonoBehaviourTests
                 }
 
                 _choosenRooms.Add(type);
+                count++;
 
                 // Drops the last two entries of the cycle, so every accepted pickup shortens the
                 // cycle by two rooms.
