@@ -11,6 +11,7 @@ namespace Game.Tests
             public override int ID => 0;
             public int[] Ints(string content, bool removeFirst = true) => ParseStringToIntArray(content, removeFirst);
             public string[] Strings(string content) => ParseStringToStringArray(content);
+            public float[] Floats(string content) => ParseStringToFloatArray(content);
         }
 
         [Fact]
@@ -24,6 +25,21 @@ namespace Game.Tests
             Assert.Throws<NullReferenceException>(() => row.Ints(null));
             Assert.Empty(row.Strings(""));
             Assert.Equal(new[] { "b" }, row.Strings("a,b"));
+        }
+
+        [Fact]
+        public void FloatCellsReadDotDecimalsUnderACommaDecimalCulture()
+        {
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(new[] { 1.5f, 0.25f }, new Row().Floats("0,1.5,0.25"));
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
