@@ -88,6 +88,18 @@ namespace Game.Tests
             Assert.Equal("old", beneath.text);
         }
 
+        /// <summary>Recycling the arrows before any are made leaves nothing to release.</summary>
+        [Fact]
+        public async Task ArrowRecycleBeforeArrowsAreMadeReleasesNothing()
+        {
+            var arrows = new GameObject("Arrows").AddComponent<ArrowManager>();
+            arrows.ArrowDataList = new List<Il2Cpp.ArrowData>();
+
+            Assert.Null(await Record.ExceptionAsync(() => arrows.RecycleAll()));
+
+            UnityEngine.Object.DestroyImmediate(arrows.gameObject);
+        }
+
         /// <summary>The zoom job of the main-town camera: a scroll moves the lens and the lens stays in its ranges.</summary>
         [Fact]
         public void ScrollZoomsTheCameraWithinItsRanges()
