@@ -121,6 +121,45 @@ namespace Game.Tests
             Assert.Equal(-80f, bgm, 3);
         }
 
+        // A level set on a slider is saved, and the next panel opens at it with the mixer set.
+        [Fact]
+        public void VolumeSettingOpensAtTheBgmLevelSavedByTheLastPanel()
+        {
+            T Field<T>(VolumeSettingContorller volume, string field) => (T)typeof(VolumeSettingContorller)
+                .GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .GetValue(volume);
+            VolumeSettingContorller Open()
+            {
+                var go = new GameObject("Volume");
+                var volume = go.AddComponent<VolumeSettingContorller>();
+                void Set(string field, object value) => typeof(VolumeSettingContorller)
+                    .GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .SetValue(volume, value);
+                Set("_mixer", new UnityEngine.Audio.AudioMixer());
+                foreach (var channel in new[] { "audio", "bgm", "sfx" })
+                {
+                    Set("_" + channel + "Slider", go.AddComponent<UnityEngine.UI.Slider>());
+                    Set("_" + channel + "PercentText", go.AddComponent<TMPro.TextMeshProUGUI>());
+                    Set("_" + channel + "Img", go.AddComponent<UnityEngine.UI.Image>());
+                }
+                FrameRunner.Call(volume, "Start");
+                return volume;
+            }
+
+            var first = Open();
+            Field<UnityEngine.UI.Slider>(first, "_bgmSlider").value = 0.5f;
+            UnityEngine.Object.DestroyImmediate(first.gameObject);
+
+            var next = Open();
+            var bgmSlider = Field<UnityEngine.UI.Slider>(next, "_bgmSlider");
+            Assert.Equal(0.5f, bgmSlider.value, 3);
+            Assert.True(Field<UnityEngine.Audio.AudioMixer>(next, "_mixer").GetFloat("BGM", out var bgm));
+            Assert.Equal(-6.021f, bgm, 2);
+
+            bgmSlider.value = 1f;
+            UnityEngine.Object.DestroyImmediate(next.gameObject);
+        }
+
         [Fact]
         public void RoomStartFailsWhenTheNativeRoomHandsBackNoTask()
         {
