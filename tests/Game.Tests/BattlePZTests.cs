@@ -726,6 +726,16 @@ namespace Game.Tests
             Assert.Equal(GameActionResult.Fail, action.CheckInner(model));
         }
 
+        /// <summary>A skill id that matches none of the player's divine-ability cards is refused.</summary>
+        [Fact]
+        public void DivineAbilityWithAnUnknownSkillIdIsRefused()
+        {
+            var (model, _, action, input, _) = DivineAbility();
+            AddComponent<SkillIdComponent>(input, new SkillIdComponent { SkillId = 41 });
+
+            Assert.Equal(GameActionResult.Fail, action.CheckInner(model));
+        }
+
         /// <summary>The divine-ability job: the card's skill is played on the character's role once per skill
         /// of the fortune teller.</summary>
         [Fact]
