@@ -267,6 +267,24 @@ namespace Game.Tests
             Assert.NotSame(dungeon, copy.CurrentDungeons[0]);
         }
 
+        /// <summary>A dungeon type whose pool holds only must-gain rewards is rolled from pool 1 instead.</summary>
+        [Fact]
+        public void DungeonOfAMustGainOnlyPoolRollsFromPoolOne()
+        {
+            static Game.Tool.RewardExcel Reward(Game.Tool.RewardExcel.GainRewardType gain)
+                => new Game.Tool.RewardExcel(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Game.Tool.RewardExcel>.NativeClassPtr)) { gain_type = gain };
+            var pools = new Dictionary<int, List<Game.Tool.RewardExcel>>
+            {
+                [1] = new List<Game.Tool.RewardExcel> { Reward(Game.Tool.RewardExcel.GainRewardType.Random) },
+                [2] = new List<Game.Tool.RewardExcel> { Reward(Game.Tool.RewardExcel.GainRewardType.Must) },
+            };
+            var counts = new Dictionary<int, int> { [1] = 1, [2] = 1 };
+
+            var dungeon = SingleSectMap.CreateSingleDungeonData(2, pools, counts, new CountingRandom());
+
+            Assert.Equal(2, dungeon.DungeonId);
+        }
+
         /// <summary>The guided-path step lays the role's next cells on the battle map, in order.</summary>
         [Fact]
         public void GuidedPathStepLaysTheCellsOnTheBattleMap()
