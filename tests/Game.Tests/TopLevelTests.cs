@@ -126,6 +126,21 @@ namespace Game.Tests
             Assert.Equal(45f, camera.Lens.FieldOfView);
         }
 
+        /// <summary>Zoom actions held by the control work once it is enabled, without being enabled elsewhere.</summary>
+        [Fact]
+        public void EnabledScrollControlTurnsItsZoomActionOn()
+        {
+            var camera = new GameObject("Camera").AddComponent<CinemachineCamera>();
+            var control = new GameObject("Scroll").AddComponent<CameraScrollControl>();
+            control.enabled = false;
+            control._camera = camera;
+            control._zoomAction = new InputAction();
+            control.enabled = true;
+
+            control._zoomAction.Press(2f);
+            Assert.Equal(8f, camera.Lens.OrthographicSize);
+        }
+
         /// <summary>A disabled control no longer listens to the zoom action.</summary>
         [Fact]
         public void DisabledScrollControlLeavesTheCameraAlone()
