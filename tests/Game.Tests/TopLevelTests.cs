@@ -332,6 +332,31 @@ namespace Game.Tests
             UnityEngine.Object.DestroyImmediate(root);
         }
 
+        /// <summary>A speech signal raises the options of its own group only, with other groups in the table.</summary>
+        [Fact]
+        public void DialogSpeechSignalRaisesOnlyItsGroupsOptions()
+        {
+            var root = new GameObject("CutScene");
+            var view = root.AddComponent<CutSceneUIView>();
+            view.PlayableDirector = root.AddComponent<UnityEngine.Playables.PlayableDirector>();
+            DialogExcel Row(int group) => new DialogExcel(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DialogExcel>.NativeClassPtr))
+            {
+                group = group, ContentId = 300, JumpId = 90,
+            };
+            var dataBase = new Game.Tool.TimeLineTool.DialogDataBase();
+            dataBase._dialogDic[7] = new List<DialogExcel> { Row(7) };
+            dataBase._dialogDic[8] = new List<DialogExcel> { Row(8) };
+            var handler = new DialogSignalHandler(view, dataBase, new Dictionary<int, Game.Battle.RecruitRole>(), new HashSet<int>());
+            var receiver = root.AddComponent<Game.Tool.Signal.UniversalSignalReceiver>();
+            handler.Bind(receiver);
+
+            receiver.Receive(DialogSignalConst.OnSpeech, 7);
+            Assert.Equal(7, handler._tempGroupId);
+
+            handler.Unbind(receiver);
+            UnityEngine.Object.DestroyImmediate(root);
+        }
+
         static DialogUIDataUnit.DialogCombine Line(string speaker, string name, string image, string text)
         {
             var dialog = new Game.Tool.TimeLineTool.DialogData { CharacterInput = speaker, NameInput = name, ImageInput = image, Content = text };
