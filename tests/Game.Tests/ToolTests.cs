@@ -90,6 +90,25 @@ namespace Game.Tests
             Assert.False(await player.PreLoad(story, cancelled.Token));
         }
 
+        [Fact]
+        public async System.Threading.Tasks.Task StoryPlayCancelledByItsCallerEndsWithoutEndingALaterPlay()
+        {
+            var story = new StoryBase();
+            story._TriggerData_k__BackingField = new TriggerExcel { Id = 20116 };
+            var playerData = new Game.PlayerData { CompletedEvents = new System.Collections.Generic.HashSet<int>() };
+            var player = new StoryPlayer();
+            using var caller = new System.Threading.CancellationTokenSource();
+
+            var first = player.Play(0, caller.Token);
+            var second = player.Play();
+            caller.Cancel();
+
+            Assert.Same(first, await System.Threading.Tasks.Task.WhenAny(first, System.Threading.Tasks.Task.Delay(2000)));
+            Assert.False(second.IsCompleted);
+            player.MarkCompleted(story, playerData);
+            Assert.Same(second, await System.Threading.Tasks.Task.WhenAny(second, System.Threading.Tasks.Task.Delay(2000)));
+        }
+
         class Arrow : MonoBehaviour, IPoolCallBack
         {
             public int Recycled;
