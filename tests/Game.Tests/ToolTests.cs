@@ -275,6 +275,14 @@ namespace Game.Tests
             Assert.Throws<System.InvalidCastException>(() => TextParser.ParseEffectString("{SpecifyCard:7}", ref tips));
             Assert.Empty(tips);
         }
+
+        [Fact]
+        public void TextParserKeepsACharacterTagThatNamesNoKnownHero()
+        {
+            var roles = new Il2CppSystem.Collections.Generic.Dictionary<int, Game.Battle.RecruitRole>();
+
+            Assert.Equal("Meet [Hero_9999] and [Hero_Nobody].", TextParser.ParseCharacterString("Meet [Hero_9999] and [Hero_Nobody].", roles));
+        }
     
 
         class FirstPick : IRandom
