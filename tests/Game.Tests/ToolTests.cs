@@ -325,6 +325,18 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void RewardGroupStopsWhenTheRestOfTheWeightBuysNoReward()
+        {
+            Game.Item.ItemManager.currentPlayerItemController = new Game.Item.PlayerItemController();
+            RewardManager.RewardExcelsByGroupDict[91] = new System.Collections.Generic.List<RewardExcel> { Reward(6, 10, 1), Reward(7, 20, 4) };
+
+            // 25 buys the cheapest twice; the 5 left buys nothing, though 80 is still under the cap.
+            var rewards = RewardFunction.CreateRewardsByGroup(new[] { 91 }, 100, 25, new FirstPick());
+
+            Assert.Equal(new[] { 6, 6 }, rewards.Select(r => r.Id));
+        }
+
+        [Fact]
         public void RecruitConditionsTestTheRolesCharacterAndWeapon()
         {
             var role = new Game.Battle.RecruitRole { Character = Game.Battle.Role.CharacterType.Guerrilla };
