@@ -324,6 +324,26 @@ namespace Game.Tests
             }
         }
 
+        [Fact]
+        public void ProlongBuffStepGoesOnWhenCampTwoHasNoMarkedUnitYet()
+        {
+            var map = new Game.UI.UIBattleMap();
+            Game.UI.UIManager.Instance.Push(map).Wait();
+            var data = new TutorialActionData();
+            try
+            {
+                new TutorialProlongBuffAction(data).Execute(null);
+
+                Assert.Equal(-1, Game.Battle.BattleMap.Instance.SelectedRoleId);
+                Assert.Equal(3004205, data.NextId);
+                Assert.True(SerializationFunctions.Enabled);
+            }
+            finally
+            {
+                Game.UI.UIManager.Instance.Pop(map).Wait();
+            }
+        }
+
         static T Native<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
             => (T)Activator.CreateInstance(typeof(T), Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr));
 
