@@ -461,6 +461,21 @@ namespace Game.Tests
             Assert.True(item.StateMachine.Bought);
             Assert.True(shopEvent.Completed);
         }
+
+        [Fact]
+        public async Task ShopItemWithoutAnAnimatorStillCompletesTheShopEventWhenBought()
+        {
+            var item = new GameObject("ShopItem").AddComponent<DungeonShopItem>();
+            item._displayObj = new GameObject("Display");
+            item._boughtObj = new GameObject("Bought");
+            item._stateMachine = new ShopItemMachine();
+            var shopEvent = new DungeonShopEvent();
+
+            await item.BoughtEvent(shopEvent);
+
+            Assert.True(item.StateMachine.Bought);
+            Assert.True(shopEvent.Completed);
+        }
     
 
         [Fact]
