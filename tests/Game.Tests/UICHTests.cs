@@ -305,6 +305,20 @@ namespace Game.Tests
             Object.DestroyImmediate(root);
             Object.DestroyImmediate(input);
         }
+
+        [Fact]
+        public async Task ChestRewardScreenWaitsForThePlayerToCloseIt()
+        {
+            var root = new GameObject("GetChestItemUI");
+            var view = root.AddComponent<GetChestItemUIView>();
+
+            var closing = view.WaitForClose();
+            Assert.False(closing.IsCompleted);
+
+            view.Close();
+            await closing;
+            Object.DestroyImmediate(root);
+        }
         [Fact]
         public async Task HeroPageShowsTheHeroMarksTheDefenderAndListsAtMostSixKillItems()
         {
