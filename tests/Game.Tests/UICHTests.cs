@@ -543,6 +543,31 @@ namespace Game.Tests
             Object.DestroyImmediate(root);
         }
 
+        [Fact]
+        public async Task EquipmentComparisonOpenedTwiceKeepsOneCustomPanel()
+        {
+            var root = new GameObject("HeroItemInformationUI");
+            root.AddComponent<Image>();
+            var view = root.AddComponent<HeroItemInformationUIView>();
+            view._curEquip = new GameObject("Cur").AddComponent<ItemInfoPrefab>();
+            view._invEquip = new GameObject("Inv").AddComponent<Image>().gameObject.AddComponent<ItemInfoPrefab>();
+            view._panel = new GameObject("Panel").AddComponent<Image>().rectTransform;
+            view._commonLayoutBg = new GameObject("CommonLayoutBg").AddComponent<Image>().rectTransform;
+            var template = new GameObject("CustomInfo").AddComponent<CustomInfoPrefab>();
+            view._cusEquip = template;
+            view.OpenUI();
+
+            await view.SetUp(3, 4, 5, 6, default(ChangeItemUIView.BtnType), Game.Item.EquipmentAndSkillHelper.SkillType.Concerto, ItemType.Equip);
+            await view.SetUp(3, 4, 5, 6, default(ChangeItemUIView.BtnType), Game.Item.EquipmentAndSkillHelper.SkillType.Concerto, ItemType.Equip);
+
+            // Only the panel of the last opening stays, and it is a copy of the assigned one.
+            var panel = Assert.Single(view._commonLayoutBg.GetComponentsInChildren<CustomInfoPrefab>(true));
+            Assert.Same(panel, view._cusEquip);
+            Assert.NotSame(template, panel);
+            Object.DestroyImmediate(root);
+            Object.DestroyImmediate(template.gameObject);
+        }
+
         /// <summary>The blessing screen's scene: its view with the background and two blessing buttons.</summary>
         static DungeonRoomChooseBlessingUIView BlessingScreen()
         {
