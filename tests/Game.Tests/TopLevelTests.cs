@@ -194,6 +194,33 @@ namespace Game.Tests
             Assert.Equal(new[] { 105415, 105418 }, player.ActiveEvents.OrderBy(e => e));
             Assert.Equal(8, player.ProcessRankLevel);
         }
+
+        /// <summary>A save with no active event yet has the lowest rank.</summary>
+        [Fact]
+        public void PlayerDataWithNoActiveEventHasTheLowestRank()
+        {
+            var player = new PlayerData { ActiveEvents = new HashSet<int>() };
+
+            Assert.Equal(0, player.ProcessRankLevel);
+        }
+
+        /// <summary>Deleting a timeline's choices keeps those of a timeline whose id ends with the same digits.</summary>
+        [Fact]
+        public void PlayerDataDeletesOnlyTheChoicesOfTheTimelineAsked()
+        {
+            var player = new PlayerData
+            {
+                EventsChoosing = new Dictionary<string, double>
+                {
+                    ["1_CompletedEvents_5"] = 1,
+                    ["11_CompletedEvents_5"] = 2,
+                }
+            };
+
+            player.DeleteEventChoose(1);
+
+            Assert.Equal(new[] { "11_CompletedEvents_5" }, player.EventsChoosing.Keys);
+        }
             /// <summary>The small wander group walks a role from the point it stands on along each point's first
         /// link to the end of the chain.</summary>
         [Fact]
