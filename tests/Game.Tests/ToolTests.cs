@@ -428,6 +428,33 @@ namespace Game.Tests
             Assert.Equal(new Vector3(2, 1, 0), middle);
         }
 
+        class DispatchEvent { }
+        interface IDispatchedEvent { }
+        class LeafDispatchEvent : DispatchEvent, IDispatchedEvent { }
+
+        /// <summary>A handler that registers another handler while the event is dispatched does not stop
+        /// the handlers after it.</summary>
+        [Fact]
+        public async System.Threading.Tasks.Task EventHandlersAfterOneThatRegistersAHandlerStillRun()
+        {
+            var runs = 0;
+            AsyncEventSystem<DispatchEvent>.Register(typeof(DispatchEvent), ev =>
+            {
+                AsyncEventSystem<DispatchEvent>.Register(typeof(LeafDispatchEvent), _ => System.Threading.Tasks.Task.CompletedTask);
+                return System.Threading.Tasks.Task.CompletedTask;
+            });
+            AsyncEventSystem<DispatchEvent>.Register(typeof(IDispatchedEvent), ev =>
+            {
+                runs++;
+                return System.Threading.Tasks.Task.CompletedTask;
+            });
+
+            await AsyncEventSystem<DispatchEvent>.Trigger(new LeafDispatchEvent());
+
+            AsyncEventSystem<DispatchEvent>._actionTable.Clear();
+            Assert.Equal(1, runs);
+        }
+
         [Fact]
         public async System.Threading.Tasks.Task TilePositionComponentGetsThePositionOfTheTileTheBattleMapFinds()
         {
