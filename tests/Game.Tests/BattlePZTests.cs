@@ -787,6 +787,24 @@ namespace Game.Tests
             Assert.Equal(new Vector2(1, 1), move.DestPos);
         }
 
+        /// <summary>The damage card's hit: a dash that meets an enemy is followed by a damage step for the
+        /// card's input.</summary>
+        [Fact]
+        public void DamageCardDashThatHitsAnEnemyIsFollowedByDamage()
+        {
+            var dasher = BoardRole("dasher", new Vector2(1, 0), 1);
+            dasher.Direction = new Vector2(0, 1);
+            var input = new SkillInput { casterModel = dasher };
+
+            using var steps = new SampleDamageCard().Execute(null, input).GetEnumerator();
+            Assert.True(steps.MoveNext());
+            Collide(dasher, BoardRole("enemy", new Vector2(1, 1), 2).gameObject);
+
+            Assert.True(steps.MoveNext());
+            Assert.Same(input, Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ActionUnit_Damage>(steps.Current.Pointer).Input);
+            Assert.False(steps.MoveNext());
+        }
+
         /// <summary>The buff card's job: one unit with the card's effect, strength and turns for the chosen
         /// targets, read when the steps are walked, not when they are asked for.</summary>
         [Fact]
