@@ -926,5 +926,41 @@ namespace Game.Tests
             Assert.Equal(new object[] { model, 1, 2, 0, true }, hit);
             Assert.Equal(new Vector3(-2, 0, 0), attacker.roleBehavior.transform.position);
         }
+
+        /// <summary>An attack whose effect name no applier and no effect holds still plays its projectile
+        /// and raises the hit, with no sound.</summary>
+        [Fact]
+        public async System.Threading.Tasks.Task AttackShowWithAnUnknownEffectStillPlaysTheAttackAndItsHit()
+        {
+            var attacker = MakeRole(1, 0, 0);
+            var target = MakeRole(2, 1, 0);
+            var model = MakeModel((Player.TeamType.Self, attacker), (Player.TeamType.Enemy, target));
+            BattleDataHandler.GetInstance().Model = model;
+            model.enemyHandler.targetRole = target;
+            attacker.roleBehavior = new GameObject("attacker").AddComponent<RoleBehavior>();
+            target.roleBehavior = new GameObject("target").AddComponent<RoleBehavior>();
+            attacker.skill.skillData.attack_action = "arrow";
+            System.Func<object[], object> getRole = args => (int)args[0] == 1 ? attacker.roleBehavior : (int)args[0] == 2 ? target.roleBehavior : null;
+            object[] hit = null;
+            System.Func<object[], object> onHit = args => hit = args;
+            EventDispatcher.AddListener(BattleEvent.BattleMapGetRole, getRole);
+            EventDispatcher.AddListener(BattleEvent.PlayHitEffectEvent, onHit);
+            var action = Native<PlayRoleAttackAnimActionUnit>();
+            action.AttackerRoleId = 1;
+            action.AnimationName = "NoSuchEffect";
+            try
+            {
+                await new PlayRoleAttackAnimActionUnitPerformer().PlayInner(action, Native<RoguelikeBattleControl>());
+            }
+            finally
+            {
+                EventDispatcher.RemoveListener(BattleEvent.BattleMapGetRole, getRole);
+                EventDispatcher.RemoveListener(BattleEvent.PlayHitEffectEvent, onHit);
+            }
+
+            Assert.Null(attacker.roleBehavior.LastSound.clip);
+            Assert.Equal("arrow", attacker.roleBehavior.LastAttack.action);
+            Assert.Equal(new object[] { model, 1, 2, 0, true }, hit);
+        }
 }
 }
