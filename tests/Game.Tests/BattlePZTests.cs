@@ -442,15 +442,14 @@ namespace Game.Tests
             Assert.Equal(new Dictionary<int, int> { [200] = 2 }, caster.BattleUnitModel.RoundBuffs);
         }
 
-        /// <summary>A buff is not replaced by itself; buff 8050650 replaced by the taunt border buff turns
-        /// into buff 0; others turn into the replacing buff.</summary>
+        /// <summary>A buff is not replaced by itself; buff 8050650 is not replaced by the taunt border buff;
+        /// others turn into the replacing buff.</summary>
         [Fact]
         public void ReplacementFollowsTheBuffsReplacingRules()
         {
             var byTaunt = new ReplaceBuffApplier(new[] { 8050650 }, 8050100);
             Assert.False(byTaunt.CheckReplace(8050100, out _));
-            Assert.True(byTaunt.CheckReplace(8050650, out var zero));
-            Assert.Equal(0, zero);
+            Assert.False(byTaunt.CheckReplace(8050650, out _));
             Assert.True(byTaunt.CheckReplace(7, out var other));
             Assert.Equal(8050100, other);
         }
@@ -727,6 +726,16 @@ namespace Game.Tests
             Assert.Equal(GameActionResult.Fail, action.CheckInner(model));
         }
 
+        /// <summary>A skill id that matches none of the player's divine-ability cards is refused.</summary>
+        [Fact]
+        public void DivineAbilityWithAnUnknownSkillIdIsRefused()
+        {
+            var (model, _, action, input, _) = DivineAbility();
+            AddComponent<SkillIdComponent>(input, new SkillIdComponent { SkillId = 41 });
+
+            Assert.Equal(GameActionResult.Fail, action.CheckInner(model));
+        }
+
         /// <summary>The divine-ability job: the card's skill is played on the character's role once per skill
         /// of the fortune teller.</summary>
         [Fact]
@@ -776,6 +785,24 @@ namespace Game.Tests
             dasher.Position = new Vector2(1, 1);
             Collide(dasher, BoardRole("enemy", new Vector2(1, 2), 2).gameObject);
             Assert.Equal(new Vector2(1, 1), move.DestPos);
+        }
+
+        /// <summary>The damage card's hit: a dash that meets an enemy is followed by a damage step for the
+        /// card's input.</summary>
+        [Fact]
+        public void DamageCardDashThatHitsAnEnemyIsFollowedByDamage()
+        {
+            var dasher = BoardRole("dasher", new Vector2(1, 0), 1);
+            dasher.Direction = new Vector2(0, 1);
+            var input = new SkillInput { casterModel = dasher };
+
+            using var steps = new SampleDamageCard().Execute(null, input).GetEnumerator();
+            Assert.True(steps.MoveNext());
+            Collide(dasher, BoardRole("enemy", new Vector2(1, 1), 2).gameObject);
+
+            Assert.True(steps.MoveNext());
+            Assert.Same(input, Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ActionUnit_Damage>(steps.Current.Pointer).Input);
+            Assert.False(steps.MoveNext());
         }
 
         /// <summary>The buff card's job: one unit with the card's effect, strength and turns for the chosen
@@ -898,6 +925,42 @@ namespace Game.Tests
             Assert.NotNull(target.roleBehavior.transform.Find("Spark"));
             Assert.Equal(new object[] { model, 1, 2, 0, true }, hit);
             Assert.Equal(new Vector3(-2, 0, 0), attacker.roleBehavior.transform.position);
+        }
+
+        /// <summary>An attack whose effect name no applier and no effect holds still plays its projectile
+        /// and raises the hit, with no sound.</summary>
+        [Fact]
+        public async System.Threading.Tasks.Task AttackShowWithAnUnknownEffectStillPlaysTheAttackAndItsHit()
+        {
+            var attacker = MakeRole(1, 0, 0);
+            var target = MakeRole(2, 1, 0);
+            var model = MakeModel((Player.TeamType.Self, attacker), (Player.TeamType.Enemy, target));
+            BattleDataHandler.GetInstance().Model = model;
+            model.enemyHandler.targetRole = target;
+            attacker.roleBehavior = new GameObject("attacker").AddComponent<RoleBehavior>();
+            target.roleBehavior = new GameObject("target").AddComponent<RoleBehavior>();
+            attacker.skill.skillData.attack_action = "arrow";
+            System.Func<object[], object> getRole = args => (int)args[0] == 1 ? attacker.roleBehavior : (int)args[0] == 2 ? target.roleBehavior : null;
+            object[] hit = null;
+            System.Func<object[], object> onHit = args => hit = args;
+            EventDispatcher.AddListener(BattleEvent.BattleMapGetRole, getRole);
+            EventDispatcher.AddListener(BattleEvent.PlayHitEffectEvent, onHit);
+            var action = Native<PlayRoleAttackAnimActionUnit>();
+            action.AttackerRoleId = 1;
+            action.AnimationName = "NoSuchEffect";
+            try
+            {
+                await new PlayRoleAttackAnimActionUnitPerformer().PlayInner(action, Native<RoguelikeBattleControl>());
+            }
+            finally
+            {
+                EventDispatcher.RemoveListener(BattleEvent.BattleMapGetRole, getRole);
+                EventDispatcher.RemoveListener(BattleEvent.PlayHitEffectEvent, onHit);
+            }
+
+            Assert.Null(attacker.roleBehavior.LastSound.clip);
+            Assert.Equal("arrow", attacker.roleBehavior.LastAttack.action);
+            Assert.Equal(new object[] { model, 1, 2, 0, true }, hit);
         }
 }
 }

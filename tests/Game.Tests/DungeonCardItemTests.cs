@@ -104,9 +104,9 @@ namespace Game.Tests
             }
             FrameRunner.Call(volume, "Start");
 
-            // With no saved level the mixer starts at its -80 dB floor.
+            // With no saved level the mixer starts at full volume, 0 dB.
             Assert.True(mixer.GetFloat("Master", out var master));
-            Assert.Equal(-80f, master, 3);
+            Assert.Equal(0f, master, 3);
 
             var bgmSlider = (UnityEngine.UI.Slider)typeof(VolumeSettingContorller)
                 .GetField("_bgmSlider", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
@@ -119,6 +119,45 @@ namespace Game.Tests
             volume.MuteBGMAudio();
             Assert.True(mixer.GetFloat("BGM", out var bgm));
             Assert.Equal(-80f, bgm, 3);
+        }
+
+        // A level set on a slider is saved, and the next panel opens at it with the mixer set.
+        [Fact]
+        public void VolumeSettingOpensAtTheBgmLevelSavedByTheLastPanel()
+        {
+            T Field<T>(VolumeSettingContorller volume, string field) => (T)typeof(VolumeSettingContorller)
+                .GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .GetValue(volume);
+            VolumeSettingContorller Open()
+            {
+                var go = new GameObject("Volume");
+                var volume = go.AddComponent<VolumeSettingContorller>();
+                void Set(string field, object value) => typeof(VolumeSettingContorller)
+                    .GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .SetValue(volume, value);
+                Set("_mixer", new UnityEngine.Audio.AudioMixer());
+                foreach (var channel in new[] { "audio", "bgm", "sfx" })
+                {
+                    Set("_" + channel + "Slider", go.AddComponent<UnityEngine.UI.Slider>());
+                    Set("_" + channel + "PercentText", go.AddComponent<TMPro.TextMeshProUGUI>());
+                    Set("_" + channel + "Img", go.AddComponent<UnityEngine.UI.Image>());
+                }
+                FrameRunner.Call(volume, "Start");
+                return volume;
+            }
+
+            var first = Open();
+            Field<UnityEngine.UI.Slider>(first, "_bgmSlider").value = 0.5f;
+            UnityEngine.Object.DestroyImmediate(first.gameObject);
+
+            var next = Open();
+            var bgmSlider = Field<UnityEngine.UI.Slider>(next, "_bgmSlider");
+            Assert.Equal(0.5f, bgmSlider.value, 3);
+            Assert.True(Field<UnityEngine.Audio.AudioMixer>(next, "_mixer").GetFloat("BGM", out var bgm));
+            Assert.Equal(-6.021f, bgm, 2);
+
+            bgmSlider.value = 1f;
+            UnityEngine.Object.DestroyImmediate(next.gameObject);
         }
 
         [Fact]
@@ -228,6 +267,24 @@ namespace Game.Tests
             Assert.NotSame(dungeon, copy.CurrentDungeons[0]);
         }
 
+        /// <summary>A dungeon type whose pool holds only must-gain rewards is rolled from pool 1 instead.</summary>
+        [Fact]
+        public void DungeonOfAMustGainOnlyPoolRollsFromPoolOne()
+        {
+            static Game.Tool.RewardExcel Reward(Game.Tool.RewardExcel.GainRewardType gain)
+                => new Game.Tool.RewardExcel(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Game.Tool.RewardExcel>.NativeClassPtr)) { gain_type = gain };
+            var pools = new Dictionary<int, List<Game.Tool.RewardExcel>>
+            {
+                [1] = new List<Game.Tool.RewardExcel> { Reward(Game.Tool.RewardExcel.GainRewardType.Random) },
+                [2] = new List<Game.Tool.RewardExcel> { Reward(Game.Tool.RewardExcel.GainRewardType.Must) },
+            };
+            var counts = new Dictionary<int, int> { [1] = 1, [2] = 1 };
+
+            var dungeon = SingleSectMap.CreateSingleDungeonData(2, pools, counts, new CountingRandom());
+
+            Assert.Equal(2, dungeon.DungeonId);
+        }
+
         /// <summary>The guided-path step lays the role's next cells on the battle map, in order.</summary>
         [Fact]
         public void GuidedPathStepLaysTheCellsOnTheBattleMap()
@@ -264,6 +321,26 @@ namespace Game.Tests
             {
                 Game.UI.UIManager.Instance.Pop(map).Wait();
                 Game.Battle.BattleCtrl.GetBattleInfo().Camps.Remove(2);
+            }
+        }
+
+        [Fact]
+        public void ProlongBuffStepGoesOnWhenCampTwoHasNoMarkedUnitYet()
+        {
+            var map = new Game.UI.UIBattleMap();
+            Game.UI.UIManager.Instance.Push(map).Wait();
+            var data = new TutorialActionData();
+            try
+            {
+                new TutorialProlongBuffAction(data).Execute(null);
+
+                Assert.Equal(-1, Game.Battle.BattleMap.Instance.SelectedRoleId);
+                Assert.Equal(3004205, data.NextId);
+                Assert.True(SerializationFunctions.Enabled);
+            }
+            finally
+            {
+                Game.UI.UIManager.Instance.Pop(map).Wait();
             }
         }
 

@@ -90,6 +90,25 @@ namespace Game.Tests
             Assert.False(await player.PreLoad(story, cancelled.Token));
         }
 
+        [Fact]
+        public async System.Threading.Tasks.Task StoryPlayCancelledByItsCallerEndsWithoutEndingALaterPlay()
+        {
+            var story = new StoryBase();
+            story._TriggerData_k__BackingField = new TriggerExcel { Id = 20116 };
+            var playerData = new Game.PlayerData { CompletedEvents = new System.Collections.Generic.HashSet<int>() };
+            var player = new StoryPlayer();
+            using var caller = new System.Threading.CancellationTokenSource();
+
+            var first = player.Play(0, caller.Token);
+            var second = player.Play();
+            caller.Cancel();
+
+            Assert.Same(first, await System.Threading.Tasks.Task.WhenAny(first, System.Threading.Tasks.Task.Delay(2000)));
+            Assert.False(second.IsCompleted);
+            player.MarkCompleted(story, playerData);
+            Assert.Same(second, await System.Threading.Tasks.Task.WhenAny(second, System.Threading.Tasks.Task.Delay(2000)));
+        }
+
         class Arrow : MonoBehaviour, IPoolCallBack
         {
             public int Recycled;
@@ -224,8 +243,8 @@ namespace Game.Tests
             // No sprite loads here (the loader's native call gives nothing), so each cell stays clear.
             var texture = await generator.GenerateTextureAsync(map);
 
-            // Cells 1..4+2 by 1..2+2, each 2 pixels wide: 10 x 6.
-            Assert.Equal((10, 6), (texture.width, texture.height));
+            // Cells 1..4 by 1..2, each 2 pixels wide: 8 x 4.
+            Assert.Equal((8, 4), (texture.width, texture.height));
             Assert.Equal(FilterMode.Point, texture.filterMode);
             Assert.Equal(TextureWrapMode.Clamp, texture.wrapMode);
         }
@@ -255,6 +274,14 @@ namespace Game.Tests
             // A card tag holds a card, not text: the text value cannot be read as one.
             Assert.Throws<System.InvalidCastException>(() => TextParser.ParseEffectString("{SpecifyCard:7}", ref tips));
             Assert.Empty(tips);
+        }
+
+        [Fact]
+        public void TextParserKeepsACharacterTagThatNamesNoKnownHero()
+        {
+            var roles = new Il2CppSystem.Collections.Generic.Dictionary<int, Game.Battle.RecruitRole>();
+
+            Assert.Equal("Meet [Hero_9999] and [Hero_Nobody].", TextParser.ParseCharacterString("Meet [Hero_9999] and [Hero_Nobody].", roles));
         }
     
 
@@ -295,6 +322,18 @@ namespace Game.Tests
 
             Assert.Equal((5, 2), (rewards.Single().Id, rewards.Single().Value));
             Assert.Equal(2, Game.Item.ItemManager.currentPlayerItemController.GetCount(5));
+        }
+
+        [Fact]
+        public void RewardGroupStopsWhenTheRestOfTheWeightBuysNoReward()
+        {
+            Game.Item.ItemManager.currentPlayerItemController = new Game.Item.PlayerItemController();
+            RewardManager.RewardExcelsByGroupDict[91] = new System.Collections.Generic.List<RewardExcel> { Reward(6, 10, 1), Reward(7, 20, 4) };
+
+            // 25 buys the cheapest twice; the 5 left buys nothing, though 80 is still under the cap.
+            var rewards = RewardFunction.CreateRewardsByGroup(new[] { 91 }, 100, 25, new FirstPick());
+
+            Assert.Equal(new[] { 6, 6 }, rewards.Select(r => r.Id));
         }
 
         [Fact]
@@ -389,6 +428,33 @@ namespace Game.Tests
             Assert.Equal(new Vector3(2, 1, 0), middle);
         }
 
+        class DispatchEvent { }
+        interface IDispatchedEvent { }
+        class LeafDispatchEvent : DispatchEvent, IDispatchedEvent { }
+
+        /// <summary>A handler that registers another handler while the event is dispatched does not stop
+        /// the handlers after it.</summary>
+        [Fact]
+        public async System.Threading.Tasks.Task EventHandlersAfterOneThatRegistersAHandlerStillRun()
+        {
+            var runs = 0;
+            AsyncEventSystem<DispatchEvent>.Register(typeof(DispatchEvent), ev =>
+            {
+                AsyncEventSystem<DispatchEvent>.Register(typeof(LeafDispatchEvent), _ => System.Threading.Tasks.Task.CompletedTask);
+                return System.Threading.Tasks.Task.CompletedTask;
+            });
+            AsyncEventSystem<DispatchEvent>.Register(typeof(IDispatchedEvent), ev =>
+            {
+                runs++;
+                return System.Threading.Tasks.Task.CompletedTask;
+            });
+
+            await AsyncEventSystem<DispatchEvent>.Trigger(new LeafDispatchEvent());
+
+            AsyncEventSystem<DispatchEvent>._actionTable.Clear();
+            Assert.Equal(1, runs);
+        }
+
         [Fact]
         public async System.Threading.Tasks.Task TilePositionComponentGetsThePositionOfTheTileTheBattleMapFinds()
         {
@@ -417,7 +483,7 @@ namespace Game.Tests
 
             await setter.SetupData(data);
 
-            Assert.Equal(new Vector3(-1, -2, -1), setter._flipTargets[0].localScale);
+            Assert.Equal(new Vector3(1, 2, -1), setter._flipTargets[0].localScale);
         }
 
         [Fact]

@@ -88,6 +88,18 @@ namespace Game.Tests
             Assert.Equal("old", beneath.text);
         }
 
+        /// <summary>Recycling the arrows before any are made leaves nothing to release.</summary>
+        [Fact]
+        public async Task ArrowRecycleBeforeArrowsAreMadeReleasesNothing()
+        {
+            var arrows = new GameObject("Arrows").AddComponent<ArrowManager>();
+            arrows.ArrowDataList = new List<Il2Cpp.ArrowData>();
+
+            Assert.Null(await Record.ExceptionAsync(() => arrows.RecycleAll()));
+
+            UnityEngine.Object.DestroyImmediate(arrows.gameObject);
+        }
+
         /// <summary>The zoom job of the main-town camera: a scroll moves the lens and the lens stays in its ranges.</summary>
         [Fact]
         public void ScrollZoomsTheCameraWithinItsRanges()
@@ -112,6 +124,21 @@ namespace Game.Tests
             control._zoomAction.Press(-100f);
             Assert.Equal(10f, camera.Lens.OrthographicSize);
             Assert.Equal(45f, camera.Lens.FieldOfView);
+        }
+
+        /// <summary>Zoom actions held by the control work once it is enabled, without being enabled elsewhere.</summary>
+        [Fact]
+        public void EnabledScrollControlTurnsItsZoomActionOn()
+        {
+            var camera = new GameObject("Camera").AddComponent<CinemachineCamera>();
+            var control = new GameObject("Scroll").AddComponent<CameraScrollControl>();
+            control.enabled = false;
+            control._camera = camera;
+            control._zoomAction = new InputAction();
+            control.enabled = true;
+
+            control._zoomAction.Press(2f);
+            Assert.Equal(8f, camera.Lens.OrthographicSize);
         }
 
         /// <summary>A disabled control no longer listens to the zoom action.</summary>
@@ -167,6 +194,33 @@ namespace Game.Tests
             Assert.Equal(new[] { 105415, 105418 }, player.ActiveEvents.OrderBy(e => e));
             Assert.Equal(8, player.ProcessRankLevel);
         }
+
+        /// <summary>A save with no active event yet has the lowest rank.</summary>
+        [Fact]
+        public void PlayerDataWithNoActiveEventHasTheLowestRank()
+        {
+            var player = new PlayerData { ActiveEvents = new HashSet<int>() };
+
+            Assert.Equal(0, player.ProcessRankLevel);
+        }
+
+        /// <summary>Deleting a timeline's choices keeps those of a timeline whose id ends with the same digits.</summary>
+        [Fact]
+        public void PlayerDataDeletesOnlyTheChoicesOfTheTimelineAsked()
+        {
+            var player = new PlayerData
+            {
+                EventsChoosing = new Dictionary<string, double>
+                {
+                    ["1_CompletedEvents_5"] = 1,
+                    ["11_CompletedEvents_5"] = 2,
+                }
+            };
+
+            player.DeleteEventChoose(1);
+
+            Assert.Equal(new[] { "11_CompletedEvents_5" }, player.EventsChoosing.Keys);
+        }
             /// <summary>The small wander group walks a role from the point it stands on along each point's first
         /// link to the end of the chain.</summary>
         [Fact]
@@ -186,9 +240,9 @@ namespace Game.Tests
             Assert.Equal(end.Position, role.transform.position);
         }
 
-        /// <summary>A role standing on no point of the group ends the walk: the roles after it stay put.</summary>
+        /// <summary>A role standing on no point of the group is left where it is: the roles after it still walk.</summary>
         [Fact]
-        public void SmallWanderGroupStopsAtARoleOffItsPoints()
+        public void SmallWanderGroupSkipsARoleOffItsPoints()
         {
             var end = new PathPoint { Position = new Vector3(4, 0, 0) };
             var start = new PathPoint { Position = Vector3.zero, PathPoints = { end } };
@@ -201,7 +255,7 @@ namespace Game.Tests
 
             group.Execute(new List<Game.Battle.RoleBehavior> { lost, next }).Wait();
 
-            Assert.Equal(Vector3.zero, nextMover.CurrentGridPosition);
+            Assert.Equal(end.Position, nextMover.CurrentGridPosition);
         }
 
         /// <summary>Disabling a fighter clears the looping sounds of its animations, except the loop clip
@@ -302,6 +356,31 @@ namespace Game.Tests
 
             handler.Unbind(receiver);
             Assert.Null(receiver.Receive(DialogSignalConst.OnSpeech, 7));
+            UnityEngine.Object.DestroyImmediate(root);
+        }
+
+        /// <summary>A speech signal raises the options of its own group only, with other groups in the table.</summary>
+        [Fact]
+        public void DialogSpeechSignalRaisesOnlyItsGroupsOptions()
+        {
+            var root = new GameObject("CutScene");
+            var view = root.AddComponent<CutSceneUIView>();
+            view.PlayableDirector = root.AddComponent<UnityEngine.Playables.PlayableDirector>();
+            DialogExcel Row(int group) => new DialogExcel(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DialogExcel>.NativeClassPtr))
+            {
+                group = group, ContentId = 300, JumpId = 90,
+            };
+            var dataBase = new Game.Tool.TimeLineTool.DialogDataBase();
+            dataBase._dialogDic[7] = new List<DialogExcel> { Row(7) };
+            dataBase._dialogDic[8] = new List<DialogExcel> { Row(8) };
+            var handler = new DialogSignalHandler(view, dataBase, new Dictionary<int, Game.Battle.RecruitRole>(), new HashSet<int>());
+            var receiver = root.AddComponent<Game.Tool.Signal.UniversalSignalReceiver>();
+            handler.Bind(receiver);
+
+            receiver.Receive(DialogSignalConst.OnSpeech, 7);
+            Assert.Equal(7, handler._tempGroupId);
+
+            handler.Unbind(receiver);
             UnityEngine.Object.DestroyImmediate(root);
         }
 

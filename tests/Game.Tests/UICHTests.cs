@@ -298,10 +298,26 @@ namespace Game.Tests
             Assert.False(view._contentParent.GetChild(1).gameObject.activeSelf);
             Assert.Equal("0", view._contentParent.GetChild(0).GetComponent<ChestRewardUnit>()._itemCount.text);
 
-            await view.WaitForClose();
+            var closing = view.WaitForClose();
+            view.Close();
+            await closing;
             Assert.True(view._contentParent.GetChild(0).gameObject.activeSelf && view._contentParent.GetChild(1).gameObject.activeSelf);
             Object.DestroyImmediate(root);
             Object.DestroyImmediate(input);
+        }
+
+        [Fact]
+        public async Task ChestRewardScreenWaitsForThePlayerToCloseIt()
+        {
+            var root = new GameObject("GetChestItemUI");
+            var view = root.AddComponent<GetChestItemUIView>();
+
+            var closing = view.WaitForClose();
+            Assert.False(closing.IsCompleted);
+
+            view.Close();
+            await closing;
+            Object.DestroyImmediate(root);
         }
         [Fact]
         public async Task HeroPageShowsTheHeroMarksTheDefenderAndListsAtMostSixKillItems()
@@ -459,13 +475,28 @@ namespace Game.Tests
             Assert.True(item.StateMachine.Bought);
             Assert.True(shopEvent.Completed);
         }
+
+        [Fact]
+        public async Task ShopItemWithoutAnAnimatorStillCompletesTheShopEventWhenBought()
+        {
+            var item = new GameObject("ShopItem").AddComponent<DungeonShopItem>();
+            item._displayObj = new GameObject("Display");
+            item._boughtObj = new GameObject("Bought");
+            item._stateMachine = new ShopItemMachine();
+            var shopEvent = new DungeonShopEvent();
+
+            await item.BoughtEvent(shopEvent);
+
+            Assert.True(item.StateMachine.Bought);
+            Assert.True(shopEvent.Completed);
+        }
     
 
         [Fact]
         public void RewardBlessingRaisesTheCardsRatesWithinBoundsAndStampsThePlayersCard()
         {
             var comments = AdapterContext.Get<IAdapterizeDataSet>().GetDatas<SylevoDataResult.cn_words_CardResult.Datas>();
-            comments.Add(new SylevoDataResult.cn_words_CardResult.Datas { id = 1.5f, cardComment = "Sharp" });
+            comments.Add(new SylevoDataResult.cn_words_CardResult.Datas { id = 7, cardComment = "Sharp" });
             var dungeon = new Game.Dungeon.DungeonData();
             var owned = new Game.Card.CardData { cardName = "7" };
             dungeon.playerCards.Add(owned);
@@ -510,6 +541,31 @@ namespace Game.Tests
             Assert.Equal(-2200f, ((RectTransform)view.transform).anchoredPosition.x);
             await ui.Pop(control);
             Object.DestroyImmediate(root);
+        }
+
+        [Fact]
+        public async Task EquipmentComparisonOpenedTwiceKeepsOneCustomPanel()
+        {
+            var root = new GameObject("HeroItemInformationUI");
+            root.AddComponent<Image>();
+            var view = root.AddComponent<HeroItemInformationUIView>();
+            view._curEquip = new GameObject("Cur").AddComponent<ItemInfoPrefab>();
+            view._invEquip = new GameObject("Inv").AddComponent<Image>().gameObject.AddComponent<ItemInfoPrefab>();
+            view._panel = new GameObject("Panel").AddComponent<Image>().rectTransform;
+            view._commonLayoutBg = new GameObject("CommonLayoutBg").AddComponent<Image>().rectTransform;
+            var template = new GameObject("CustomInfo").AddComponent<CustomInfoPrefab>();
+            view._cusEquip = template;
+            view.OpenUI();
+
+            await view.SetUp(3, 4, 5, 6, default(ChangeItemUIView.BtnType), Game.Item.EquipmentAndSkillHelper.SkillType.Concerto, ItemType.Equip);
+            await view.SetUp(3, 4, 5, 6, default(ChangeItemUIView.BtnType), Game.Item.EquipmentAndSkillHelper.SkillType.Concerto, ItemType.Equip);
+
+            // Only the panel of the last opening stays, and it is a copy of the assigned one.
+            var panel = Assert.Single(view._commonLayoutBg.GetComponentsInChildren<CustomInfoPrefab>(true));
+            Assert.Same(panel, view._cusEquip);
+            Assert.NotSame(template, panel);
+            Object.DestroyImmediate(root);
+            Object.DestroyImmediate(template.gameObject);
         }
 
         /// <summary>The blessing screen's scene: its view with the background and two blessing buttons.</summary>

@@ -130,7 +130,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public async Task OptionScreenFlipsAStoredOnOffSettingOnlyWhenItsStoredValueMatches()
+        public async Task OptionScreenSetsAStoredOnOffSettingOnlyWhenItsStoredValueMatches()
         {
             var ui = UIManager.Instance;
             var widgets = new GameObject("OptionUI").AddComponent<OptionUIViewComponent>();
@@ -140,22 +140,24 @@ namespace Game.Tests
             var setting = Game.Tool.SingletonUsing<Game.Tool.GlobalSetting>.Instance;
             var (vsync, fog, mute) = (setting.Vsync, setting.FogEffectsToggle, setting.MuteAudioInBackground);
 
-            // One stored on/off value is read by several settings: false flips the vsync and is
-            // assigned to muting in the background, but does not flip the fog or the subtitles.
+            // One stored on/off value is read by several settings: false is assigned to the vsync
+            // and to muting in the background, but does not change the fog or the subtitles.
             Game.Tool.GameDataMgr.instance.SetData("Game", ("Vsync", false));
             Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
-            Assert.Equal(!vsync, setting.Vsync);
+            Assert.False(setting.Vsync);
             Assert.Equal(fog, setting.FogEffectsToggle);
             Assert.False(setting.MuteAudioInBackground);
 
-            // Only the text "false" flips the scheme intensity.
+            // Only the text "false" sets the scheme intensity, to false, on every load alike.
             var intensity = setting.ReduceEvilSchemeIntensity;
             Game.Tool.GameDataMgr.instance.SetData("Game", ("Scheme", "no"));
             Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
             Assert.Equal(intensity, setting.ReduceEvilSchemeIntensity);
             Game.Tool.GameDataMgr.instance.SetData("Game", ("Scheme", "false"));
             Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
-            Assert.Equal(!intensity, setting.ReduceEvilSchemeIntensity);
+            Assert.False(setting.ReduceEvilSchemeIntensity);
+            Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
+            Assert.False(setting.ReduceEvilSchemeIntensity);
 
             await ui.Clear();
             setting.MuteAudioInBackground = mute;
@@ -450,16 +452,17 @@ namespace Game.Tests
             await view.OnResume();
             Assert.False(view._resuiltButton.activeSelf);
 
-            // The left press scores the zone (its half width, 60); its release bonus is dropped,
-            // as the zone has already scored this round.
+            // The left press scores the zone (its half width, 60) and its release adds the click
+            // bonus (5).
             view._leftClickAction.Press();
             view._leftClickAction.Release();
-            Assert.Equal(60, view.ScoreManager.GetCurrentScore());
+            Assert.Equal(65, view.ScoreManager.GetCurrentScore());
 
-            // The right press scores and its release adds the click bonus (5).
+            // The right press adds nothing, as the zone has already scored this round; its
+            // release adds the click bonus.
             view._rightClickAction.Press();
             view._rightClickAction.Release();
-            Assert.Equal(125, view.ScoreManager.GetCurrentScore());
+            Assert.Equal(70, view.ScoreManager.GetCurrentScore());
 
             // Short of the level's target, the round is lost: the retry button shows and the role waits again.
             view.ScoreManager._targetScore = 200;
