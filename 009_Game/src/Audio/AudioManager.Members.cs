@@ -8,7 +8,7 @@ namespace Game.Audio
     /// <summary>
     /// AudioManager's state that its other files read and no file declares: the looping effects by
     /// clip name, the character mixers' fill limits, the cursors and the loaded clips; the music
-    /// source under the name AudioManager.6 uses, and its fades.
+    /// source under the name AudioManager.BgmPlayback.cs uses, and its fades.
     /// </summary>
     public partial class AudioManager
     {
