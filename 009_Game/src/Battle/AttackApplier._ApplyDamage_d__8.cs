@@ -8,7 +8,7 @@ namespace Game.Battle
 	{
 		/// <summary>
 		/// Native state machine of AttackApplier.ApplyDamage: the class and the field handles its
-		/// properties in AttackApplier.2.cs read (no file resolved them), and its pointer constructor.
+		/// properties in AttackApplier.SpreadAttackIterator.cs read (no file resolved them), and its pointer constructor.
 		/// </summary>
 		[ObfuscatedName("Game.Battle.AttackApplier+<ApplyDamage>d__8")]
 		public sealed partial class _ApplyDamage_d__8
