@@ -1,4 +1,4 @@
-// The handle half of CardPrefab that no file holds: CardPrefab.cs and CardPrefab.2.cs read and
+// The handle half of CardPrefab that no file holds: CardPrefab.cs and CardPrefab.Fields.cs read and
 // call through these field and method handles, but no file declares or resolves them. Fields are
 // looked up by their native names and methods by name and signature, as the handle names spell them.
 using System;
