@@ -4,8 +4,8 @@ using Il2CppInterop.Runtime;
 namespace Game;
 
 /// <summary>
-/// The native handles DialogManager's proxy members (DialogManager.4.cs) and its auto-play state
-/// machine (DialogManager.3.cs) use; no file resolved them. Methods are found by name and signature.
+/// The native handles DialogManager's proxy members (DialogManager.ProxyMembers.cs) and its auto-play state
+/// machine (DialogManager.AutoPlayAndTypingStates.cs) use; no file resolved them. Methods are found by name and signature.
 /// </summary>
 public partial class DialogManager
 {
