@@ -4,7 +4,7 @@ namespace Game.Dungeon;
 
 public partial class SpecialTalkRoom
 {
-    // The field and method handles that SpecialTalkRoom.3.cs resolves and reads for the native
+    // The field and method handles that SpecialTalkRoom.WaitBattleEndOrCancelState.cs resolves and reads for the native
     // WaitBattleEndOrCancel state machine.
     public sealed partial class _WaitBattleEndOrCancel_d__19
     {
