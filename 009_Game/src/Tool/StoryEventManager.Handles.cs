@@ -1,6 +1,6 @@
 namespace Game.Tool;
 
-// The handle fields of the <GetTimeLineData>d__23 state machine that StoryEventManager.3.cs fills
+// The handle fields of the <GetTimeLineData>d__23 state machine that StoryEventManager.PlayStates.cs fills
 // in its static constructor and reads, but no file declares.
 public partial class StoryEventManager
 {
