@@ -4,7 +4,7 @@ namespace Game.UI
 {
     public partial class BlackSmithUIView
     {
-        // The native handles of the SetTreeRowAsync state machine, which BlackSmithUIView.3.cs
+        // The native handles of the SetTreeRowAsync state machine, which BlackSmithUIView.SetUpStates.cs
         // fills in its static constructor and reads in its members but does not declare.
         public sealed partial class _SetTreeRowAsync_d__42
         {
