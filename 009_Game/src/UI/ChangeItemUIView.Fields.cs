@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Game.UI
 {
-    // The class and field handles that ChangeItemUIView.2 and .3 read: the native class of the
+    // The class and field handles that ChangeItemUIView.Events.cs and .LearnedSkillAndBtnType.cs read: the native class of the
     // view and of its SetLearnedSkillUp state machine, their fields resolved by name.
     public partial class ChangeItemUIView
     {
