@@ -1,4 +1,4 @@
-// The method handles of CutSceneUIView that no file holds: CutSceneUIView.2.cs calls through them,
+// The method handles of CutSceneUIView that no file holds: CutSceneUIView.Lifecycle.cs calls through them,
 // but no file declares or resolves them. Methods are looked up by name and signature, as the handle
 // names spell them.
 using System;
