@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using cpptypes = Il2CppSystem;
 
 public partial class AlienEffectControl
 {
@@ -53,7 +52,7 @@ public partial class AlienEffectControl
     /// 外星人特效Obj
     /// </summary>
     [Serializable]
-    public class NamedEffect : cpptypes.Object
+    public class NamedEffect : Il2CppSystem.Object
     {
         /// <summary>
         /// Field handles for one named effect entry. Each is looked up by native field name in the
@@ -210,7 +209,7 @@ public partial class AlienEffectControl
     /// 播放音频定时器
     /// </summary>
     [ObfuscatedName("AlienEffectControl+<PlayAudio>d__13")]
-    public sealed class _PlayAudio_d__13 : cpptypes.ValueType
+    public sealed class _PlayAudio_d__13 : Il2CppSystem.ValueType
     {
         /// <summary>
         /// Field handles for the async PlayAudio state machine: its state, builder, captured
@@ -263,7 +262,7 @@ public partial class AlienEffectControl
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25682, XrefRangeEnd = 25686, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void SetStateMachine(cpptypes.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+        public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -304,7 +303,7 @@ public partial class AlienEffectControl
             }
         }
 
-        public unsafe cpptypes.Runtime.CompilerServices.AsyncTaskMethodBuilder __t__builder
+        public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder __t__builder
         {
             get
             {
@@ -313,7 +312,7 @@ public partial class AlienEffectControl
                 IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
                 // Boxing copies the builder. Changes made through the returned wrapper do not
                 // reach this field, and there is no setter.
-                return new cpptypes.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<cpptypes.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, value));
+                return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, value));
             }
         }
 
@@ -375,7 +374,7 @@ public partial class AlienEffectControl
             }
         }
 
-        public unsafe cpptypes.Runtime.CompilerServices.TaskAwaiter __u__1
+        public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter __u__1
         {
             get
             {
@@ -383,7 +382,7 @@ public partial class AlienEffectControl
                 IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                 // Returns a boxed copy of the awaiter. Changes to it are not written back to this
                 // field.
-                return new cpptypes.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<cpptypes.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, value));
+                return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, value));
             }
         }
     }

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using local = Game.Battle;
 #pragma warning disable CS0108
 #nullable enable
 
@@ -73,7 +72,7 @@ namespace Game.Battle
 
 		private static readonly IntPtr NativeFieldInfoPtr_ApproStorer;
 
-		public unsafe local.ApproStorer ApproStorer
+		public unsafe ApproStorer ApproStorer
 		{
 			get
 			{
@@ -87,7 +86,7 @@ namespace Game.Battle
 				{
 					// The pool hands back a managed wrapper for this native pointer, so repeated
 					// reads do not each build a fresh wrapper by hand.
-					return Il2CppObjectPool.Get<local.ApproStorer>(intPtr);
+					return Il2CppObjectPool.Get<ApproStorer>(intPtr);
 				}
 				return null;
 			}
@@ -152,7 +151,7 @@ namespace Game.Battle
 
 		[CallerCount(13)]
 		[CachedScanResults(RefRangeEnd = 177536, RefRangeStart = 177523, XrefRangeEnd = 177523, XrefRangeStart = 177494, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe RoleActor(local.BattleRole self) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RoleActor>.NativeClassPtr))
+		public unsafe RoleActor(BattleRole self) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RoleActor>.NativeClassPtr))
 		{
 			IntPtr exc;
 			IntPtr* ptr = stackalloc IntPtr[1];
@@ -167,7 +166,7 @@ namespace Game.Battle
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 177538, XrefRangeStart = 177536, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public virtual unsafe local.RoleActor Clone()
+		public virtual unsafe RoleActor Clone()
 		{
 			// Called only for its null check: it throws before any native call if this wrapper has
 			// no native object.
@@ -178,7 +177,7 @@ namespace Game.Battle
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_New_RoleActor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
-			local.RoleActor result;
+			RoleActor result;
 			// A null native result maps to null rather than a wrapper around a zero pointer.
 			if (intPtr == default(IntPtr))
 			{
@@ -186,7 +185,7 @@ namespace Game.Battle
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<local.RoleActor>(intPtr2);
+				result = Il2CppObjectPool.Get<RoleActor>(intPtr2);
 			}
 			return result;
 		}
@@ -196,7 +195,7 @@ namespace Game.Battle
 		/// class supplies an override.
 		/// </summary>
 		[CallerCount(0)]
-		public virtual unsafe int GetFirstTarget(local.BattleModel model, local.BattleRole self)
+		public virtual unsafe int GetFirstTarget(BattleModel model, BattleRole self)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
@@ -213,7 +212,7 @@ namespace Game.Battle
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 0, XrefRangeStart = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public virtual unsafe int ChangeTarget(local.BattleModel model, local.BattleRole self)
+		public virtual unsafe int ChangeTarget(BattleModel model, BattleRole self)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
@@ -227,7 +226,7 @@ namespace Game.Battle
 
 		[CallerCount(15895)]
 		[CachedScanResults(RefRangeEnd = 22277, RefRangeStart = 6382, XrefRangeEnd = 22277, XrefRangeStart = 6382, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public virtual unsafe void Move(local.BattleModel model, local.BattleRole self)
+		public virtual unsafe void Move(BattleModel model, BattleRole self)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
@@ -242,7 +241,7 @@ namespace Game.Battle
 
 		[CallerCount(15895)]
 		[CachedScanResults(RefRangeEnd = 22277, RefRangeStart = 6382, XrefRangeEnd = 22277, XrefRangeStart = 6382, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public virtual unsafe void Attack(local.BattleModel model, local.BattleRole self, local.BattleRole receiver)
+		public virtual unsafe void Attack(BattleModel model, BattleRole self, BattleRole receiver)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
@@ -258,7 +257,7 @@ namespace Game.Battle
 
 		[CallerCount(15895)]
 		[CachedScanResults(RefRangeEnd = 22277, RefRangeStart = 6382, XrefRangeEnd = 22277, XrefRangeStart = 6382, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public virtual unsafe void OnAttack(local.BattleModel model, local.BattleRole self, local.BattleRole attacker)
+		public virtual unsafe void OnAttack(BattleModel model, BattleRole self, BattleRole attacker)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
@@ -272,7 +271,7 @@ namespace Game.Battle
 
 		[CallerCount(15895)]
 		[CachedScanResults(RefRangeEnd = 22277, RefRangeStart = 6382, XrefRangeEnd = 22277, XrefRangeStart = 6382, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public virtual unsafe void WhenSeenAsTarget(local.BattleModel model, local.BattleRole self)
+		public virtual unsafe void WhenSeenAsTarget(BattleModel model, BattleRole self)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
@@ -285,7 +284,7 @@ namespace Game.Battle
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 177547, XrefRangeStart = 177540, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe bool IsInCD(local.BattleModel model)
+		public unsafe bool IsInCD(BattleModel model)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
@@ -301,7 +300,7 @@ namespace Game.Battle
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 177554, XrefRangeStart = 177547, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe bool IsInMovementSkillCD(local.BattleModel model)
+		public unsafe bool IsInMovementSkillCD(BattleModel model)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;

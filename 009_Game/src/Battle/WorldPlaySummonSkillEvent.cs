@@ -5,7 +5,6 @@ using Game.Tool.BattleFrame;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using UnhollowerRuntimeLib = Il2CppInterop.Runtime;
 
 namespace Game.Battle {
     /// <summary>
@@ -31,21 +30,21 @@ namespace Game.Battle {
         static WorldPlaySummonSkillEvent() {
             Il2CppClassPointerStore<WorldPlaySummonSkillEvent>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Game.dll", "Game.Battle",
                 "WorldPlaySummonSkillEvent");
-            UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldPlaySummonSkillEvent>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldPlaySummonSkillEvent>.NativeClassPtr);
             // Field handles are resolved by name once here. Each property reads the field offset
             // again on every access rather than storing it.
             WorldPlaySummonSkillEvent.NativeFieldInfoPtr_NpcId =
-                UnhollowerRuntimeLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldPlaySummonSkillEvent>.NativeClassPtr, "NpcId");
+                IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldPlaySummonSkillEvent>.NativeClassPtr, "NpcId");
             WorldPlaySummonSkillEvent.NativeFieldInfoPtr_Positions =
-                UnhollowerRuntimeLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldPlaySummonSkillEvent>.NativeClassPtr, "Positions");
+                IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldPlaySummonSkillEvent>.NativeClassPtr, "Positions");
             WorldPlaySummonSkillEvent.NativeFieldInfoPtr_SkillId =
-                UnhollowerRuntimeLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldPlaySummonSkillEvent>.NativeClassPtr, "SkillId");
+                IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldPlaySummonSkillEvent>.NativeClassPtr, "SkillId");
             // Methods are resolved by metadata token, not by name. The tokens are tied to one
             // build of the game assembly, so they must be changed whenever that assembly changes.
             WorldPlaySummonSkillEvent.NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_HashSet_1_HexTile_Int32_0 =
-                UnhollowerRuntimeLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WorldPlaySummonSkillEvent>.NativeClassPtr, 100674853);
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WorldPlaySummonSkillEvent>.NativeClassPtr, 100674853);
             WorldPlaySummonSkillEvent.NativeMethodInfoPtr_CreateAction_Public_Virtual_IEnumerable_1_IActionUnit_BattleModel_0 =
-                UnhollowerRuntimeLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WorldPlaySummonSkillEvent>.NativeClassPtr, 100674854);
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WorldPlaySummonSkillEvent>.NativeClassPtr, 100674854);
         }
 
         /// <summary>
@@ -60,19 +59,19 @@ namespace Game.Battle {
             BattleModel model) {
             // Called first so that a wrapper whose native object is gone fails here, before any
             // native call is made.
-            UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr;
             // One stack slot holds the only argument. A null model becomes a zero pointer here and
             // is passed on unchanged; what happens then is decided by the native code.
             var intPtr = stackalloc IntPtr[1];
-            *intPtr = UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(model);
+            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(model);
             // The method is resolved through the object's virtual table, not called directly, so
             // an override in a native subclass of this event runs instead of the base body. The
             // receiver and the single argument slot are passed as raw pointers.
-            var intPtr2 = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(
-                UnhollowerRuntimeLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(this),
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+                IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_CreateAction_Public_Virtual_IEnumerable_1_IActionUnit_BattleModel_0),
-                UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
             // This check must come before the return value is read: if the native call threw, the
             // returned pointer is not a valid result, and the native exception is rethrown here as
             // a managed exception.
@@ -102,15 +101,15 @@ namespace Game.Battle {
                 // Reads the 32-bit integer at the field's offset in the native object. There is no
                 // bounds or type check, so the field handle must belong to this class.
                 var intPtr =
-                    (IntPtr) ((byte*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                              UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(WorldPlaySummonSkillEvent.NativeFieldInfoPtr_NpcId));
+                    (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                              IL2CPP.il2cpp_field_get_offset(WorldPlaySummonSkillEvent.NativeFieldInfoPtr_NpcId));
                 // The value is copied out, so later changes on the native side are not seen by
                 // this value.
                 return *(int*) intPtr;
             }
             set {
-                *(int*) ((byte*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                         UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(WorldPlaySummonSkillEvent.NativeFieldInfoPtr_NpcId)) = value;
+                *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                         IL2CPP.il2cpp_field_get_offset(WorldPlaySummonSkillEvent.NativeFieldInfoPtr_NpcId)) = value;
             }
         }
 
@@ -121,8 +120,8 @@ namespace Game.Battle {
         public unsafe global::Il2CppSystem.Collections.Generic.HashSet<HexTile> Positions {
             get {
                 var intPtr =
-                    (IntPtr) ((byte*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                              UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(WorldPlaySummonSkillEvent.NativeFieldInfoPtr_Positions));
+                    (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                              IL2CPP.il2cpp_field_get_offset(WorldPlaySummonSkillEvent.NativeFieldInfoPtr_Positions));
                 var @object = *(IntPtr*) intPtr;
                 global::Il2CppSystem.Collections.Generic.HashSet<HexTile> result;
                 // A zero pointer means the native field holds null; wrapping it would give a
@@ -136,14 +135,14 @@ namespace Game.Battle {
                 return result;
             }
             set {
-                var intPtr = UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields must be written through the write barrier so the native garbage
                 // collector sees the new reference. A plain pointer store could let the assigned
                 // set be collected while this event still points to it. Assigning null stores a
                 // zero pointer.
-                UnhollowerRuntimeLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr +
-                    UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(WorldPlaySummonSkillEvent.NativeFieldInfoPtr_Positions)),
-                    UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr +
+                    IL2CPP.il2cpp_field_get_offset(WorldPlaySummonSkillEvent.NativeFieldInfoPtr_Positions)),
+                    IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -154,13 +153,13 @@ namespace Game.Battle {
         public unsafe int SkillId {
             get {
                 var intPtr =
-                    (IntPtr) ((byte*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                              UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(WorldPlaySummonSkillEvent.NativeFieldInfoPtr_SkillId));
+                    (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                              IL2CPP.il2cpp_field_get_offset(WorldPlaySummonSkillEvent.NativeFieldInfoPtr_SkillId));
                 return *(int*) intPtr;
             }
             set {
-                *(int*) ((byte*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                         UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(WorldPlaySummonSkillEvent.NativeFieldInfoPtr_SkillId)) = value;
+                *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                         IL2CPP.il2cpp_field_get_offset(WorldPlaySummonSkillEvent.NativeFieldInfoPtr_SkillId)) = value;
             }
         }
 
@@ -212,7 +211,7 @@ namespace Game.Battle {
                 Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>.NativeClassPtr =
                     Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WorldPlaySummonSkillEvent>.NativeClassPtr,
                         "<CreateAction>d__4");
-                UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>
                     .NativeClassPtr);
                 WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(
                     Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>.NativeClassPtr, "<>1__state");
@@ -221,46 +220,46 @@ namespace Game.Battle {
                 WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___l__initialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(
                     Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>.NativeClassPtr, "<>l__initialThreadId");
                 WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr_model =
-                    UnhollowerRuntimeLib.IL2CPP.GetIl2CppField(
+                    IL2CPP.GetIl2CppField(
                         Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>.NativeClassPtr, "model");
                 WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___3__model = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(
                     Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>.NativeClassPtr, "<>3__model");
                 WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___4__this =
-                    UnhollowerRuntimeLib.IL2CPP.GetIl2CppField(
+                    IL2CPP.GetIl2CppField(
                         Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>.NativeClassPtr, "<>4__this");
                 WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___7__wrap1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(
                     Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>.NativeClassPtr, "<>7__wrap1");
                 WorldPlaySummonSkillEvent._CreateAction_d__4.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 =
-                    UnhollowerRuntimeLib.IL2CPP.GetIl2CppMethodByToken(
+                    IL2CPP.GetIl2CppMethodByToken(
                         Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>.NativeClassPtr, 100674855);
                 WorldPlaySummonSkillEvent._CreateAction_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 =
-                    UnhollowerRuntimeLib.IL2CPP.GetIl2CppMethodByToken(
+                    IL2CPP.GetIl2CppMethodByToken(
                         Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>.NativeClassPtr, 100674856);
                 WorldPlaySummonSkillEvent._CreateAction_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 =
-                    UnhollowerRuntimeLib.IL2CPP.GetIl2CppMethodByToken(
+                    IL2CPP.GetIl2CppMethodByToken(
                         Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>.NativeClassPtr, 100674857);
                 WorldPlaySummonSkillEvent._CreateAction_d__4.NativeMethodInfoPtr___m__Finally1_Private_Void_0 =
-                    UnhollowerRuntimeLib.IL2CPP.GetIl2CppMethodByToken(
+                    IL2CPP.GetIl2CppMethodByToken(
                         Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>.NativeClassPtr, 100674858);
                 WorldPlaySummonSkillEvent._CreateAction_d__4
                         .NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Game_Tool_BattleFrame_IActionUnit__get_Current_Private_Virtual_Final_New_get_IActionUnit_0 =
-                    UnhollowerRuntimeLib.IL2CPP.GetIl2CppMethodByToken(
+                    IL2CPP.GetIl2CppMethodByToken(
                         Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>.NativeClassPtr, 100674859);
                 WorldPlaySummonSkillEvent._CreateAction_d__4
                         .NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 =
-                    UnhollowerRuntimeLib.IL2CPP.GetIl2CppMethodByToken(
+                    IL2CPP.GetIl2CppMethodByToken(
                         Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>.NativeClassPtr, 100674860);
                 WorldPlaySummonSkillEvent._CreateAction_d__4
                         .NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 =
-                    UnhollowerRuntimeLib.IL2CPP.GetIl2CppMethodByToken(
+                    IL2CPP.GetIl2CppMethodByToken(
                         Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>.NativeClassPtr, 100674861);
                 WorldPlaySummonSkillEvent._CreateAction_d__4
                         .NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Game_Tool_BattleFrame_IActionUnit__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_IActionUnit_0 =
-                    UnhollowerRuntimeLib.IL2CPP.GetIl2CppMethodByToken(
+                    IL2CPP.GetIl2CppMethodByToken(
                         Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>.NativeClassPtr, 100674862);
                 WorldPlaySummonSkillEvent._CreateAction_d__4
                         .NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 =
-                    UnhollowerRuntimeLib.IL2CPP.GetIl2CppMethodByToken(
+                    IL2CPP.GetIl2CppMethodByToken(
                         Il2CppClassPointerStore<WorldPlaySummonSkillEvent._CreateAction_d__4>.NativeClassPtr, 100674863);
             }
 
@@ -272,14 +271,14 @@ namespace Game.Battle {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 181472, XrefRangeEnd = 181477, MetadataInitTokenRva = 0,
                 MetadataInitFlagRva = 0)]
             public unsafe void System_IDisposable_Dispose() {
-                UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr;
                 IntPtr* intPtr = null;
                 // Takes no arguments, so a null argument array is passed; the return value of a
                 // void method is not read.
-                var intPtr2 = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                     WorldPlaySummonSkillEvent._CreateAction_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0,
-                    UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -291,17 +290,17 @@ namespace Game.Battle {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 181477, XrefRangeEnd = 181528, MetadataInitTokenRva = 0,
                 MetadataInitFlagRva = 0)]
             public unsafe bool MoveNext() {
-                UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr;
                 IntPtr* intPtr = null;
                 var intPtr2 =
-                    UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(WorldPlaySummonSkillEvent._CreateAction_d__4
+                    IL2CPP.il2cpp_runtime_invoke(WorldPlaySummonSkillEvent._CreateAction_d__4
                             .NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0,
-                        UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The native call returns the bool boxed, so it is unboxed before it is read. It
                 // is only read after the exception check has passed.
-                return *(bool*) UnhollowerRuntimeLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr2);
             }
 
             /// <summary>
@@ -313,12 +312,12 @@ namespace Game.Battle {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 181528, XrefRangeEnd = 181531, MetadataInitTokenRva = 0,
                 MetadataInitFlagRva = 0)]
             public unsafe void __m__Finally1() {
-                UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr;
                 IntPtr* intPtr = null;
-                var intPtr2 = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                     WorldPlaySummonSkillEvent._CreateAction_d__4.NativeMethodInfoPtr___m__Finally1_Private_Void_0,
-                    UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -332,12 +331,12 @@ namespace Game.Battle {
                     MetadataInitTokenRva = 0
                     , MetadataInitFlagRva = 0)]
                 get {
-                    UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr;
                     IntPtr* intPtr = null;
-                    var intPtr2 = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(WorldPlaySummonSkillEvent._CreateAction_d__4
+                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldPlaySummonSkillEvent._CreateAction_d__4
                             .NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Game_Tool_BattleFrame_IActionUnit__get_Current_Private_Virtual_Final_New_get_IActionUnit_0,
-                        UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                         (void**) intPtr, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                     var ptr2 = intPtr2;
@@ -362,13 +361,13 @@ namespace Game.Battle {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 181531, XrefRangeEnd = 181536, MetadataInitTokenRva = 0,
                 MetadataInitFlagRva = 0)]
             public unsafe void System_Collections_IEnumerator_Reset() {
-                UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr;
                 IntPtr* intPtr = null;
-                var intPtr2 = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                     WorldPlaySummonSkillEvent._CreateAction_d__4
                         .NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0,
-                    UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -382,12 +381,12 @@ namespace Game.Battle {
                     MetadataInitTokenRva = 0
                     , MetadataInitFlagRva = 0)]
                 get {
-                    UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr;
                     IntPtr* intPtr = null;
-                    var intPtr2 = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(WorldPlaySummonSkillEvent._CreateAction_d__4
+                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldPlaySummonSkillEvent._CreateAction_d__4
                             .NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0,
-                        UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                         (void**) intPtr, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                     var ptr2 = intPtr2;
@@ -411,12 +410,12 @@ namespace Game.Battle {
                 MetadataInitFlagRva = 0)]
             public unsafe global::Il2CppSystem.Collections.Generic.IEnumerator<global::Game.Tool.BattleFrame.IActionUnit>
                 System_Collections_Generic_IEnumerable_Game_Tool_BattleFrame_IActionUnit__GetEnumerator() {
-                UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr;
                 IntPtr* intPtr = null;
-                var intPtr2 = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(WorldPlaySummonSkillEvent._CreateAction_d__4
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldPlaySummonSkillEvent._CreateAction_d__4
                         .NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Game_Tool_BattleFrame_IActionUnit__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_IActionUnit_0,
-                    UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 var ptr2 = intPtr2;
                 global::Il2CppSystem.Collections.Generic.IEnumerator<global::Game.Tool.BattleFrame.IActionUnit> result;
@@ -438,13 +437,13 @@ namespace Game.Battle {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0,
                 MetadataInitFlagRva = 0)]
             public unsafe global::Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator() {
-                UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr;
                 IntPtr* intPtr = null;
-                var intPtr2 = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                     WorldPlaySummonSkillEvent._CreateAction_d__4
                         .NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0,
-                    UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 var ptr2 = intPtr2;
                 global::Il2CppSystem.Collections.IEnumerator result;
@@ -467,14 +466,14 @@ namespace Game.Battle {
             public unsafe int __1__state {
                 get {
                     var intPtr =
-                        (IntPtr) ((byte*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                  UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(
+                        (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                                  IL2CPP.il2cpp_field_get_offset(
                                       WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___1__state));
                     return *(int*) intPtr;
                 }
                 set {
-                    *(int*) ((byte*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                             UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(
+                    *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                             IL2CPP.il2cpp_field_get_offset(
                                  WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
@@ -486,8 +485,8 @@ namespace Game.Battle {
             public unsafe global::Game.Tool.BattleFrame.IActionUnit __2__current {
                 get {
                     var intPtr =
-                        (IntPtr) ((byte*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                  UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(
+                        (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                                  IL2CPP.il2cpp_field_get_offset(
                                       WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___2__current));
                     var @object = *(IntPtr*) intPtr;
                     IActionUnit result;
@@ -500,11 +499,11 @@ namespace Game.Battle {
                     return result;
                 }
                 set {
-                    var intPtr = UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    UnhollowerRuntimeLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr +
-                        UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(
+                    var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr +
+                        IL2CPP.il2cpp_field_get_offset(
                             WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___2__current)),
-                        UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -515,14 +514,14 @@ namespace Game.Battle {
             public unsafe int __l__initialThreadId {
                 get {
                     var intPtr =
-                        (IntPtr) ((byte*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                  UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(
+                        (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                                  IL2CPP.il2cpp_field_get_offset(
                                       WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___l__initialThreadId));
                     return *(int*) intPtr;
                 }
                 set {
-                    *(int*) ((byte*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                             UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(
+                    *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                             IL2CPP.il2cpp_field_get_offset(
                                  WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___l__initialThreadId)) = value;
                 }
             }
@@ -534,8 +533,8 @@ namespace Game.Battle {
             public unsafe BattleModel model {
                 get {
                     var intPtr =
-                        (IntPtr) ((byte*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                  UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(
+                        (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                                  IL2CPP.il2cpp_field_get_offset(
                                       WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr_model));
                     var @object = *(IntPtr*) intPtr;
                     BattleModel result;
@@ -548,11 +547,11 @@ namespace Game.Battle {
                     return result;
                 }
                 set {
-                    var intPtr = UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    UnhollowerRuntimeLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr +
-                        UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(
+                    var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr +
+                        IL2CPP.il2cpp_field_get_offset(
                             WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr_model)),
-                        UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -563,8 +562,8 @@ namespace Game.Battle {
             public unsafe BattleModel __3__model {
                 get {
                     var intPtr =
-                        (IntPtr) ((byte*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                  UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(
+                        (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                                  IL2CPP.il2cpp_field_get_offset(
                                       WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___3__model));
                     var @object = *(IntPtr*) intPtr;
                     BattleModel result;
@@ -577,11 +576,11 @@ namespace Game.Battle {
                     return result;
                 }
                 set {
-                    var intPtr = UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    UnhollowerRuntimeLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr +
-                        UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(
+                    var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr +
+                        IL2CPP.il2cpp_field_get_offset(
                             WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___3__model)),
-                        UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -592,8 +591,8 @@ namespace Game.Battle {
             public unsafe WorldPlaySummonSkillEvent __4__this {
                 get {
                     var intPtr =
-                        (IntPtr) ((byte*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                  UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(
+                        (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                                  IL2CPP.il2cpp_field_get_offset(
                                       WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___4__this));
                     var @object = *(IntPtr*) intPtr;
                     WorldPlaySummonSkillEvent result;
@@ -606,11 +605,11 @@ namespace Game.Battle {
                     return result;
                 }
                 set {
-                    var intPtr = UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    UnhollowerRuntimeLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr +
-                        UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(
+                    var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr +
+                        IL2CPP.il2cpp_field_get_offset(
                             WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___4__this)),
-                        UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -621,8 +620,8 @@ namespace Game.Battle {
             public unsafe global::Il2CppSystem.Collections.Generic.IEnumerator<BattleRole> __7__wrap1 {
                 get {
                     var intPtr =
-                        (IntPtr) ((byte*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                  UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(
+                        (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                                  IL2CPP.il2cpp_field_get_offset(
                                       WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___7__wrap1));
                     var @object = *(IntPtr*) intPtr;
                     global::Il2CppSystem.Collections.Generic.IEnumerator<BattleRole> result;
@@ -637,11 +636,11 @@ namespace Game.Battle {
                     return result;
                 }
                 set {
-                    var intPtr = UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    UnhollowerRuntimeLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr +
-                        UnhollowerRuntimeLib.IL2CPP.il2cpp_field_get_offset(
+                    var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr +
+                        IL2CPP.il2cpp_field_get_offset(
                             WorldPlaySummonSkillEvent._CreateAction_d__4.NativeFieldInfoPtr___7__wrap1)),
-                        UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
