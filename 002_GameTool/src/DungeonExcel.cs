@@ -220,7 +220,7 @@ namespace Game.Tool
 
             foreach (var flag in flags)
             {
-                var rev_sign = flag < 0 ? true : false;
+                var rev_sign = flag < 0;
                 // A negative flag means the event must not be completed: the check fails if -flag
                 // is in completedEvents, while a positive flag fails if it is absent. Example:
                 // flags {12, -7} pass only when 12 is completed and 7 is not.

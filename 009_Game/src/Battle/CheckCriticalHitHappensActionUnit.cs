@@ -26,6 +26,6 @@ public partial class CheckCriticalHitHappensActionUnit : ActionUnitBase
         // point of the clamped difference; with an extra of 3 the threshold is NormalCritical + 3
         // * WeaknessCritical.
         CritcalHappens =
-            RandomValue < BattleConstant.NormalCritical + BattleConstant.WeaknessCritical * extraCritical ? true : false;
+            RandomValue < BattleConstant.NormalCritical + BattleConstant.WeaknessCritical * extraCritical;
     }
 }

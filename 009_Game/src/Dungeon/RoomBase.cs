@@ -40,7 +40,7 @@ namespace Game.Dungeon
             EventSystem.Dispatch(EventGroup.CheckAndPreLoad, storyEvent);
             // ResultList must hold at least one entry once Dispatch returns, or indexing it
             // throws; the story preload is awaited only when that entry is true.
-            if (storyEvent.ResultList[0] == true)
+            if (storyEvent.ResultList[0])
             {
                 await storyEvent.PreLoadTask;
             }
