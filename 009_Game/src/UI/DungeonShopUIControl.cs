@@ -204,14 +204,14 @@ namespace Game.UI
                                 {
                                     var item = CurDungeonMgr.CurDungeonProp.RogueMagica.RogueConfig.GetShopItem(id);
                                     
-                                    HtCurrency cuu;
+                                    HtCurrency currency;
                                     // CanBuy gives back the currency to charge, or null when the
                                     // wallet cannot cover the item.
-                                    if ((cuu=CurDungeonMgr.BagMaga.CanBuy(item.Cur))!=null)
+                                    if ((currency=CurDungeonMgr.BagMaga.CanBuy(item.Cur))!=null)
                                     {
                                         // The price is subtracted as a negative change to that
                                         // currency.
-                                        CurDungeonMgr.BagMaga.UpdateWalletCurrency(cuu, -item.Value);
+                                        CurDungeonMgr.BagMaga.UpdateWalletCurrency(currency, -item.Value);
                         
                                         GameLogMgr.AddLog( "购买成功", Color.yellow);
 
