@@ -7,7 +7,7 @@ using UIManager = Game.UI.UIManager;
 
 namespace Game.Tests
 {
-    public class UIABTests
+    public class BattleAndMapScreensTests
     {
         [Fact]
         public async Task LoadingScreenPushedFindsItsViewAnswersNoEventAndIsReleasedWhenPopped()

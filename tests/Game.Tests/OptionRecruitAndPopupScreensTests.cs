@@ -12,7 +12,7 @@ using UIManager = Game.UI.UIManager;
 
 namespace Game.Tests
 {
-    public class UIIZTests
+    public class OptionRecruitAndPopupScreensTests
     {
         [Fact]
         public async Task RewardScreenPushedOnTheGamesUIManagerFindsItsViewAndAViewExitClosesIt()

@@ -11,7 +11,7 @@ namespace Game.Tests
 {
     using Player = Game.Battle.Player;
 
-    public class BattleEOTests
+    public class BattleSkillsAndEffectsTests
     {
         static BattleModel MakeModel(params (Player.TeamType team, BattleRole[] roles)[] teams)
         {
@@ -35,7 +35,7 @@ namespace Game.Tests
 
         static BattleRole MakeRole(int id, int x, int y, int hp = 0, int maxHp = 0)
         {
-            var role = BattleADTests.MakeRole(id, x, y);
+            var role = BattleModelUnitsAndAppliersTests.MakeRole(id, x, y);
             role.CurrentHp = hp;
             role.MaxHp = maxHp;
             return role;

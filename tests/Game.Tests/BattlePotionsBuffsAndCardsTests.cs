@@ -11,7 +11,7 @@ namespace Game.Tests
 {
     using Player = Game.Battle.Player;
 
-    public class BattlePZTests
+    public class BattlePotionsBuffsAndCardsTests
     {
         static BattleModel MakeModel(params (Player.TeamType team, BattleRole role)[] roles)
         {
@@ -30,7 +30,7 @@ namespace Game.Tests
             return new BattleModel(null, null, players, 1);
         }
 
-        static BattleRole MakeRole(int id, int x, int y) => BattleADTests.MakeRole(id, x, y);
+        static BattleRole MakeRole(int id, int x, int y) => BattleModelUnitsAndAppliersTests.MakeRole(id, x, y);
 
         static BattleModel MakePlayers(params (int playerId, BattleRole[] roles)[] players)
         {

@@ -11,7 +11,7 @@ namespace Game.Tests
 {
     using Player = Game.Battle.Player;
 
-    public class BattleADTests
+    public class BattleModelUnitsAndAppliersTests
     {
         static Player MakePlayer(int id, Player.TeamType team, params BattleRole[] roles)
         {

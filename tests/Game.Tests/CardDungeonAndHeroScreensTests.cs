@@ -13,7 +13,7 @@ using UIManager = Game.UI.UIManager;
 
 namespace Game.Tests
 {
-    public class UICHTests
+    public class CardDungeonAndHeroScreensTests
     {
         /// <summary>A card on screen: a 200x100 element centred at (300, 50) at world scale 1.</summary>
         static RectTransform Card(GameObject root)
