@@ -138,7 +138,7 @@ namespace Game.Tests
             var option = new OptionUIControl();
             await ui.Push(option);
             var setting = Game.Tool.SingletonUsing<Game.Tool.GlobalSetting>.Instance;
-            var (vsync, fog, mute) = (setting.Vsync, setting.FogEffectsToggle, setting.MuteAudioInBackground);
+            var (fog, mute) = (setting.FogEffectsToggle, setting.MuteAudioInBackground);
 
             // One stored on/off value is read by several settings: false is assigned to the vsync
             // and to muting in the background, but does not change the fog or the subtitles.
