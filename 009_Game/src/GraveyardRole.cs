@@ -69,6 +69,10 @@ namespace Game
 		/// </summary>
 		public void Remove(RecruitRole role)
 		{
+			if (this.GraveyardRoles == null)
+			{
+				return;
+			}
 			// Keys are collected first because removing from a dictionary while enumerating it
 			// throws.
 			Il2CppSystem.Collections.Generic.List<int> list = new Il2CppSystem.Collections.Generic.List<int>();
