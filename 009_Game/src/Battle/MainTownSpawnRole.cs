@@ -443,7 +443,6 @@ public partial class MainTownSpawnRole : MonoBehaviour
         
         if (groupAssignments != null)
         {
-            int roleIndex = 0;
             foreach (var pair in groupAssignments)
             {
                 var group = pair.Key;
@@ -460,8 +459,6 @@ public partial class MainTownSpawnRole : MonoBehaviour
                     role.NextPath = null;
                     group.Run(role);
                     MainTownDebugSystem.Log($"---NPC生成---：赛道[{group.Type}][{group.Id}][{group.name}] 角色[{role.behaviorId}][{role.name}] 剩余[{npcPool.Count}]");
-                    
-                    roleIndex++;
                 }
             }
         }
