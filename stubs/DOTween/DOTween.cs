@@ -193,9 +193,9 @@ namespace DG.Tweening
         }
 
         /// <summary>A bare delay: the callback runs once, when the tween completes.</summary>
-        public static Tween DelayedCall(float delay, TweenCallback callback, bool ignoreTimeScale = true)
+        public static Tween DelayedCall(float delay, TweenCallback callback)
         {
-            var t = new Tweener { duration = delay, onComplete = callback, isIndependentUpdate = ignoreTimeScale };
+            var t = new Tweener { duration = delay, onComplete = callback };
             t.Begin(null);
             return t;
         }
