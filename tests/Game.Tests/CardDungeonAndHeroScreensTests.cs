@@ -268,13 +268,19 @@ namespace Game.Tests
             bar._levelBG.color = new Color(1f, 1f, 1f, 0.25f);
 
             bar.SetUp();
-            await Until(() => bar._barRed.fillAmount == 0f);
+            for (var i = 0; i < 200 && bar._levelText.text != "Lv.3"; i++)
+            {
+                FrameRunner.RunFrame();
+                await Task.Delay(10);
+            }
+            await Until(() => bar._barRed.fillAmount == 0.125f);
 
-            // The bar plays from the level held before the gain; the badge takes that level's colour
-            // and keeps its own transparency.
-            Assert.Equal("Lv.2", bar._levelText.text);
-            Assert.Equal(new Color(0.5f, 0f, 0f, 0.25f), bar._levelBG.color);
-            Assert.Equal(0f, bar._barWhite.fillAmount);
+            // The bar plays from the level held before the gain up to the new level; the badge takes
+            // that level's colour and keeps its own transparency, and the bars fill to the 100
+            // experience gained past level 2's 400, of level 3's 800.
+            Assert.Equal("Lv.3", bar._levelText.text);
+            Assert.Equal(new Color(0.75f, 0f, 0f, 0.25f), bar._levelBG.color);
+            Assert.Equal(0.125f, bar._barWhite.fillAmount);
             Object.DestroyImmediate(root);
         }
         [Fact]

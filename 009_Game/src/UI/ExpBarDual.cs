@@ -79,17 +79,12 @@ namespace Game.UI
                           : Core.Singleton<UICommon>.Instance.GetLevelThreshold(newMinLevel);
             _newExp = _newExp - newMinExp;
             _newExp = _newExp == 0 && _newLevel == 0 ? 1 : _newExp;
-            // From here on the earlier end-of-animation values are dropped: the target level
-            // becomes the start level and the target experience becomes 0, so GenerateSteps never
-            // walks past the starting level.
-            _newLevel = _oldLevel;        // 等级从旧值开始，经验从0开始
-            _newExp = 0;
 
             // ***关键：先把阈值列表和“已经是 setup 状态”都设置好，然后再触发动画***
             _levelThresholds = Core.Singleton<UICommon>.Instance.LevelThresholds;
             _isSetup = true;
 
-            //从0经验值开始播放动画
+            //从旧等级经验播放到新等级经验
             await PlayExpAnimation();
         }
 
@@ -250,8 +245,8 @@ namespace Game.UI
                     break;  // 彻底结束
                 }
 
-                // With _newLevel equal to _oldLevel, nextLevel equals _newLevel whenever curLevel
-                // is at or above it.
+                // nextLevel never passes _newLevel: it equals _newLevel once curLevel is one below
+                // it or higher.
                 int nextLevel = Math.Min(curLevel + 1, _newLevel);   // 最高只到 targetLevel
                                                                      // ------------- 情形 1：一次性到顶 -------------
                 if (nextLevel == _newLevel
