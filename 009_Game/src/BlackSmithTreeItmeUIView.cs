@@ -46,6 +46,7 @@ public class BlackSmithTreeItmeUIView : MonoBehaviour, IPointerClickHandler
 
 	private void OnDestroy()
 	{
+		_spriteLoader.Release();
 	}
 
 	/// <summary>
