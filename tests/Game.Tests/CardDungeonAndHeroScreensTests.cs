@@ -574,6 +574,31 @@ namespace Game.Tests
             Object.DestroyImmediate(template.gameObject);
         }
 
+        [Fact]
+        public async Task AttributeRowWithComparisonInfoShowsTheDifferenceAgainstTheEquippedPiece()
+        {
+            var root = new GameObject("AttributeUnit");
+            var row = root.AddComponent<AttributeUnitPrefab>();
+            row._key = new GameObject("Key").AddComponent<TMPro.TextMeshProUGUI>();
+            row._value = new GameObject("Value").AddComponent<TMPro.TextMeshProUGUI>();
+            row._finalStatValue = new GameObject("Final").AddComponent<TMPro.TextMeshProUGUI>();
+            row._iconImg = new GameObject("Icon").AddComponent<Image>();
+            row._compareValue = new GameObject("CompareValue").AddComponent<TMPro.TextMeshProUGUI>();
+            row._compareImg = new GameObject("CompareImg").AddComponent<Image>();
+            row._spriteLoader = new AddressableSpriteLoader();
+            row.LoadComparisonSprite = new AddressableSpriteLoader();
+            // The piece is 7 better than the equipped one.
+            object info = default(CompareAttributeHelper.AttributeCompareInfo);
+            typeof(CompareAttributeHelper.AttributeCompareInfo).GetField("_CompareValue_k__BackingField").SetValue(info, 7);
+
+            await row.SetData(1, 30, "37", (CompareAttributeHelper.AttributeCompareInfo)info);
+
+            Assert.Equal("30", row._value.text);
+            Assert.Equal("37", row._finalStatValue.text);
+            Assert.Equal("7", row._compareValue.text);
+            Object.DestroyImmediate(root);
+        }
+
         /// <summary>The blessing screen's scene: its view with the background and two blessing buttons.</summary>
         static DungeonRoomChooseBlessingUIView BlessingScreen()
         {
