@@ -423,6 +423,29 @@ namespace Game.Tests
             UnityEngine.Object.DestroyImmediate(view.gameObject);
         }
 
+        [Fact]
+        public async Task SkillRowShowsAMarkerFromItsPoolUnderTheContent()
+        {
+            var root = new GameObject("BattleMapSkill");
+            var control = root.AddComponent<BattleMapSkillControl>();
+            var content = new GameObject("Content").transform;
+            typeof(BattleMapSkillControl).GetField("_poolParant", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(control, root.transform);
+            typeof(BattleMapSkillControl).GetField("_contentParent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(control, content);
+            var prefab = UnityEngine.AddressableAssets.Addressables.LoadAssetAsync<GameObject>("Prefab/Battle/BattleMapSkillObject");
+            // The marker prefab under the pool's key.
+            prefab.Result.AddComponent<BattleMapSkillObject>();
+
+            // The first show creates the pool and takes the marker from it.
+            await control.ShowSkill(new[] { default(BattleMapSkillObject.Data) }, null, null);
+            var marker = Assert.Single(content.GetComponentsInChildren<BattleMapSkillObject>(true));
+            Assert.True(marker.gameObject.activeSelf);
+            await control.HideSkill();
+            Assert.False(marker.gameObject.activeSelf);
+            UnityEngine.AddressableAssets.Addressables.Release(prefab);
+            UnityEngine.Object.DestroyImmediate(content.gameObject);
+            UnityEngine.Object.DestroyImmediate(root);
+        }
+
         /// <summary>Runs frames (tweens move on frames) until the task is done, at most ten seconds of them.</summary>
         static Task RunFramesUntilDone(Task task)
         {

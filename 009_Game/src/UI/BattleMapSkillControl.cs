@@ -18,7 +18,7 @@ public partial class BattleMapSkillControl : MonoBehaviour
 
     private AddressableObjectPool<BattleMapSkillObject> SkillPool
     {
-        get { return _skillPool; }
+        get { return _skillPool ??= new AddressableObjectPool<BattleMapSkillObject>($"Prefab/Battle/{nameof(BattleMapSkillObject)}", _poolParant); }
     }
 
     public async Task ShowSkill(IEnumerable<BattleMapSkillObject.Data> dataList,
