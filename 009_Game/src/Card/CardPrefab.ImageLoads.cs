@@ -16,6 +16,7 @@ namespace Game.Card
             if (sprite != null)
             {
                 sprite.name = cardData.CardName;
+                _blessing.sprite = sprite;
             }
         }
 
