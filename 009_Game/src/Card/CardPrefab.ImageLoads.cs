@@ -27,8 +27,8 @@ namespace Game.Card
             Task<Sprite> frameTask = ResourceUtil.LoadNetSprite(cardData.FramePath);
             Task<Sprite> upTask = ResourceUtil.LoadNetSprite(cardData.Color.frame);
 
-            await frameTask;
-            await upTask;
+            _frame.sprite = await frameTask;
+            _aimUp.sprite = await upTask;
 
             // Only the overlay result decides whether _aimUp shows; a missing frame sprite leaves
             // it untouched.
