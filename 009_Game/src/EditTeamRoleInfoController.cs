@@ -135,12 +135,12 @@ public partial class EditTeamRoleInfoController : MonoBehaviour {
 
 		// Any type not listed here shows 0 instead of being skipped.
 		var num = type switch {
-			RoleValueType.Hp => teller.MaxSp,
+			RoleValueType.Hp => teller.MaxHp,
 			RoleValueType.Atk => teller.Atk,
-			RoleValueType.SP => teller.MaxHp,
+			RoleValueType.SP => teller.MaxSp,
 			RoleValueType.Defense => teller.Def,
-			RoleValueType.EndHp => teller.EndSp,
-			RoleValueType.EndSp => teller.EndHp,
+			RoleValueType.EndHp => teller.EndHp,
+			RoleValueType.EndSp => teller.EndSp,
 			_ => 0,
 		};
 		SetRoleValue(type, num.ToString());

@@ -461,6 +461,35 @@ namespace Game.Tests
             Assert.True(info._fortuneTellerObj.activeSelf);
             Assert.False(info._FortuneTellerMessage.activeSelf);
         }
+
+        [Fact]
+        public void EditTeamRoleInfoShowsAFortuneTellersHpAndSpEachInItsOwnRow()
+        {
+            var info = new GameObject("RoleInfo").AddComponent<EditTeamRoleInfoController>();
+            info._valueTable = new EditTeamRoleInfoController.ValueTable();
+            info._valueTable._dict = new Il2CppSystem.Collections.Generic.Dictionary<RoleValueType, KeyValueUIPrefab>();
+            var rows = new Dictionary<RoleValueType, KeyValueController>();
+            foreach (var type in new[] { RoleValueType.Hp, RoleValueType.SP, RoleValueType.EndHp, RoleValueType.EndSp })
+            {
+                var row = new GameObject(type.ToString()).AddComponent<KeyValueController>();
+                row._key = row.gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+                row._value = new GameObject("Value").AddComponent<TMPro.TextMeshProUGUI>();
+                info._valueTable._dict.Add(type, row.gameObject.AddComponent<KeyValueUIPrefab>());
+                rows[type] = row;
+            }
+            info._name = new GameObject("Name").AddComponent<TMPro.TextMeshProUGUI>();
+            info._lv = new GameObject("Lv").AddComponent<TMPro.TextMeshProUGUI>();
+            info._lvIcon = new GameObject("LvIcon").AddComponent<RecruitUITitle>();
+            var teller = new Game.Battle.FortuneTeller { MaxHp = 30, MaxSp = 12, EndHp = 7, EndSp = 4 };
+
+            typeof(EditTeamRoleInfoController).GetMethod("SetFortuneTellerStatsValue", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(info, new object[] { teller });
+
+            Assert.Equal("30", rows[RoleValueType.Hp]._value.text);
+            Assert.Equal("12", rows[RoleValueType.SP]._value.text);
+            Assert.Equal("7", rows[RoleValueType.EndHp]._value.text);
+            Assert.Equal("4", rows[RoleValueType.EndSp]._value.text);
+        }
     
 
         [Fact]
