@@ -14,13 +14,13 @@ public class BaguaCompassTest : MonoBehaviour
         // Subscribed in Awake so the compass reopens each time the interface reloads; nothing
         // unsubscribes, so the handler outlives this object.
         SystemManager.Instance.UIController.OnReload += OpenBaguaCompass;
-        OpenBaguaCompass();
     }
 
     private void Start()
     {
-        // Init runs in Start, after the compass already opened in Awake.
+        // The compass opens once its data has been initialised.
         PlayerInfoManager.Instance.BaGua_Init();
+        OpenBaguaCompass();
     }
 
     //打开八卦罗盘

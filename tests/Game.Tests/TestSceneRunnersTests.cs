@@ -37,5 +37,19 @@ namespace Game.Tests
             Assert.Equal(2, Archiver.Account.dungeonData.Deck.Length);
             Object.Destroy(root);
         }
+
+        /// <summary>The bagua compass scene opens the compass with the player's initialised compass data.</summary>
+        [Fact]
+        public void BaguaCompassOpensWithTheInitialisedCompass()
+        {
+            var root = new GameObject(nameof(BaguaCompassTest));
+            root.AddComponent<BaguaCompassTest>();
+            FrameRunner.RunFrames(1);
+
+            var opened = Game.SystemManager.Instance.UIController.OpenScreens[Game.Tool.UIStorer.UIType.BaGua];
+            Assert.NotNull(opened);
+            Assert.Same(Game.PlayerInfoManager.Instance.GetBaGuaInfo, opened);
+            Object.Destroy(root);
+        }
     }
 }
