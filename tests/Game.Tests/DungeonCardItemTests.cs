@@ -267,6 +267,22 @@ namespace Game.Tests
             Assert.NotSame(dungeon, copy.CurrentDungeons[0]);
         }
 
+        /// <summary>Every rolled dungeon is processed, whatever the count range: two dungeons of type 3
+        /// from a count range of exactly two are both counted for type 3.</summary>
+        [Fact]
+        public void SectMapCountsEveryDungeonWhenItsCountRangeLeavesOutTheirType()
+        {
+            var map = new SingleSectMap { MinCount = 2, MaxCount = 2, MinLevel = 1, MaxLevel = 1 };
+            map.RewardPools[3] = new List<Game.Tool.RewardExcel> { new Game.Tool.RewardExcel() };
+            map.RewardCount[3] = 1;
+            var player = new PlayerData();
+
+            map.CreateDungeons(new CountingRandom(), player);
+
+            Assert.Equal(2, map.CurrentDungeons.Count);
+            Assert.Equal(2, player.ForceDropCountsDegree.GetValueOrDefault(3));
+        }
+
         /// <summary>A dungeon type whose pool holds only must-gain rewards is rolled from pool 1 instead.</summary>
         [Fact]
         public void DungeonOfAMustGainOnlyPoolRollsFromPoolOne()

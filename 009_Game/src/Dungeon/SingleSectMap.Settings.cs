@@ -5,7 +5,7 @@ using Game.Tool;
 namespace Game.Dungeon
 {
     /// <summary>
-    /// The sect map's settings that CreateDungeons reads: how many dungeons (and so which types),
+    /// The sect map's settings that CreateDungeons reads: how many dungeons,
     /// their level range, the reward pools and pick counts by dungeon type, and the reward ids
     /// that may repeat per dungeon id. The proxies (big map, dungeon show data) hand the map to
     /// the native runtime, so it is an Il2CppSystem object.

@@ -22,9 +22,8 @@ namespace Game.Dungeon
 				this.CurrentDungeons.Add(SingleSectMap.CreateSingleDungeonData(random, this.RewardPools, this.RewardCount, random.Range(this.MinLevel, this.MaxLevel + 1, null)));
 			}
 			List<int> list = new List<int>();
-			// The count range also serves as the set of dungeon types to process. Dungeons whose
-			// type lies outside MinCount..MaxCount are never filtered or recorded.
-			for (int j = this.MinCount; j <= this.MaxCount; j++)
+			// The dungeons are processed by type, lowest type first, each type's in list order.
+			foreach (int j in this.CurrentDungeons.Select((SingleDungeonMapData item) => item.DungeonType).Distinct().OrderBy((int type) => type))
 			{
 				List<SingleDungeonMapData> list2 = this.CurrentDungeons.FindAll((SingleDungeonMapData item) => item.DungeonType == j);
 				for (int k = 0; k < list2.Count; k++)
