@@ -695,7 +695,8 @@ namespace Game.Tests
             var role = MakeRole(1, 0, 0);
             var character = new Game.Tool.Entity();
             AddComponent<SelfTargetRoleComponent>(character, new SelfTargetRoleComponent { RelatedRole = role });
-            player.Cards.Add(new Game.Card.CardData { RelatedCharacter = character });
+            card.RelatedCharacter = character;
+            player.Cards.Add(new Game.Card.CardData());
             player.PlayerStats.UseCardStats.MaximumKeepSize = 3;
             var teller = new FortuneTeller { Skills = new[] { 1, 2 } };
             player.FortuneTellers.Add(teller);
@@ -746,6 +747,19 @@ namespace Game.Tests
             var units = new List<Game.Tool.BattleFrame.IActionUnit>(action.CreateActionUnitInner(model));
 
             Assert.Empty(units);
+            Assert.Equal(2, role.PlayingAnimationFlag.Count);
+        }
+
+        /// <summary>With no card in hand, the divine ability is checked and played on its own character's
+        /// role.</summary>
+        [Fact]
+        public void DivineAbilityWithAnEmptyHandIsPlayedOnItsOwnCharacter()
+        {
+            var (model, player, action, _, role) = DivineAbility();
+            player.Cards.Clear();
+
+            Assert.Equal(GameActionResult.Success, action.CheckInner(model));
+            Assert.Empty(action.CreateActionUnitInner(model));
             Assert.Equal(2, role.PlayingAnimationFlag.Count);
         }
 

@@ -35,7 +35,7 @@ namespace Game.Battle
                 return "未找到该神技！".AsError();
             }
 
-            SelfTargetRoleComponent selfComponent = player.Cards[0].RelatedCharacter
+            SelfTargetRoleComponent selfComponent = divineAbility.RelatedCharacter
                 .GetComponent<SelfTargetRoleComponent>();
 
             // The deck membership check runs before the drawn check, so a fortune teller outside
@@ -83,7 +83,7 @@ namespace Game.Battle
 
             CardData divineAbility = player.DivineAbilityCards.Find(x => x.CardID == _input.SkillId);
 
-            SelfTargetRoleComponent selfComponent = player.Cards[0].RelatedCharacter
+            SelfTargetRoleComponent selfComponent = divineAbility.RelatedCharacter
                 .GetComponent<SelfTargetRoleComponent>();
 
             if (divineAbility.CardType == CardType.ActiveDivineAbility)
