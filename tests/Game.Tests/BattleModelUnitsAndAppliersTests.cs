@@ -382,8 +382,8 @@ namespace Game.Tests
             Assert.True(unit.CannotAttackTarget(model, hero, enemy));
         }
 
-        // Each role the effect hit gets the effect's buff at the applier's level, given by the
-        // instigator, one add-buff unit a role in hit order.
+        // Each role the effect hit gets the effect's buff at the applier's level times the number
+        // of roles hit, given by the instigator, one add-buff unit a role in hit order.
         [Fact]
         public void ApplyBuffByAffectedRoleCountAddsTheBuffToEachHitRole()
         {
@@ -401,7 +401,7 @@ namespace Game.Tests
                 .Select(u => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AddBuffActionUnit>(u.Pointer).AddingBuff)
                 .ToList();
             Assert.Equal(new[] { 2, 3 }, buffs.Select(b => b.RoleId));
-            Assert.All(buffs, b => Assert.Equal((7001, 20, 3), (b.Id, b.PlayerId, b.IntParameter)));
+            Assert.All(buffs, b => Assert.Equal((7001, 20, 6), (b.Id, b.PlayerId, b.IntParameter)));
             Assert.Empty(new ApplyBuffByAffectedRoleCountApplier().Execute(model, null));
         }
 

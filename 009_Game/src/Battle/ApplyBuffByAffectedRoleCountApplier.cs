@@ -17,9 +17,9 @@ public class ApplyBuffByAffectedRoleCountApplier : EffectApplierBase
     /// <returns></returns>
     public override IEnumerable<IActionUnit> Execute(BattleModel model, SkillInput input)
     {
-        // The level is read once before the loop, so every target in this pass gets the same
-        // level.
-        var level = _level;
+        // The level is the applier's level for each role hit, worked out once before the loop, so
+        // every target in this pass gets the same level.
+        var level = _level * AffectedRoles.Count;
         //遍历所有目标施加 Buff
         foreach (var role in AffectedRoles)
         {
