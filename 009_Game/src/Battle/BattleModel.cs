@@ -155,9 +155,9 @@ namespace Game.Battle
             if(this.BattleCarryoverStats!= null)
                 model.BattleCarryoverStats = this.BattleCarryoverStats.DeepCopy();
             model.Timer = this.Timer.DeepCopy();
-            // The random source is rebuilt from the seed, so the copy draws from the start of the
-            // seeded sequence, not from where this model's sequence currently stands.
-            model.Random = new PeekableRandom(_seed);
+            // The random source is cloned, so the copy draws on from where this model's sequence
+            // currently stands without advancing it.
+            model.Random = this.Random.Clone();
             model.IsAllowDamage = this.IsAllowDamage;//继承伤害状态
             model.State = this.State;
             model.ModelType = this.ModelType;
