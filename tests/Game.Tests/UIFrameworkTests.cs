@@ -25,6 +25,18 @@ namespace Game.Tests
         public override void OnUIEvent(IUIEvent ev) => Received.Add(ev.GetType().Name);
     }
 
+    /// <summary>A controller whose handler throws on the events named in FailOn.</summary>
+    public class FailingScreenController : UIController<ScreenTable>
+    {
+        public string[] FailOn = new string[0];
+
+        public override void OnUIEvent(IUIEvent ev)
+        {
+            if (FailOn.Contains(ev.GetType().Name))
+                throw new InvalidOperationException(ev.GetType().Name);
+        }
+    }
+
     public class ScreenRefreshEvent : IUIEvent
     {
         public ScreenRefreshEvent() : base(ClassInjector.DerivedConstructorPointer<ScreenRefreshEvent>()) { }
@@ -62,6 +74,19 @@ namespace Game.Tests
 
             await ui.Pop(screen);
             Assert.False(ui.IsInStack(screen));
+        }
+
+        [Fact]
+        public async Task ScreenIsPushedAfterAnotherScreensEnterHandlerThrew()
+        {
+            var ui = new UIManager();
+            var failing = new FailingScreenController { FailOn = new[] { "WillControllerEnter" } };
+            await Assert.ThrowsAsync<InvalidOperationException>(() => ui.Push(failing));
+
+            var screen = new ScreenController();
+            var push = ui.Push(screen);
+            Assert.Same(push, await Task.WhenAny(push, Task.Delay(2000)));
+            Assert.True(screen.isActiveAndEnabled);
         }
 
         [Fact]

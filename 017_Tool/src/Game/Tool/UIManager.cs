@@ -67,10 +67,16 @@ namespace Game.Tool
             // Will event, OnEnter and the Did event run in that order.
             _eventTable.Add(controller.GetType(), controller);
             await _lock.WaitAsync();
-            (controller as IUIControllerBehaviour).OnUIEvent(new WillControllerEnter());
-            await controller.OnEnter();
-            (controller as IUIControllerBehaviour).OnUIEvent(new DidControllerEnter());
-            _lock.Release();
+            try
+            {
+                (controller as IUIControllerBehaviour).OnUIEvent(new WillControllerEnter());
+                await controller.OnEnter();
+                (controller as IUIControllerBehaviour).OnUIEvent(new DidControllerEnter());
+            }
+            finally
+            {
+                _lock.Release();
+            }
         }
 
         public async Task Pop(IUIController controller)
