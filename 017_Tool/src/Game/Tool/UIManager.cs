@@ -82,11 +82,17 @@ namespace Game.Tool
         public async Task Pop(IUIController controller)
         {
             await _lock.WaitAsync();
-            (controller as IUIControllerBehaviour).OnUIEvent(new WillControllerExit());
-            await controller.OnExit();
-            (controller as IUIControllerBehaviour).OnUIEvent(new DidControllerExit());
-            _eventTable.Remove(controller.GetType());
-            _lock.Release();
+            try
+            {
+                (controller as IUIControllerBehaviour).OnUIEvent(new WillControllerExit());
+                await controller.OnExit();
+                (controller as IUIControllerBehaviour).OnUIEvent(new DidControllerExit());
+                _eventTable.Remove(controller.GetType());
+            }
+            finally
+            {
+                _lock.Release();
+            }
         }
 
         public async Task ReleaseAllControllerExceptLoadingUI()
