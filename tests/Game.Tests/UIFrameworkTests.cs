@@ -105,6 +105,21 @@ namespace Game.Tests
         }
 
         [Fact]
+        public async Task ScreenIsPoppedAfterAHandlerThrewDuringABroadcast()
+        {
+            var ui = new UIManager();
+            var failing = new FailingScreenController { FailOn = new[] { "ScreenRefreshEvent" } };
+            var screen = new ScreenController();
+            await ui.Push(failing);
+            await ui.Push(screen);
+            await Assert.ThrowsAsync<InvalidOperationException>(() => ui.TriggerEvent(new ScreenRefreshEvent()));
+
+            var pop = ui.Pop(screen);
+            Assert.Same(pop, await Task.WhenAny(pop, Task.Delay(2000)));
+            Assert.False(ui.IsInStack(screen));
+        }
+
+        [Fact]
         public async Task EventWithNoControllerInTheStackReachesNoOne()
         {
             var ui = new UIManager();

@@ -49,16 +49,20 @@ namespace Game.Tool
         public async Task TriggerEvent(IUIEvent ev)
         {
             await _lock.WaitAsync();
-
-            // Iterates over a copy, so changes to the table made by handlers cannot break the
-            // loop.
-            foreach (var controller in _eventTable.ToList())
+            try
             {
-                if (controller.Value is IUIControllerBehaviour behaviour && behaviour.isActiveAndEnabled)
-                    behaviour.OnUIEvent(ev);
+                // Iterates over a copy, so changes to the table made by handlers cannot break the
+                // loop.
+                foreach (var controller in _eventTable.ToList())
+                {
+                    if (controller.Value is IUIControllerBehaviour behaviour && behaviour.isActiveAndEnabled)
+                        behaviour.OnUIEvent(ev);
+                }
             }
-
-            _lock.Release();
+            finally
+            {
+                _lock.Release();
+            }
         }
 
         public async Task Push(IUIController controller)
