@@ -115,12 +115,17 @@ namespace Game.Tests
             // A loading tip is shown by its key; the loading's end applies the stored volume and clears it.
             Assert.True(await ui.TriggerEvent(new OpenDisplayLoadingUIEvent { Text = "NoSuchTip" }));
             Assert.Equal(Game.Tool.CharacterValues.NotFound, widgets._loadingTip_Tmp.text);
-            Game.Tool.GameDataMgr.instance.SetData("Game", ("MusicVolume", 0.5f));
+            // Each volume is restored from its own stored entry.
+            Game.Tool.GameDataMgr.instance.SetData("MusicVolume", ("MusicVolume", 0.5f));
+            Game.Tool.GameDataMgr.instance.SetData("SoundtrackVolume", ("SoundtrackVolume", 0.25f));
             Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
 
             Assert.Equal(0.5f, Game.Audio.CSPData._data.bgmVolume);
             Assert.True(audio._mixer.GetFloat("BGM", out var bgm));
             Assert.Equal(-6.02f, bgm, 2);
+            Assert.True(audio._mixer.GetFloat("Soundtrack", out var soundtrack));
+            Assert.Equal(-12.04f, soundtrack, 2);
+            Assert.False(audio._mixer.GetFloat("SFX", out _));
             Assert.Equal(string.Empty, widgets._loadingTip_Tmp.text);
 
             await ui.Clear();

@@ -207,7 +207,7 @@ namespace Game.UI
 				settingInstance6.CameraShake = true;
 				SingletonUsing<GlobalSetting>.Instance.ApplyCameraShake();
 			}
-			if (GameDataMgr.instance.GetData<ValueTuple<string, float>>("Game", out settingdata6))
+			if (GameDataMgr.instance.GetData<ValueTuple<string, float>>("MusicVolume", out settingdata6))
 			{
 				GlobalSetting settingInstance7 = SingletonUsing<GlobalSetting>.Instance;
 				// The stored floats are assigned as they are. Each Apply call pushes the new value
@@ -215,31 +215,31 @@ namespace Game.UI
 				settingInstance7.MusicVolume = settingdata6.Item2;
 				SingletonUsing<GlobalSetting>.Instance.ApplyMusicVolume();
 			}
-			if (GameDataMgr.instance.GetData<ValueTuple<string, float>>("Game", out settingdata7))
+			if (GameDataMgr.instance.GetData<ValueTuple<string, float>>("SoundtrackVolume", out settingdata7))
 			{
 				GlobalSetting settingInstance8 = SingletonUsing<GlobalSetting>.Instance;
 				settingInstance8.SoundtrackVolume = settingdata7.Item2;
 				SingletonUsing<GlobalSetting>.Instance.ApplySoundtrackVolume();
 			}
-			if (GameDataMgr.instance.GetData<ValueTuple<string, float>>("Game", out settingdata8))
+			if (GameDataMgr.instance.GetData<ValueTuple<string, float>>("AmbientSoundVolume", out settingdata8))
 			{
 				GlobalSetting settingInstance9 = SingletonUsing<GlobalSetting>.Instance;
 				settingInstance9.AmbientSoundVolume = settingdata8.Item2;
 				SingletonUsing<GlobalSetting>.Instance.ApplyAmbientSoundVolume();
 			}
-			if (GameDataMgr.instance.GetData<ValueTuple<string, float>>("Game", out settingdata9))
+			if (GameDataMgr.instance.GetData<ValueTuple<string, float>>("EffectsVolume", out settingdata9))
 			{
 				GlobalSetting settingInstance10 = SingletonUsing<GlobalSetting>.Instance;
 				settingInstance10.EffectsVolume = settingdata9.Item2;
 				SingletonUsing<GlobalSetting>.Instance.ApplyEffectsVolume();
 			}
-			if (GameDataMgr.instance.GetData<ValueTuple<string, float>>("Game", out settingdata10))
+			if (GameDataMgr.instance.GetData<ValueTuple<string, float>>("DubbingVolume", out settingdata10))
 			{
 				GlobalSetting settingInstance11 = SingletonUsing<GlobalSetting>.Instance;
 				settingInstance11.DubbingVolume = settingdata10.Item2;
 				SingletonUsing<GlobalSetting>.Instance.ApplyDubbingVolume();
 			}
-			if (GameDataMgr.instance.GetData<ValueTuple<string, float>>("Game", out settingdata11))
+			if (GameDataMgr.instance.GetData<ValueTuple<string, float>>("MuteAudio", out settingdata11))
 			{
 				GlobalSetting settingInstance12 = SingletonUsing<GlobalSetting>.Instance;
 				// MuteAudio holds a float and is filled from the float lookup, not the bool one.
