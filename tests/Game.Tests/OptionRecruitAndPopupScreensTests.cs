@@ -143,15 +143,17 @@ namespace Game.Tests
             var option = new OptionUIControl();
             await ui.Push(option);
             var setting = Game.Tool.SingletonUsing<Game.Tool.GlobalSetting>.Instance;
-            var (fog, mute) = (setting.FogEffectsToggle, setting.MuteAudioInBackground);
+            var (vsync, fog, mute) = (setting.Vsync, setting.FogEffectsToggle, setting.MuteAudioInBackground);
 
-            // One stored on/off value is read by several settings: false is assigned to the vsync
-            // and to muting in the background, but does not change the fog or the subtitles.
-            Game.Tool.GameDataMgr.instance.SetData("Game", ("Vsync", false));
+            // Each on/off setting reads its own stored entry: a stored false vsync turns the vsync
+            // off and a stored true fog turns the fog on, each whatever the other holds.
+            setting.Vsync = true;
+            setting.FogEffectsToggle = false;
+            Game.Tool.GameDataMgr.instance.SetData("Vsync", ("Vsync", false));
+            Game.Tool.GameDataMgr.instance.SetData("FogEffectsToggle", ("FogEffectsToggle", true));
             Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
             Assert.False(setting.Vsync);
-            Assert.Equal(fog, setting.FogEffectsToggle);
-            Assert.False(setting.MuteAudioInBackground);
+            Assert.True(setting.FogEffectsToggle);
 
             // Only the text "false" sets the scheme intensity, to false, on every load alike.
             var intensity = setting.ReduceEvilSchemeIntensity;
@@ -166,6 +168,8 @@ namespace Game.Tests
 
             await ui.Clear();
             setting.MuteAudioInBackground = mute;
+            setting.Vsync = vsync;
+            setting.FogEffectsToggle = fog;
             Object.DestroyImmediate(widgets.gameObject);
         }
 

@@ -183,21 +183,17 @@ namespace Game.UI
 				settingInstance3.ScreenMode = settingdata3.Item2;
 				SingletonUsing<GlobalSetting>.Instance.ApplyScreenMode();
 			}
-			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Game", out settingdata4) && settingdata4.Item2 == false)
+			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Vsync", out settingdata4) && settingdata4.Item2 == false)
 			{
 				GlobalSetting settingInstance4 = SingletonUsing<GlobalSetting>.Instance;
-				// This is set to false only when the stored bool is false. The same out variable
-				// is then read again by the fog block below, so the two blocks take opposite
-				// branches on a single lookup result.
+				// This is set to false only when the stored vsync entry is false.
 				settingInstance4.Vsync = false;
 				SingletonUsing<GlobalSetting>.Instance.ApplyVSync();
 			}
-			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Game", out settingdata4) && settingdata4.Item2 == true)
+			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("FogEffectsToggle", out settingdata4) && settingdata4.Item2 == true)
 			{
 				GlobalSetting settingInstance5 = SingletonUsing<GlobalSetting>.Instance;
-				// This is set to true only when the lookup above returns true. Because it reads
-				// the same type as the VSync block, at most one of these two blocks runs for a
-				// given value.
+				// This is set to true only when the stored fog entry is true.
 				settingInstance5.FogEffectsToggle = true;
 				SingletonUsing<GlobalSetting>.Instance.ApplyFogEffectsToggle();
 			}
