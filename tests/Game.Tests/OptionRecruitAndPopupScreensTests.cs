@@ -144,6 +144,7 @@ namespace Game.Tests
             await ui.Push(option);
             var setting = Game.Tool.SingletonUsing<Game.Tool.GlobalSetting>.Instance;
             var (vsync, fog, mute) = (setting.Vsync, setting.FogEffectsToggle, setting.MuteAudioInBackground);
+            var (subtitle, dubbingSubtitle, autoPlay, shake) = (setting.Subtitle, setting.DubbingSubtitle, setting.AutoPlay, setting.CameraShake);
 
             // Each on/off setting reads its own stored entry: a stored false vsync turns the vsync
             // off and a stored true fog turns the fog on, each whatever the other holds.
@@ -155,12 +156,24 @@ namespace Game.Tests
             Assert.False(setting.Vsync);
             Assert.True(setting.FogEffectsToggle);
 
+            // Muting in the background and the subtitles are restored from their own entries; the
+            // settings with no stored entry keep their values.
+            setting.MuteAudioInBackground = setting.Subtitle = setting.DubbingSubtitle = setting.AutoPlay = setting.CameraShake = false;
+            Game.Tool.GameDataMgr.instance.SetData("MuteAudioInBackground", ("MuteAudioInBackground", true));
+            Game.Tool.GameDataMgr.instance.SetData("Subtitle", ("Subtitle", true));
+            Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
+            Assert.True(setting.MuteAudioInBackground);
+            Assert.True(setting.Subtitle);
+            Assert.False(setting.DubbingSubtitle);
+            Assert.False(setting.AutoPlay);
+            Assert.False(setting.CameraShake);
+
             // Only the text "false" sets the scheme intensity, to false, on every load alike.
             var intensity = setting.ReduceEvilSchemeIntensity;
-            Game.Tool.GameDataMgr.instance.SetData("Game", ("Scheme", "no"));
+            Game.Tool.GameDataMgr.instance.SetData("ReduceEvilSchemeIntensity", ("ReduceEvilSchemeIntensity", "no"));
             Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
             Assert.Equal(intensity, setting.ReduceEvilSchemeIntensity);
-            Game.Tool.GameDataMgr.instance.SetData("Game", ("Scheme", "false"));
+            Game.Tool.GameDataMgr.instance.SetData("ReduceEvilSchemeIntensity", ("ReduceEvilSchemeIntensity", "false"));
             Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
             Assert.False(setting.ReduceEvilSchemeIntensity);
             Assert.True(await ui.TriggerEvent(new CloseDisplayLoadingUIEvent()));
@@ -170,6 +183,7 @@ namespace Game.Tests
             setting.MuteAudioInBackground = mute;
             setting.Vsync = vsync;
             setting.FogEffectsToggle = fog;
+            (setting.Subtitle, setting.DubbingSubtitle, setting.AutoPlay, setting.CameraShake) = (subtitle, dubbingSubtitle, autoPlay, shake);
             Object.DestroyImmediate(widgets.gameObject);
         }
 

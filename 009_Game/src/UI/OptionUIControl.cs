@@ -142,8 +142,8 @@ namespace Game.UI
 				ev.IUnhandle();
 				return;
 			}
-			// Each tuple receives whatever GameDataMgr returns for key "Game" with that tuple
-			// type, so the value type alone selects which stored entry a block reads.
+			// Each block reads the entry GameDataMgr holds under its own setting's name, so each
+			// setting is restored from its own stored value.
 			ValueTuple<string, string> settingdata = default(ValueTuple<string, string>);
 			ValueTuple<string, bool> settingdata2 = default(ValueTuple<string, bool>);
 			ValueTuple<string, int> settingdata3 = default(ValueTuple<string, int>);
@@ -159,7 +159,7 @@ namespace Game.UI
 			ValueTuple<string, bool> settingdata13 = default(ValueTuple<string, bool>);
 			ValueTuple<string, bool> settingdata14 = default(ValueTuple<string, bool>);
 			ValueTuple<string, bool> settingdata15 = default(ValueTuple<string, bool>);
-			if (GameDataMgr.instance.GetData<ValueTuple<string, string>>("Game", out settingdata) && settingdata.Item2 == "false")
+			if (GameDataMgr.instance.GetData<ValueTuple<string, string>>("ReduceEvilSchemeIntensity", out settingdata) && settingdata.Item2 == "false")
 			{
 				GlobalSetting settingInstance = SingletonUsing<GlobalSetting>.Instance;
 				// The flag is assigned from the stored value: it is set only when the stored text
@@ -167,7 +167,7 @@ namespace Game.UI
 				settingInstance.ReduceEvilSchemeIntensity = false;
 				SingletonUsing<GlobalSetting>.Instance.ApplyReduceEvilSchemeIntensity();
 			}
-			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Game", out settingdata2) && settingdata2.Item2 == true)
+			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("UltraModeState", out settingdata2) && settingdata2.Item2 == true)
 			{
 				GlobalSetting settingInstance2 = SingletonUsing<GlobalSetting>.Instance;
 				// This is assigned from the stored value; it is set only when a stored bool is
@@ -175,7 +175,7 @@ namespace Game.UI
 				settingInstance2.UltraModeState = true;
 				SingletonUsing<GlobalSetting>.Instance.ApplyUltraMode();
 			}
-			if (GameDataMgr.instance.GetData<ValueTuple<string, int>>("Game", out settingdata3))
+			if (GameDataMgr.instance.GetData<ValueTuple<string, int>>("ScreenMode", out settingdata3))
 			{
 				GlobalSetting settingInstance3 = SingletonUsing<GlobalSetting>.Instance;
 				// The screen mode is assigned directly from the stored int and applied whenever an
@@ -197,7 +197,7 @@ namespace Game.UI
 				settingInstance5.FogEffectsToggle = true;
 				SingletonUsing<GlobalSetting>.Instance.ApplyFogEffectsToggle();
 			}
-			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Game", out settingdata5) && settingdata5.Item2 == true)
+			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("CameraShake", out settingdata5) && settingdata5.Item2 == true)
 			{
 				GlobalSetting settingInstance6 = SingletonUsing<GlobalSetting>.Instance;
 				settingInstance6.CameraShake = true;
@@ -242,19 +242,19 @@ namespace Game.UI
 				settingInstance12.MuteAudio = settingdata11.Item2;
 				SingletonUsing<GlobalSetting>.Instance.ApplyMuteAudio();
 			}
-			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Game", out settingdata12))
+			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("MuteAudioInBackground", out settingdata12))
 			{
 				GlobalSetting settingInstance13 = SingletonUsing<GlobalSetting>.Instance;
 				settingInstance13.MuteAudioInBackground = settingdata12.Item2;
 				SingletonUsing<GlobalSetting>.Instance.ApplyMuteAudioInBackground();
 			}
-			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Game", out settingdata13) && settingdata13.Item2 == true)
+			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Subtitle", out settingdata13) && settingdata13.Item2 == true)
 			{
 				GlobalSetting settingInstance14 = SingletonUsing<GlobalSetting>.Instance;
 				settingInstance14.Subtitle = true;
 				SingletonUsing<GlobalSetting>.Instance.ApplySubtitle();
 			}
-			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Game", out settingdata14) && settingdata14.Item2 == true)
+			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("DubbingSubtitle", out settingdata14) && settingdata14.Item2 == true)
 			{
 				GlobalSetting settingInstance15 = SingletonUsing<GlobalSetting>.Instance;
 				settingInstance15.DubbingSubtitle = true;
@@ -262,7 +262,7 @@ namespace Game.UI
 				// that changed.
 				SingletonUsing<GlobalSetting>.Instance.ApplySubtitle();
 			}
-			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("Game", out settingdata15) && settingdata15.Item2 == true)
+			if (GameDataMgr.instance.GetData<ValueTuple<string, bool>>("AutoPlay", out settingdata15) && settingdata15.Item2 == true)
 			{
 				GlobalSetting settingInstance16 = SingletonUsing<GlobalSetting>.Instance;
 				settingInstance16.AutoPlay = true;
