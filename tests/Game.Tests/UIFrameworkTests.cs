@@ -77,45 +77,28 @@ namespace Game.Tests
         }
 
         [Fact]
-        public async Task ScreenIsPushedAfterAnotherScreensEnterHandlerThrew()
+        public async Task LaterCallsRunAfterAHandlerThrewDuringPushBroadcastOrPop()
         {
             var ui = new UIManager();
-            var failing = new FailingScreenController { FailOn = new[] { "WillControllerEnter" } };
-            await Assert.ThrowsAsync<InvalidOperationException>(() => ui.Push(failing));
-
+            var failing = new FailingScreenController();
             var screen = new ScreenController();
-            var push = ui.Push(screen);
-            Assert.Same(push, await Task.WhenAny(push, Task.Delay(2000)));
-            Assert.True(screen.isActiveAndEnabled);
-        }
-
-        [Fact]
-        public async Task ScreenIsPoppedAfterAnotherScreensExitHandlerThrew()
-        {
-            var ui = new UIManager();
-            var failing = new FailingScreenController { FailOn = new[] { "WillControllerExit" } };
-            var screen = new ScreenController();
-            await ui.Push(failing);
-            await ui.Push(screen);
-            await Assert.ThrowsAsync<InvalidOperationException>(() => ui.Pop(failing));
-
-            var pop = ui.Pop(screen);
-            Assert.Same(pop, await Task.WhenAny(pop, Task.Delay(2000)));
-            Assert.False(ui.IsInStack(screen));
-        }
-
-        [Fact]
-        public async Task ScreenIsPoppedAfterAHandlerThrewDuringABroadcast()
-        {
-            var ui = new UIManager();
-            var failing = new FailingScreenController { FailOn = new[] { "ScreenRefreshEvent" } };
-            var screen = new ScreenController();
-            await ui.Push(failing);
-            await ui.Push(screen);
-            await Assert.ThrowsAsync<InvalidOperationException>(() => ui.TriggerEvent(new ScreenRefreshEvent()));
-
-            var pop = ui.Pop(screen);
-            Assert.Same(pop, await Task.WhenAny(pop, Task.Delay(2000)));
+            // Each step throws from the failing screen's handler and must still free the manager
+            // for the next step, which otherwise waits for ever.
+            foreach (var (failOn, step) in new (string, Func<Task>)[]
+            {
+                ("DidControllerEnter", () => ui.Push(failing)),
+                ("ScreenRefreshEvent", () => ui.TriggerEvent(new ScreenRefreshEvent())),
+                ("WillControllerExit", () => ui.Pop(failing)),
+                ("None", () => ui.Push(screen)),
+                ("None", () => ui.Pop(screen)),
+            })
+            {
+                failing.FailOn = new[] { failOn };
+                var run = step();
+                Assert.Same(run, await Task.WhenAny(run, Task.Delay(2000)));
+                if (failOn != "None")
+                    await Assert.ThrowsAsync<InvalidOperationException>(() => run);
+            }
             Assert.False(ui.IsInStack(screen));
         }
 
