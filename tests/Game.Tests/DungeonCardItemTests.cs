@@ -247,11 +247,12 @@ namespace Game.Tests
         }
 
         /// <summary>A sect map rolls its dungeons: how many from its count range, each of type 3 at a level
-        /// from its level range, and the player's data counts the dungeons of each type rolled.</summary>
+        /// from its level range, and the player's data counts the dungeons of each type rolled, even a type
+        /// the count range leaves out.</summary>
         [Fact]
         public void SectMapRollsItsDungeonsAndThePlayerCountsThem()
         {
-            var map = new SingleSectMap { MinCount = 1, MaxCount = 3, MinLevel = 4, MaxLevel = 6 };
+            var map = new SingleSectMap { MinCount = 1, MaxCount = 2, MinLevel = 4, MaxLevel = 6 };
             map.RewardPools[3] = new List<Game.Tool.RewardExcel> { new Game.Tool.RewardExcel() };
             map.RewardCount[3] = 2;
             var player = new PlayerData();
@@ -265,22 +266,6 @@ namespace Game.Tests
             var copy = map.Clone();
             Assert.Equal(5, Assert.Single(copy.CurrentDungeons).DungeonId);
             Assert.NotSame(dungeon, copy.CurrentDungeons[0]);
-        }
-
-        /// <summary>Every rolled dungeon is processed, whatever the count range: two dungeons of type 3
-        /// from a count range of exactly two are both counted for type 3.</summary>
-        [Fact]
-        public void SectMapCountsEveryDungeonWhenItsCountRangeLeavesOutTheirType()
-        {
-            var map = new SingleSectMap { MinCount = 2, MaxCount = 2, MinLevel = 1, MaxLevel = 1 };
-            map.RewardPools[3] = new List<Game.Tool.RewardExcel> { new Game.Tool.RewardExcel() };
-            map.RewardCount[3] = 1;
-            var player = new PlayerData();
-
-            map.CreateDungeons(new CountingRandom(), player);
-
-            Assert.Equal(2, map.CurrentDungeons.Count);
-            Assert.Equal(2, player.ForceDropCountsDegree.GetValueOrDefault(3));
         }
 
         /// <summary>A dungeon type whose pool holds only must-gain rewards is rolled from pool 1 instead.</summary>
